@@ -1,0 +1,58 @@
+using System.Windows.Forms;
+
+namespace GMIS_Client.Classes
+{
+    public class DataGridViewGMIS : DataGridView
+    {
+        private DataGridViewEnterKeyTo m_EnterKeyTo;
+
+        public DataGridViewGMIS()
+        {
+            m_EnterKeyTo = DataGridViewEnterKeyTo.NextColumn;
+        }
+
+        public DataGridViewEnterKeyTo EnterKeyTo
+        {
+            get { return m_EnterKeyTo; }
+            set { m_EnterKeyTo = value; }
+        }
+
+        public event KeyEventHandler CellKeyDown;
+
+        public event KeyEventHandler CellKeyUp;
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            // CellKeyDown fires for every command key before any handling, so listeners see the
+            // key even when Enter is consumed below.
+            if (CellKeyDown!=null) CellKeyDown(this, new KeyEventArgs(keyData));
+            bool re;
+            // WParam 13 is the Enter key code; without a current cell there is nothing to move
+            // from, so the base grid handles it.
+            if (msg.WParam.ToInt32() == 13 && CurrentCell != null)
+            {
+                int rowIndex = CurrentCell.RowIndex;
+                int colIndex = CurrentCell.ColumnIndex;
+                if (EnterKeyTo == DataGridViewEnterKeyTo.NextRow)
+                {
+                    // On the last row Enter does nothing but is still swallowed.
+                    if (rowIndex < RowCount - 1) CurrentCell = this[colIndex, rowIndex + 1];
+                }
+                else if (EnterKeyTo == DataGridViewEnterKeyTo.NextColumn)
+                {
+                    // Wrapping to column 0 assumes that column exists and is visible; on the last
+                    // cell of the last row focus stays put.
+                    if (colIndex < ColumnCount - 1) CurrentCell = this[colIndex + 1, rowIndex];
+                    else if (rowIndex < RowCount - 1) CurrentCell = this[0, rowIndex + 1];
+                }
+                // Returning true stops the base grid from also moving down a row.
+                re = true;
+            }
+            else
+                re = base.ProcessCmdKey(ref msg, keyData);
+            // CellKeyUp fires after handling on both paths, not on an actual key release.
+            if (CellKeyUp != null) CellKeyUp(this, new KeyEventArgs(keyData));
+            return re;
+        }
+    }
+}
