@@ -3,7 +3,7 @@ using System.Text;
 using System.IO;
 using System.Data;
 
-namespace QuavaVia
+namespace GMIS_Client
 {
     public static class Log
     {

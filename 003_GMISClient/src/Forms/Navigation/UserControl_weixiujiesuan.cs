@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using GmisServerApi;
 using GMIS_Client.Forms;
-using GMIS_Client.Forms.Traffic;
 
 namespace GMIS_Client.Forms.Navigation
 {

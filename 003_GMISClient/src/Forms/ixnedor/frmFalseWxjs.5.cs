@@ -15,8 +15,6 @@ namespace GMIS_Client.Forms.ixnedor
 {
     public partial class frmFalseWxjs : DevExpress.XtraEditors.XtraForm
     {
-        private DevExpress.XtraEditors.GridLookUpEdit lueRepairNoList;
-
         private void cmdSave_Click(object sender, EventArgs e)
         {
             //保存项目  和 明细账单

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace QuavaVia.Classes
+namespace GMIS_Client.Classes
 {
     public class xdRichTextBox : System.Windows.Forms.RichTextBox
     {

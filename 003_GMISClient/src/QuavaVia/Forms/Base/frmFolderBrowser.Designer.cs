@@ -1,4 +1,4 @@
-namespace QuavaVia.Forms.Base
+namespace GMIS_Client.Forms.Base
 {
     partial class frmFolderBrowser
     {

@@ -4,20 +4,20 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using PELVAROServer_ClassLib;
+using GMISServer_ClassLib;
 
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Runtime.Remoting;
 
-namespace QuavaVia.Forms.Base
+namespace GMIS_Client.Forms.Base
 {
     /// <summary>
     /// 文件浏览器
     /// </summary>
     public partial class frmFolderBrowser : Form
     {
-        private PELVAROServerObject serverobj;
+        private GMISServerObject serverobj;
         private TcpChannel m_tcpChannel;
         private string strServerSelectedPath;
         private bool bAddNewFolderVisible;
@@ -54,7 +54,7 @@ namespace QuavaVia.Forms.Base
         /// <summary>
         /// 获取或设置服务器对象
         /// </summary>
-        public PELVAROServerObject ServerObject
+        public GMISServerObject ServerObject
         {
             get { return serverobj; }
             set { serverobj = value; }
@@ -97,7 +97,7 @@ namespace QuavaVia.Forms.Base
             if (strHostIP != null) strHostIP = hostip;
             if (strHostPort != null) strHostPort = hostport;
 
-            serverobj = (PELVAROServerObject)Activator.GetObject(typeof(PELVAROServerObject), "tcp://" + strHostIP + ":" + strHostPort + "/PELVAROServer");
+            serverobj = (GMISServerObject)Activator.GetObject(typeof(GMISServerObject), "tcp://" + strHostIP + ":" + strHostPort + "/GMISServer");
 
             if (serverobj == null)
             {
@@ -155,7 +155,7 @@ namespace QuavaVia.Forms.Base
                 return;
             }
 
-            serverobj = (PELVAROServerObject)Activator.GetObject(typeof(PELVAROServerObject), "tcp://" + strHostIP + ":" + strHostPort + "/PELVAROServer");
+            serverobj = (GMISServerObject)Activator.GetObject(typeof(GMISServerObject), "tcp://" + strHostIP + ":" + strHostPort + "/GMISServer");
 
             if (serverobj == null)
             {
@@ -215,7 +215,7 @@ namespace QuavaVia.Forms.Base
             if (strHostIP != null) strHostIP = hostip;
             if (strHostPort != null) strHostPort = hostport;
 
-            serverobj = (PELVAROServerObject)Activator.GetObject(typeof(PELVAROServerObject), "tcp://" + strHostIP + ":" + strHostPort + "/PELVAROServer");
+            serverobj = (GMISServerObject)Activator.GetObject(typeof(GMISServerObject), "tcp://" + strHostIP + ":" + strHostPort + "/GMISServer");
 
             if (serverobj == null)
             {

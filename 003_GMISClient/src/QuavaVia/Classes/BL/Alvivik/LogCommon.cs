@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using QuavaVia.Forms.Base;
-using QuavaVia.Classes.BL.almevio;
-using QuavaVia.Reports;
+using GMIS_Client.Forms.Base;
+using GMIS_Client.Classes.BL.almevio;
+using GMIS_Client.Reports;
 
-namespace QuavaVia.Classes.BL.Alvivik
+namespace GMIS_Client.Classes.BL.Alvivik
 {
     public class LogCommon
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-namespace QuavaVia.Classes.BL.Alvivik.EnCodeStringBLL
+namespace GMIS_Client.Classes.BL.Alvivik.EnCodeStringBLL
 {
     public class DeCodeString
     {

@@ -1,0 +1,200 @@
+-- Server (004_GMISServerClassLib): procedures called by the server's workers and by GMISServerObject.GetMessge.
+-- Tables come from schema.sql.
+-- Loaded with the mariadb client (DELIMITER), in GMIS_DATA and GMIS_DATA_TEST, sql_mode MSSQL (strings in single quotes).
+
+-- 002 (frmMultiStationGroup.cs:77-88) adds a row to SHARE_GROUP by column position (ID, NAME, COMPANY_ID as text,
+-- four flags, REMARK, UPLOAD_LICENSEID), so the columns are put in that order and COMPANY_ID holds text.
+ALTER TABLE SHARE_GROUP
+  MODIFY SHARE_GROUP_NAME VARCHAR(100) NULL AFTER SHARE_GROUP_ID,
+  MODIFY SHARE_GROUP_COMPANY_ID VARCHAR(100) NULL AFTER SHARE_GROUP_NAME,
+  MODIFY SHARE_COMPANY_INFO TINYINT(1) NOT NULL DEFAULT 0 AFTER SHARE_GROUP_COMPANY_ID,
+  MODIFY SHARE_CHECK_ACCOUNT TINYINT(1) NOT NULL DEFAULT 0 AFTER SHARE_COMPANY_INFO,
+  MODIFY SHARE_VEHICLE_INFO TINYINT(1) NOT NULL DEFAULT 0 AFTER SHARE_CHECK_ACCOUNT,
+  MODIFY SHARE_MEMBER TINYINT(1) NOT NULL DEFAULT 0 AFTER SHARE_VEHICLE_INFO,
+  MODIFY SHARE_GROUP_REMARK VARCHAR(1000) NULL AFTER SHARE_MEMBER,
+  MODIFY REPAIR_STATION_UPLOAD_LICENSEID VARCHAR(100) NULL AFTER SHARE_GROUP_REMARK;
+
+-- Manage_Money_Note.cs compares SEND_TYPE with 'everyday', 'Monday', ..., '1', '2' and START_TIME with 'HH:mm' text.
+ALTER TABLE TB_MANAGE_INSTANCE_PLAN
+  MODIFY SEND_TYPE VARCHAR(20) NULL,
+  MODIFY START_TIME VARCHAR(10) NULL;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------- registration (Register.cs)
+DROP PROCEDURE IF EXISTS GLOBAL_PARAMETERS_GetModel $$
+CREATE PROCEDURE GLOBAL_PARAMETERS_GetModel(IN PARAMETER_NAME VARCHAR(100))
+BEGIN
+  SELECT G.PARAMETER_VALUE, G.PARAMETER_NAME, G.UPDATE_FLAG FROM GLOBAL_PARAMETERS G WHERE G.PARAMETER_NAME = PARAMETER_NAME;
+END $$
+
+-- The stored (encoded) MAC and registration code; no row when registration never ran.
+DROP PROCEDURE IF EXISTS sp_GetRegisterInfo $$
+CREATE PROCEDURE sp_GetRegisterInfo()
+BEGIN
+  SELECT M.PARAMETER_VALUE AS IP_MAC_ENCODE, R.PARAMETER_VALUE AS REG_CODE
+  FROM GLOBAL_PARAMETERS M INNER JOIN GLOBAL_PARAMETERS R ON R.PARAMETER_NAME = '注册信息'
+  WHERE M.PARAMETER_NAME = 'MAC地址'
+  LIMIT 1;
+END $$
+
+-- ---------------------------------------------------------------- SMS queue (cls_NoteSend.cs, Manage_Money_Note.cs, client Misc.cs)
+DROP PROCEDURE IF EXISTS TB_ShortNote_ADD $$
+CREATE PROCEDURE TB_ShortNote_ADD(IN Note_Phone VARCHAR(100), IN Note_Content TEXT, IN Send_Sort VARCHAR(10), IN Send_State VARCHAR(10),
+  IN Send_Time DATETIME, IN ChongFu_CiShu VARCHAR(10), IN User_Id VARCHAR(30))
+BEGIN
+  INSERT INTO TB_ShortNote(Note_Phone, Note_Content, Send_Sort, Send_State, Send_Time, ChongFu_CiShu, User_Id)
+  VALUES (Note_Phone, Note_Content, Send_Sort, Send_State, COALESCE(Send_Time, NOW()), ChongFu_CiShu, User_Id);
+END $$
+
+-- A scheduled message (TB_ShortNoteSetup) queued as a bulk note; the setup row is then done (SendState 1).
+DROP PROCEDURE IF EXISTS TB_ShortNote_ADD1 $$
+CREATE PROCEDURE TB_ShortNote_ADD1(IN Note_Phone VARCHAR(100), IN Note_Content TEXT, IN Send_Sort VARCHAR(10), IN Send_State VARCHAR(10),
+  IN Send_Time DATETIME, IN ChongFu_CiShu VARCHAR(10), IN User_Id VARCHAR(30), IN Set_ID VARCHAR(30))
+BEGIN
+  INSERT INTO TB_ShortNote(Note_Phone, Note_Content, Send_Sort, Send_State, Send_Time, ChongFu_CiShu, User_Id, Set_ID)
+  VALUES (Note_Phone, Note_Content, Send_Sort, Send_State, COALESCE(Send_Time, NOW()), ChongFu_CiShu, User_Id, Set_ID);
+  UPDATE TB_ShortNoteSetup S SET S.SendState = 1 WHERE S.Set_ID = Set_ID;
+END $$
+
+-- Send_State: 1 queued, 3 sent, 5 failed.
+DROP PROCEDURE IF EXISTS Sp_update_Note $$
+CREATE PROCEDURE Sp_update_Note(IN Note_ID BIGINT, IN Send_State INT)
+BEGIN
+  UPDATE TB_ShortNote N SET N.Send_State = Send_State, N.Send_Time = NOW() WHERE N.Note_ID = Note_ID;
+END $$
+
+-- The gateway's remaining balance, kept as the station parameter '短信余额'.
+DROP PROCEDURE IF EXISTS Sp_update_Note_Number $$
+CREATE PROCEDURE Sp_update_Note_Number(IN Number INT)
+BEGIN
+  UPDATE SYSTEM_PARAMETERS SET PARAMETER_VALUE = Number WHERE PARAMETER_NAME = '短信余额';
+  IF ROW_COUNT() = 0 THEN
+    INSERT INTO SYSTEM_PARAMETERS(PARAMETER_NAME, REPAIR_STATION_ID, PARAMETER_VALUE)
+    VALUES ('短信余额', (SELECT MIN(REPAIR_STATION_ID) FROM REPAIR_STATIONS), Number);
+  END IF;
+END $$
+
+-- ---------------------------------------------------------------- statistics SMS (Manage_Money_Note.cs)
+DROP PROCEDURE IF EXISTS SP_REPAIR_STATION_GET $$
+CREATE PROCEDURE SP_REPAIR_STATION_GET()
+BEGIN
+  SELECT * FROM REPAIR_STATIONS ORDER BY REPAIR_STATION_ID;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_BusinessData $$
+CREATE PROCEDURE sp_BusinessData(IN starttime DATETIME, IN endtime DATETIME)
+BEGIN
+  SELECT COUNT(*) AS REPAIR_COUNT FROM REPAIR_BARGAIN WHERE REPAIR_TIME BETWEEN starttime AND endtime;
+END $$
+
+-- ---------------------------------------------------------------- reminders (clsRemind.cs)
+-- spDoRemind runs the named reminder procedure (one of the spTixing* below).
+DROP PROCEDURE IF EXISTS spDoRemind $$
+CREATE PROCEDURE spDoRemind(IN PROC_NAME VARCHAR(64))
+BEGIN
+  IF PROC_NAME LIKE 'spTixing%' AND EXISTS (SELECT 1 FROM information_schema.ROUTINES R
+      WHERE R.ROUTINE_SCHEMA = DATABASE() AND R.ROUTINE_NAME = PROC_NAME AND R.ROUTINE_TYPE = 'PROCEDURE') THEN
+    SET @gmis_remind_sql = CONCAT('CALL ', PROC_NAME, '()');
+    PREPARE gmis_remind_stmt FROM @gmis_remind_sql;
+    EXECUTE gmis_remind_stmt;
+    DEALLOCATE PREPARE gmis_remind_stmt;
+  END IF;
+END $$
+
+-- Writes one reminder message (read back by MESSAGE_Reminding_List_Detail2) unless the same
+-- reminder for the same plate was already written today.
+DROP PROCEDURE IF EXISTS spTixing_Write $$
+CREATE PROCEDURE spTixing_Write(IN MESSAGE_TYPE VARCHAR(50), IN MESSAGE_CAR_PLATE VARCHAR(50), IN MESSAGE_DETAIL VARCHAR(500))
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM SYSTEMMESSAGE_BILL M WHERE M.MESSAGE_TYPE = MESSAGE_TYPE
+      AND COALESCE(M.MESSAGE_CAR_PLATE, '') = COALESCE(MESSAGE_CAR_PLATE, '') AND M.MESSAGE_DETAIL = MESSAGE_DETAIL
+      AND M.MESSAGE_TIME >= CURDATE()) THEN
+    INSERT INTO SYSTEMMESSAGE_BILL(MESSAGE_CAR_PLATE, MESSAGE_TYPE, MESSAGE_DETAIL, MESSAGE_BUILDER, MESSAGE_TIME, REPAIR_STATION_ID)
+    VALUES (MESSAGE_CAR_PLATE, MESSAGE_TYPE, MESSAGE_DETAIL, '系统', NOW(), (SELECT MIN(REPAIR_STATION_ID) FROM REPAIR_STATIONS));
+  END IF;
+END $$
+
+-- Vehicle due dates within the next 7 days: maintenance, insurance, annual inspection (a year after the last), overhaul.
+DROP PROCEDURE IF EXISTS spTixing_Vehicle $$
+CREATE PROCEDURE spTixing_Vehicle(IN KIND INT)
+BEGIN
+  DECLARE done INT DEFAULT 0;
+  DECLARE vPlate VARCHAR(50);
+  DECLARE vDue DATETIME;
+  DECLARE cur CURSOR FOR
+    SELECT VEHICLE_NUMBER_PLATE, CASE KIND WHEN 1 THEN VEHICLE_NEXT_MAINTAIN_DATE WHEN 2 THEN VEHICLE_INSURANCE_DUE
+      WHEN 3 THEN DATE_ADD(VEHICLE_PREVIOUS_ANNUAL_VERYFICATION, INTERVAL 1 YEAR) ELSE VEHICLE_HEAVY_REPAIR_DUE END AS DUE
+    FROM VEHICLE_INFO
+    HAVING DUE IS NOT NULL AND DUE >= CURDATE() AND DUE < DATE_ADD(CURDATE(), INTERVAL 8 DAY);
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  OPEN cur;
+  l: LOOP
+    FETCH cur INTO vPlate, vDue;
+    IF done = 1 THEN LEAVE l; END IF;
+    CALL spTixing_Write(CASE KIND WHEN 1 THEN '保养提醒' WHEN 2 THEN '保险提醒' WHEN 3 THEN '年审提醒' ELSE '大修提醒' END,
+      vPlate, CONCAT(vPlate, CASE KIND WHEN 1 THEN ' 保养' WHEN 2 THEN ' 保险' WHEN 3 THEN ' 年审' ELSE ' 大修' END, '到期日: ', DATE_FORMAT(vDue, '%Y-%m-%d')));
+  END LOOP;
+  CLOSE cur;
+END $$
+
+DROP PROCEDURE IF EXISTS spTixingBaoyang $$
+CREATE PROCEDURE spTixingBaoyang() BEGIN CALL spTixing_Vehicle(1); END $$
+DROP PROCEDURE IF EXISTS spTixingBaoxian $$
+CREATE PROCEDURE spTixingBaoxian() BEGIN CALL spTixing_Vehicle(2); END $$
+DROP PROCEDURE IF EXISTS spTixingNianshen $$
+CREATE PROCEDURE spTixingNianshen() BEGIN CALL spTixing_Vehicle(3); END $$
+DROP PROCEDURE IF EXISTS spTixingDaxiu $$
+CREATE PROCEDURE spTixingDaxiu() BEGIN CALL spTixing_Vehicle(4); END $$
+
+-- Customers (LINKMAN) whose birthday is today.
+DROP PROCEDURE IF EXISTS spTixingShengri $$
+CREATE PROCEDURE spTixingShengri()
+BEGIN
+  DECLARE done INT DEFAULT 0;
+  DECLARE vName VARCHAR(100);
+  DECLARE vPhone VARCHAR(100);
+  DECLARE cur CURSOR FOR SELECT LINKMAN_NAME, LINKMAN_PHONE FROM LINKMAN
+    WHERE LINKMAN_BIRTHDAY IS NOT NULL AND MONTH(LINKMAN_BIRTHDAY) = MONTH(CURDATE()) AND DAY(LINKMAN_BIRTHDAY) = DAY(CURDATE());
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  OPEN cur;
+  l: LOOP
+    FETCH cur INTO vName, vPhone;
+    IF done = 1 THEN LEAVE l; END IF;
+    CALL spTixing_Write('生日提醒', NULL, CONCAT('今天是客户 ', COALESCE(vName, ''), ' 的生日 ', COALESCE(vPhone, '')));
+  END LOOP;
+  CLOSE cur;
+END $$
+
+-- Accessories whose stock is below the alarm's lower limit.
+DROP PROCEDURE IF EXISTS spTixingKucun $$
+CREATE PROCEDURE spTixingKucun()
+BEGIN
+  INSERT INTO SYSTEMMESSAGE_BILL(MESSAGE_CAR_PLATE, MESSAGE_TYPE, MESSAGE_DETAIL, MESSAGE_BUILDER, MESSAGE_TIME, REPAIR_STATION_ID)
+  SELECT NULL, '库存报警', CONCAT('配件(', A.ACCESSORY_ENTITY_NAME_ID, ')库存 ', A.STOCK_AMOUNT, ' 低于下限 ', A.ACCESSORY_LOWER_LIMIT), '系统', NOW(),
+    (SELECT MIN(REPAIR_STATION_ID) FROM REPAIR_STATIONS)
+  FROM STOCK_ALARM A
+  WHERE A.STOCK_AMOUNT < A.ACCESSORY_LOWER_LIMIT
+    AND NOT EXISTS (SELECT 1 FROM SYSTEMMESSAGE_BILL M WHERE M.MESSAGE_TYPE = '库存报警' AND M.MESSAGE_TIME >= CURDATE()
+      AND M.MESSAGE_DETAIL = CONCAT('配件(', A.ACCESSORY_ENTITY_NAME_ID, ')库存 ', A.STOCK_AMOUNT, ' 低于下限 ', A.ACCESSORY_LOWER_LIMIT));
+END $$
+
+-- The remaining reminders have no data rule in the tree (no table holds their due dates): they write nothing.
+DROP PROCEDURE IF EXISTS spTixingShengriEmployee $$
+CREATE PROCEDURE spTixingShengriEmployee() BEGIN END $$
+DROP PROCEDURE IF EXISTS spTixingYuyue $$
+CREATE PROCEDURE spTixingYuyue() BEGIN END $$
+DROP PROCEDURE IF EXISTS spTixingLiushi $$
+CREATE PROCEDURE spTixingLiushi() BEGIN END $$
+DROP PROCEDURE IF EXISTS spTixingYucunfei $$
+CREATE PROCEDURE spTixingYucunfei() BEGIN END $$
+DROP PROCEDURE IF EXISTS spTixingJieche $$
+CREATE PROCEDURE spTixingJieche() BEGIN END $$
+DROP PROCEDURE IF EXISTS spTixingHuifang $$
+CREATE PROCEDURE spTixingHuifang() BEGIN END $$
+DROP PROCEDURE IF EXISTS spTixingDanweiQiankuan $$
+CREATE PROCEDURE spTixingDanweiQiankuan() BEGIN END $$
+DROP PROCEDURE IF EXISTS spTixingGongju $$
+CREATE PROCEDURE spTixingGongju() BEGIN END $$
+
+DELIMITER ;

@@ -1,0 +1,70 @@
+// Stand-in for DevComponents DotNetBar LabelX: a WinForms Label that paints itself with an optional image on the left,
+// padding, StringAlignment-based alignment, optional word wrap and a single-line border. Text markup tags (<b>, <font ...>,
+// <br/>, ...) are left out: the text is shown plain, other '<...>' text (e.g. "<确定>") stays as it is.
+using System;
+using System.Drawing;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar
+{
+    public class LabelX : Label
+    {
+        private StringAlignment textAlignment = StringAlignment.Near;
+        private StringAlignment textLineAlignment = StringAlignment.Center;
+        private bool wordWrap;
+        private int paddingTop, paddingBottom;
+
+        public LabelX()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
+        }
+
+        public eBorderType BorderType { get; set; }
+        public Color SingleLineColor { get; set; }
+        public eDotNetBarStyle Style { get; set; }
+        public StringAlignment TextAlignment { get => textAlignment; set { textAlignment = value; Invalidate(); } }
+        public StringAlignment TextLineAlignment { get => textLineAlignment; set { textLineAlignment = value; Invalidate(); } }
+        public bool WordWrap { get => wordWrap; set { wordWrap = value; Invalidate(); } }
+        public int PaddingTop { get => paddingTop; set { paddingTop = value; Invalidate(); } }
+        public int PaddingBottom { get => paddingBottom; set { paddingBottom = value; Invalidate(); } }
+
+        private static readonly Regex Markup = new Regex(@"<\s*/?\s*(b|i|u|font|div|span|a|strong|em)\b[^>]*>", RegexOptions.IgnoreCase);
+        private static readonly Regex Break = new Regex(@"<\s*br\s*/?\s*>", RegexOptions.IgnoreCase);
+
+        private string PlainText => Markup.Replace(Break.Replace(Text, "\n"), "");
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size t = TextRenderer.MeasureText(Text.Length == 0 ? " " : PlainText, Font);
+            int w = t.Width + (Image != null ? Image.Width + 4 : 0) + 2;
+            int h = Math.Max(t.Height, Image != null ? Image.Height : 0) + paddingTop + paddingBottom;
+            return new Size(w, h);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Rectangle r = ClientRectangle;
+            r.Y += paddingTop;
+            r.Height -= paddingTop + paddingBottom;
+            if (Image != null)
+            {
+                int y = textLineAlignment == StringAlignment.Near ? r.Y : textLineAlignment == StringAlignment.Far
+                    ? r.Bottom - Image.Height : r.Y + (r.Height - Image.Height) / 2;
+                e.Graphics.DrawImage(Image, r.X, y, Image.Width, Image.Height);
+                r.X += Image.Width + 4;
+                r.Width -= Image.Width + 4;
+            }
+            using (var sf = new StringFormat { Alignment = textAlignment, LineAlignment = textLineAlignment })
+            using (var b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            {
+                if (!wordWrap) sf.FormatFlags |= StringFormatFlags.NoWrap;
+                sf.HotkeyPrefix = UseMnemonic ? System.Drawing.Text.HotkeyPrefix.Show : System.Drawing.Text.HotkeyPrefix.None;
+                e.Graphics.DrawString(PlainText, Font, b, r, sf);
+            }
+            if (BorderType != eBorderType.None)
+                using (var p = new Pen(SingleLineColor.IsEmpty ? SystemColors.ControlDark : SingleLineColor))
+                    e.Graphics.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
+        }
+    }
+}

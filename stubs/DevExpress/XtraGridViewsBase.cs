@@ -1,0 +1,384 @@
+// Stand-in for DevExpress XtraGrid.Views.Base: BaseView/ColumnView (rows, focus, in-place editing,
+// row validation) and the event arguments. The concrete views (GridView over a DataGridView, CardView
+// over a panel of cards) supply the rows and the control.
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ScrollVisibility { Auto, Always, Never }
+
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        GridControl gridControl;
+        internal bool initializing;
+        protected object boundSource;
+        protected string boundMember = "";
+
+        public GridControl GridControl
+        {
+            get => gridControl;
+            set { gridControl = value; }
+        }
+        public string Name { get; set; }
+        public string ViewCaption { get; set; }
+        public string PaintStyleName { get; set; }
+        public BorderStyles BorderStyle { get; set; }
+        public object DataSource => boundSource;
+        public abstract int RowCount { get; }
+        public bool Editable => EditableCore;
+        internal abstract bool EditableCore { get; }
+        public BaseListSourceDataController DataController => new CurrencyDataController(boundSource, ControllerRow);
+        internal virtual int ControllerRow => -1;
+
+        internal abstract Control ViewControl { get; }
+
+        internal void Bind(object source, string member)
+        {
+            boundSource = source;
+            boundMember = member ?? "";
+            if (!initializing) OnBind();
+        }
+        protected abstract void OnBind();
+
+        // The currency manager of a source and member (a fresh BindingContext when the control has none).
+        internal static CurrencyManager ListManager(object source, string member, BindingContext context)
+        {
+            if (source == null) return null;
+            try { return (context ?? new BindingContext())[source, member ?? ""] as CurrencyManager; }
+            catch (ArgumentException) { return null; }
+        }
+
+        public void Focus() { ViewControl.Focus(); }
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; if (boundSource != null) OnBind(); }
+
+        public event EventHandler DoubleClick;
+        protected void RaiseDoubleClick() { DoubleClick?.Invoke(this, EventArgs.Empty); }
+
+        protected void ViewEntered() { if (gridControl != null) gridControl.FocusedView = this; }
+    }
+
+    public class ColumnViewOptionsFilter
+    {
+        public bool AllowColumnMRUFilterList { get; set; } = true;
+        public bool AllowMRUFilterList { get; set; } = true;
+    }
+
+    public class ColumnViewOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+    }
+
+    public class ColumnViewOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+    }
+
+    public abstract class ColumnView : BaseView
+    {
+        BaseEdit activeEditor;
+        GridColumn editColumn;
+        int editRow;
+        object editStartValue;
+        protected DataRowView dirtyRow;
+
+        protected ColumnView() { Columns = new GridColumnCollection(this); }
+
+        public GridColumnCollection Columns { get; }
+        public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(OrderedVisibleColumns());
+        public virtual BaseEdit ActiveEditor => activeEditor;
+        public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
+        public abstract int FocusedRowHandle { get; set; }
+        public abstract GridColumn FocusedColumn { get; set; }
+
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event RowObjectEventHandler RowUpdated;
+        public event ValidateRowEventHandler ValidateRow;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event CancelEventHandler ShowingEditor;
+
+        internal GridColumn[] OrderedVisibleColumns() =>
+            Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => c.Order).ToArray();
+
+        internal abstract void ColumnsChanged();
+        protected abstract object GetRowCore(int rowHandle);
+        protected abstract Rectangle GetCellBounds(int rowHandle, GridColumn column);
+        protected abstract Control EditorHost { get; }
+
+        public object GetRow(int rowHandle)
+        {
+            if (rowHandle == GridControl.NewItemRowHandle) return dirtyRow != null && dirtyRow.IsNew ? dirtyRow : null;
+            return rowHandle >= 0 && rowHandle < RowCount ? GetRowCore(rowHandle) : null;
+        }
+
+        public DataRow GetDataRow(int rowHandle)
+        {
+            object row = GetRow(rowHandle);
+            return row is DataRowView drv ? drv.Row : row as DataRow;
+        }
+
+        public int GetRowHandle(int dataSourceIndex) => dataSourceIndex;
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
+
+        internal object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null || column.FieldName.Length == 0) return null;
+            PropertyDescriptor pd = TypeDescriptor.GetProperties(row)[column.FieldName];
+            return pd?.GetValue(row);
+        }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (rowHandle == GridControl.AutoFilterRowHandle) { SetFilterValue(column, value); return; }
+            object row = GetRow(rowHandle);
+            if (row == null || column.FieldName.Length == 0) return;
+            if (row is DataRowView drv)
+            {
+                drv.BeginEdit();
+                drv[column.FieldName] = value ?? DBNull.Value;
+                dirtyRow = drv;
+            }
+            else TypeDescriptor.GetProperties(row)[column.FieldName]?.SetValue(row, value);
+            RefreshRows();
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        internal virtual void SetFilterValue(GridColumn column, object value) { }
+        protected virtual void RefreshRows() { ViewControl.Invalidate(); }
+
+        protected void RaiseFocusedRowChanged(int prev, int focused)
+        {
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
+        }
+
+        protected void RaiseCellValueChanging(int rowHandle, GridColumn column, object value)
+        {
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        // In-place editing: the column's repository item makes the editor, which is laid over the cell.
+        public void ShowEditor()
+        {
+            GridColumn col = FocusedColumn;
+            int row = FocusedRowHandle;
+            if (col == null || !EditableCore || !col.CanEdit || (row < 0 && row != GridControl.NewItemRowHandle)) return;
+            if (activeEditor != null) CloseEditor();
+            var ce = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, ce);
+            if (ce.Cancel) return;
+            RepositoryItem item = col.ColumnEdit ?? new RepositoryItemTextEdit();
+            BaseEdit editor = item.CreateEditor();
+            if (editor == null) return;
+            editColumn = col;
+            editRow = row;
+            editStartValue = GetRowCellValue(row, col);
+            editor.EditValue = editStartValue;
+            if (col.OptionsColumn.ReadOnly && editor is TextBoxBase tb) tb.ReadOnly = true;
+            editor.Bounds = GetCellBounds(row, col);
+            editor.EditValueChanged += (s, e) => { if (s == activeEditor) RaiseCellValueChanging(editRow, editColumn, activeEditor.EditValue); };
+            editor.KeyDown += EditorKeyDown;
+            editor.Leave += (s, e) => { if (s == activeEditor && !((Control)s).ContainsFocus) CloseEditor(); };
+            activeEditor = editor;
+            EditorHost.Controls.Add(editor);
+            editor.BringToFront();
+            editor.Focus();
+        }
+
+        internal void ShowEditorWithText(char c)
+        {
+            ShowEditor();
+            if (activeEditor is TextBoxBase tb && !tb.ReadOnly) { tb.Text = c.ToString(); tb.SelectionStart = 1; }
+        }
+
+        void EditorKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) { HideEditor(); e.Handled = true; }
+        }
+
+        internal void PostEditor()
+        {
+            if (activeEditor == null || editColumn.OptionsColumn.ReadOnly) return;
+            object value = activeEditor.EditValue;
+            var ve = new BaseContainerValidateEditorEventArgs(value);
+            ValidatingEditor?.Invoke(this, ve);
+            if (!ve.Valid)
+            {
+                if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(ve.ErrorText);
+                return;
+            }
+            value = ve.Value;
+            if (!Equals(value, editStartValue) && !(value == null && editStartValue is DBNull))
+            {
+                editStartValue = value;
+                SetRowCellValue(editRow, editColumn, value);
+            }
+        }
+
+        public void CloseEditor()
+        {
+            if (activeEditor == null) return;
+            PostEditor();
+            HideEditor();
+        }
+
+        public void HideEditor()
+        {
+            BaseEdit editor = activeEditor;
+            if (editor == null) return;
+            activeEditor = null;
+            bool hadFocus = editor.ContainsFocus;
+            EditorHost.Controls.Remove(editor);
+            editor.Dispose();
+            if (hadFocus) ViewControl.Focus();
+        }
+
+        public void AddNewRow()
+        {
+            CloseEditor();
+            if (!UpdateCurrentRow()) return;
+            CurrencyManager cm = Manager;
+            if (cm == null) return;
+            cm.AddNew();
+            dirtyRow = cm.Current as DataRowView;
+            RefreshRows();
+        }
+
+        public bool UpdateCurrentRow()
+        {
+            CloseEditor();
+            return EndRowEdit();
+        }
+
+        public void CancelUpdateCurrentRow()
+        {
+            HideEditor();
+            DataRowView drv = dirtyRow;
+            dirtyRow = null;
+            drv?.CancelEdit();
+            RefreshRows();
+        }
+
+        // Validates and commits the row being edited; false keeps the focus on it.
+        internal bool EndRowEdit()
+        {
+            DataRowView drv = dirtyRow;
+            if (drv == null) return true;
+            int handle = drv.IsNew ? GridControl.NewItemRowHandle : RowHandleOf(drv);
+            var ve = new ValidateRowEventArgs(handle, drv);
+            ValidateRow?.Invoke(this, ve);
+            if (!ve.Valid)
+            {
+                var ie = new InvalidRowExceptionEventArgs(handle, drv, ve.ErrorText);
+                InvalidRowException?.Invoke(this, ie);
+                if (ie.ExceptionMode == ExceptionMode.Ignore) { CancelUpdateCurrentRow(); return true; }
+                if (ie.ExceptionMode == ExceptionMode.DisplayError)
+                    MessageBox.Show(ie.ErrorText + "\r\n是否要更正值?", "错误");
+                return false;
+            }
+            dirtyRow = null;
+            drv.EndEdit();
+            RefreshRows();
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(RowHandleOf(drv), drv));
+            return true;
+        }
+
+        protected int RowHandleOf(object row)
+        {
+            for (int i = 0; i < RowCount; i++) if (GetRowCore(i) == row) return i;
+            return GridControl.InvalidRowHandle;
+        }
+
+        internal abstract CurrencyManager Manager { get; }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+    public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+    public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
+
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
+        public int FocusedRowHandle { get; }
+    }
+
+    public class RowEventArgs : EventArgs
+    {
+        public RowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+
+    public class RowObjectEventArgs : RowEventArgs
+    {
+        public RowObjectEventArgs(int rowHandle, object row) : base(rowHandle) { Row = row; }
+        public object Row { get; }
+    }
+
+    public class ValidateRowEventArgs : RowObjectEventArgs
+    {
+        public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; } = "";
+    }
+
+    public class ExceptionEventArgs : EventArgs
+    {
+        public string ErrorText { get; set; }
+        public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
+    }
+
+    public class InvalidRowExceptionEventArgs : ExceptionEventArgs
+    {
+        public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText) { RowHandle = rowHandle; Row = row; ErrorText = errorText; }
+        public int RowHandle { get; }
+        public object Row { get; }
+    }
+
+    public class CustomDrawEventArgs : EventArgs
+    {
+        public CustomDrawEventArgs(Graphics graphics, AppearanceObject appearance) { Graphics = graphics; Appearance = appearance; }
+        public Graphics Graphics { get; }
+        public AppearanceObject Appearance { get; }
+        public bool Handled { get; set; }
+    }
+
+    public class RowObjectCustomDrawEventArgs : CustomDrawEventArgs
+    {
+        public RowObjectCustomDrawEventArgs(Graphics graphics, AppearanceObject appearance, int rowHandle) : base(graphics, appearance) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+
+    public class RowCellCustomDrawEventArgs : CustomDrawEventArgs
+    {
+        public RowCellCustomDrawEventArgs(Graphics graphics, AppearanceObject appearance, int rowHandle, GridColumn column)
+            : base(graphics, appearance) { RowHandle = rowHandle; Column = column; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+    }
+}

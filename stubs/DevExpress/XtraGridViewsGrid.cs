@@ -1,0 +1,437 @@
+// Stand-in for DevExpress XtraGrid.Views.Grid.GridView: drives a DataGridView (rows = row handles,
+// columns from GridColumn), with an auto-filter strip of TextEdits above it, in-place editors from the
+// columns' repository items, custom-draw events raised from the DataGridView's painting, and the
+// non-public extraFilter/ApplyColumnsFilterEx pair that lookups reach by reflection.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum NewItemRowPosition { None, Top, Bottom }
+
+    public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
+
+    public class RowIndicatorCustomDrawEventArgs : RowObjectCustomDrawEventArgs
+    {
+        public RowIndicatorCustomDrawEventArgs(Graphics graphics, int rowHandle, IndicatorObjectInfoArgs info) : base(graphics, null, rowHandle) { Info = info; }
+        public IndicatorObjectInfoArgs Info { get; }
+    }
+
+    public class GridOptionsBehavior : ColumnViewOptionsBehavior { }
+    public class GridOptionsFilter : ColumnViewOptionsFilter { }
+    public class GridOptionsSelection : ColumnViewOptionsSelection { }
+    public class GridOptionsPrint { public bool PrintDetails { get; set; } }
+    public class GridOptionsNavigation { public bool EnterMoveNextColumn { get; set; } }
+
+    public class GridOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+        public bool EnableFooterMenu { get; set; } = true;
+        public bool EnableGroupPanelMenu { get; set; } = true;
+    }
+
+    public class GridOptionsView
+    {
+        readonly Action changed;
+        bool showAutoFilterRow, showColumnHeaders = true, columnAutoWidth = true;
+        internal GridOptionsView(Action changed) { this.changed = changed; }
+        public bool AutoCalcPreviewLineCount { get; set; }
+        public bool ShowChildrenInGroupPanel { get; set; }
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowPreview { get; set; }
+        public bool ShowPreviewRowLines { get; set; } = true;
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+        public bool ShowAutoFilterRow { get => showAutoFilterRow; set { showAutoFilterRow = value; changed(); } }
+        public bool ShowColumnHeaders { get => showColumnHeaders; set { showColumnHeaders = value; changed(); } }
+        public bool ColumnAutoWidth { get => columnAutoWidth; set { columnAutoWidth = value; changed(); } }
+    }
+
+    public class GridView : ColumnView
+    {
+        readonly Panel panel = new Panel();
+        readonly Panel filterStrip = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
+        readonly GridHost grid;
+        readonly Dictionary<GridColumn, TextEdit> filterEdits = new Dictionary<GridColumn, TextEdit>();
+        readonly Dictionary<GridColumn, string> filterValues = new Dictionary<GridColumn, string>();
+        TextEdit focusedFilter;
+        bool settingFilter;
+        int lastFocused = GridControl.InvalidRowHandle;
+        int expandedRow = GridControl.InvalidRowHandle;
+        string findFilterText;
+        // Criteria text set by reflection (Misc.cs, frmFalseWxjs.5.cs) and applied by ApplyColumnsFilterEx.
+        internal string extraFilter;
+
+        public GridView()
+        {
+            grid = new GridHost(this);
+            panel.Controls.Add(grid);
+            panel.Controls.Add(filterStrip);
+            OptionsView = new GridOptionsView(ColumnsChanged);
+            grid.CurrentCellChanged += (s, e) => CheckFocusedRow();
+            grid.CellFormatting += GridCellFormatting;
+            grid.CellPainting += GridCellPainting;
+            grid.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) ShowEditor(); };
+            grid.RowValidating += (s, e) => { CloseEditor(); if (!EndRowEdit()) e.Cancel = true; };
+            grid.DoubleClick += (s, e) => RaiseDoubleClick();
+            grid.Enter += (s, e) => ViewEntered();
+            grid.Scroll += (s, e) => { HideEditor(); LayoutFilterStrip(); };
+            grid.ColumnWidthChanged += (s, e) => LayoutFilterStrip();
+            grid.DataError += (s, e) => e.ThrowException = false;
+            grid.Resize += (s, e) => LayoutFilterStrip();
+        }
+
+        internal override Control ViewControl => panel;
+        protected override Control EditorHost => grid;
+        internal override bool EditableCore => OptionsBehavior.Editable;
+
+        public new GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public new GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsView OptionsView { get; }
+
+        public int BestFitMaxRowCount { get; set; }
+        public Rectangle CustomizationFormBounds { get; set; }
+        public int DetailHeight { get; set; }
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public string GroupPanelText { get; set; }
+        public int GroupRowHeight { get; set; }
+        public ScrollVisibility HorzScrollVisibility { get; set; }
+        public string NewItemRowText { get; set; }
+        public string PreviewFieldName { get; set; }
+        public int PreviewLineCount { get; set; }
+        public int IndicatorWidth { get => grid.RowHeadersWidth; set { if (value > 4) grid.RowHeadersWidth = value; } }
+        public string FindFilterText { get => findFilterText; set { findFilterText = value; ApplyFilter(); } }
+
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event RowObjectCustomDrawEventHandler CustomDrawFooter;
+        public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
+
+        public override int RowCount => grid.Rows.Count;
+        public int DataRowCount => grid.Rows.Count;
+        internal override int ControllerRow => grid.CurrentCell?.RowIndex ?? -1;
+        protected override object GetRowCore(int rowHandle) => grid.Rows[rowHandle].DataBoundItem;
+
+        internal override CurrencyManager Manager
+        {
+            get => grid.BindingContext == null ? null : ListManager(grid.DataSource, grid.DataMember, grid.BindingContext);
+        }
+
+        public override int FocusedRowHandle
+        {
+            get
+            {
+                if (focusedFilter != null) return GridControl.AutoFilterRowHandle;
+                DataGridViewCell cell = grid.CurrentCell;
+                if (cell == null) return GridControl.InvalidRowHandle;
+                if (dirtyRow != null && dirtyRow.IsNew && grid.Rows[cell.RowIndex].DataBoundItem == dirtyRow) return GridControl.NewItemRowHandle;
+                return cell.RowIndex;
+            }
+            set
+            {
+                if (value < 0 || value >= grid.Rows.Count) return;
+                int ci = grid.CurrentCell?.ColumnIndex ?? FirstVisibleColumnIndex();
+                if (ci >= 0) grid.CurrentCell = grid.Rows[value].Cells[ci];
+            }
+        }
+
+        public override GridColumn FocusedColumn
+        {
+            get
+            {
+                if (focusedFilter != null) return filterEdits.First(p => p.Value == focusedFilter).Key;
+                return grid.CurrentCell == null ? null : grid.Columns[grid.CurrentCell.ColumnIndex].Tag as GridColumn;
+            }
+            set
+            {
+                DataGridViewColumn dc = DgvColumn(value);
+                if (dc == null || !dc.Visible || grid.CurrentCell == null) return;
+                grid.CurrentCell = grid.Rows[grid.CurrentCell.RowIndex].Cells[dc.Index];
+            }
+        }
+
+        public override BaseEdit ActiveEditor => focusedFilter ?? base.ActiveEditor;
+
+        public void ExpandMasterRow(int rowHandle)
+        {
+            if (GridControl != null && GridControl.ShowDetail(GetRow(rowHandle) as DataRowView)) expandedRow = rowHandle;
+        }
+
+        public void CollapseMasterRow(int rowHandle)
+        {
+            if (expandedRow != rowHandle) return;
+            expandedRow = GridControl.InvalidRowHandle;
+            GridControl?.HideDetail();
+        }
+
+        public bool GetMasterRowExpanded(int rowHandle) => rowHandle >= 0 && expandedRow == rowHandle;
+
+        protected override void OnBind()
+        {
+            HideEditor();
+            dirtyRow = null;
+            grid.DataSource = null;
+            grid.DataMember = boundMember;
+            grid.DataSource = boundSource;
+            ColumnsChanged();
+            ApplyFilter();
+            CheckFocusedRow();
+        }
+
+        protected override void RefreshRows() { grid.Invalidate(); }
+
+        protected override Rectangle GetCellBounds(int rowHandle, GridColumn column)
+        {
+            int ri = rowHandle == GridControl.NewItemRowHandle ? RowHandleOf(dirtyRow) : rowHandle;
+            DataGridViewColumn dc = DgvColumn(column);
+            if (ri < 0 || dc == null) return Rectangle.Empty;
+            return grid.GetCellDisplayRectangle(dc.Index, ri, false);
+        }
+
+        DataGridViewColumn DgvColumn(GridColumn column) => grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+        int FirstVisibleColumnIndex() => grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible)?.Index ?? -1;
+
+        internal override void ColumnsChanged()
+        {
+            if (initializing) return;
+            PropertyDescriptorCollection props = ListManager(boundSource, boundMember, grid.BindingContext)?.GetItemProperties();
+            grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            foreach (GridColumn c in Columns)
+            {
+                DataGridViewColumn dc = DgvColumn(c);
+                if (dc == null) { dc = new DataGridViewTextBoxColumn { Tag = c }; grid.Columns.Add(dc); }
+                dc.HeaderText = c.Caption;
+                string prop = props != null && props.Find(c.FieldName, true) != null ? c.FieldName : "";
+                if (dc.DataPropertyName != prop) dc.DataPropertyName = prop;
+                dc.Width = Math.Max(c.Width, 5);
+                dc.FillWeight = Math.Max(c.Width, 5);
+                if (c.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                dc.SortMode = c.OptionsColumn.AllowSort == DefaultBoolean.False ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
+                dc.Visible = c.Visible;
+            }
+            int i = 0;
+            var ordered = OrderedVisibleColumns().OrderBy(c => c.Fixed == FixedStyle.Left ? 0 : c.Fixed == FixedStyle.Right ? 2 : 1).ToList();
+            foreach (GridColumn c in ordered.Concat(Columns.Where(c => !c.Visible)))
+            {
+                DataGridViewColumn dc = DgvColumn(c);
+                dc.DisplayIndex = i++;
+            }
+            foreach (GridColumn c in ordered) DgvColumn(c).Frozen = c.Fixed == FixedStyle.Left;
+            BuildFilterStrip();
+        }
+
+        void CheckFocusedRow()
+        {
+            int h = FocusedRowHandle;
+            if (h == lastFocused) return;
+            int prev = lastFocused;
+            lastFocused = h;
+            if (expandedRow >= 0 && h >= 0) ExpandMasterRow(h);
+            RaiseFocusedRowChanged(prev, h);
+        }
+
+        void GridCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
+            e.Value = col.GetDisplayText(e.Value);
+            e.FormattingApplied = true;
+        }
+
+        void GridCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            if (e.ColumnIndex < 0)
+            {
+                if (CustomDrawRowIndicator == null) return;
+                var info = new IndicatorObjectInfoArgs(e.CellBounds, IndicatorKind.Row);
+                var ie = new RowIndicatorCustomDrawEventArgs(e.Graphics, e.RowIndex, info);
+                CustomDrawRowIndicator(this, ie);
+                if (!ie.Handled)
+                {
+                    e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                    if (!string.IsNullOrEmpty(info.DisplayText))
+                        TextRenderer.DrawText(e.Graphics, info.DisplayText, grid.Font, e.CellBounds, Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                }
+                e.Handled = true;
+                return;
+            }
+            if (!(grid.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
+            if (CustomDrawCell != null)
+            {
+                var app = new AppearanceObject();
+                var ce = new RowCellCustomDrawEventArgs(e.Graphics, app, e.RowIndex, col);
+                CustomDrawCell(this, ce);
+                if (ce.Handled) { e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0); e.Handled = true; return; }
+                if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = e.CellStyle.SelectionBackColor = app.BackColor;
+                if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
+            }
+            if (col.ColumnEdit is RepositoryItemCheckEdit || e.Value is bool)
+            {
+                e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+                object v = GetRowCellValue(e.RowIndex, col);
+                bool on = v is bool b ? b : v != null && !(v is DBNull) && v.ToString() != "0" && !"false".Equals(v.ToString(), StringComparison.OrdinalIgnoreCase);
+                var r = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+                ControlPaint.DrawCheckBox(e.Graphics, r, on ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+                e.Handled = true;
+            }
+        }
+
+        // Enter/Escape while editing, Enter moving to the next column, Down past the last row adding one.
+        internal bool HandleKey(Keys key)
+        {
+            if (key == Keys.Escape && base.ActiveEditor != null) { HideEditor(); return true; }
+            if (key == Keys.Enter && (base.ActiveEditor != null || OptionsNavigation.EnterMoveNextColumn))
+            {
+                CloseEditor();
+                if (OptionsNavigation.EnterMoveNextColumn) MoveNextColumn();
+                return true;
+            }
+            if (key == Keys.F2) { ShowEditor(); return true; }
+            if (key == Keys.Down && base.ActiveEditor == null && OptionsView.NewItemRowPosition != NewItemRowPosition.None && EditableCore
+                && (grid.CurrentCell == null || grid.CurrentCell.RowIndex == grid.Rows.Count - 1))
+            {
+                AddNewRow();
+                return true;
+            }
+            return false;
+        }
+
+        void MoveNextColumn()
+        {
+            if (grid.CurrentCell == null) return;
+            DataGridViewColumn next = grid.Columns.GetNextColumn(grid.Columns[grid.CurrentCell.ColumnIndex], DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+            int row = grid.CurrentCell.RowIndex;
+            if (next == null) { next = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible); row++; }
+            if (next != null && row < grid.Rows.Count) grid.CurrentCell = grid.Rows[row].Cells[next.Index];
+        }
+
+        // Auto-filter row: one TextEdit per visible column, laid out over the column positions.
+        void BuildFilterStrip()
+        {
+            filterStrip.Visible = OptionsView.ShowAutoFilterRow;
+            if (!OptionsView.ShowAutoFilterRow) return;
+            foreach (GridColumn c in Columns)
+            {
+                if (filterEdits.ContainsKey(c)) continue;
+                var te = new TextEdit();
+                GridColumn col = c;
+                te.Enter += (s, e) => { focusedFilter = te; ViewEntered(); };
+                te.Leave += (s, e) => { if (focusedFilter == te) focusedFilter = null; };
+                te.EditValueChanged += (s, e) =>
+                {
+                    if (settingFilter) return;
+                    RaiseCellValueChanging(GridControl.AutoFilterRowHandle, col, te.EditValue);
+                    filterValues[col] = te.Text;
+                    ApplyFilter();
+                };
+                filterEdits[c] = te;
+                filterStrip.Controls.Add(te);
+            }
+            LayoutFilterStrip();
+        }
+
+        void LayoutFilterStrip()
+        {
+            if (!filterStrip.Visible) return;
+            foreach (var p in filterEdits)
+            {
+                DataGridViewColumn dc = DgvColumn(p.Key);
+                Rectangle r = dc == null || !dc.Visible ? Rectangle.Empty : grid.GetColumnDisplayRectangle(dc.Index, false);
+                p.Value.Visible = r.Width > 0 && p.Key.OptionsFilter.AllowAutoFilter;
+                p.Value.SetBounds(r.X, 0, r.Width, filterStrip.Height);
+            }
+        }
+
+        internal override void SetFilterValue(GridColumn column, object value)
+        {
+            filterValues[column] = value?.ToString() ?? "";
+            if (filterEdits.TryGetValue(column, out TextEdit te))
+            {
+                settingFilter = true;
+                try { te.Text = filterValues[column]; } finally { settingFilter = false; }
+            }
+            ApplyFilter();
+        }
+
+        void ApplyColumnsFilterEx() { ApplyFilter(); }
+
+        static string Quote(string s) => "'" + s.Replace("'", "''").Replace("*", "").Replace("%", "").Replace("[", "").Replace("]", "") + "'";
+        static string AsText(string field) => "Convert([" + field + "], 'System.String')";
+
+        void ApplyFilter()
+        {
+            var parts = new List<string>();
+            if (!string.IsNullOrEmpty(extraFilter))
+                parts.Add("(" + Regex.Replace(extraFilter, @"\[([^\]]+)\]\s+Like", m => AsText(m.Groups[1].Value) + " Like", RegexOptions.IgnoreCase) + ")");
+            foreach (var p in filterValues)
+            {
+                if (string.IsNullOrEmpty(p.Value) || p.Key.FieldName.Length == 0) continue;
+                string v = p.Value.StartsWith("%") ? "'%" + Quote(p.Value).Trim('\'') + "%'" : "'" + Quote(p.Value).Trim('\'') + "%'";
+                parts.Add(AsText(p.Key.FieldName) + " LIKE " + v);
+            }
+            if (!string.IsNullOrEmpty(findFilterText))
+            {
+                var ors = OrderedVisibleColumns().Where(c => c.FieldName.Length > 0).Select(c => AsText(c.FieldName) + " LIKE '%" + Quote(findFilterText).Trim('\'') + "%'");
+                if (ors.Any()) parts.Add("(" + string.Join(" OR ", ors) + ")");
+            }
+            if (!(Manager?.List is IBindingListView list) || !list.SupportsFiltering) return;
+            string filter = string.Join(" AND ", parts);
+            try { if ((list.Filter ?? "") != filter) list.Filter = filter.Length == 0 ? null : filter; }
+            catch (Exception ex) when (ex is EvaluateException || ex is SyntaxErrorException || ex is ArgumentException) { }
+        }
+
+        class GridHost : DataGridView
+        {
+            readonly GridView view;
+            public GridHost(GridView view)
+            {
+                this.view = view;
+                Dock = DockStyle.Fill;
+                AutoGenerateColumns = false;
+                AllowUserToAddRows = false;
+                AllowUserToDeleteRows = false;
+                ReadOnly = true;
+                MultiSelect = false;
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                RowHeadersWidth = 20;
+                BackgroundColor = SystemColors.Window;
+            }
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                if ((keyData & Keys.Modifiers) == 0 && view.HandleKey(keyData)) return true;
+                return base.ProcessDialogKey(keyData);
+            }
+
+            protected override void OnKeyDown(KeyEventArgs e)
+            {
+                if (e.Modifiers == 0 && view.HandleKey(e.KeyCode)) { e.Handled = true; return; }
+                base.OnKeyDown(e);
+            }
+
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                if (!char.IsControl(e.KeyChar) && view.base_ActiveEditor == null) { view.ShowEditorWithText(e.KeyChar); e.Handled = true; }
+                base.OnKeyPress(e);
+            }
+        }
+
+        BaseEdit base_ActiveEditor => base.ActiveEditor;
+    }
+}

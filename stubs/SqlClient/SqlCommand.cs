@@ -1,0 +1,263 @@
+// Stands in for System.Data.SqlClient (SQL Server) over MariaDB: SqlCommand, SqlParameter and
+// SqlParameterCollection, handing on to MySqlConnector. Stored procedures are called with CALL; their
+// trailing parameters that a call leaves out are passed as NULL (SQL Server's parameter defaults), and
+// OUT values come back into the bound parameters.
+using System.Collections;
+using System.Collections.Generic;
+using MySqlConnector;
+
+namespace System.Data.SqlClient
+{
+    public sealed class SqlCommand : IDisposable
+    {
+        public SqlCommand() : this(null, null, null) { }
+        public SqlCommand(string cmdText) : this(cmdText, null, null) { }
+        public SqlCommand(string cmdText, SqlConnection connection) : this(cmdText, connection, null) { }
+
+        public SqlCommand(string cmdText, SqlConnection connection, SqlTransaction transaction)
+        {
+            CommandText = cmdText;
+            Connection = connection;
+            Transaction = transaction;
+            CommandType = CommandType.Text;
+            CommandTimeout = 30;
+            Parameters = new SqlParameterCollection();
+        }
+
+        public string CommandText { get; set; }
+        public CommandType CommandType { get; set; }
+        public int CommandTimeout { get; set; }
+        public SqlConnection Connection { get; set; }
+        public SqlTransaction Transaction { get; set; }
+        public SqlParameterCollection Parameters { get; private set; }
+
+        public int ExecuteNonQuery()
+        {
+            MySqlCommand cmd = Build();
+            try
+            {
+                int n = cmd.ExecuteNonQuery();
+                CopyBack(cmd);
+                // SQL Server counts no rows (-1) for USE; DBA.ChangeDbConnection checks for it.
+                if (CommandType == CommandType.Text && n == 0 && CommandText.TrimStart().StartsWith("use ", StringComparison.OrdinalIgnoreCase))
+                    return -1;
+                return n;
+            }
+            catch (MySqlException ex) { throw new SqlException(ex); }
+        }
+
+        public object ExecuteScalar()
+        {
+            MySqlCommand cmd = Build();
+            try
+            {
+                object o = cmd.ExecuteScalar();
+                CopyBack(cmd);
+                return o;
+            }
+            catch (MySqlException ex) { throw new SqlException(ex); }
+        }
+
+        public SqlDataReader ExecuteReader() { return ExecuteReader(CommandBehavior.Default); }
+
+        public SqlDataReader ExecuteReader(CommandBehavior behavior)
+        {
+            MySqlCommand cmd = Build();
+            try { return new SqlDataReader(cmd.ExecuteReader(behavior), () => CopyBack(cmd)); }
+            catch (MySqlException ex) { throw new SqlException(ex); }
+        }
+
+        public void Dispose() { }
+
+        /// <summary>The MySqlConnector command that does the work.</summary>
+        internal MySqlCommand Build()
+        {
+            if (Connection == null)
+                throw new InvalidOperationException("Connection property has not been initialized.");
+            MySqlCommand cmd = new MySqlCommand(CommandType == CommandType.Text ? Rewrite(CommandText) : CommandText, Connection.Inner);
+            cmd.CommandType = CommandType;
+            cmd.CommandTimeout = CommandTimeout;
+            if (Transaction != null)
+                cmd.Transaction = Transaction.Inner;
+            foreach (SqlParameter p in Parameters)
+                cmd.Parameters.Add(p.Bind());
+            if (CommandType == CommandType.StoredProcedure)
+            {
+                foreach (string name in DeclaredParameters(Connection, CommandText))
+                    if (Parameters.IndexOf(name) < 0)
+                        cmd.Parameters.AddWithValue("@" + name, DBNull.Value);
+            }
+            return cmd;
+        }
+
+        internal void CopyBack(MySqlCommand cmd)
+        {
+            foreach (SqlParameter p in Parameters)
+                if (p.Direction != ParameterDirection.Input && p.Bound != null)
+                    p.Value = p.Bound.Value;
+        }
+
+        /// <summary>
+        /// information_schema lists the procedures of every database the login sees; a lookup by
+        /// SPECIFIC_NAME alone (ProcParas.cs) is narrowed to the current database, as in SQL Server.
+        /// </summary>
+        static string Rewrite(string text)
+        {
+            if (text == null || text.IndexOf("information_schema.parameters", StringComparison.OrdinalIgnoreCase) < 0
+                || text.IndexOf("specific_schema", StringComparison.OrdinalIgnoreCase) >= 0)
+                return text;
+            int where = text.IndexOf(" WHERE ", StringComparison.OrdinalIgnoreCase);
+            if (where < 0)
+                return text;
+            return text.Substring(0, where + 7) + "SPECIFIC_SCHEMA = DATABASE() AND " + text.Substring(where + 7);
+        }
+
+        static readonly Dictionary<string, List<string>> s_Declared = new Dictionary<string, List<string>>();
+
+        /// <summary>The procedure's parameter names in declared order (cached per database and name).</summary>
+        static List<string> DeclaredParameters(SqlConnection connection, string procedure)
+        {
+            bool wasClosed = connection.State != ConnectionState.Open;
+            if (wasClosed)
+                connection.Open();
+            try
+            {
+                string key = (connection.Inner.Database + "." + procedure).ToLowerInvariant();
+                lock (s_Declared)
+                {
+                    List<string> names;
+                    if (s_Declared.TryGetValue(key, out names))
+                        return names;
+                    names = new List<string>();
+                    using (MySqlCommand cmd = new MySqlCommand("SELECT PARAMETER_NAME FROM information_schema.parameters WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @p AND ROUTINE_TYPE = 'PROCEDURE' ORDER BY ORDINAL_POSITION", connection.Inner))
+                    {
+                        cmd.Parameters.AddWithValue("@p", procedure);
+                        using (MySqlDataReader r = cmd.ExecuteReader())
+                            while (r.Read())
+                                names.Add(r.GetString(0));
+                    }
+                    s_Declared[key] = names;
+                    return names;
+                }
+            }
+            catch (MySqlException ex) { throw new SqlException(ex); }
+            finally
+            {
+                if (wasClosed)
+                    connection.Close();
+            }
+        }
+    }
+
+    public sealed class SqlParameter
+    {
+        SqlDbType? m_SqlDbType;
+
+        public SqlParameter() { Direction = ParameterDirection.Input; }
+
+        public SqlParameter(string parameterName, object value) : this()
+        {
+            ParameterName = parameterName;
+            Value = value;
+        }
+
+        public SqlParameter(string parameterName, SqlDbType dbType) : this(parameterName, dbType, 0) { }
+
+        public SqlParameter(string parameterName, SqlDbType dbType, int size) : this()
+        {
+            ParameterName = parameterName;
+            SqlDbType = dbType;
+            Size = size;
+        }
+
+        public string ParameterName { get; set; }
+        public object Value { get; set; }
+        public int Size { get; set; }
+        public ParameterDirection Direction { get; set; }
+
+        public SqlDbType SqlDbType
+        {
+            get { return m_SqlDbType ?? SqlDbType.NVarChar; }
+            set { m_SqlDbType = value; }
+        }
+
+        /// <summary>The connector's parameter of the last execution (OUT values are read from it).</summary>
+        internal MySqlParameter Bound;
+
+        internal MySqlParameter Bind()
+        {
+            Bound = new MySqlParameter();
+            Bound.ParameterName = string.IsNullOrEmpty(ParameterName) || ParameterName[0] == '@' ? ParameterName : "@" + ParameterName;
+            Bound.Direction = Direction;
+            if (m_SqlDbType.HasValue && m_SqlDbType.Value != SqlDbType.Variant)
+                Bound.MySqlDbType = Map(m_SqlDbType.Value);
+            if (Size > 0)
+                Bound.Size = Size;
+            Bound.Value = Value ?? DBNull.Value;
+            return Bound;
+        }
+
+        static MySqlDbType Map(SqlDbType t)
+        {
+            switch (t)
+            {
+                case SqlDbType.BigInt: return MySqlDbType.Int64;
+                case SqlDbType.Int: return MySqlDbType.Int32;
+                case SqlDbType.SmallInt: return MySqlDbType.Int16;
+                case SqlDbType.TinyInt: return MySqlDbType.UByte;
+                case SqlDbType.Bit: return MySqlDbType.Bool;
+                case SqlDbType.Decimal:
+                case SqlDbType.Money:
+                case SqlDbType.SmallMoney: return MySqlDbType.Decimal;
+                case SqlDbType.Float: return MySqlDbType.Double;
+                case SqlDbType.Real: return MySqlDbType.Float;
+                case SqlDbType.DateTime:
+                case SqlDbType.SmallDateTime:
+                case SqlDbType.DateTime2: return MySqlDbType.DateTime;
+                case SqlDbType.Date: return MySqlDbType.Date;
+                case SqlDbType.Time: return MySqlDbType.Time;
+                case SqlDbType.Text:
+                case SqlDbType.NText:
+                case SqlDbType.Xml: return MySqlDbType.Text;
+                case SqlDbType.Binary:
+                case SqlDbType.VarBinary:
+                case SqlDbType.Image:
+                case SqlDbType.Timestamp: return MySqlDbType.LongBlob;
+                case SqlDbType.UniqueIdentifier: return MySqlDbType.Guid;
+                default: return MySqlDbType.VarChar;
+            }
+        }
+    }
+
+    public sealed class SqlParameterCollection : IEnumerable
+    {
+        readonly List<SqlParameter> m_List = new List<SqlParameter>();
+
+        public int Count { get { return m_List.Count; } }
+        public SqlParameter this[int index] { get { return m_List[index]; } }
+        public SqlParameter this[string parameterName] { get { return m_List[IndexOf(parameterName)]; } }
+
+        public SqlParameter Add(SqlParameter value)
+        {
+            m_List.Add(value);
+            return value;
+        }
+
+        public SqlParameter Add(string parameterName, SqlDbType sqlDbType) { return Add(new SqlParameter(parameterName, sqlDbType)); }
+        public SqlParameter Add(string parameterName, SqlDbType sqlDbType, int size) { return Add(new SqlParameter(parameterName, sqlDbType, size)); }
+        public SqlParameter AddWithValue(string parameterName, object value) { return Add(new SqlParameter(parameterName, value)); }
+
+        public void AddRange(SqlParameter[] values) { m_List.AddRange(values); }
+        public void Clear() { m_List.Clear(); }
+        public bool Contains(string parameterName) { return IndexOf(parameterName) >= 0; }
+
+        /// <summary>Index by name, with or without '@', ignoring case.</summary>
+        public int IndexOf(string parameterName)
+        {
+            string name = (parameterName ?? "").TrimStart('@');
+            return m_List.FindIndex(p => string.Equals((p.ParameterName ?? "").TrimStart('@'), name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public IEnumerator GetEnumerator() { return m_List.GetEnumerator(); }
+    }
+}

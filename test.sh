@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Builds everything, loads the database and runs the tests under Mono (see the README).
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+bash database/load.sh
+dotnet build GMIS.slnx -c Release -nologo -v q
+if [ -z "${DISPLAY:-}" ]; then
+  Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  xvfb_pid=$!
+  trap 'kill $xvfb_pid 2>/dev/null || true' EXIT
+  export DISPLAY=:97
+  sleep 1
+fi
+mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/GMIS.Tests/bin/Release/GMIS.Tests.dll -noshadow -parallel none

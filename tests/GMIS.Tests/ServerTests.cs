@@ -1,0 +1,182 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Net;
+using System.Threading;
+using GMISServer_ClassLib;
+using Xunit;
+
+namespace GMIS.Tests
+{
+    /// <summary>
+    /// The server's jobs (004) against the MariaDB loaded by database/load.sh (GMIS_DATA, GMIS_DATA_TEST).
+    /// </summary>
+    public class ServerTests
+    {
+        internal static clsDataSource DataSource()
+        {
+            clsTrustyConfigFile tcf = new clsTrustyConfigFile();
+            tcf.m_strXml = "<ServerConfiguration Version=\"1.1\"><DataSource><InstanceName></InstanceName><DbName>GMIS_DATA</DbName>" +
+                "<TestDbName>GMIS_DATA_TEST</TestDbName><UserName>GMIS_LOGIN</UserName><Password>gmis</Password></DataSource></ServerConfiguration>";
+            return new clsDataSource(tcf);
+        }
+
+        static GMISServerObject Server()
+        {
+            GMISServerObject.s_DataSource = DataSource();
+            return new GMISServerObject();
+        }
+
+        static object Scalar(bool blIsTestDb, string strSql)
+        {
+            DataTable dt = Server().ExecuteQuery(blIsTestDb, strSql).Tables[0];
+            return dt.Rows.Count == 0 ? null : dt.Rows[0][0];
+        }
+
+        static bool WaitFor(Func<bool> condition, int iSeconds)
+        {
+            for (int i = 0; i < iSeconds * 4; i++)
+            {
+                if (condition()) return true;
+                Thread.Sleep(250);
+            }
+            return condition();
+        }
+
+        [Fact]
+        public void DataSource_GetString_IsTheBroadcastText()
+        {
+            clsDataSource ds = DataSource();
+            Assert.Equal(";GMIS_DATA;GMIS_DATA_TEST;GMIS_LOGIN;gmis", ds.GetString());
+            Assert.Contains("Initial Catalog=GMIS_DATA;", ds.GetLocalConnectionString(false));
+            Assert.Contains("Initial Catalog=GMIS_DATA_TEST", ds.GetLocalConnectionString(true));
+            Assert.True(ds.blEnableBroadcast);
+        }
+
+        [Fact]
+        public void DataSource_ParseString_RefusesWrongFieldCount()
+        {
+            Assert.False(DataSource().ParseString("inst;GMIS_DATA;GMIS_DATA_TEST;GMIS_LOGIN"));
+        }
+
+        [Fact]
+        public void Remoting_GetMessge_ReturnsProcedureRows()
+        {
+            GMISServerObject.s_DataSource = DataSource();
+            GMISServer_Service.clsRemoting remoting = new GMISServer_Service.clsRemoting(16070);
+            try
+            {
+                Assert.True(remoting.IsReady);
+                GMISServerObject proxy = (GMISServerObject)Activator.GetObject(typeof(GMISServerObject), "tcp://127.0.0.1:16070/GMISServer");
+                DataSet ds = proxy.GetMessge("GLOBAL_PARAMETERS_GetModel", "no such parameter");
+                Assert.Equal(0, ds.Tables[0].Rows.Count);
+                Server().ExecuteQuery(false, "DELETE FROM GLOBAL_PARAMETERS WHERE PARAMETER_NAME='测试参数'; INSERT INTO GLOBAL_PARAMETERS(PARAMETER_NAME,PARAMETER_VALUE,UPDATE_FLAG) VALUES('测试参数','42',0)");
+                ds = proxy.GetMessge("GLOBAL_PARAMETERS_GetModel", "测试参数");
+                Assert.Equal("42", ds.Tables[0].Rows[0]["PARAMETER_VALUE"].ToString());
+            }
+            finally
+            {
+                remoting.StopRemoting();
+            }
+        }
+
+        [Fact]
+        public void NoteSend_SendsQueuedNoteThroughGatewayAndMarksItSent()
+        {
+            Server().ExecuteQuery(true, "DELETE FROM SYSTEM_PARAMETERS WHERE PARAMETER_NAME='短信登录'; " +
+                "INSERT INTO SYSTEM_PARAMETERS(PARAMETER_NAME,REPAIR_STATION_ID,PARAMETER_VALUE) VALUES('短信登录',1,'smsuser|smspwd'); " +
+                "UPDATE TB_ShortNote SET Send_State='9' WHERE Send_State='1'; " +
+                "INSERT INTO TB_ShortNote(Note_Phone,Note_Content,Send_Sort,Send_State,ChongFu_CiShu,User_Id) VALUES('13800000001','测试短信','1','1','0','1'); " +
+                "INSERT INTO TB_ShortNote(Note_Phone,Note_Content,Send_Sort,Send_State,ChongFu_CiShu,User_Id) VALUES('13800000002','群发短信','2','1','0','1')");
+            string strId = Scalar(true, "SELECT MAX(Note_ID) FROM TB_ShortNote WHERE Note_Phone='13800000001'").ToString();
+
+            cls_NoteSend ns = new cls_NoteSend(DataSource());
+            ns.StartRemind();
+            try
+            {
+                Assert.True(WaitFor(() => Convert.ToInt32(Scalar(true, "SELECT COUNT(*) FROM TB_ShortNote WHERE Send_State='1'")) == 0, 20));
+            }
+            finally
+            {
+                ns.StopRemind();
+            }
+            Assert.Equal("3", Scalar(true, "SELECT Send_State FROM TB_ShortNote WHERE Note_ID=" + strId).ToString());
+            Assert.Equal("3", Scalar(true, "SELECT Send_State FROM TB_ShortNote WHERE Note_Phone='13800000002'").ToString());
+            Assert.Contains("\t" + strId + "\t1\tsmsuser\t13800000001\t测试短信", File.ReadAllText(Send.OutboxFile));
+        }
+
+        [Fact]
+        public void Remind_WritesDueMaintenanceReminder()
+        {
+            Server().ExecuteQuery(true, "DELETE FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_TYPE='保养提醒'; " +
+                "INSERT INTO VEHICLE_INFO(VEHICLE_NUMBER_PLATE,VEHICLE_NEXT_MAINTAIN_DATE) VALUES('测A12345', DATE_ADD(CURDATE(), INTERVAL 2 DAY))");
+            clsRemind remind = new clsRemind(DataSource());
+            remind.StartRemind();
+            try
+            {
+                Assert.True(WaitFor(() => Convert.ToInt32(Scalar(true, "SELECT COUNT(*) FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_TYPE='保养提醒' AND MESSAGE_CAR_PLATE='测A12345'")) == 1, 20));
+            }
+            finally
+            {
+                remind.StopRemind();
+            }
+        }
+
+        [Fact]
+        public void Register_FirstRunRecordsRegistration_LicenceServerRefused()
+        {
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            Server().ExecuteQuery(false, "DELETE FROM GLOBAL_PARAMETERS WHERE PARAMETER_NAME IN ('MAC地址','注册申请码','注册信息','注册使用','注册状态')");
+            clsRegister reg = new clsRegister(DataSource());
+            reg.StartRegister();
+            try
+            {
+                Assert.True(WaitFor(() => Scalar(false, "SELECT PARAMETER_VALUE FROM GLOBAL_PARAMETERS WHERE PARAMETER_NAME='注册使用'") != null, 20));
+            }
+            finally
+            {
+                reg.StopRegister();
+                WebRequest.DefaultWebProxy = proxy;
+            }
+            // The initial authorisation is a 30-day licence counted from today (kind 1). The status row
+            // itself ('注册状态') is read with "select top 1" (Register.cs:403), which MariaDB refuses.
+            SecurityHelper sh = new SecurityHelper();
+            Assert.StartsWith("1|30|" + DateTime.Now.ToString("yyyy-MM-dd") + "|",
+                sh.Decode(Scalar(false, "SELECT PARAMETER_VALUE FROM GLOBAL_PARAMETERS WHERE PARAMETER_NAME='注册使用'").ToString()));
+            Assert.StartsWith("01", sh.Decode(Scalar(false, "SELECT PARAMETER_VALUE FROM GLOBAL_PARAMETERS WHERE PARAMETER_NAME='注册信息'").ToString()));
+        }
+
+        [Fact]
+        public void RegisterService_StandIn_AlwaysRefuses()
+        {
+            Assert.Throws<WebException>(() => new GMISServer_ClassLib.valtavex.register.Service().GetRegisterInfo("00-00"));
+        }
+
+        [Fact]
+        public void ShareGroup_GroupsAndStationsChangeTheDatabase()
+        {
+            clsShareGroup sg = Server().ShareGroup;
+            long lnGroup = sg.AddOrUpdateShareGroupInfo(true, 0, "测试分组", true, false, true, false, "备注");
+            Assert.NotEqual(0, lnGroup);
+            Assert.Equal(lnGroup, sg.AddOrUpdateShareGroupInfo(true, lnGroup, "测试分组2", true, true, true, false, "备注2"));
+            Assert.Equal("测试分组2", Scalar(true, "SELECT SHARE_GROUP_NAME FROM SHARE_GROUP WHERE SHARE_GROUP_ID=" + lnGroup));
+
+            long lnStation = sg.AddOrUpdateRepairStationInfo(true, lnGroup, 0, "S01", "测试站", "地址", "银行", "账号", "100000", "传真",
+                "电话", "热线", "仓库电话", "财务电话", "a@b.c", 0);
+            Assert.NotEqual(0, lnStation);
+            Assert.True(sg.InitRepairStationData(true, lnStation, "stationadmin", "pwd123"));
+            Assert.Equal("stationadmin", sg.GetAdminInfo(true, lnStation).AdminName);
+
+            // A group that still has stations is not deleted.
+            Assert.False(sg.DeleteShareGroup(true, lnGroup));
+            Assert.Equal(lnStation, sg.AddOrUpdateRepairStationInfo(true, 0, lnStation, "S01", "测试站改", "地址", "银行", "账号", "100000", "传真",
+                "电话", "热线", "仓库电话", "财务电话", "a@b.c", 0));
+            Assert.Equal(lnGroup, Convert.ToInt64(Scalar(true, "SELECT SHARE_GROUP_ID FROM SHARE_GROUP_WITH_REPAIR_STATION_RELATIONSHIP WHERE REPAIR_STATION_ID=" + lnStation)));
+
+            long lnEmpty = sg.AddOrUpdateShareGroupInfo(true, 0, "空分组", false, false, false, false, "");
+            Assert.True(sg.DeleteShareGroup(true, lnEmpty));
+            Assert.Equal(0L, Convert.ToInt64(Scalar(true, "SELECT COUNT(*) FROM SHARE_GROUP WHERE SHARE_GROUP_ID=" + lnEmpty)));
+        }
+    }
+}
