@@ -159,19 +159,41 @@ namespace DevExpress.XtraEditors
             foreach (Control c in Controls.OfType<Button>().ToArray()) { Controls.Remove(c); c.Dispose(); }
             foreach (EditorButton b in Properties.Buttons.Where(x => x.Visible))
             {
-                var btn = new Button
+                var btn = new EditorButtonControl
                 {
                     Dock = b.IsLeft ? DockStyle.Left : DockStyle.Right, Width = b.Width > 0 ? b.Width : 18, TabStop = false, Cursor = Cursors.Default,
                     FlatStyle = FlatStyle.Popup, Enabled = b.Enabled, Image = b.Image, Tag = b, Padding = Padding.Empty,
-                    Text = b.Image != null ? "" : !string.IsNullOrEmpty(b.Caption) && b.Kind == ButtonPredefines.Glyph ? b.Caption : Glyph(b.Kind),
+                    Text = b.Image != null || b.Kind != ButtonPredefines.Glyph ? "" : b.Caption ?? "", Kind = b.Kind,
                 };
                 if (btn.Text.Length > 1) btn.Width = Math.Max(btn.Width, TextRenderer.MeasureText(btn.Text, Font).Width + 6);
                 btn.Click += (s, e) => { if (Enabled && !Properties.ReadOnly) OnEditorButtonClick((EditorButton)((Control)s).Tag); };
                 Controls.Add(btn);
             }
         }
-        static string Glyph(ButtonPredefines k) => k == ButtonPredefines.Combo || k == ButtonPredefines.Down ? "▼" : k == ButtonPredefines.Delete || k == ButtonPredefines.Close ? "×"
-            : k == ButtonPredefines.Plus ? "+" : k == ButtonPredefines.Minus ? "-" : k == ButtonPredefines.OK ? "√" : "…";
+
+        // Draws the predefined glyph (arrow, cross, plus, dots) of an editor button.
+        class EditorButtonControl : Button
+        {
+            public ButtonPredefines Kind;
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                if (Image != null || Text != "") return;
+                int cx = Width / 2, cy = Height / 2;
+                using (var pen = new Pen(Enabled ? ForeColor : SystemColors.GrayText, 1.6f))
+                    switch (Kind)
+                    {
+                        case ButtonPredefines.Combo: case ButtonPredefines.Down:
+                            e.Graphics.FillPolygon(Enabled ? Brushes.Black : Brushes.Gray, new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 3) }); break;
+                        case ButtonPredefines.Delete: case ButtonPredefines.Close:
+                            e.Graphics.DrawLine(pen, cx - 3, cy - 3, cx + 3, cy + 3); e.Graphics.DrawLine(pen, cx + 3, cy - 3, cx - 3, cy + 3); break;
+                        case ButtonPredefines.Plus:
+                            e.Graphics.DrawLine(pen, cx - 4, cy, cx + 4, cy); e.Graphics.DrawLine(pen, cx, cy - 4, cx, cy + 4); break;
+                        case ButtonPredefines.Minus: e.Graphics.DrawLine(pen, cx - 4, cy, cx + 4, cy); break;
+                        default: for (int i = -1; i <= 1; i++) e.Graphics.FillRectangle(Brushes.Black, cx + i * 4 - 1, cy + 2, 2, 2); break;
+                    }
+            }
+        }
 
         protected virtual void OnEditorButtonClick(EditorButton button) => Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(button));
         internal void PerformButtonClick(int index) => OnEditorButtonClick(Properties.Buttons[index]);
@@ -202,6 +224,7 @@ namespace DevExpress.XtraEditors
             if (q.Cancel) return;
             popupControl = CreatePopupControl();
             if (popupControl == null) return;
+            popupControl.BindingContext = new BindingContext();   // the drop-down has no form to inherit one from
             Size min = Properties.PopupFormMinSize;
             popupControl.Size = new Size(Math.Max(popupControl.Width, Math.Max(Width, min.Width)), Math.Max(popupControl.Height, min.Height));
             Properties.RaisePopup(this);
@@ -219,13 +242,27 @@ namespace DevExpress.XtraEditors
             dropDown.Closed += (s, e) =>
             {
                 if (dropDown == dd) dropDown = null;
-                BeginInvokeSafe(() => dd.Dispose());
+                Control pc = popupControl;
+                BeginInvokeSafe(() => { ReleasePopupControl(pc); dd.Dispose(); });
                 Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
             };
             dropDown.Show(this, new Point(0, Height));
+            OnPopupShown();
+        }
+        protected virtual void OnPopupShown() { }
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            if (dropDown != null)
+            {
+                ToolStripDropDown dd = dropDown;
+                closingByCode = true; dropDown = null; dd.Close(); closingByCode = false;
+                ReleasePopupControl(popupControl); dd.Dispose();
+            }
+            base.OnHandleDestroyed(e);
         }
 
-        void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
+        void BeginInvokeSafe(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); else a(); }
+        protected virtual void ReleasePopupControl(Control popup) { if (popup != null && !popup.IsDisposed) popup.Dispose(); }
 
         public void ClosePopup() => ClosePopup(true);
         internal void ClosePopup(bool accept)
@@ -597,12 +634,17 @@ namespace DevExpress.XtraEditors
                     dgv.CellClick += (s, e) => { if (e.RowIndex >= 0 && IsPopupOpen) ClosePopup(true); };
             }
             else if (grid.MainView != view) grid.MainView = view;
-            if (grid.DataSource != Properties.DataSource) grid.DataSource = Properties.DataSource;
             var form = new PopupGridLookUpEditForm { Size = new Size(Math.Max(Width, Properties.PopupFormMinSize.Width > 0 ? Properties.PopupFormMinSize.Width : 400), 250) };
             form.Controls.Add(grid);
-            int i = ItemIndex;
-            if (i >= 0) view.FocusedRowHandle = i;
             return form;
+        }
+        // Bound once the grid sits in the shown drop-down, so its rows are created.
+        protected override void OnPopupShown()
+        {
+            grid.DataSource = null;
+            grid.DataSource = Properties.DataSource;
+            int i = ItemIndex;
+            if (i >= 0) Properties.View.FocusedRowHandle = i;
         }
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
         {
@@ -625,9 +667,14 @@ namespace DevExpress.XtraEditors
             GridView view = Properties.View;
             if (view.RowCount > 0) view.FocusedRowHandle = Math.Max(0, Math.Min(view.RowCount - 1, view.FocusedRowHandle + delta));
         }
+        protected override void ReleasePopupControl(Control popup)
+        {
+            if (grid != null && grid.Parent == popup) popup.Controls.Remove(grid);
+            base.ReleasePopupControl(popup);
+        }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && grid != null) { grid.Parent?.Controls.Remove(grid); }
+            if (disposing && grid != null) { grid.Parent?.Controls.Remove(grid); grid.MainView = null; grid.Dispose(); grid = null; }
             base.Dispose(disposing);
         }
     }

@@ -84,7 +84,7 @@ namespace DevExpress.XtraTreeList
                 foreach (var n in nodes)
                 {
                     object parent = n.GetValue(ParentFieldName);
-                    if (!LookUpData.SameValue(parent, RootValue) && byKey.TryGetValue(Convert.ToString(parent), out TreeListNode p) && p != n) p.Nodes.Add(n);
+                    if (!LookUpData.SameValue(parent, RootValue) && byKey.TryGetValue(Convert.ToString(parent), out TreeListNode p) && p != n) p.BaseNodes.Add(n);
                     else Nodes.Add(n);
                 }
                 foreach (var n in AllNodes(Nodes))

@@ -46,7 +46,7 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    public class ButtonItem : BaseItem
+    public partial class ButtonItem : BaseItem
     {
         private bool isChecked;
         public eButtonStyle ButtonStyle { get; set; }
@@ -94,10 +94,10 @@ namespace DevComponents.DotNetBar
         public bool Expanded { get => expanded; set { expanded = value; Changed?.Invoke(); } }
     }
 
-    public class RibbonTabItem : BaseItem { }
+    public partial class RibbonTabItem : BaseItem { }
     public class ItemContainer : BaseItem { }
     public class Office2007StartButton : ButtonItem { }
-    public class RibbonControl : Control { }
+    public partial class RibbonControl : Control { }
     public class RibbonPanel : Panel { }
 
     public class ShortcutsCollection : CollectionBase

@@ -6,7 +6,6 @@ using System.Runtime.Remoting.Channels.Tcp;
 using System.Runtime.Remoting.Channels;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using GMIS_Client.ServerBusness;
 
 namespace GMIS_Client.Forms.Base
 {

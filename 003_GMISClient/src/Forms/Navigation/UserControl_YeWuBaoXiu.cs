@@ -59,6 +59,8 @@ namespace GMIS_Client.Forms.Navigation
             if (this.Width < 100 || this.Height < 100)
                 return;
             float lScaleWidth = 1, lScaleHeight = 1;
+            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            if (orgWidth == 0 || orgHeight == 0) return;
             lScaleWidth = (float)Width / (float)orgWidth;
             lScaleHeight = (float)Height / (float)orgHeight;
             // An unchanged size would rewrite every child to the same values, so it returns early.

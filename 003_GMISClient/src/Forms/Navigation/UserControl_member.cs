@@ -47,6 +47,8 @@ namespace GMIS_Client.Forms.Navigation
                 return;
             float wSpace = 1;
             float hSpace = 1;
+            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            if (orgWidth == 0 || orgHeight == 0) return;
             wSpace = (float)this.Width / (float)orgWidth;
             hSpace = (float)this.Height / (float)orgHeight;
 

@@ -276,6 +276,8 @@ namespace GMIS_Client.Forms.Navigation
             // Scale factors are relative to the size at the previous resize, not the designer
             // size. Example: growing from 559 to 838.5 wide gives a factor of 1.5, so a button at
             // Left 390 moves to 585.
+            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            if (orgWidth == 0 || orgHeight == 0) return;
             newf1Width = (float)this.Width / (float)orgWidth;
             newf1Height = (float)this.Height / (float)orgHeight;
             // An unchanged size needs no relayout, which also avoids rounding drift from repeated

@@ -50,6 +50,8 @@ namespace GMIS_Client.Forms.Navigation
             // so each pass scales positions incrementally. Example: 595 to 714 wide gives X = 1.2,
             // a button at Left 215 moves to 258. Truncation to int on every pass lets sizes drift
             // after repeated resizes.
+            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            if (orgWidth == 0 || orgHeight == 0) return;
             X = (float)Width / (float)this.orgWidth;
             Y = (float)Height / (float)this.orgHeight;
             if (X == 1 && Y == 1)

@@ -5,10 +5,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevComponents.DotNetBar.Controls;
 using DataTable = System.Data.DataTable;
-using GMIS_Client.Forms.UC;
 using DevExpress.XtraGrid.Columns;
 
 namespace GMIS_Client.Forms.ixnedor

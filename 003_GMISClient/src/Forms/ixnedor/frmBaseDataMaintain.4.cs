@@ -9,31 +9,6 @@ namespace GMIS_Client.Forms.ixnedor
     {
 
 
-        private DevComponents.DotNetBar.ButtonItem cmdVehicleModel;
-        private DevComponents.DotNetBar.ButtonItem cmdAccessoryName;          //配件信息
-        private DevComponents.DotNetBar.ButtonItem cmdWorkCategory;           //工种类别信息
-        private DevComponents.DotNetBar.ButtonItem cmdRepairType;             //维修类别
-        private DevComponents.DotNetBar.ButtonItem cmdRepairProperty;         //维修性质
-        private DevComponents.DotNetBar.ButtonItem cmdStandardAccessoryName;  //标准配件信息
-        private DevComponents.DotNetBar.ButtonItem cmdStandardRepairItem;     //标准维修项目信息
-        private DevComponents.DotNetBar.ButtonItem cmdStandardInsuranceItem;  //标准保险项目信息
-        private DevComponents.DotNetBar.ButtonItem cmdCommonInputString;      //常用文字信息管理
-        private DevComponents.DotNetBar.ButtonItem cmdStorageList;            //仓库管理
-        private DevComponents.DotNetBar.ButtonItem cmdToolName;               //工具信息
-        private DevComponents.DotNetBar.ButtonItem cmdCarType;                //车辆类别信息
-        private DevComponents.DotNetBar.ButtonItem cmdCustomerSource;         //客户来源
-        private DevComponents.DotNetBar.ButtonItem cmdCustomerImportant;      //客户重要程度
-        private DevComponents.DotNetBar.ButtonItem cmdVehicleGrade;           //车型等级
-        private System.Windows.Forms.Panel panel1;                            //常用文字管理面板
-        private DevComponents.DotNetBar.ButtonItem cmdMemberTaocanItem;       //会员套餐
-        private DevComponents.DotNetBar.ButtonItem REPAIR_MEMBER_TYPE;//会员种类
-        private DevComponents.DotNetBar.ButtonItem cmdVehicleTrademark;
-
-
-        /// <summary>
-        /// Its TableName picks which validation rules apply to the row being edited.
-        /// </summary>
-        private DataTable m_dtContent = null;   //当前content表
 
 
         /// <summary>

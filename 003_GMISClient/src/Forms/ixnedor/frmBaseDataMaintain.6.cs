@@ -1,14 +1,9 @@
 using System.Data;
 using System.Windows.Forms;
-using GMIS;
-using GMISClientComboSet;
 using DevExpress.XtraGrid;
-using GMIS.Common;
-using GMIS_Client.GMIS_Control;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using JBTool.Common;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -5,10 +5,8 @@ using DevExpress.XtraGrid.Views.Base;
 using GMIS_Client.Classes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using GMIS_Client.ModClass;
 using GMIS_Client.Classes.BL.Alvivik;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 namespace GMIS_Client.Forms.ixnedor

@@ -20,7 +20,6 @@ namespace GMIS_Client.Forms.ixnedor
     public partial class frmBaseDataMaintain : DevExpress.XtraEditors.XtraForm
     {
         // 组件设计器所必需的
-        private System.ComponentModel.IContainer components;
 
         // 注意: 以下过程是 Windows 窗体设计器所必需的
         // 可以使用 Windows 窗体设计器进行修改。

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data;
 using GMIS_Client;
 using DevExpress.XtraGrid.Columns;
-using GMIS_Client.Controls;
 using DevExpress.Utils;
 using System.ComponentModel;
 using System.Data.SqlClient;
