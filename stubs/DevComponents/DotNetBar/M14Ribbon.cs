@@ -19,7 +19,7 @@ namespace DevComponents.DotNetBar
     public partial class RibbonTabItem
     {
         private RibbonPanel panel;
-        private bool isChecked;
+        internal bool isChecked;
 
         // The panel this tab shows.
         public RibbonPanel Panel { get => panel; set { panel = value; Changed?.Invoke(); } }
@@ -53,7 +53,8 @@ namespace DevComponents.DotNetBar
             set
             {
                 foreach (BaseItem i in Items)
-                    if (i is RibbonTabItem t) t.Checked = ReferenceEquals(t, value);
+                    if (i is RibbonTabItem t) t.isChecked = ReferenceEquals(t, value);
+                Refresh2();
             }
         }
 
@@ -76,9 +77,8 @@ namespace DevComponents.DotNetBar
             foreach (BaseItem i in Items)
                 if (i is RibbonTabItem t)
                 {
-                    bool show = ReferenceEquals(t, sel);
-                    if (t.Checked != show) { t.Checked = show; return; }
-                    if (t.Panel != null) t.Panel.Visible = show && t.Visible;
+                    t.isChecked = ReferenceEquals(t, sel);
+                    if (t.Panel != null) t.Panel.Visible = t.isChecked && t.Visible;
                 }
             Invalidate();
         }
