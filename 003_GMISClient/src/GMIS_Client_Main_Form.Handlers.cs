@@ -14,7 +14,7 @@ namespace GMIS_Client
         /// <summary>车辆报修 (YW_CLBX)</summary>
         public void barButtonItem1_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.almevio.FrmYWBaoXiu — comes with issue 15
+            ShowMdiChild(() => new Forms.almevio.FrmYWBaoXiu());
         }
 
         /// <summary>在厂车辆 (YW_ZCCLCX / CJ_WXXMCX)</summary>
@@ -26,7 +26,7 @@ namespace GMIS_Client
         /// <summary>材料报价 (YW_CLBJ)</summary>
         public void barButtonItem4_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.almevio.DatumPrice — comes with issue 14
+            ShowMdiChild(() => new Forms.almevio.DatumPrice());
         }
 
         /// <summary>工时报价 (YW_GSBJ)</summary>
@@ -56,13 +56,13 @@ namespace GMIS_Client
         /// <summary>领料审核 (KF_WXLLSH)</summary>
         public void barButtonItem9_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmCheckUsedAccessory — comes with issue 13
+            ShowMdiChild(() => new Forms.ixnedor.frmCheckUsedAccessory());
         }
 
         /// <summary>配件领用 (KF_WXPJLY)</summary>
         public void barButtonItem10_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmAccessoryUse — comes with issue 13
+            ShowMdiChild(() => new Forms.ixnedor.frmAccessoryUse());
         }
 
         /// <summary>配件销售 (KF_PJDWXS)</summary>
@@ -140,13 +140,13 @@ namespace GMIS_Client
         /// <summary>新增会员 (HY_HYZLGL)</summary>
         public void barButtonItem39_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.almevio.MemberManage.REPAIR_Add(1) with Sate="1" — comes with issue 15
+            ShowMdiChild(() => new Forms.almevio.MemberManage.REPAIR_Add(1) { Sate = "1" });
         }
 
         /// <summary>预存维修费 (HY_YCWXF)</summary>
         public void barButtonItem40_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.almevio.MemberManage.MONEY_Add with Sate="1" — comes with issue 15
+            ShowMdiChild(() => new Forms.almevio.MemberManage.MONEY_Add { Sate = "1" });
         }
 
         /// <summary>收付款登记 (CW_DCSK)</summary>
@@ -254,7 +254,8 @@ namespace GMIS_Client
         /// <summary>出门单 (frmSingleVehicleReceive 的出门单按钮)</summary>
         public void barButtonItem161_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmSingleOutPrint(车牌号) — comes with issue 10
+            // 出门单: the plate is typed in the dialog (the caller, 单车收款, hands none over)
+            using (Forms.ixnedor.frmSingleOutPrint frm = new Forms.ixnedor.frmSingleOutPrint("")) frm.ShowDialog(this);
         }
 
         #region 菜单: 没有导航按钮的窗口
@@ -297,7 +298,7 @@ namespace GMIS_Client
         /// <summary>领用退库</summary>
         private void mnuAccessoryUserReturn_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmAccessoryUserReturn — comes with issue 13
+            ShowMdiChild(() => new Forms.ixnedor.frmAccessoryUserReturn());
         }
 
         /// <summary>销售退库</summary>
@@ -309,19 +310,19 @@ namespace GMIS_Client
         /// <summary>内部领用</summary>
         private void mnuAccessoryLingYong_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.AccessoryLingYong — comes with issue 13
+            ShowMdiChild(() => new Forms.ixnedor.AccessoryLingYong());
         }
 
         /// <summary>内部领用退库</summary>
         private void mnuAccessoryInnerUsedReturn_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmAccessoryInnerUsedReturn — comes with issue 13
+            ShowMdiChild(() => new Forms.ixnedor.frmAccessoryInnerUsedReturn());
         }
 
         /// <summary>返修退库</summary>
         private void mnuRepairReturn_Click(object sender, EventArgs e)
         {
-            // target: Forms.HC.frmRepairReturn — comes with issue 13
+            ShowMdiChild(() => new Forms.HC.frmRepairReturn());
         }
 
         /// <summary>系统设置</summary>
@@ -339,73 +340,73 @@ namespace GMIS_Client
         /// <summary>部门与员工</summary>
         private void mnuDepartment_Click(object sender, EventArgs e)
         {
-            // target: frmDepartment — comes with issue 14
+            ShowMdiChild(() => new frmDepartment());
         }
 
         /// <summary>数据备份与恢复</summary>
         private void mnuBackupRecovery_Click(object sender, EventArgs e)
         {
-            // target: Forms.Base.frmBackupRecovery — comes with issue 14
+            ShowMdiChild(() => new Forms.Base.frmBackupRecovery());
         }
 
         /// <summary>消息提醒</summary>
         private void mnuMessageReminding_Click(object sender, EventArgs e)
         {
-            // target: Forms.frmMessageReminding — comes with issue 14
+            ShowMdiChild(() => new Forms.frmMessageReminding());
         }
 
         /// <summary>车辆提醒</summary>
         private void mnuCarAwoke_Click(object sender, EventArgs e)
         {
-            // target: Forms.almevio.INFOR.Car_Awoke — comes with issue 15
+            ShowMdiChild(() => new Forms.almevio.INFOR.Car_Awoke { CorpNO_type = "保养提醒" });
         }
 
         /// <summary>数据导入</summary>
         private void mnuImportData_Click(object sender, EventArgs e)
         {
-            // target: Forms.almevio.QICHU_zhangwu.ImportData — comes with issue 15
+            ShowMdiChild(() => new Forms.almevio.QICHU_zhangwu.ImportData("financial"));
         }
 
         /// <summary>会员快捷操作</summary>
         private void mnuRmemberShortCut_Click(object sender, EventArgs e)
         {
-            // target: Forms.HC.frmRmemberShortCut — comes with issue 15
+            ShowMdiChild(() => new Forms.HC.frmRmemberShortCut());
         }
 
         /// <summary>保险业务登记</summary>
         private void mnuInsurance_Click(object sender, EventArgs e)
         {
-            // target: Forms.Hc.frmInsurance — comes with issue 16
+            ShowMdiChild(() => new Forms.Hc.frmInsurance());
         }
 
         /// <summary>保单管理</summary>
         private void mnuWritePolicy_Click(object sender, EventArgs e)
         {
-            // target: Forms.Alvivik.frmWritePolicy — comes with issue 16
+            ShowMdiChild(() => new Forms.Alvivik.frmWritePolicy());
         }
 
         /// <summary>索赔单管理</summary>
         private void mnuWriteInsuranceCounterClaim_Click(object sender, EventArgs e)
         {
-            // target: Forms.Alvivik.frmWriteInsuranceCounterClaim — comes with issue 16
+            ShowMdiChild(() => new Forms.Alvivik.frmWriteInsuranceCounterClaim());
         }
 
         /// <summary>车辆信息管理</summary>
         private void mnuJBXX_Click(object sender, EventArgs e)
         {
-            // target: Forms.almevio.TWO_MAINTENANCE.JBXX — comes with issue 16
+            ShowMdiChild(() => new Forms.almevio.TWO_MAINTENANCE.JBXX());
         }
 
         /// <summary>车辆登记</summary>
         private void mnuJBXX_ADD_Click(object sender, EventArgs e)
         {
-            // target: Forms.almevio.TWO_MAINTENANCE.JBXX_ADD — comes with issue 16
+            ShowMdiChild(() => new Forms.almevio.TWO_MAINTENANCE.JBXX_ADD());
         }
 
         /// <summary>二级维护录入</summary>
         private void mnuXtraForm1_Click(object sender, EventArgs e)
         {
-            // target: Forms.TWO.XtraForm1 — comes with issue 16
+            ShowMdiChild(() => new Forms.TWO.XtraForm1());
         }
 
         /// <summary>单车日报表</summary>

@@ -47,7 +47,7 @@ namespace GMIS_Client
             AddModule("会员管理", () => new UserControl_member());
             AddModule("统计报表", () => new UserControl_tongji());
             AddModule("工具管理", () => new UserControl_tool());
-            // 道路救援: UserControl_Rescue — comes with issue 16 (it opens frmRescueBill, frmRescueBillTotal, frmRescueMemberTotal)
+            AddModule("道路救援", () => new UserControl_Rescue());
             AddModule("售后服务", () => new Reports_SHFW());
             ShowModule("主流程");
 

@@ -186,11 +186,26 @@ namespace DevExpress.XtraGrid.Views.Grid
             HideEditor();
             dirtyRow = null;
             grid.DataSource = null;
-            grid.DataMember = boundMember;
-            grid.DataSource = boundSource;
+            // Mono's DataGridView maps a column to its property only when it binds: columns first.
             ColumnsChanged();
+            BindTarget(out object source, out string member);
+            grid.DataSource = source;
+            grid.DataMember = member;
             ApplyFilter();
             CheckFocusedRow();
+        }
+
+        // Mono caches a BindingSource's list for a member and keeps the stale one after the BindingSource
+        // gets a new data source: the grid binds the member's list of the current data source itself.
+        void BindTarget(out object source, out string member)
+        {
+            source = boundSource;
+            member = boundMember;
+            if (source is BindingSource bs && member.Length > 0 && string.IsNullOrEmpty(bs.DataMember) && bs.DataSource != null)
+            {
+                source = ListBindingHelper.GetList(bs.DataSource, member);
+                member = "";
+            }
         }
 
         protected override void RefreshRows() { grid.Invalidate(); }
@@ -209,7 +224,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void ColumnsChanged()
         {
             if (initializing) return;
-            PropertyDescriptorCollection props = ListManager(boundSource, boundMember, grid.BindingContext)?.GetItemProperties();
+            BindTarget(out object source, out string member);
+            PropertyDescriptorCollection props = ListManager(source, member, grid.BindingContext)?.GetItemProperties();
             grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             foreach (GridColumn c in Columns)

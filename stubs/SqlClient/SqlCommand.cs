@@ -1,7 +1,7 @@
 // Stands in for System.Data.SqlClient (SQL Server) over MariaDB: SqlCommand, SqlParameter and
 // SqlParameterCollection, handing on to MySqlConnector. Stored procedures are called with CALL; their
 // trailing parameters that a call leaves out are passed as NULL (SQL Server's parameter defaults), and
-// OUT values come back into the bound parameters.
+// OUT values come back into the bound parameters. Text commands go through SqlTranslate (T-SQL -> MariaDB).
 using System.Collections;
 using System.Collections.Generic;
 using MySqlConnector;
@@ -74,7 +74,7 @@ namespace System.Data.SqlClient
         {
             if (Connection == null)
                 throw new InvalidOperationException("Connection property has not been initialized.");
-            MySqlCommand cmd = new MySqlCommand(CommandType == CommandType.Text ? Rewrite(CommandText) : CommandText, Connection.Inner);
+            MySqlCommand cmd = new MySqlCommand(CommandType == CommandType.Text ? SqlTranslate.Translate(CommandText) : CommandText, Connection.Inner);
             cmd.CommandType = CommandType;
             cmd.CommandTimeout = CommandTimeout;
             if (Transaction != null)
@@ -95,21 +95,6 @@ namespace System.Data.SqlClient
             foreach (SqlParameter p in Parameters)
                 if (p.Direction != ParameterDirection.Input && p.Bound != null)
                     p.Value = p.Bound.Value;
-        }
-
-        /// <summary>
-        /// information_schema lists the procedures of every database the login sees; a lookup by
-        /// SPECIFIC_NAME alone (ProcParas.cs) is narrowed to the current database, as in SQL Server.
-        /// </summary>
-        static string Rewrite(string text)
-        {
-            if (text == null || text.IndexOf("information_schema.parameters", StringComparison.OrdinalIgnoreCase) < 0
-                || text.IndexOf("specific_schema", StringComparison.OrdinalIgnoreCase) >= 0)
-                return text;
-            int where = text.IndexOf(" WHERE ", StringComparison.OrdinalIgnoreCase);
-            if (where < 0)
-                return text;
-            return text.Substring(0, where + 7) + "SPECIFIC_SCHEMA = DATABASE() AND " + text.Substring(where + 7);
         }
 
         static readonly Dictionary<string, List<string>> s_Declared = new Dictionary<string, List<string>>();

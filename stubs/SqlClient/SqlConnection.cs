@@ -2,6 +2,7 @@
 // SqlException, handing on to MySqlConnector. SQL Server connection strings are translated into MariaDB
 // ones on 127.0.0.1 (port from the environment variable GMIS_DB_PORT, default 3306).
 using System.Data.Common;
+using System.Runtime.Serialization;
 using MySqlConnector;
 
 namespace System.Data.SqlClient
@@ -135,13 +136,25 @@ namespace System.Data.SqlClient
         public void Dispose() { Inner.Dispose(); }
     }
 
-    /// <summary>The server's error: Message is MariaDB's message, Number its error code.</summary>
+    /// <summary>The server's error: Message is MariaDB's message, Number its error code.
+    /// Serializable, so that it crosses remoting from the server to 002 and 003.</summary>
     [Serializable]
-    public sealed class SqlException : DbException
+    public class SqlException : DbException
     {
-        internal SqlException(MySqlException inner) : base(inner.Message, inner)
+        internal SqlException(MySqlException inner) : base(inner.Message)
         {
             Number = inner.Number;
+        }
+
+        protected SqlException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            Number = info.GetInt32("Number");
+        }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("Number", Number);
         }
 
         public int Number { get; private set; }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using GMIS_Client;
 using Microsoft.Win32;
-using GMIS.Common;
 
 namespace GMIS_Client.Reports
 {

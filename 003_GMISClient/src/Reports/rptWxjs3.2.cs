@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraPrinting.BarCode;
-using GMIS_Client.Define;
 using GMIS_Client.Classes;
 
 namespace GMIS_Client.Reports

@@ -2,7 +2,6 @@ namespace GMIS_Client.Reports
 {
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using GMISGlobal;
     using System;
     using System.Drawing;
     using System.Drawing.Printing;

@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using GMIS_Client.Common;
 using DevComponents.DotNetBar;
 
 namespace GMIS_Client.Reports

@@ -6,7 +6,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
-using GMIS_Client.BLL;
 using System.Data.SqlClient;
 
 

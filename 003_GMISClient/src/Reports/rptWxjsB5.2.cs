@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using GMIS_Client.Classes.System_Set;
-using GMIS_Client.Dialogs.Settlements;
 using GMIS_Client.Classes;
-using GMIS_Client.System_Settings;
 
 namespace GMIS_Client.Reports
 {

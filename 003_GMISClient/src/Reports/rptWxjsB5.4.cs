@@ -151,7 +151,6 @@ namespace GMIS_Client.Reports
             this.xrTableCell38 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell40 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell48 = new DevExpress.XtraReports.UI.XRTableCell();
-            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // Detail
             this.Detail.Height = 0;
             this.Detail.Name = "Detail";
@@ -239,40 +238,34 @@ namespace GMIS_Client.Reports
             this.xrTableRow1.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell4
             this.xrTableCell4.Name = "xrTableCell4";
-            this.xrTableCell4.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell4.Size = new System.Drawing.Size(59, 20);
             this.xrTableCell4.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.xrTableCell4.Text = "车主:";
             this.xrTableCell4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // COMPANY_NAME
             this.COMPANY_NAME.Name = "COMPANY_NAME";
-            this.COMPANY_NAME.Location = new System.Drawing.Point(59, 0);
             this.COMPANY_NAME.Size = new System.Drawing.Size(177, 20);
             this.COMPANY_NAME.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.COMPANY_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell5
             this.xrTableCell5.Name = "xrTableCell5";
-            this.xrTableCell5.Location = new System.Drawing.Point(236, 0);
             this.xrTableCell5.Size = new System.Drawing.Size(79, 20);
             this.xrTableCell5.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.xrTableCell5.Text = "车牌号:";
             this.xrTableCell5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // VEHICLE_NO
             this.VEHICLE_NO.Name = "VEHICLE_NO";
-            this.VEHICLE_NO.Location = new System.Drawing.Point(315, 0);
             this.VEHICLE_NO.Size = new System.Drawing.Size(110, 20);
             this.VEHICLE_NO.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.VEHICLE_NO.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell6
             this.xrTableCell6.Name = "xrTableCell6";
-            this.xrTableCell6.Location = new System.Drawing.Point(425, 0);
             this.xrTableCell6.Size = new System.Drawing.Size(95, 20);
             this.xrTableCell6.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.xrTableCell6.Text = "联系电话:";
             this.xrTableCell6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // PHONE
             this.PHONE.Name = "PHONE";
-            this.PHONE.Location = new System.Drawing.Point(520, 0);
             this.PHONE.Size = new System.Drawing.Size(137, 20);
             this.PHONE.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.PHONE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -283,40 +276,34 @@ namespace GMIS_Client.Reports
             this.xrTableRow2.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell7
             this.xrTableCell7.Name = "xrTableCell7";
-            this.xrTableCell7.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell7.Size = new System.Drawing.Size(90, 20);
             this.xrTableCell7.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell7.Text = "车架号(VIN):";
             this.xrTableCell7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // VIN
             this.VIN.Name = "VIN";
-            this.VIN.Location = new System.Drawing.Point(90, 0);
             this.VIN.Size = new System.Drawing.Size(233, 20);
             this.VIN.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right)));
             this.VIN.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell9
             this.xrTableCell9.Name = "xrTableCell9";
-            this.xrTableCell9.Location = new System.Drawing.Point(323, 0);
             this.xrTableCell9.Size = new System.Drawing.Size(73, 20);
             this.xrTableCell9.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell9.Text = "维修里程:";
             this.xrTableCell9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // RUN_MILEAGE
             this.RUN_MILEAGE.Name = "RUN_MILEAGE";
-            this.RUN_MILEAGE.Location = new System.Drawing.Point(396, 0);
             this.RUN_MILEAGE.Size = new System.Drawing.Size(84, 20);
             this.RUN_MILEAGE.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.RUN_MILEAGE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell11
             this.xrTableCell11.Name = "xrTableCell11";
-            this.xrTableCell11.Location = new System.Drawing.Point(480, 0);
             this.xrTableCell11.Size = new System.Drawing.Size(73, 20);
             this.xrTableCell11.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell11.Text = "报修日期:";
             this.xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_DATE
             this.REPAIR_DATE.Name = "REPAIR_DATE";
-            this.REPAIR_DATE.Location = new System.Drawing.Point(553, 0);
             this.REPAIR_DATE.Size = new System.Drawing.Size(104, 20);
             this.REPAIR_DATE.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.REPAIR_DATE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -327,53 +314,45 @@ namespace GMIS_Client.Reports
             this.xrTableRow3.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell19
             this.xrTableCell19.Name = "xrTableCell19";
-            this.xrTableCell19.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell19.Size = new System.Drawing.Size(74, 20);
             this.xrTableCell19.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.xrTableCell19.Text = "发动机号:";
             this.xrTableCell19.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ENGINE_NO
             this.ENGINE_NO.Name = "ENGINE_NO";
-            this.ENGINE_NO.Location = new System.Drawing.Point(74, 0);
             this.ENGINE_NO.Size = new System.Drawing.Size(105, 20);
             this.ENGINE_NO.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.ENGINE_NO.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell20
             this.xrTableCell20.Name = "xrTableCell20";
-            this.xrTableCell20.Location = new System.Drawing.Point(179, 0);
             this.xrTableCell20.Size = new System.Drawing.Size(45, 20);
             this.xrTableCell20.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.xrTableCell20.Text = "车型:";
             this.xrTableCell20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // VEHICLE_MODEL
             this.VEHICLE_MODEL.Name = "VEHICLE_MODEL";
-            this.VEHICLE_MODEL.Location = new System.Drawing.Point(224, 0);
             this.VEHICLE_MODEL.Size = new System.Drawing.Size(99, 20);
             this.VEHICLE_MODEL.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.VEHICLE_MODEL.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell15
             this.xrTableCell15.Name = "xrTableCell15";
-            this.xrTableCell15.Location = new System.Drawing.Point(323, 0);
             this.xrTableCell15.Size = new System.Drawing.Size(73, 20);
             this.xrTableCell15.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.xrTableCell15.Text = "服务顾问:";
             this.xrTableCell15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // DESK_CLERK
             this.DESK_CLERK.Name = "DESK_CLERK";
-            this.DESK_CLERK.Location = new System.Drawing.Point(396, 0);
             this.DESK_CLERK.Size = new System.Drawing.Size(84, 20);
             this.DESK_CLERK.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.DESK_CLERK.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell17
             this.xrTableCell17.Name = "xrTableCell17";
-            this.xrTableCell17.Location = new System.Drawing.Point(480, 0);
             this.xrTableCell17.Size = new System.Drawing.Size(73, 20);
             this.xrTableCell17.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.xrTableCell17.Text = "结算日期:";
             this.xrTableCell17.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // SETTLEMENT_DATE
             this.SETTLEMENT_DATE.Name = "SETTLEMENT_DATE";
-            this.SETTLEMENT_DATE.Location = new System.Drawing.Point(553, 0);
             this.SETTLEMENT_DATE.Size = new System.Drawing.Size(104, 20);
             this.SETTLEMENT_DATE.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.SETTLEMENT_DATE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -399,34 +378,29 @@ namespace GMIS_Client.Reports
             this.xrTableRow5.Font = new System.Drawing.Font("Times New Roman", 9F);
             // RI_INDEX
             this.RI_INDEX.Name = "RI_INDEX";
-            this.RI_INDEX.Location = new System.Drawing.Point(0, 0);
             this.RI_INDEX.Size = new System.Drawing.Size(45, 20);
             this.RI_INDEX.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.RI_INDEX.Text = "Index";
             this.RI_INDEX.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_ITEM_NAME
             this.REPAIR_ITEM_NAME.Name = "REPAIR_ITEM_NAME";
-            this.REPAIR_ITEM_NAME.Location = new System.Drawing.Point(45, 0);
             this.REPAIR_ITEM_NAME.Size = new System.Drawing.Size(359, 20);
             this.REPAIR_ITEM_NAME.Text = "Content";
             this.REPAIR_ITEM_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // WORK_CATEGORY_NAME
             this.WORK_CATEGORY_NAME.Name = "WORK_CATEGORY_NAME";
-            this.WORK_CATEGORY_NAME.Location = new System.Drawing.Point(404, 0);
             this.WORK_CATEGORY_NAME.Size = new System.Drawing.Size(91, 20);
             this.WORK_CATEGORY_NAME.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.WORK_CATEGORY_NAME.Text = "Work Category";
             this.WORK_CATEGORY_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MANHOUR_MONEY1
             this.MANHOUR_MONEY1.Name = "MANHOUR_MONEY1";
-            this.MANHOUR_MONEY1.Location = new System.Drawing.Point(495, 0);
             this.MANHOUR_MONEY1.Size = new System.Drawing.Size(97, 20);
             this.MANHOUR_MONEY1.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.MANHOUR_MONEY1.Text = "Manhour Money";
             this.MANHOUR_MONEY1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_TYPE_NAME
             this.REPAIR_TYPE_NAME.Name = "REPAIR_TYPE_NAME";
-            this.REPAIR_TYPE_NAME.Location = new System.Drawing.Point(592, 0);
             this.REPAIR_TYPE_NAME.Size = new System.Drawing.Size(65, 20);
             this.REPAIR_TYPE_NAME.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.REPAIR_TYPE_NAME.Text = "Property";
@@ -449,35 +423,30 @@ namespace GMIS_Client.Reports
             this.xrTableRow4.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell1
             this.xrTableCell1.Name = "xrTableCell1";
-            this.xrTableCell1.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell1.Size = new System.Drawing.Size(45, 20);
             this.xrTableCell1.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell1.Text = "序号";
             this.xrTableCell1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell2
             this.xrTableCell2.Name = "xrTableCell2";
-            this.xrTableCell2.Location = new System.Drawing.Point(45, 0);
             this.xrTableCell2.Size = new System.Drawing.Size(359, 20);
             this.xrTableCell2.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell2.Text = "维修工作内容";
             this.xrTableCell2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell8
             this.xrTableCell8.Name = "xrTableCell8";
-            this.xrTableCell8.Location = new System.Drawing.Point(404, 0);
             this.xrTableCell8.Size = new System.Drawing.Size(91, 20);
             this.xrTableCell8.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell8.Text = "工种";
             this.xrTableCell8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell3
             this.xrTableCell3.Name = "xrTableCell3";
-            this.xrTableCell3.Location = new System.Drawing.Point(495, 0);
             this.xrTableCell3.Size = new System.Drawing.Size(97, 20);
             this.xrTableCell3.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell3.Text = "工时费";
             this.xrTableCell3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell12
             this.xrTableCell12.Name = "xrTableCell12";
-            this.xrTableCell12.Location = new System.Drawing.Point(592, 0);
             this.xrTableCell12.Size = new System.Drawing.Size(65, 20);
             this.xrTableCell12.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right)));
             this.xrTableCell12.Text = "性质";
@@ -508,50 +477,42 @@ namespace GMIS_Client.Reports
             this.xrTableRow7.Font = new System.Drawing.Font("Times New Roman", 9F);
             // RA_INDEX
             this.RA_INDEX.Name = "RA_INDEX";
-            this.RA_INDEX.Location = new System.Drawing.Point(0, 0);
             this.RA_INDEX.Size = new System.Drawing.Size(45, 20);
             this.RA_INDEX.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.RA_INDEX.Text = "Index";
             this.RA_INDEX.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_CODE
             this.ACCESSORY_CODE.Name = "ACCESSORY_CODE";
-            this.ACCESSORY_CODE.Location = new System.Drawing.Point(45, 0);
             this.ACCESSORY_CODE.Size = new System.Drawing.Size(119, 20);
             this.ACCESSORY_CODE.Text = "Accessory Code";
             this.ACCESSORY_CODE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_NAME
             this.ACCESSORY_NAME.Name = "ACCESSORY_NAME";
-            this.ACCESSORY_NAME.Location = new System.Drawing.Point(164, 0);
             this.ACCESSORY_NAME.Size = new System.Drawing.Size(187, 20);
             this.ACCESSORY_NAME.Text = "Accessory Name";
             this.ACCESSORY_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_UNIT
             this.ACCESSORY_UNIT.Name = "ACCESSORY_UNIT";
-            this.ACCESSORY_UNIT.Location = new System.Drawing.Point(351, 0);
             this.ACCESSORY_UNIT.Size = new System.Drawing.Size(45, 20);
             this.ACCESSORY_UNIT.Text = "Unit";
             this.ACCESSORY_UNIT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // AMOUNT
             this.AMOUNT.Name = "AMOUNT";
-            this.AMOUNT.Location = new System.Drawing.Point(396, 0);
             this.AMOUNT.Size = new System.Drawing.Size(52, 20);
             this.AMOUNT.Text = "Amount";
             this.AMOUNT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // PRICE
             this.PRICE.Name = "PRICE";
-            this.PRICE.Location = new System.Drawing.Point(448, 0);
             this.PRICE.Size = new System.Drawing.Size(67, 20);
             this.PRICE.Text = "Price";
             this.PRICE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // XJ_MONEY
             this.XJ_MONEY.Name = "XJ_MONEY";
-            this.XJ_MONEY.Location = new System.Drawing.Point(515, 0);
             this.XJ_MONEY.Size = new System.Drawing.Size(76, 20);
             this.XJ_MONEY.Text = "Total Money";
             this.XJ_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_TYPE_NAME1
             this.REPAIR_TYPE_NAME1.Name = "REPAIR_TYPE_NAME1";
-            this.REPAIR_TYPE_NAME1.Location = new System.Drawing.Point(591, 0);
             this.REPAIR_TYPE_NAME1.Size = new System.Drawing.Size(66, 20);
             this.REPAIR_TYPE_NAME1.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.REPAIR_TYPE_NAME1.Text = "Property";
@@ -577,56 +538,48 @@ namespace GMIS_Client.Reports
             this.xrTableRow6.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell21
             this.xrTableCell21.Name = "xrTableCell21";
-            this.xrTableCell21.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell21.Size = new System.Drawing.Size(45, 20);
             this.xrTableCell21.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell21.Text = "序号";
             this.xrTableCell21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell26
             this.xrTableCell26.Name = "xrTableCell26";
-            this.xrTableCell26.Location = new System.Drawing.Point(45, 0);
             this.xrTableCell26.Size = new System.Drawing.Size(119, 20);
             this.xrTableCell26.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell26.Text = "件号";
             this.xrTableCell26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell27
             this.xrTableCell27.Name = "xrTableCell27";
-            this.xrTableCell27.Location = new System.Drawing.Point(164, 0);
             this.xrTableCell27.Size = new System.Drawing.Size(187, 20);
             this.xrTableCell27.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell27.Text = "配件名称";
             this.xrTableCell27.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell22
             this.xrTableCell22.Name = "xrTableCell22";
-            this.xrTableCell22.Location = new System.Drawing.Point(351, 0);
             this.xrTableCell22.Size = new System.Drawing.Size(45, 20);
             this.xrTableCell22.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell22.Text = "单位";
             this.xrTableCell22.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell23
             this.xrTableCell23.Name = "xrTableCell23";
-            this.xrTableCell23.Location = new System.Drawing.Point(396, 0);
             this.xrTableCell23.Size = new System.Drawing.Size(52, 20);
             this.xrTableCell23.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell23.Text = "数量";
             this.xrTableCell23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell28
             this.xrTableCell28.Name = "xrTableCell28";
-            this.xrTableCell28.Location = new System.Drawing.Point(448, 0);
             this.xrTableCell28.Size = new System.Drawing.Size(67, 20);
             this.xrTableCell28.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell28.Text = "单价";
             this.xrTableCell28.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell24
             this.xrTableCell24.Name = "xrTableCell24";
-            this.xrTableCell24.Location = new System.Drawing.Point(515, 0);
             this.xrTableCell24.Size = new System.Drawing.Size(76, 20);
             this.xrTableCell24.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell24.Text = "金额";
             this.xrTableCell24.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell25
             this.xrTableCell25.Name = "xrTableCell25";
-            this.xrTableCell25.Location = new System.Drawing.Point(591, 0);
             this.xrTableCell25.Size = new System.Drawing.Size(66, 20);
             this.xrTableCell25.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right)));
             this.xrTableCell25.Text = "性质";
@@ -649,58 +602,49 @@ namespace GMIS_Client.Reports
             this.xrTableRow8.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell43
             this.xrTableCell43.Name = "xrTableCell43";
-            this.xrTableCell43.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell43.Size = new System.Drawing.Size(60, 20);
             this.xrTableCell43.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell43.Text = "工时费:";
             this.xrTableCell43.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MANHOUR_MONEY
             this.MANHOUR_MONEY.Name = "MANHOUR_MONEY";
-            this.MANHOUR_MONEY.Location = new System.Drawing.Point(60, 0);
             this.MANHOUR_MONEY.Size = new System.Drawing.Size(82, 20);
             this.MANHOUR_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.MANHOUR_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell45
             this.xrTableCell45.Name = "xrTableCell45";
-            this.xrTableCell45.Location = new System.Drawing.Point(142, 0);
             this.xrTableCell45.Size = new System.Drawing.Size(59, 20);
             this.xrTableCell45.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell45.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY2_MONEY1
             this.ACCESSORY2_MONEY1.Name = "ACCESSORY2_MONEY1";
-            this.ACCESSORY2_MONEY1.Location = new System.Drawing.Point(201, 0);
             this.ACCESSORY2_MONEY1.Size = new System.Drawing.Size(60, 20);
             this.ACCESSORY2_MONEY1.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.ACCESSORY2_MONEY1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MANHOUR_PREFERENCE
             this.MANHOUR_PREFERENCE.Name = "MANHOUR_PREFERENCE";
-            this.MANHOUR_PREFERENCE.Location = new System.Drawing.Point(261, 0);
             this.MANHOUR_PREFERENCE.Size = new System.Drawing.Size(104, 20);
             this.MANHOUR_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.MANHOUR_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell47
             this.xrTableCell47.Name = "xrTableCell47";
-            this.xrTableCell47.Location = new System.Drawing.Point(365, 0);
             this.xrTableCell47.Size = new System.Drawing.Size(74, 20);
             this.xrTableCell47.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell47.Text = "总修车费:";
             this.xrTableCell47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_MONEY
             this.TOTAL_MONEY.Name = "TOTAL_MONEY";
-            this.TOTAL_MONEY.Location = new System.Drawing.Point(439, 0);
             this.TOTAL_MONEY.Size = new System.Drawing.Size(82, 20);
             this.TOTAL_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.TOTAL_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell10
             this.xrTableCell10.Name = "xrTableCell10";
-            this.xrTableCell10.Location = new System.Drawing.Point(521, 0);
             this.xrTableCell10.Size = new System.Drawing.Size(74, 20);
             this.xrTableCell10.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell10.Text = "客户签字:";
             this.xrTableCell10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell14
             this.xrTableCell14.Name = "xrTableCell14";
-            this.xrTableCell14.Location = new System.Drawing.Point(595, 0);
             this.xrTableCell14.Size = new System.Drawing.Size(62, 20);
             this.xrTableCell14.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right)));
             this.xrTableCell14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -711,38 +655,32 @@ namespace GMIS_Client.Reports
             this.xrTableRow9.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell44
             this.xrTableCell44.Name = "xrTableCell44";
-            this.xrTableCell44.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell44.Size = new System.Drawing.Size(60, 20);
             this.xrTableCell44.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell44.Text = "材料费:";
             this.xrTableCell44.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MONEY
             this.ACCESSORY_MONEY.Name = "ACCESSORY_MONEY";
-            this.ACCESSORY_MONEY.Location = new System.Drawing.Point(60, 0);
             this.ACCESSORY_MONEY.Size = new System.Drawing.Size(82, 20);
             this.ACCESSORY_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.ACCESSORY_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell46
             this.xrTableCell46.Name = "xrTableCell46";
-            this.xrTableCell46.Location = new System.Drawing.Point(142, 0);
             this.xrTableCell46.Size = new System.Drawing.Size(59, 20);
             this.xrTableCell46.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell46.Text = "辅料费:";
             this.xrTableCell46.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY2_MONEY
             this.ACCESSORY2_MONEY.Name = "ACCESSORY2_MONEY";
-            this.ACCESSORY2_MONEY.Location = new System.Drawing.Point(201, 0);
             this.ACCESSORY2_MONEY.Size = new System.Drawing.Size(60, 20);
             this.ACCESSORY2_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MAN_PREFERENCE
             this.ACCESSORY_MAN_PREFERENCE.Name = "ACCESSORY_MAN_PREFERENCE";
-            this.ACCESSORY_MAN_PREFERENCE.Location = new System.Drawing.Point(261, 0);
             this.ACCESSORY_MAN_PREFERENCE.Size = new System.Drawing.Size(104, 20);
             this.ACCESSORY_MAN_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.ACCESSORY_MAN_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_PREFERENCE
             this.TOTAL_PREFERENCE.Name = "TOTAL_PREFERENCE";
-            this.TOTAL_PREFERENCE.Location = new System.Drawing.Point(365, 0);
             this.TOTAL_PREFERENCE.Size = new System.Drawing.Size(157, 20);
             this.TOTAL_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.TOTAL_PREFERENCE.Multiline = true;
@@ -750,13 +688,11 @@ namespace GMIS_Client.Reports
             this.TOTAL_PREFERENCE.WordWrap = false;
             // xrTableCell13
             this.xrTableCell13.Name = "xrTableCell13";
-            this.xrTableCell13.Location = new System.Drawing.Point(522, 0);
             this.xrTableCell13.Size = new System.Drawing.Size(38, 20);
             this.xrTableCell13.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell13.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell16
             this.xrTableCell16.Name = "xrTableCell16";
-            this.xrTableCell16.Location = new System.Drawing.Point(560, 0);
             this.xrTableCell16.Size = new System.Drawing.Size(97, 20);
             this.xrTableCell16.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.xrTableCell16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -767,58 +703,49 @@ namespace GMIS_Client.Reports
             this.xrTableRow10.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell18
             this.xrTableCell18.Name = "xrTableCell18";
-            this.xrTableCell18.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell18.Size = new System.Drawing.Size(60, 20);
             this.xrTableCell18.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.xrTableCell18.Text = "管理费:";
             this.xrTableCell18.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MAN_MONEY
             this.ACCESSORY_MAN_MONEY.Name = "ACCESSORY_MAN_MONEY";
-            this.ACCESSORY_MAN_MONEY.Location = new System.Drawing.Point(60, 0);
             this.ACCESSORY_MAN_MONEY.Size = new System.Drawing.Size(82, 20);
             this.ACCESSORY_MAN_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.ACCESSORY_MAN_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell30
             this.xrTableCell30.Name = "xrTableCell30";
-            this.xrTableCell30.Location = new System.Drawing.Point(142, 0);
             this.xrTableCell30.Size = new System.Drawing.Size(59, 20);
             this.xrTableCell30.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell30.Text = "施救费:";
             this.xrTableCell30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // HELP_MONEY
             this.HELP_MONEY.Name = "HELP_MONEY";
-            this.HELP_MONEY.Location = new System.Drawing.Point(201, 0);
             this.HELP_MONEY.Size = new System.Drawing.Size(60, 20);
             this.HELP_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.HELP_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_PREFERENCE
             this.ACCESSORY_PREFERENCE.Name = "ACCESSORY_PREFERENCE";
-            this.ACCESSORY_PREFERENCE.Location = new System.Drawing.Point(261, 0);
             this.ACCESSORY_PREFERENCE.Size = new System.Drawing.Size(104, 20);
             this.ACCESSORY_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.ACCESSORY_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell33
             this.xrTableCell33.Name = "xrTableCell33";
-            this.xrTableCell33.Location = new System.Drawing.Point(365, 0);
             this.xrTableCell33.Size = new System.Drawing.Size(74, 20);
             this.xrTableCell33.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.xrTableCell33.Text = "应收金额:";
             this.xrTableCell33.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_RECEIVABLE_MONEY
             this.TOTAL_RECEIVABLE_MONEY.Name = "TOTAL_RECEIVABLE_MONEY";
-            this.TOTAL_RECEIVABLE_MONEY.Location = new System.Drawing.Point(439, 0);
             this.TOTAL_RECEIVABLE_MONEY.Size = new System.Drawing.Size(82, 20);
             this.TOTAL_RECEIVABLE_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.TOTAL_RECEIVABLE_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell35
             this.xrTableCell35.Name = "xrTableCell35";
-            this.xrTableCell35.Location = new System.Drawing.Point(521, 0);
             this.xrTableCell35.Size = new System.Drawing.Size(38, 20);
             this.xrTableCell35.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell35.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell36
             this.xrTableCell36.Name = "xrTableCell36";
-            this.xrTableCell36.Location = new System.Drawing.Point(559, 0);
             this.xrTableCell36.Size = new System.Drawing.Size(98, 20);
             this.xrTableCell36.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.xrTableCell36.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -829,35 +756,30 @@ namespace GMIS_Client.Reports
             this.xrTableRow15.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell34
             this.xrTableCell34.Name = "xrTableCell34";
-            this.xrTableCell34.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell34.Size = new System.Drawing.Size(97, 20);
             this.xrTableCell34.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.xrTableCell34.Text = "人民币(大写):";
             this.xrTableCell34.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblDXJE
             this.lblDXJE.Name = "lblDXJE";
-            this.lblDXJE.Location = new System.Drawing.Point(97, 0);
             this.lblDXJE.Size = new System.Drawing.Size(269, 20);
             this.lblDXJE.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.lblDXJE.Text = "lblDXJE";
             this.lblDXJE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell42
             this.xrTableCell42.Name = "xrTableCell42";
-            this.xrTableCell42.Location = new System.Drawing.Point(366, 0);
             this.xrTableCell42.Size = new System.Drawing.Size(74, 20);
             this.xrTableCell42.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.xrTableCell42.Text = "支付方式:";
             this.xrTableCell42.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblPayStyleName
             this.lblPayStyleName.Name = "lblPayStyleName";
-            this.lblPayStyleName.Location = new System.Drawing.Point(440, 0);
             this.lblPayStyleName.Size = new System.Drawing.Size(82, 20);
             this.lblPayStyleName.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.lblPayStyleName.Text = "lblPayStyleName";
             this.lblPayStyleName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblPayStyleName1
             this.lblPayStyleName1.Name = "lblPayStyleName1";
-            this.lblPayStyleName1.Location = new System.Drawing.Point(522, 0);
             this.lblPayStyleName1.Size = new System.Drawing.Size(135, 20);
             this.lblPayStyleName1.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.lblPayStyleName1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -868,24 +790,20 @@ namespace GMIS_Client.Reports
             this.xrTableRow16.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell37
             this.xrTableCell37.Name = "xrTableCell37";
-            this.xrTableCell37.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell37.Size = new System.Drawing.Size(72, 25);
             this.xrTableCell37.Text = "预收金额:";
             this.xrTableCell37.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell38
             this.xrTableCell38.Name = "xrTableCell38";
-            this.xrTableCell38.Location = new System.Drawing.Point(72, 0);
             this.xrTableCell38.Size = new System.Drawing.Size(108, 25);
             this.xrTableCell38.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell40
             this.xrTableCell40.Name = "xrTableCell40";
-            this.xrTableCell40.Location = new System.Drawing.Point(180, 0);
             this.xrTableCell40.Size = new System.Drawing.Size(72, 25);
             this.xrTableCell40.Text = "应补金额:";
             this.xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell48
             this.xrTableCell48.Name = "xrTableCell48";
-            this.xrTableCell48.Location = new System.Drawing.Point(252, 0);
             this.xrTableCell48.Size = new System.Drawing.Size(405, 25);
             this.xrTableCell48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // tblRemark
@@ -901,13 +819,11 @@ namespace GMIS_Client.Reports
             this.xrTableRow12.Size = new System.Drawing.Size(657, 25);
             // celRemark
             this.celRemark.Name = "celRemark";
-            this.celRemark.Location = new System.Drawing.Point(0, 0);
             this.celRemark.Size = new System.Drawing.Size(72, 25);
             this.celRemark.Text = "备注:";
             this.celRemark.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // celRemarkContent
             this.celRemarkContent.Name = "celRemarkContent";
-            this.celRemarkContent.Location = new System.Drawing.Point(72, 0);
             this.celRemarkContent.Size = new System.Drawing.Size(585, 25);
             this.celRemarkContent.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // tblRemarkManual
@@ -923,13 +839,11 @@ namespace GMIS_Client.Reports
             this.xrTableRow14.Size = new System.Drawing.Size(657, 45);
             // xrTableCell31
             this.xrTableCell31.Name = "xrTableCell31";
-            this.xrTableCell31.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell31.Size = new System.Drawing.Size(72, 45);
             this.xrTableCell31.Text = "客户意见:";
             this.xrTableCell31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell32
             this.xrTableCell32.Name = "xrTableCell32";
-            this.xrTableCell32.Location = new System.Drawing.Point(72, 0);
             this.xrTableCell32.Size = new System.Drawing.Size(585, 45);
             this.xrTableCell32.Text = "";
             this.xrTableCell32.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -945,24 +859,20 @@ namespace GMIS_Client.Reports
             this.xrTableRow11.Size = new System.Drawing.Size(657, 20);
             // xrTableCell29
             this.xrTableCell29.Name = "xrTableCell29";
-            this.xrTableCell29.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell29.Size = new System.Drawing.Size(54, 20);
             this.xrTableCell29.Text = "地址:";
             this.xrTableCell29.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblRepairStationAddress
             this.lblRepairStationAddress.Name = "lblRepairStationAddress";
-            this.lblRepairStationAddress.Location = new System.Drawing.Point(54, 0);
             this.lblRepairStationAddress.Size = new System.Drawing.Size(269, 20);
             this.lblRepairStationAddress.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell39
             this.xrTableCell39.Name = "xrTableCell39";
-            this.xrTableCell39.Location = new System.Drawing.Point(323, 0);
             this.xrTableCell39.Size = new System.Drawing.Size(54, 20);
             this.xrTableCell39.Text = "开户行:";
             this.xrTableCell39.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblBankName
             this.lblBankName.Name = "lblBankName";
-            this.lblBankName.Location = new System.Drawing.Point(377, 0);
             this.lblBankName.Size = new System.Drawing.Size(280, 20);
             this.lblBankName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow13
@@ -972,40 +882,34 @@ namespace GMIS_Client.Reports
             this.xrTableRow13.Font = new System.Drawing.Font("Times New Roman", 9F);
             // 联系电话
             this.联系电话.Name = "联系电话";
-            this.联系电话.Location = new System.Drawing.Point(0, 0);
             this.联系电话.Size = new System.Drawing.Size(54, 20);
             this.联系电话.Text = "电话:";
             this.联系电话.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblRepairStationPhone
             this.lblRepairStationPhone.Name = "lblRepairStationPhone";
-            this.lblRepairStationPhone.Location = new System.Drawing.Point(54, 0);
             this.lblRepairStationPhone.Size = new System.Drawing.Size(134, 20);
             this.lblRepairStationPhone.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.lblRepairStationPhone.Text = "lblRepairStationPhone";
             this.lblRepairStationPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell61
             this.xrTableCell61.Name = "xrTableCell61";
-            this.xrTableCell61.Location = new System.Drawing.Point(188, 0);
             this.xrTableCell61.Size = new System.Drawing.Size(54, 20);
             this.xrTableCell61.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell61.Text = "传真:";
             this.xrTableCell61.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblRepairStationFax
             this.lblRepairStationFax.Name = "lblRepairStationFax";
-            this.lblRepairStationFax.Location = new System.Drawing.Point(242, 0);
             this.lblRepairStationFax.Size = new System.Drawing.Size(134, 20);
             this.lblRepairStationFax.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.lblRepairStationFax.Text = "lblRepairStationFax";
             this.lblRepairStationFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell63
             this.xrTableCell63.Name = "xrTableCell63";
-            this.xrTableCell63.Location = new System.Drawing.Point(376, 0);
             this.xrTableCell63.Size = new System.Drawing.Size(54, 20);
             this.xrTableCell63.Text = "帐号:";
             this.xrTableCell63.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblRepairStationAccount
             this.lblRepairStationAccount.Name = "lblRepairStationAccount";
-            this.lblRepairStationAccount.Location = new System.Drawing.Point(430, 0);
             this.lblRepairStationAccount.Size = new System.Drawing.Size(227, 20);
             this.lblRepairStationAccount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblReportRemark
@@ -1029,7 +933,6 @@ namespace GMIS_Client.Reports
             this.PageWidth = 717;
             this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
             this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptWxjs_BeforePrint);
-            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }
 }

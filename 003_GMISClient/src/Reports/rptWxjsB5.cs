@@ -3,7 +3,6 @@ using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using System.Runtime.Remoting;
-using GMIS_Client.DB;
 using System.Windows.Forms;
 namespace GMIS_Client.Reports
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraReports.UI;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using GMIS_Client.Data;
 
 namespace GMIS_Client.Reports
 {

@@ -156,7 +156,6 @@ namespace GMIS_Client.Reports
             this.REPAIR_OIL = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell30 = new DevExpress.XtraReports.UI.XRTableCell();
             this.TOTAL_RECEIVABLE_MONEY = new DevExpress.XtraReports.UI.XRTableCell();
-            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // Detail
             this.Detail.Height = 0;
             this.Detail.Name = "Detail";
@@ -234,40 +233,34 @@ namespace GMIS_Client.Reports
             this.xrTableRow1.Size = new System.Drawing.Size(733, 25);
             // xrTableCell4
             this.xrTableCell4.Name = "xrTableCell4";
-            this.xrTableCell4.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell4.Size = new System.Drawing.Size(108, 25);
             this.xrTableCell4.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Left)));
             this.xrTableCell4.Text = "客              户:";
             this.xrTableCell4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // COMPANY_NAME
             this.COMPANY_NAME.Name = "COMPANY_NAME";
-            this.COMPANY_NAME.Location = new System.Drawing.Point(108, 0);
             this.COMPANY_NAME.Size = new System.Drawing.Size(208, 25);
             this.COMPANY_NAME.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.COMPANY_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell5
             this.xrTableCell5.Name = "xrTableCell5";
-            this.xrTableCell5.Location = new System.Drawing.Point(316, 0);
             this.xrTableCell5.Size = new System.Drawing.Size(84, 25);
             this.xrTableCell5.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Left)));
             this.xrTableCell5.Text = "车  牌  号:";
             this.xrTableCell5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // VEHICLE_NO
             this.VEHICLE_NO.Name = "VEHICLE_NO";
-            this.VEHICLE_NO.Location = new System.Drawing.Point(400, 0);
             this.VEHICLE_NO.Size = new System.Drawing.Size(135, 25);
             this.VEHICLE_NO.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.VEHICLE_NO.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell6
             this.xrTableCell6.Name = "xrTableCell6";
-            this.xrTableCell6.Location = new System.Drawing.Point(535, 0);
             this.xrTableCell6.Size = new System.Drawing.Size(84, 25);
             this.xrTableCell6.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Left)));
             this.xrTableCell6.Text = "联系电话:";
             this.xrTableCell6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // PHONE
             this.PHONE.Name = "PHONE";
-            this.PHONE.Location = new System.Drawing.Point(619, 0);
             this.PHONE.Size = new System.Drawing.Size(114, 25);
             this.PHONE.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Right)));
             this.PHONE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -277,40 +270,34 @@ namespace GMIS_Client.Reports
             this.xrTableRow2.Size = new System.Drawing.Size(733, 25);
             // xrTableCell7
             this.xrTableCell7.Name = "xrTableCell7";
-            this.xrTableCell7.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell7.Size = new System.Drawing.Size(108, 25);
             this.xrTableCell7.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell7.Text = "车架号(VIN):";
             this.xrTableCell7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // VIN
             this.VIN.Name = "VIN";
-            this.VIN.Location = new System.Drawing.Point(108, 0);
             this.VIN.Size = new System.Drawing.Size(208, 25);
             this.VIN.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right)));
             this.VIN.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell9
             this.xrTableCell9.Name = "xrTableCell9";
-            this.xrTableCell9.Location = new System.Drawing.Point(316, 0);
             this.xrTableCell9.Size = new System.Drawing.Size(84, 25);
             this.xrTableCell9.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell9.Text = "维修里程:";
             this.xrTableCell9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // RUN_MILEAGE
             this.RUN_MILEAGE.Name = "RUN_MILEAGE";
-            this.RUN_MILEAGE.Location = new System.Drawing.Point(400, 0);
             this.RUN_MILEAGE.Size = new System.Drawing.Size(135, 25);
             this.RUN_MILEAGE.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.RUN_MILEAGE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell11
             this.xrTableCell11.Name = "xrTableCell11";
-            this.xrTableCell11.Location = new System.Drawing.Point(535, 0);
             this.xrTableCell11.Size = new System.Drawing.Size(84, 25);
             this.xrTableCell11.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell11.Text = "报修日期:";
             this.xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_DATE
             this.REPAIR_DATE.Name = "REPAIR_DATE";
-            this.REPAIR_DATE.Location = new System.Drawing.Point(619, 0);
             this.REPAIR_DATE.Size = new System.Drawing.Size(114, 25);
             this.REPAIR_DATE.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.REPAIR_DATE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -320,40 +307,34 @@ namespace GMIS_Client.Reports
             this.xrTableRow3.Size = new System.Drawing.Size(733, 25);
             // xrTableCell19
             this.xrTableCell19.Name = "xrTableCell19";
-            this.xrTableCell19.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell19.Size = new System.Drawing.Size(108, 25);
             this.xrTableCell19.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Left)));
             this.xrTableCell19.Text = "发动     机号:";
             this.xrTableCell19.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ENGINE_NO
             this.ENGINE_NO.Name = "ENGINE_NO";
-            this.ENGINE_NO.Location = new System.Drawing.Point(108, 0);
             this.ENGINE_NO.Size = new System.Drawing.Size(208, 25);
             this.ENGINE_NO.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.ENGINE_NO.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell15
             this.xrTableCell15.Name = "xrTableCell15";
-            this.xrTableCell15.Location = new System.Drawing.Point(316, 0);
             this.xrTableCell15.Size = new System.Drawing.Size(84, 25);
             this.xrTableCell15.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Left)));
             this.xrTableCell15.Text = "车        型:";
             this.xrTableCell15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // VEHICLE_MODEL
             this.VEHICLE_MODEL.Name = "VEHICLE_MODEL";
-            this.VEHICLE_MODEL.Location = new System.Drawing.Point(400, 0);
             this.VEHICLE_MODEL.Size = new System.Drawing.Size(135, 25);
             this.VEHICLE_MODEL.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.VEHICLE_MODEL.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell17
             this.xrTableCell17.Name = "xrTableCell17";
-            this.xrTableCell17.Location = new System.Drawing.Point(535, 0);
             this.xrTableCell17.Size = new System.Drawing.Size(84, 25);
             this.xrTableCell17.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Left)));
             this.xrTableCell17.Text = "付款方式:";
             this.xrTableCell17.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // BUY_CAR_DATE
             this.BUY_CAR_DATE.Name = "BUY_CAR_DATE";
-            this.BUY_CAR_DATE.Location = new System.Drawing.Point(619, 0);
             this.BUY_CAR_DATE.Size = new System.Drawing.Size(114, 25);
             this.BUY_CAR_DATE.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Right)));
             this.BUY_CAR_DATE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -379,37 +360,31 @@ namespace GMIS_Client.Reports
             this.xrTableRow5.Size = new System.Drawing.Size(733, 25);
             // RI_INDEX
             this.RI_INDEX.Name = "RI_INDEX";
-            this.RI_INDEX.Location = new System.Drawing.Point(0, 0);
             this.RI_INDEX.Size = new System.Drawing.Size(42, 25);
             this.RI_INDEX.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.RI_INDEX.Text = "Index";
             this.RI_INDEX.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_ITEM_NAME
             this.REPAIR_ITEM_NAME.Name = "REPAIR_ITEM_NAME";
-            this.REPAIR_ITEM_NAME.Location = new System.Drawing.Point(42, 0);
             this.REPAIR_ITEM_NAME.Size = new System.Drawing.Size(294, 25);
             this.REPAIR_ITEM_NAME.Text = "Content";
             this.REPAIR_ITEM_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // WORK_CATEGORY_NAME
             this.WORK_CATEGORY_NAME.Name = "WORK_CATEGORY_NAME";
-            this.WORK_CATEGORY_NAME.Location = new System.Drawing.Point(336, 0);
             this.WORK_CATEGORY_NAME.Size = new System.Drawing.Size(182, 25);
             this.WORK_CATEGORY_NAME.Text = "Work Category";
             this.WORK_CATEGORY_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MANHOUR_MONEY1
             this.MANHOUR_MONEY1.Name = "MANHOUR_MONEY1";
-            this.MANHOUR_MONEY1.Location = new System.Drawing.Point(518, 0);
             this.MANHOUR_MONEY1.Size = new System.Drawing.Size(97, 25);
             this.MANHOUR_MONEY1.Text = "Manhour Money";
             this.MANHOUR_MONEY1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_TYPE_NAME
             this.REPAIR_TYPE_NAME.Name = "REPAIR_TYPE_NAME";
-            this.REPAIR_TYPE_NAME.Location = new System.Drawing.Point(615, 0);
             this.REPAIR_TYPE_NAME.Size = new System.Drawing.Size(67, 25);
             this.REPAIR_TYPE_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // USER_NAME
             this.USER_NAME.Name = "USER_NAME";
-            this.USER_NAME.Location = new System.Drawing.Point(682, 0);
             this.USER_NAME.Size = new System.Drawing.Size(51, 25);
             this.USER_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ReportHeader2
@@ -431,35 +406,30 @@ namespace GMIS_Client.Reports
             this.xrTableRow4.Size = new System.Drawing.Size(733, 25);
             // xrTableCell1
             this.xrTableCell1.Name = "xrTableCell1";
-            this.xrTableCell1.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell1.Size = new System.Drawing.Size(46, 25);
             this.xrTableCell1.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell1.Text = "序号";
             this.xrTableCell1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell2
             this.xrTableCell2.Name = "xrTableCell2";
-            this.xrTableCell2.Location = new System.Drawing.Point(46, 0);
             this.xrTableCell2.Size = new System.Drawing.Size(324, 25);
             this.xrTableCell2.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell2.Text = "维修工作内容";
             this.xrTableCell2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell8
             this.xrTableCell8.Name = "xrTableCell8";
-            this.xrTableCell8.Location = new System.Drawing.Point(370, 0);
             this.xrTableCell8.Size = new System.Drawing.Size(200, 25);
             this.xrTableCell8.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell8.Text = "工种";
             this.xrTableCell8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell3
             this.xrTableCell3.Name = "xrTableCell3";
-            this.xrTableCell3.Location = new System.Drawing.Point(570, 0);
             this.xrTableCell3.Size = new System.Drawing.Size(108, 25);
             this.xrTableCell3.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.xrTableCell3.Text = "工时费";
             this.xrTableCell3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell12
             this.xrTableCell12.Name = "xrTableCell12";
-            this.xrTableCell12.Location = new System.Drawing.Point(678, 0);
             this.xrTableCell12.Size = new System.Drawing.Size(55, 25);
             this.xrTableCell12.Text = "主修人";
             this.xrTableCell12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -481,7 +451,6 @@ namespace GMIS_Client.Reports
             this.xrTableRow18.Size = new System.Drawing.Size(733, 25);
             // xrTableCell48
             this.xrTableCell48.Name = "xrTableCell48";
-            this.xrTableCell48.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell48.Size = new System.Drawing.Size(608, 25);
             this.xrTableCell48.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell48.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -489,7 +458,6 @@ namespace GMIS_Client.Reports
             this.xrTableCell48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // MANHOUR_MONEY_T
             this.MANHOUR_MONEY_T.Name = "MANHOUR_MONEY_T";
-            this.MANHOUR_MONEY_T.Location = new System.Drawing.Point(608, 0);
             this.MANHOUR_MONEY_T.Size = new System.Drawing.Size(125, 25);
             this.MANHOUR_MONEY_T.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.MANHOUR_MONEY_T.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -517,49 +485,41 @@ namespace GMIS_Client.Reports
             this.xrTableRow7.Size = new System.Drawing.Size(733, 25);
             // RA_INDEX
             this.RA_INDEX.Name = "RA_INDEX";
-            this.RA_INDEX.Location = new System.Drawing.Point(0, 0);
             this.RA_INDEX.Size = new System.Drawing.Size(45, 25);
             this.RA_INDEX.Text = "Index";
             this.RA_INDEX.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_CODE
             this.ACCESSORY_CODE.Name = "ACCESSORY_CODE";
-            this.ACCESSORY_CODE.Location = new System.Drawing.Point(45, 0);
             this.ACCESSORY_CODE.Size = new System.Drawing.Size(120, 25);
             this.ACCESSORY_CODE.Text = "Accessory Code";
             this.ACCESSORY_CODE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_NAME
             this.ACCESSORY_NAME.Name = "ACCESSORY_NAME";
-            this.ACCESSORY_NAME.Location = new System.Drawing.Point(165, 0);
             this.ACCESSORY_NAME.Size = new System.Drawing.Size(180, 25);
             this.ACCESSORY_NAME.Text = "Accessory Name";
             this.ACCESSORY_NAME.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_UNIT
             this.ACCESSORY_UNIT.Name = "ACCESSORY_UNIT";
-            this.ACCESSORY_UNIT.Location = new System.Drawing.Point(345, 0);
             this.ACCESSORY_UNIT.Size = new System.Drawing.Size(45, 25);
             this.ACCESSORY_UNIT.Text = "Unit";
             this.ACCESSORY_UNIT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // AMOUNT
             this.AMOUNT.Name = "AMOUNT";
-            this.AMOUNT.Location = new System.Drawing.Point(390, 0);
             this.AMOUNT.Size = new System.Drawing.Size(83, 25);
             this.AMOUNT.Text = "Amount";
             this.AMOUNT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // PRICE
             this.PRICE.Name = "PRICE";
-            this.PRICE.Location = new System.Drawing.Point(473, 0);
             this.PRICE.Size = new System.Drawing.Size(83, 25);
             this.PRICE.Text = "Price";
             this.PRICE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // XJ_MONEY
             this.XJ_MONEY.Name = "XJ_MONEY";
-            this.XJ_MONEY.Location = new System.Drawing.Point(556, 0);
             this.XJ_MONEY.Size = new System.Drawing.Size(105, 25);
             this.XJ_MONEY.Text = "Total Money";
             this.XJ_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_TYPE_NAME1
             this.REPAIR_TYPE_NAME1.Name = "REPAIR_TYPE_NAME1";
-            this.REPAIR_TYPE_NAME1.Location = new System.Drawing.Point(661, 0);
             this.REPAIR_TYPE_NAME1.Size = new System.Drawing.Size(72, 25);
             this.REPAIR_TYPE_NAME1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ReportHeader1
@@ -580,56 +540,48 @@ namespace GMIS_Client.Reports
             this.xrTableRow6.Size = new System.Drawing.Size(733, 25);
             // xrTableCell21
             this.xrTableCell21.Name = "xrTableCell21";
-            this.xrTableCell21.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell21.Size = new System.Drawing.Size(45, 25);
             this.xrTableCell21.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell21.Text = "序号";
             this.xrTableCell21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell26
             this.xrTableCell26.Name = "xrTableCell26";
-            this.xrTableCell26.Location = new System.Drawing.Point(45, 0);
             this.xrTableCell26.Size = new System.Drawing.Size(120, 25);
             this.xrTableCell26.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell26.Text = "件号";
             this.xrTableCell26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell27
             this.xrTableCell27.Name = "xrTableCell27";
-            this.xrTableCell27.Location = new System.Drawing.Point(165, 0);
             this.xrTableCell27.Size = new System.Drawing.Size(180, 25);
             this.xrTableCell27.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell27.Text = "配件名称";
             this.xrTableCell27.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell22
             this.xrTableCell22.Name = "xrTableCell22";
-            this.xrTableCell22.Location = new System.Drawing.Point(345, 0);
             this.xrTableCell22.Size = new System.Drawing.Size(45, 25);
             this.xrTableCell22.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell22.Text = "单位";
             this.xrTableCell22.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell23
             this.xrTableCell23.Name = "xrTableCell23";
-            this.xrTableCell23.Location = new System.Drawing.Point(390, 0);
             this.xrTableCell23.Size = new System.Drawing.Size(83, 25);
             this.xrTableCell23.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell23.Text = "数量";
             this.xrTableCell23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell28
             this.xrTableCell28.Name = "xrTableCell28";
-            this.xrTableCell28.Location = new System.Drawing.Point(473, 0);
             this.xrTableCell28.Size = new System.Drawing.Size(83, 25);
             this.xrTableCell28.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell28.Text = "单价";
             this.xrTableCell28.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell24
             this.xrTableCell24.Name = "xrTableCell24";
-            this.xrTableCell24.Location = new System.Drawing.Point(556, 0);
             this.xrTableCell24.Size = new System.Drawing.Size(105, 25);
             this.xrTableCell24.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell24.Text = "金额";
             this.xrTableCell24.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell25
             this.xrTableCell25.Name = "xrTableCell25";
-            this.xrTableCell25.Location = new System.Drawing.Point(661, 0);
             this.xrTableCell25.Size = new System.Drawing.Size(72, 25);
             this.xrTableCell25.Text = "性质";
             this.xrTableCell25.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -651,7 +603,6 @@ namespace GMIS_Client.Reports
             this.xrTableRow19.Size = new System.Drawing.Size(733, 25);
             // xrTableCell37
             this.xrTableCell37.Name = "xrTableCell37";
-            this.xrTableCell37.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell37.Size = new System.Drawing.Size(608, 25);
             this.xrTableCell37.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell37.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -659,7 +610,6 @@ namespace GMIS_Client.Reports
             this.xrTableCell37.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // ACCESSORY_MONEY_T
             this.ACCESSORY_MONEY_T.Name = "ACCESSORY_MONEY_T";
-            this.ACCESSORY_MONEY_T.Location = new System.Drawing.Point(608, 0);
             this.ACCESSORY_MONEY_T.Size = new System.Drawing.Size(125, 25);
             this.ACCESSORY_MONEY_T.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.ACCESSORY_MONEY_T.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -681,37 +631,31 @@ namespace GMIS_Client.Reports
             this.xrTableRow20.Size = new System.Drawing.Size(733, 25);
             // xrTableCell20
             this.xrTableCell20.Name = "xrTableCell20";
-            this.xrTableCell20.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell20.Size = new System.Drawing.Size(52, 25);
             this.xrTableCell20.Text = "工时费:";
             this.xrTableCell20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MANHOUR_MONEY
             this.MANHOUR_MONEY.Name = "MANHOUR_MONEY";
-            this.MANHOUR_MONEY.Location = new System.Drawing.Point(52, 0);
             this.MANHOUR_MONEY.Size = new System.Drawing.Size(166, 25);
             this.MANHOUR_MONEY.Text = "MANHOUR_MONEY";
             this.MANHOUR_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell40
             this.xrTableCell40.Name = "xrTableCell40";
-            this.xrTableCell40.Location = new System.Drawing.Point(218, 0);
             this.xrTableCell40.Size = new System.Drawing.Size(68, 25);
             this.xrTableCell40.Text = "税　　费:";
             this.xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // HELP_MONEY
             this.HELP_MONEY.Name = "HELP_MONEY";
-            this.HELP_MONEY.Location = new System.Drawing.Point(286, 0);
             this.HELP_MONEY.Size = new System.Drawing.Size(128, 25);
             this.HELP_MONEY.Text = "HELP_MONEY";
             this.HELP_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell41
             this.xrTableCell41.Name = "xrTableCell41";
-            this.xrTableCell41.Location = new System.Drawing.Point(414, 0);
             this.xrTableCell41.Size = new System.Drawing.Size(72, 25);
             this.xrTableCell41.Text = "优惠:";
             this.xrTableCell41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_YFJE
             this.TOTAL_YFJE.Name = "TOTAL_YFJE";
-            this.TOTAL_YFJE.Location = new System.Drawing.Point(486, 0);
             this.TOTAL_YFJE.Size = new System.Drawing.Size(247, 25);
             this.TOTAL_YFJE.Text = "TOTAL_YFJE";
             this.TOTAL_YFJE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -721,40 +665,34 @@ namespace GMIS_Client.Reports
             this.xrTableRow21.Size = new System.Drawing.Size(733, 25);
             // xrTableCell53
             this.xrTableCell53.Name = "xrTableCell53";
-            this.xrTableCell53.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell53.Size = new System.Drawing.Size(69, 25);
             this.xrTableCell53.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell53.Text = "材料费:";
             this.xrTableCell53.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MONEY
             this.ACCESSORY_MONEY.Name = "ACCESSORY_MONEY";
-            this.ACCESSORY_MONEY.Location = new System.Drawing.Point(69, 0);
             this.ACCESSORY_MONEY.Size = new System.Drawing.Size(220, 25);
             this.ACCESSORY_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.ACCESSORY_MONEY.Text = "ACCESSORY_MONEY";
             this.ACCESSORY_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell55
             this.xrTableCell55.Name = "xrTableCell55";
-            this.xrTableCell55.Location = new System.Drawing.Point(289, 0);
             this.xrTableCell55.Size = new System.Drawing.Size(90, 25);
             this.xrTableCell55.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell55.Text = "总修车费:";
             this.xrTableCell55.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MAN_MONEY
             this.ACCESSORY_MAN_MONEY.Name = "ACCESSORY_MAN_MONEY";
-            this.ACCESSORY_MAN_MONEY.Location = new System.Drawing.Point(379, 0);
             this.ACCESSORY_MAN_MONEY.Size = new System.Drawing.Size(96, 25);
             this.ACCESSORY_MAN_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell57
             this.xrTableCell57.Name = "xrTableCell57";
-            this.xrTableCell57.Location = new System.Drawing.Point(475, 0);
             this.xrTableCell57.Size = new System.Drawing.Size(88, 25);
             this.xrTableCell57.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell57.Text = "应收金额:";
             this.xrTableCell57.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_MONEY
             this.TOTAL_MONEY.Name = "TOTAL_MONEY";
-            this.TOTAL_MONEY.Location = new System.Drawing.Point(563, 0);
             this.TOTAL_MONEY.Size = new System.Drawing.Size(170, 25);
             this.TOTAL_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.TOTAL_MONEY.Text = "TOTAL_MONEY";
@@ -765,35 +703,29 @@ namespace GMIS_Client.Reports
             this.xrTableRow22.Size = new System.Drawing.Size(733, 25);
             // xrTableCell59
             this.xrTableCell59.Name = "xrTableCell59";
-            this.xrTableCell59.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell59.Size = new System.Drawing.Size(124, 25);
             this.xrTableCell59.Text = "服务顾问:";
             this.xrTableCell59.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // DESK_CLERK
             this.DESK_CLERK.Name = "DESK_CLERK";
-            this.DESK_CLERK.Location = new System.Drawing.Point(124, 0);
             this.DESK_CLERK.Size = new System.Drawing.Size(194, 25);
             this.DESK_CLERK.Text = "DESK_CLERK";
             this.DESK_CLERK.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell13
             this.xrTableCell13.Name = "xrTableCell13";
-            this.xrTableCell13.Location = new System.Drawing.Point(318, 0);
             this.xrTableCell13.Size = new System.Drawing.Size(116, 25);
             this.xrTableCell13.Text = "结算员:";
             this.xrTableCell13.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // SETTLEMENT_OPERATOR
             this.SETTLEMENT_OPERATOR.Name = "SETTLEMENT_OPERATOR";
-            this.SETTLEMENT_OPERATOR.Location = new System.Drawing.Point(434, 0);
             this.SETTLEMENT_OPERATOR.Size = new System.Drawing.Size(165, 25);
             this.SETTLEMENT_OPERATOR.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell62
             this.xrTableCell62.Name = "xrTableCell62";
-            this.xrTableCell62.Location = new System.Drawing.Point(599, 0);
             this.xrTableCell62.Size = new System.Drawing.Size(132, 25);
             this.xrTableCell62.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell51
             this.xrTableCell51.Name = "xrTableCell51";
-            this.xrTableCell51.Location = new System.Drawing.Point(731, 0);
             this.xrTableCell51.Size = new System.Drawing.Size(2, 25);
             this.xrTableCell51.Text = "";
             this.xrTableCell51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -803,29 +735,24 @@ namespace GMIS_Client.Reports
             this.xrTableRow9.Size = new System.Drawing.Size(733, 20);
             // xrTableCell29
             this.xrTableCell29.Name = "xrTableCell29";
-            this.xrTableCell29.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell29.Size = new System.Drawing.Size(80, 20);
             this.xrTableCell29.Text = "结算方式:";
             this.xrTableCell29.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblPayStyleName
             this.lblPayStyleName.Name = "lblPayStyleName";
-            this.lblPayStyleName.Location = new System.Drawing.Point(80, 0);
             this.lblPayStyleName.Size = new System.Drawing.Size(100, 20);
             this.lblPayStyleName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell31
             this.xrTableCell31.Name = "xrTableCell31";
-            this.xrTableCell31.Location = new System.Drawing.Point(180, 0);
             this.xrTableCell31.Size = new System.Drawing.Size(80, 20);
             this.xrTableCell31.Text = "开户行/帐号:";
             this.xrTableCell31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblBankName
             this.lblBankName.Name = "lblBankName";
-            this.lblBankName.Location = new System.Drawing.Point(260, 0);
             this.lblBankName.Size = new System.Drawing.Size(200, 20);
             this.lblBankName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblRepairStationAccount
             this.lblRepairStationAccount.Name = "lblRepairStationAccount";
-            this.lblRepairStationAccount.Location = new System.Drawing.Point(460, 0);
             this.lblRepairStationAccount.Size = new System.Drawing.Size(273, 20);
             this.lblRepairStationAccount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow10
@@ -834,35 +761,29 @@ namespace GMIS_Client.Reports
             this.xrTableRow10.Size = new System.Drawing.Size(733, 20);
             // xrTableCell18
             this.xrTableCell18.Name = "xrTableCell18";
-            this.xrTableCell18.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell18.Size = new System.Drawing.Size(80, 20);
             this.xrTableCell18.Text = "大写金额:";
             this.xrTableCell18.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblDXJE
             this.lblDXJE.Name = "lblDXJE";
-            this.lblDXJE.Location = new System.Drawing.Point(80, 0);
             this.lblDXJE.Size = new System.Drawing.Size(300, 20);
             this.lblDXJE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell34
             this.xrTableCell34.Name = "xrTableCell34";
-            this.xrTableCell34.Location = new System.Drawing.Point(380, 0);
             this.xrTableCell34.Size = new System.Drawing.Size(80, 20);
             this.xrTableCell34.Text = "进厂油量:";
             this.xrTableCell34.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_OIL
             this.REPAIR_OIL.Name = "REPAIR_OIL";
-            this.REPAIR_OIL.Location = new System.Drawing.Point(460, 0);
             this.REPAIR_OIL.Size = new System.Drawing.Size(60, 20);
             this.REPAIR_OIL.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell30
             this.xrTableCell30.Name = "xrTableCell30";
-            this.xrTableCell30.Location = new System.Drawing.Point(520, 0);
             this.xrTableCell30.Size = new System.Drawing.Size(80, 20);
             this.xrTableCell30.Text = "应收金额:";
             this.xrTableCell30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_RECEIVABLE_MONEY
             this.TOTAL_RECEIVABLE_MONEY.Name = "TOTAL_RECEIVABLE_MONEY";
-            this.TOTAL_RECEIVABLE_MONEY.Location = new System.Drawing.Point(600, 0);
             this.TOTAL_RECEIVABLE_MONEY.Size = new System.Drawing.Size(133, 20);
             this.TOTAL_RECEIVABLE_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.TOTAL_RECEIVABLE_MONEY.Text = "TOTAL_RECEIVABLE_MONEY";
@@ -873,33 +794,27 @@ namespace GMIS_Client.Reports
             this.xrTableRow23.Size = new System.Drawing.Size(733, 25);
             // xrTableCell67
             this.xrTableCell67.Name = "xrTableCell67";
-            this.xrTableCell67.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell67.Size = new System.Drawing.Size(175, 25);
             this.xrTableCell67.Text = "24小时服务热线:";
             this.xrTableCell67.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // HOT_LINE_24H
             this.HOT_LINE_24H.Name = "HOT_LINE_24H";
-            this.HOT_LINE_24H.Location = new System.Drawing.Point(175, 0);
             this.HOT_LINE_24H.Size = new System.Drawing.Size(112, 25);
             this.HOT_LINE_24H.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell69
             this.xrTableCell69.Name = "xrTableCell69";
-            this.xrTableCell69.Location = new System.Drawing.Point(287, 0);
             this.xrTableCell69.Size = new System.Drawing.Size(112, 25);
             this.xrTableCell69.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_STATION_FINANCE_PHONE
             this.REPAIR_STATION_FINANCE_PHONE.Name = "REPAIR_STATION_FINANCE_PHONE";
-            this.REPAIR_STATION_FINANCE_PHONE.Location = new System.Drawing.Point(399, 0);
             this.REPAIR_STATION_FINANCE_PHONE.Size = new System.Drawing.Size(112, 25);
             this.REPAIR_STATION_FINANCE_PHONE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell71
             this.xrTableCell71.Name = "xrTableCell71";
-            this.xrTableCell71.Location = new System.Drawing.Point(511, 0);
             this.xrTableCell71.Size = new System.Drawing.Size(112, 25);
             this.xrTableCell71.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_QUERY_PHONE
             this.ACCESSORY_QUERY_PHONE.Name = "ACCESSORY_QUERY_PHONE";
-            this.ACCESSORY_QUERY_PHONE.Location = new System.Drawing.Point(623, 0);
             this.ACCESSORY_QUERY_PHONE.Size = new System.Drawing.Size(110, 25);
             this.ACCESSORY_QUERY_PHONE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow24
@@ -908,23 +823,19 @@ namespace GMIS_Client.Reports
             this.xrTableRow24.Size = new System.Drawing.Size(733, 25);
             // xrTableCell73
             this.xrTableCell73.Name = "xrTableCell73";
-            this.xrTableCell73.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell73.Size = new System.Drawing.Size(329, 25);
             this.xrTableCell73.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblRepairStationAddress
             this.lblRepairStationAddress.Name = "lblRepairStationAddress";
-            this.lblRepairStationAddress.Location = new System.Drawing.Point(329, 0);
             this.lblRepairStationAddress.Size = new System.Drawing.Size(250, 25);
             this.lblRepairStationAddress.Text = "lblRepairStationAddress";
             this.lblRepairStationAddress.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell77
             this.xrTableCell77.Name = "xrTableCell77";
-            this.xrTableCell77.Location = new System.Drawing.Point(579, 0);
             this.xrTableCell77.Size = new System.Drawing.Size(77, 25);
             this.xrTableCell77.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // SETTLEMENT_DATE
             this.SETTLEMENT_DATE.Name = "SETTLEMENT_DATE";
-            this.SETTLEMENT_DATE.Location = new System.Drawing.Point(656, 0);
             this.SETTLEMENT_DATE.Size = new System.Drawing.Size(77, 25);
             this.SETTLEMENT_DATE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow8
@@ -933,24 +844,20 @@ namespace GMIS_Client.Reports
             this.xrTableRow8.Size = new System.Drawing.Size(733, 25);
             // xrTableCell10
             this.xrTableCell10.Name = "xrTableCell10";
-            this.xrTableCell10.Location = new System.Drawing.Point(0, 0);
             this.xrTableCell10.Size = new System.Drawing.Size(80, 25);
             this.xrTableCell10.Text = "客户意见:";
             this.xrTableCell10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // Remark
             this.Remark.Name = "Remark";
-            this.Remark.Location = new System.Drawing.Point(80, 0);
             this.Remark.Size = new System.Drawing.Size(400, 25);
             this.Remark.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell14
             this.xrTableCell14.Name = "xrTableCell14";
-            this.xrTableCell14.Location = new System.Drawing.Point(480, 0);
             this.xrTableCell14.Size = new System.Drawing.Size(80, 25);
             this.xrTableCell14.Text = "客户签字:";
             this.xrTableCell14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell16
             this.xrTableCell16.Name = "xrTableCell16";
-            this.xrTableCell16.Location = new System.Drawing.Point(560, 0);
             this.xrTableCell16.Size = new System.Drawing.Size(173, 25);
             this.xrTableCell16.Text = "";
             this.xrTableCell16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -967,14 +874,12 @@ namespace GMIS_Client.Reports
             this.xrTableRow12.Size = new System.Drawing.Size(733, 25);
             // celRemark
             this.celRemark.Name = "celRemark";
-            this.celRemark.Location = new System.Drawing.Point(0, 0);
             this.celRemark.Size = new System.Drawing.Size(50, 25);
             this.celRemark.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Left) | DevExpress.XtraPrinting.BorderSide.Right)));
             this.celRemark.Text = "备注:";
             this.celRemark.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // celRemarkContent
             this.celRemarkContent.Name = "celRemarkContent";
-            this.celRemarkContent.Location = new System.Drawing.Point(50, 0);
             this.celRemarkContent.Size = new System.Drawing.Size(683, 25);
             this.celRemarkContent.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Left) | DevExpress.XtraPrinting.BorderSide.Right)));
             this.celRemarkContent.Text = "celRemarkContent";
@@ -1020,7 +925,6 @@ namespace GMIS_Client.Reports
             this.PageWidth = 829;
             this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
             this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptWxjs_BeforePrint);
-            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }
 }

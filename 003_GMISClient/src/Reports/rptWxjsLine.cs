@@ -3,9 +3,7 @@ using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
-using YXControls;
 using System.Windows.Forms;
-using GFPTComp;
 
 namespace GMIS_Client.Reports
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
-using BLL;
 using System.Data;
 using System.Windows.Forms;
 

@@ -16,8 +16,6 @@ using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Http;
 
 using GMIS_Client;
-using GMIS_Client.AutoCode.BaseWindow;
-using GMIS_Client.Forms.VehicleService;
 using GMIS_Client.Forms;
 using GMIS_Client.Classes;
 

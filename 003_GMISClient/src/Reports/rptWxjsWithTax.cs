@@ -6,7 +6,6 @@ using DevExpress.XtraReports.UI;
 
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using GmisClientProxy;
 
 namespace GMIS_Client.Reports
 {

@@ -9,13 +9,9 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraReports.UI.Design;
 using DevExpress.XtraEditors;
 
-using GMIS_Client.Base;
 using GMIS_Client;
 using GMIS_Client.Reports;
-using GMIS_Client.Appcode;
-using GMIS_Client.Customs_Report_Garvotro;
 
-using GMIS_Client.BLL;
 using DevComponents.DotNetBar;
 
 namespace GMIS_Client.Reports

@@ -21,6 +21,18 @@ namespace DevComponents.DotNetBar
 
         public bool ThemeAware { get; set; }
 
+        // The Click handlers run before the form takes the button's DialogResult (Mono closes a modal form
+        // as soon as its DialogResult is set, so the handlers would otherwise run after FormClosing).
+        protected override void OnClick(System.EventArgs e)
+        {
+            DialogResult result = DialogResult;
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = result; }
+            Form form = FindForm();
+            if (form != null && result != DialogResult.None) form.DialogResult = result;
+        }
+
         public eButtonColor ColorTable
         {
             get => colorTable;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using GMIS_Client.Forms.Base;
 using GMIS_Client.Reports;
-using CodeProvider;
 
 namespace GMIS_Client.Forms.Alvivik
 {

@@ -14,8 +14,6 @@ namespace GMIS_Client.Forms.Alvivik
     using DevExpress.XtraGrid.Views.Grid;
     using DevComponents.DotNetBar.Controls;
     using System.Data.SqlClient;
-    using Demo;
-    using GMIS_Client.SubForms;
 
     public partial class frmWriteInsuranceCounterClaim : DevComponents.DotNetBar.Office2007Form
     {

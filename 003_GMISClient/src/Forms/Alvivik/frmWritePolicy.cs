@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
-using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace GMIS_Client.Forms.Alvivik

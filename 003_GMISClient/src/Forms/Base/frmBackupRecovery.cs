@@ -45,7 +45,7 @@ namespace GMIS_Client.Forms.Base
             //当登陆用户没有访问设置权限时提示，跳出不能操作界面
             if (!GLOBAL.s_CurrentUserSession.CheckPermission("XT_SJKBFYHY"))
             {
-                GMIS_Client.Forms.Base.MsgBox.Show("你无权操作此界面，请与系统管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                GMIS_Client.MsgBox.Show("你无权操作此界面，请与系统管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.Close();
             }
             else

@@ -154,7 +154,7 @@ namespace GMIS_Client.Forms.Hc
                                             string sGradeName = "初级";//等级
                                             // This lookup goes through almevio, outside dba1, so it is
                                             // not part of this transaction.
-                                            DataTable dtall = almevio.YW_BX.KH_select("车型等级");
+                                            DataTable dtall = Classes.BL.almevio.YW_BX.KH_select("车型等级");
                                             for (int i = 0; i < dtall.Rows.Count; i++)
                                             {
                                                 if (dtall.Rows[i]["STR_NAME"].ToString() == "初级")

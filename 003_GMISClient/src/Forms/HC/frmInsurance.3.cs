@@ -10,14 +10,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraCharts;
-using DevExpress.XtraVerticalGrid;
 using DevComponents.DotNetBar;
 using DevExpress.XtraTreeList.Nodes;
 
 
 
-using GMIS.Common;
-using GMIS.Data;
 
 
 namespace GMIS_Client.Forms.Hc

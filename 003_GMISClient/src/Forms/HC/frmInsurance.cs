@@ -8,16 +8,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using GMIS_Client;
-using GMIS_Client.Print.Hc;
 
 namespace GMIS_Client.Forms.Hc
 {
     public partial class frmInsurance : DevExpress.XtraEditors.XtraForm
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         private DataTable dtInsuranceDetail = null;
         private DataTable dtInsuraceItem = null;
         private DataTable dtVehiclePlateNumber = null;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using GMISServer_ClassLib;
 using System.Data.SqlClient;
-using Exhibition.Member;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using GMIS_Client.Common;
 using GMIS_Client.Classes.BL.Alvivik;
-using GMISServer;
 using System.Data;
 namespace GMIS_Client.Forms.HC
 {

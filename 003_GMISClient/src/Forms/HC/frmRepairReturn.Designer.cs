@@ -1,4 +1,3 @@
-using GMIS_Client.Components;
 using GMIS_Client.Forms;
 
 namespace GMIS_Client.Forms.HC

@@ -192,11 +192,11 @@ namespace GMIS_Client.Forms.HC
                         // Reached only when the lookup by card number returned no rows. Empty date
                         // editors are sent as null rather than DBNull, and CallBack handles the
                         // result.
-                        md.BeginInvoke("SP_RESCUEMEMBER_ADD", m_MemberGuid, tb_MemberCode.Text,
+                        md.BeginInvoke("SP_RESCUEMEMBER_ADD", new object[] { m_MemberGuid, tb_MemberCode.Text,
                             tb_CONTACTERNAME.Text, tb_TELPHONE.Text,
                             tb_VEHICLEPLATENUMBER.Text, tb_VEHICLEMODEL.Text,
                             "0", tb_MEMO.Text, m_CustomerGuid,
-                            de_RegistTime.EditValue == DBNull.Value ? null : de_RegistTime.EditValue, de_ExpiredTime.EditValue == DBNull.Value ? null : de_ExpiredTime.EditValue, tb_SALESMAN.Text, _callBack, null);
+                            de_RegistTime.EditValue == DBNull.Value ? null : de_RegistTime.EditValue, de_ExpiredTime.EditValue == DBNull.Value ? null : de_ExpiredTime.EditValue, tb_SALESMAN.Text }, _callBack, null);
                     }
                     else
                     {
@@ -226,7 +226,7 @@ namespace GMIS_Client.Forms.HC
                 _callBack = new AsyncCallback(QueryCallBack);
                 // New members go through a duplicate check first. Edits skip it because the card
                 // number cannot change in edit mode.
-                _result = md.BeginInvoke("SP_RESCUEMEMBER_GET", tb_MemberCode.Text, _callBack, null);
+                _result = md.BeginInvoke("SP_RESCUEMEMBER_GET", new object[] { tb_MemberCode.Text }, _callBack, null);
             }
             else
             {
@@ -234,10 +234,10 @@ namespace GMIS_Client.Forms.HC
                 _callBack = new AsyncCallback(CallBack);
                 // Edit mode saves straight away, with DBNull dates turned into null for the remote
                 // call.
-                _result = md.BeginInvoke("SP_RESCUEMEMBER_UPDATE", m_MemberGuid, tb_MemberCode.Text,
+                _result = md.BeginInvoke("SP_RESCUEMEMBER_UPDATE", new object[] { m_MemberGuid, tb_MemberCode.Text,
                        tb_CONTACTERNAME.Text, tb_TELPHONE.Text,
                        tb_VEHICLEPLATENUMBER.Text, tb_VEHICLEMODEL.Text,
-                       "0", tb_MEMO.Text, m_CustomerGuid, de_RegistTime.EditValue == DBNull.Value ? null : de_RegistTime.EditValue, de_ExpiredTime.EditValue == DBNull.Value ? null : de_ExpiredTime.EditValue, tb_SALESMAN.Text, _callBack, null);
+                       "0", tb_MEMO.Text, m_CustomerGuid, de_RegistTime.EditValue == DBNull.Value ? null : de_RegistTime.EditValue, de_ExpiredTime.EditValue == DBNull.Value ? null : de_ExpiredTime.EditValue, tb_SALESMAN.Text }, _callBack, null);
             }
 
             // The wait dialog is shown after the remote call starts, and the callbacks close it.

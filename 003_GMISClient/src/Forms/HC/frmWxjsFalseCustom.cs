@@ -4,7 +4,6 @@ using GMIS_Client.Classes;
 using DevComponents.DotNetBar;
 
 using GMIS_Client.Classes.BL.Alvivik;
-using GMIS_Client.Classes.Utils;
 
 
 namespace GMIS_Client.Forms.HC

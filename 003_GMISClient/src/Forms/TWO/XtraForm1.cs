@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GmisServerApi;
 
 namespace GMIS_Client.Forms.TWO
 {

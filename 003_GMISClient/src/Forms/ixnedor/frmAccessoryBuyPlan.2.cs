@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
-using DevComponents.AdvTree;
 
-using ControlLibrary;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

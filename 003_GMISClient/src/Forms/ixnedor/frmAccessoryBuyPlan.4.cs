@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GMIS_Client.Classes.BL.Alvivik;
 using DevComponents.DotNetBar.Controls;
-using GMIS_Client.Classes.BL.lk;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using GMIS_Client.Classes;

@@ -2,13 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using GMIS_Client.BLL;
-using GMIS_Client.Forms.GY;
-using GMIS_Server.Models;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -8,7 +8,6 @@ using System.Data;
 using GMIS_Client.Classes;
 using GMIS_Client.Forms.ixnedor;
 using GMIS_Client.Classes.BL.Alvivik;
-using GMIS_Client.Classes.Bll;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -146,10 +146,6 @@ namespace GMIS_Client.Forms.ixnedor
         private System.Data.DataTable m_dtStorageList;
         private object xiaoshoudanId;
 
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// 清理所有正在使用的资源。

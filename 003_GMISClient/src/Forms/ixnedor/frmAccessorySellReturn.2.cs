@@ -5,8 +5,6 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.DXErrorProvider;
-using GMIS.Common;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -13,12 +13,8 @@ namespace GMIS_Client.Forms.ixnedor {
     using DevExpress.XtraGrid.Views.Card;
     using DevExpress.XtraGrid.Views.Grid;
     using GMIS_Client;
-    using GMIS_Client.Classes.BaoBiao;
-    using GMIS_Client.Classes.BaoBiao.Debts.Buy;
-    using GMIS_Client.Classes.BasicComponent;
     using GMIS_Client.Classes.BL;
     using GMIS_Client.Classes.BL.Alvivik;
-    using GMIS_Client.Reports.BBReports.QuotationReport;
 
     public partial class frmAccessorySellReturn : XtraForm {
 

@@ -8,13 +8,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using GMIS_Client.Common;
 using GMIS_Client.Forms.Base;
-using GMIS_Client.GMISService;
 using GMIS_Client.Reports.PeijianReport;
 using DevExpress.XtraGrid.Views.Grid;
-using GMIS_Client.Forms.Common;
-using DevExpress.XtraVerticalGrid;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using GMIS.Common;
 using GMIS_Client.Classes.BL.Alvivik;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;

@@ -7,16 +7,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevComponents.DotNetBar;
 using DevExpress.Data.Filtering;
-using DevComponents.AdvTree;
 using GMIS_Client.Classes;
 using GMIS_Client.Forms;
-using GMIS_Client.Forms.Accessory;
 using GMIS_Client.Classes.BL;
-using GMIS_Client.Classes.BL.Config;
 
 
 using DevExpress.XtraReports.UI;
-using GMIS_Client.Forms.Parameter;
 using GMIS_Client.Classes.BL.Alvivik;
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -10,18 +10,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using System.Runtime.Remoting;
-using GMISDataAccess;
-using GMIS_Client.Classes.BL.ZALTALOR;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using GMIS_Client.Classes.BL.Alvivik.StockType;
 
-using GMIS_Client.Classes.BL.Ixnedor.Cost;
 using System.Data.OleDb;
 using DevExpress.XtraGrid.Views.Grid;
-using GMIS_Client.Classes.BL.ZALTALOR.Log;
-using GMIS_Client.Forms.System;
-using GMIS_Client.Classes.BL.Torlelio.Enum;
 using GMISServer_ClassLib;
 using GMIS_Client.Classes;
 

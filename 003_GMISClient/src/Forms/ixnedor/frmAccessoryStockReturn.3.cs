@@ -9,13 +9,8 @@ using GMIS_Client.Classes;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
-using GMIS_Client.Report.Modules;
-using GMIS_Client.Report.returnstock;
 using GMIS_Client.Classes.BL.Alvivik;
-using GMIS_Client.Classes.BLL;
 using DevExpress.XtraGrid.Views.Base;
-using GMIS_Client.Forms.BasicSetting.BLL;
-using GMIS_Client.Classes.gc_Database;
 
 namespace GMIS_Client.Forms.ixnedor
 {

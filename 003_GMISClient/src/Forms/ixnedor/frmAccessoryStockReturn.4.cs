@@ -17,14 +17,6 @@ namespace GMIS_Client.Forms.ixnedor
     /// </summary>
     public partial class frmAccessoryStockReturn : DevExpress.XtraEditors.XtraForm
     {
-        private DataTable m_dtBill;
-        private DataTable m_dtDetail;
-        private DataTable m_dtStockAccessoryList;
-        
-        /// <summary>
-        /// This id is passed to whichever report layout is printed.
-        /// </summary>
-        private object tuihuoId;   //保存成功打印的用到的Id
 
         private void frmAccessoryStockReturn_FormClosing(object sender, FormClosingEventArgs e)
         {

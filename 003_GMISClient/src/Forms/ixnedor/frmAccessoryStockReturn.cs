@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.Data;
 using GMIS_Client.Classes;
 using GMIS_Client.Classes.BL.Alvivik;
-using GMIS_Client.Classes.DALC;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using GMIS_Client.Classes.INS.Alvivik;
-using GMIS_Client.Classes.Model.Alvivik;
 
 namespace GMIS_Client.Forms.ixnedor
 {

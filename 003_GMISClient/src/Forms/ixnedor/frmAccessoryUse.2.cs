@@ -1,12 +1,10 @@
 using System;
 using DevExpress.XtraEditors;
 using GMIS_Client.Classes;
-using QuavaVia;
 using DevExpress.Utils;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using GMIS_Client.Classes.Bll;
 using GMIS_Client.Forms.HC;
 using DevExpress.XtraGrid.Columns;
 

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar.Controls;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -8,8 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using GMIS_Client.Classes;
 using GMIS_Client.Classes.BL.Alvivik;
-using GMIS_Client.UserControls;
-using GMIS_Client.UserControls.FlowLayout;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -22,34 +19,6 @@ namespace GMIS_Client.Forms.ixnedor
     public partial class frmAccessoryUse : DevExpress.XtraEditors.XtraForm
     {
 
-        private DataTable m_dtBill; //配件领用单表
-        private DataTable m_dtDetail;//配件领用单中的配件项
-        private DataTable m_dtStockAccessoryList;
-        private DataTable m_dtHistoricalPrice;
-        private object lingyongdanId = null;
-        private DevExpress.XtraGrid.Columns.GridColumn gcAccessoryCode;
-        private TextBoxX txtBillNo;
-        private GridColumn gcUsedVehicleModel;
-        private GridView gvDetail;
-        private GridColumn gcAccessoryName;
-        private GridColumn gcStorage;
-        private GridColumn gcStoragePosition;
-        private GridColumn gcAmount;
-        private GridColumn gcSellPrice;
-        private DevExpress.XtraEditors.DateEdit deUsedDatetime;
-        private DevExpress.XtraEditors.LookUpEdit lueUser;
-        private BindingSource bsAllHistoryBill;
-        private DevExpress.XtraGrid.Views.Card.CardView bpHistory;
-        private System.Windows.Forms.ToolStripButton cmdPrint;
-        private RepositoryItemComboBox cbPrice;
-        private GridLookUpEdit lueRepairNoList;
-        private TextBoxX txtRemark;
-        private DevComponents.DotNetBar.LabelX lblVehiclePlate;
-        private GridColumn gcTaxRate;
-        private DevComponents.DotNetBar.LabelX labelX4;
-        private int m_pjsjly;
-        private int m_State;
-        private DataTable m_DtExceptionStockOut;
 
 
         /// <summary>

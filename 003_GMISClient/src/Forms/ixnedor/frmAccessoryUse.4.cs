@@ -15,14 +15,8 @@ using DevExpress.XtraGrid.Printing;
 using DevExpress.XtraGrid.Views.Card;
 using DevComponents.DotNetBar;
 using GMIS_Client.Classes.BL;
-using GMIS_Client.Classes.Model;
-using GMIS_Client.Classes.DAL;
-using GMIS_Client.Forms.Controls;
-using GMIS_Client.Forms.Accessory;
 using DevExpress.XtraGrid.Columns;
-using GMIS_Client.Forms.SYS;
 using GMIS_Client.Classes.BL.Alvivik;
-using GMIS_Client.Classes.BLL.Alvivik;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -3,10 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using GMISServer_ClassLib.Operate;
-using GMISServer_ClassLib.Model;
 using GMISServer_ClassLib;
-using GMIS_Client.MyClass;
 
 
 namespace GMIS_Client.Forms.ixnedor

@@ -3,14 +3,11 @@ using System.Windows.Forms;
 using GMIS_Client.Classes;
 using System.Data;
 using System.Data.SqlClient;
-using GMIS_Client.Classes.Report.RepairAccessoryBill;
 using GMIS_Client.Classes.BL.Alvivik;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
-using GMIS_Client.Classes.BL.Comm;
 using DevExpress.XtraPrinting;
 using GMISServer_ClassLib;
-using GMIS_Client.Classes.BL.selsabex;
 
 namespace GMIS_Client.Forms.ixnedor
 {

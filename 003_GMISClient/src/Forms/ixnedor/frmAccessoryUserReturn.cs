@@ -15,7 +15,6 @@ using GMIS_Client.Classes.BL.Alvivik;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace GMIS_Client.Forms.ixnedor
 {

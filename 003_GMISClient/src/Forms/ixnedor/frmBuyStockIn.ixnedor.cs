@@ -1,11 +1,9 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using GMIS_Client.GMISServiceReference;
 using System.Data;
 using DevExpress.XtraEditors.Repository;
 using DevComponents.DotNetBar.Controls;
-using GMIS_Client.Forms.Pricing;
 using DevExpress.XtraGrid.Views.Base;
 using DevComponents.DotNetBar;
 using DevExpress.XtraReports.UI;
@@ -17,7 +15,6 @@ using DevExpress.Data;
 using GMIS_Client.Reports.PeijianReport;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
-using GMIS_Client.Forms.Setting;
 
 
 namespace GMIS_Client.Forms.ixnedor

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using GMIS_Client;
-using GMIS_Client.ReportForms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 
-using GMISServerInterface;
 using System.ComponentModel;
 using System.Collections.Specialized;
-using BelviniaControlLib;
 
 namespace GMIS_Client.Forms.ixnedor
 {

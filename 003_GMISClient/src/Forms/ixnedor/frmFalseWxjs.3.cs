@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using GMIS_Client.Reports;
-using GMIS_Client.Beans;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -15,7 +15,6 @@ namespace GMIS_Client.Forms.ixnedor
     using GMISServer_ClassLib;
     using GMIS_Client;
     using GMIS_Client.Forms;
-    using GMIS_Client.Forms.BaseData;
     using GMIS_Client.Properties;
     using System;
     using System.ComponentModel;
@@ -705,10 +704,10 @@ namespace GMIS_Client.Forms.ixnedor
             this.toolBar.SuspendLayout();
             this.panContent.SuspendLayout();
             this.gcStockAlarm.BeginInit();
-            this.bsStockAlarmData.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsStockAlarmData).BeginInit();
             this.gvStockAlarm.BeginInit();
             this.gluAccessoryList.BeginInit();
-            this.bsAccessoryNameList.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsAccessoryNameList).BeginInit();
             this.gluView.BeginInit();
             this.seLimitInput.BeginInit();
             this.Z_Know.BeginInit();
@@ -1132,10 +1131,10 @@ namespace GMIS_Client.Forms.ixnedor
             this.toolBar.PerformLayout();
             this.panContent.ResumeLayout(false);
             this.gcStockAlarm.EndInit();
-            this.bsStockAlarmData.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsStockAlarmData).EndInit();
             this.gvStockAlarm.EndInit();
             this.gluAccessoryList.EndInit();
-            this.bsAccessoryNameList.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsAccessoryNameList).EndInit();
             this.gluView.EndInit();
             this.seLimitInput.EndInit();
             this.Z_Know.EndInit();

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraBars;
 using GMIS_Client.Forms.Base;
 using GMIS_Client.Classes.BL.Alvivik;
 

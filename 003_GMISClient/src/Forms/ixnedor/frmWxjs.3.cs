@@ -4,16 +4,12 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
-using GMISBaseClass;
 using DevExpress.XtraEditors.Controls;
 using GMIS_Client.Reports;
-using GMIS_Client.CommonControl.UserControls;
 using GMIS_Client.Forms.Base;
-using GmisGeneric;
 using DevExpress.Utils;
 using DevExpress.XtraTab;
 using DevExpress.LookAndFeel;
-using GMIS_Client.Reports.Common;
 
 
 namespace GMIS_Client.Forms.ixnedor

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using GMIS_ClassLib;
 using DevExpress.XtraGrid.Views.Grid;
-using GMI_ClassLib;
-using GMIS_ClassLib.AuthClass;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -7,8 +7,6 @@ using System.Data;
 using System.Drawing.Imaging;
 using GMIS_Client.Classes;
 using GMIS_Client.Classes.BL.Alvivik;
-using GMIS_Client.Classes.DS.Alvivik;
-using GMIS_Client.Classes.Print;
 using GMIS_Client.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -17,9 +15,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using GMIS_Client.Forms.RepairStation;
-using GMIS_Client.Forms.CommonForm;
-using GMIS_Client.Forms.sdc;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -5,9 +5,7 @@ using DevComponents;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevExpress.XtraGrid;
-using GMIS.Common;
 using GMIS_Client.Forms.almevio.MemberManage;
-using GMIS_Client.Forms.PrintTemplate;
 
 
 namespace GMIS_Client.Forms.ixnedor
@@ -260,7 +258,7 @@ namespace GMIS_Client.Forms.ixnedor
                 }
                 catch
                 {
-                    GMIS_Client.Forms.MsgBox.Show("系统消息保存失败！", "提示信息");
+                    GMIS_Client.MsgBox.Show("系统消息保存失败！", "提示信息");
                 }
                 GMIS_Client.Classes.BL.Alvivik.LogCommon.LogCommonAdd("结算工号：" + lueRepairNoList.Text + " 结算取消成功！\r\n结算员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n取消时间：" + DateTime.Now.ToString(), DateTime.Now, "取消维修结算", GMIS_Client.Classes.BL.Alvivik.LogTypeBLL.维修结算);
 

@@ -1,7 +1,6 @@
 // Rebuilt designer part of frmWxjs (维修结算打单): the first commit calls InitializeComponent but no piece
 // defines it. Every control below is one of the fields declared in frmWxjs.cs, laid out plainly; grid
 // columns carry the FieldName the code reads and writes, handlers are wired to the events their names imply.
-using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -421,7 +420,6 @@ namespace GMIS_Client.Forms.ixnedor
             this.gvJsDetail.GridControl = this.gcJsDetail;
             this.gvJsDetail.Name = "gvJsDetail";
             this.gvJsDetail.OptionsView.ShowGroupPanel = false;
-            this.gvJsDetail.OptionsView.ShowFooter = true;
             this.gvJsDetail.Columns.AddRange(new GridColumn[] {
                 this.gridColumn2, this.gridColumn3, this.gridColumn19, this.gridColumn4, this.gridColumn5, this.gridColumn6,
                 this.gridColumn7, this.gridColumn8, this.gridColumn9, this.gridColumn10, this.gridColumn11 });
@@ -621,9 +619,8 @@ namespace GMIS_Client.Forms.ixnedor
             this.gcUsedPrice.ColumnEdit = this.cbHistoricalSellPrice;
             Col(this.gcTotalMoney, "gcTotalMoney", "金额", "TOTAL_MONEY", 5, 90);
             Money(this.gcTotalMoney); ReadOnlyCol(this.gcTotalMoney);
-            Col(this.gcUsedType, "gcUsedType", "类型", "USED_TYPE", 6, 60);
+            Col(this.gcUsedType, "gcUsedType", "使用类别", "REPAIR_TYPE_ID", 6, 90);
             this.gcUsedType.ColumnEdit = this.lueUsedTypeList;
-            ReadOnlyCol(this.gcUsedType);
             Col(this.gcDeleteButton, "gcDeleteButton", "删除", "", 7, 50);
             this.gcDeleteButton.ColumnEdit = this.delButton;
             this.gvUsedAccessory.CellValueChanged += this.gvUsedAccessory_CellValueChanged;
@@ -658,17 +655,13 @@ namespace GMIS_Client.Forms.ixnedor
             Col(this.igcRemark, "igcRemark", "备注", "ACCESSORY_REMARK", 7, 90);
             this.cbHistoricalSellPrice.Name = "cbHistoricalSellPrice";
             this.cbHistoricalSellPrice.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.cbHistoricalSellPrice_EditValueChanging);
-            // USED_TYPE: 0 = a fee raised on the order, 1 = a part drawn from stock (frmWxjs.3.cs)
-            DataTable dtUsedType = new DataTable("USED_TYPE");
-            dtUsedType.Columns.Add("USED_TYPE", typeof(int));
-            dtUsedType.Columns.Add("USED_TYPE_NAME", typeof(string));
-            dtUsedType.Rows.Add(0, "费用");
-            dtUsedType.Rows.Add(1, "配件");
             this.lueUsedTypeList.Name = "lueUsedTypeList";
-            this.lueUsedTypeList.DataSource = dtUsedType;
-            this.lueUsedTypeList.DisplayMember = "USED_TYPE_NAME";
-            this.lueUsedTypeList.ValueMember = "USED_TYPE";
+            this.lueUsedTypeList.DataSource = this.bsRepairTypeList;
+            this.lueUsedTypeList.DisplayMember = "REPAIR_TYPE_NAME";
+            this.lueUsedTypeList.ValueMember = "REPAIR_TYPE_ID";
             this.lueUsedTypeList.NullText = "";
+            this.lueUsedTypeList.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("REPAIR_TYPE_NAME", "使用类别", 20) });
             this.delButton.Name = "delButton";
             this.delButton.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.delButton.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

@@ -5,17 +5,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevComponents.DotNetBar;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevComponents.DotNetBar.SuperGrid;
-using GMIS_Client.Forms.BasicInfo;
-using GMIS_Client.Forms.AccoOut;
 using System.Collections.Specialized;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.XtraGrid.Views.Base;
-using GMIS_Client.Forms.BasicInfo.CM;
-using GMIS_Client.Forms.RP;
 
 namespace GMIS_Client.Forms.ixnedor
 {

@@ -1,5 +1,4 @@
 using System.Data;
-using GMISServer_ClassLib.DataAccess;
 
 namespace GMIS_Client.Classes.BL.almevio
 {

@@ -12,7 +12,6 @@ namespace GMIS_Client.Forms.almevio.TWO_MAINTENANCE
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
 
-    using GMISServer_ClassLib.DBAccess;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -1,16 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using GMIS_Client.CommonClass;
-using GMIS_Client.ServiceReference;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Mask;
 using System.Security.Cryptography;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraReports.UI;
 
 

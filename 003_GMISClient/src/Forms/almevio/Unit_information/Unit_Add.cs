@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using GMIS_Client.Forms.xtra_Msg;
 using GMIS_Client.Classes.BL.almevio;
 
 namespace GMIS_Client.Forms.almevio.Unit_information

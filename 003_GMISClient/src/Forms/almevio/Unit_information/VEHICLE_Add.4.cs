@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using GMIS_Client.Classes.BL;
 using GMIS_Client.Classes.BL.Alvivik;
-using GMIS_Client.Classes.BL.almevio.XTGL;
 
 namespace GMIS_Client.Forms.almevio.Unit_information
 {

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting; 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraGrid.Columns; 
-using DevExpress.XtraBars;
 using GMIS_Client.Classes.BL.almevio;
 
 namespace GMIS_Client.Forms.almevio.Unit_information

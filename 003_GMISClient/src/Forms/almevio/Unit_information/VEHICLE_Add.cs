@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.Controls;
 
 namespace GMIS_Client.Forms.almevio.Unit_information

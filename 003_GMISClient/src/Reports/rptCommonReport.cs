@@ -1,0 +1,103 @@
+using System;
+using System.Data;
+using System.Drawing;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace GMIS_Client.Reports
+{
+    /// <summary>
+    /// 通用列表报表: prints what a grid shows (DatumPrice, LogCommon.PrintReportLog): the caption, the query
+    /// condition, one column per visible grid column (its caption as header) and one line per grid row in the
+    /// grid's order, the foot caption and page numbers. The callers set the properties, read PrintState and hand
+    /// the report to BaseReport.
+    /// </summary>
+    public class rptCommonReport : XtraReport
+    {
+        private const int LineHeight = 22;
+
+        /// <summary>报表标题</summary>
+        public string CaptionX { get; set; }
+        /// <summary>查询条件 (印在标题下)</summary>
+        public string QueryCondition { get; set; }
+        /// <summary>页脚说明</summary>
+        public string FootCaptionX { get; set; }
+        /// <summary>要打印的表格</summary>
+        public GridControl GridControlX { get; set; }
+
+        /// <summary>
+        /// Lays the report out from the grid; false when there is no grid or it shows no column, so there is
+        /// nothing to print.
+        /// </summary>
+        public bool PrintState
+        {
+            get
+            {
+                ColumnView view = GridControlX == null ? null : GridControlX.MainView as ColumnView;
+                if (view == null || view.VisibleColumns.Count == 0)
+                    return false;
+                Build(view);
+                return true;
+            }
+        }
+
+        private void Build(ColumnView view)
+        {
+            Bands.Clear();
+            PaperKind = System.Drawing.Printing.PaperKind.A4;
+            Landscape = view.VisibleColumns.Count > 6;
+            int width = PageWidth - Margins.Left - Margins.Right;
+
+            // The rows as the grid shows them (filtered and sorted), one text column per visible grid column.
+            DataTable data = new DataTable("rptCommonReport");
+            GridColumn[] columns = new GridColumn[view.VisibleColumns.Count];
+            for (int i = 0; i < columns.Length; i++)
+                columns[i] = view.VisibleColumns[i];
+            for (int i = 0; i < columns.Length; i++)
+                data.Columns.Add("C" + i, typeof(string));
+            for (int r = 0; r < view.RowCount; r++)
+            {
+                DataRow source = view.GetDataRow(r);
+                if (source == null) continue;
+                DataRow line = data.NewRow();
+                for (int i = 0; i < columns.Length; i++)
+                {
+                    string field = columns[i].FieldName;
+                    object value = field.Length > 0 && source.Table.Columns.Contains(field) ? source[field] : null;
+                    string format = columns[i].DisplayFormat.FormatString;
+                    line[i] = value == null || value is DBNull ? ""
+                        : !String.IsNullOrEmpty(format) && value is IFormattable ? ((IFormattable)value).ToString(format, null) : value.ToString();
+                }
+                data.Rows.Add(line);
+            }
+            DataSource = data;
+
+            int cellWidth = width / columns.Length;
+            var header = new PageHeaderBand { Height = 80 };
+            header.Controls.AddRange(new XRControl[] {
+                new XRLabel { Text = CaptionX ?? Name ?? "", Location = new Point(0, 0), Size = new Size(width, 30),
+                    Font = new Font("宋体", 14f, FontStyle.Bold), TextAlignment = TextAlignment.MiddleCenter },
+                new XRLabel { Text = QueryCondition ?? "", Location = new Point(0, 32), Size = new Size(width, 22) } });
+            var detail = new DetailBand { Height = LineHeight };
+            for (int i = 0; i < columns.Length; i++)
+            {
+                header.Controls.AddRange(new XRControl[] { new XRLabel { Text = columns[i].Caption, Location = new Point(i * cellWidth, 56),
+                    Size = new Size(cellWidth, LineHeight), Borders = BorderSide.All, Font = new Font("宋体", 9f, FontStyle.Bold),
+                    TextAlignment = TextAlignment.MiddleCenter } });
+                var cell = new XRLabel { Location = new Point(i * cellWidth, 0), Size = new Size(cellWidth, LineHeight),
+                    Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom, WordWrap = false, TextAlignment = TextAlignment.MiddleLeft };
+                cell.DataBindings.Add("Text", data, "C" + i);
+                detail.Controls.AddRange(new XRControl[] { cell });
+            }
+            var footer = new PageFooterBand { Height = 30 };
+            footer.Controls.AddRange(new XRControl[] {
+                new XRLabel { Text = FootCaptionX ?? "", Location = new Point(0, 4), Size = new Size(width / 2, 22) },
+                new XRPageInfo { Format = "第 {0} 页 / 共 {1} 页", Location = new Point(width / 2, 4), Size = new Size(width / 2, 22),
+                    TextAlignment = TextAlignment.MiddleRight } });
+            Bands.AddRange(new Band[] { header, detail, footer });
+        }
+    }
+}
