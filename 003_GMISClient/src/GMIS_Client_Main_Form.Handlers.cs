@@ -68,13 +68,13 @@ namespace GMIS_Client
         /// <summary>配件销售 (KF_PJDWXS)</summary>
         public void barButtonItem11_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmAccessorySell(0) — comes with issue 13
+            ShowMdiChild(() => new Forms.ixnedor.frmAccessorySell(0));
         }
 
         /// <summary>采购入库 (KF_PJCGRK)</summary>
         public void barButtonItem12_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmAccessoryStockIn — comes with issue 12
+            ShowMdiChild(() => new Forms.ixnedor.frmAccessoryStockIn());
         }
 
         /// <summary>库存查询 (KF_PJKCCX)</summary>
@@ -152,7 +152,7 @@ namespace GMIS_Client
         /// <summary>收付款登记 (CW_DCSK)</summary>
         public void barButtonItem45_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmSingleVehicleReceive — comes with issue 10
+            ShowMdiChild(() => new Forms.ixnedor.frmSingleVehicleReceive());
         }
 
         /// <summary>单位收付款登记 (CW_DWSFKDJ)</summary>
@@ -164,7 +164,7 @@ namespace GMIS_Client
         /// <summary>配件损溢审核 (CW_PJSYBGSH)</summary>
         public void barButtonItem49_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmStockProfitLoss — comes with issue 12
+            ShowMdiChild(() => new Forms.ixnedor.frmStockProfitLoss());
         }
 
         /// <summary>工具报损审核 (CW_GJBSSH)</summary>
@@ -194,7 +194,7 @@ namespace GMIS_Client
         /// <summary>车辆维修统计 (YW_CLWXTJ)</summary>
         public void barButtonItem55_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.HC.frmVehicleRepairTotal — comes with issue 17
+            ShowMdiChild(() => new Forms.HC.frmVehicleRepairTotal());
         }
 
         /// <summary>客户价值统计 (BB_KFJZPH)</summary>
@@ -206,7 +206,7 @@ namespace GMIS_Client
         /// <summary>业务汇总统计 (BB_YYSJTJ)</summary>
         public void barButtonItem65_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.almevio.Query.Operation_Total — comes with issue 17
+            ShowMdiChild(() => new Forms.almevio.Query.Operation_Total());
         }
 
         /// <summary>库存统计 (KF_PJKCCX)</summary>
@@ -236,7 +236,7 @@ namespace GMIS_Client
         /// <summary>配件金额曲线 (BB_PJJEQXT)</summary>
         public void barButtonItem91_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.almevio.Query.PeiJian_Money — comes with issue 17
+            ShowMdiChild(() => new Forms.almevio.Query.PeiJian_Money());
         }
 
         /// <summary>客户满意度统计与分析 (BB_KFMYTJFX)</summary>
@@ -262,13 +262,13 @@ namespace GMIS_Client
         /// <summary>采购计划</summary>
         private void mnuAccessoryBuyPlan_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmAccessoryBuyPlan — comes with issue 12
+            ShowMdiChild(() => new Forms.ixnedor.frmAccessoryBuyPlan());
         }
 
         /// <summary>采购退货</summary>
         private void mnuAccessoryStockReturn_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmAccessoryStockReturn — comes with issue 12
+            ShowMdiChild(() => new Forms.ixnedor.frmAccessoryStockReturn());
         }
 
         /// <summary>库存报警</summary>
@@ -280,19 +280,19 @@ namespace GMIS_Client
         /// <summary>库存盘点</summary>
         private void mnuStockCheck_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmStockCheck — comes with issue 12
+            ShowMdiChild(() => new Forms.ixnedor.frmStockCheck());
         }
 
         /// <summary>仓库调整</summary>
         private void mnuChangeAccessoryStorage_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmChangeAccessoryStorage — comes with issue 12
+            ShowMdiChild(() => new Forms.ixnedor.frmChangeAccessoryStorage());
         }
 
         /// <summary>死货查询</summary>
         private void mnuNotUseAccessory_Click(object sender, EventArgs e)
         {
-            // target: Forms.HC.frmNotUseAccessory_Stock_Query — comes with issue 12
+            ShowMdiChild(() => new Forms.HC.frmNotUseAccessory_Stock_Query());
         }
 
         /// <summary>领用退库</summary>
@@ -304,7 +304,7 @@ namespace GMIS_Client
         /// <summary>销售退库</summary>
         private void mnuAccessorySellReturn_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmAccessorySellReturn — comes with issue 13
+            ShowMdiChild(() => new Forms.ixnedor.frmAccessorySellReturn());
         }
 
         /// <summary>内部领用</summary>
@@ -412,25 +412,25 @@ namespace GMIS_Client
         /// <summary>单车日报表</summary>
         private void mnuOneCar_Click(object sender, EventArgs e)
         {
-            // target: Forms.almevio.Query.One_Car — comes with issue 17
+            ShowMdiChild(() => new Forms.almevio.Query.One_Car());
         }
 
         /// <summary>内部领用统计</summary>
         private void mnuAccessoryNeiBuTatol_Click(object sender, EventArgs e)
         {
-            // target: Forms.almevio.Query.AccessoryNeiBuTatol — comes with issue 17
+            ShowMdiChild(() => new Forms.almevio.Query.AccessoryNeiBuTatol());
         }
 
         /// <summary>添加材料工时统计</summary>
         private void mnuFakeDatum_Click(object sender, EventArgs e)
         {
-            // target: Forms.almevio.Query.Fake_Datum — comes with issue 17
+            // target: Forms.almevio.Query.Fake_Datum — issue 17; in the build once frmWxjs (issue 10) is (build/statistics.props)
         }
 
         /// <summary>车型等级</summary>
         private void mnuModelGrade_Click(object sender, EventArgs e)
         {
-            // target: Forms.almevio.Query.MODEL_Grade — comes with issue 17
+            using (Forms.almevio.Query.MODEL_Grade frm = new Forms.almevio.Query.MODEL_Grade()) frm.ShowDialog(this);
         }
 
         #endregion

@@ -100,7 +100,6 @@ namespace GMIS.Tests
             Assert.Contains("修改成功！", Answering(() => Click(edit, "buttonX1_Click")));
             Assert.Equal("010-123456", GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", id).Rows[0]["COMPANY_PHONE"]);
         }
-    }
 
         [Fact]
         public void Contact_IsAddedToTheCompany_AndARepeatIsRefused()
@@ -127,6 +126,7 @@ namespace GMIS.Tests
             Answering(() => Click(frm, "VEHICLE_Add_Load"));
             Field<TextBox>(frm, "textBox_CarNo").Text = plate;
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "look_chexing").EditValue = 1L;
+            Field<TextBox>(frm, "textBoxX1").Text = "13900000000";
             return Answering(() => Click(frm, "buttonX1_Click"));
         }
 
@@ -141,6 +141,128 @@ namespace GMIS.Tests
             DataRow v = GLOBAL.s_CurrentDBA.ExecuteQueryTable("VEHICLE_INFO_GetList", GLOBAL.s_CurrentUserSession.RepairStationID)
                 .Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0];
             Assert.Equal(company, Convert.ToInt64(v["OWNER_COMPANY_ID"]));
+        }
+
+        [Fact]
+        public void Member_WithCard_IsAdded_ARepeatedCardIsRefused_AndPrepaidMoneyIsToppedUp()
+        {
+            long station = Login();
+            long company = AddCompany(Unique("单位"));
+            string card = Unique("HY");
+            for (int i = 0; i < 2; i++)
+            {
+                var frm = new GMIS_Client.Forms.almevio.MemberManage.REPAIR_Add(1) { Sate = "1" };
+                Answering(() => Click(frm, "REPAIR_Add_Load_1"), dlg =>
+                {
+                    Field<TextBox>(dlg, "txtCardNo").Text = card;
+                    Field<TextBox>(dlg, "txtPassword1").Text = Field<TextBox>(dlg, "txtPassword2").Text = "123";
+                    Click(dlg, "btn_OK_Click");
+                });
+                Assert.Equal(card, Field<TextBox>(frm, "textBox_ENGINE_NUM").Text);
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "HuiYuan_LeiBie").EditValue = 1L;
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "look_unit").EditValue = company;
+                Assert.Contains(i == 0 ? "保存成功！" : "会员卡号：" + card + "已经存在！", Answering(() => Click(frm, "buttonX1_Click")));
+            }
+            DataRow member = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetModel_By_CardNo", station, card).Rows[0];
+
+            var money = new GMIS_Client.Forms.almevio.MemberManage.MONEY_Add { Sate = "1" };
+            Click(money, "MONEY_Add_Load");
+            Field<ComboBox>(money, "cbMember").SelectedValue = member["RMEMBER_ID"];
+            Field<NumericUpDown>(money, "nudMoney").Value = 500;
+            Assert.Contains("预存成功！", Answering(() => Click(money, "btn_Save_Click")));
+            Field<NumericUpDown>(money, "nudMoney").Value = 0;
+            Assert.Contains("预存金额必须大于0！", Answering(() => Click(money, "btn_Save_Click")));
+            Assert.Equal(500m, GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetModel", member["RMEMBER_ID"]).Rows[0]["RMEMBER_PRESTORE_MONEY"]);
+        }
+
+        [Fact]
+        public void RepairIntake_MakesAnOrderInRepair_AndAnEnteredCompletionTimeCompletesIt()
+        {
+            long station = Login();
+            string plate = Unique("京B");
+            AddVehicle(AddCompany(Unique("单位")), plate);
+
+            var frm = new GMIS_Client.Forms.almevio.FrmYWBaoXiu();
+            Click(frm, "FrmYWBaoXiu_Load");
+            Assert.Contains("请选择已登记的车辆, 或先登记新车辆！", Answering(() => Click(frm, "btnSave_Click")));
+            frm._VehicleNumberPlate = plate;
+            List<string> msgs = Answering(() => Click(frm, "btnSave_Click"));
+            Assert.StartsWith("报修成功！", msgs[0]);
+
+            // the order parts issue lists (REPAIR_STATUS = 0) for this vehicle
+            DataTable inRepair = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", station).Tables[0];
+            DataRow order = inRepair.Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0];
+            Assert.Equal(0, Convert.ToInt32(order["REPAIR_STATUS"]));
+
+            var time = new GMIS_Client.Forms.HC.frmRepairRCTime(order, 0);
+            Click(time, "frmRepairRCTime_Load");
+            Field<DevExpress.XtraEditors.DateEdit>(time, "de_CompleteTime").EditValue = DateTime.Now;
+            Assert.Contains("修改成功!", Answering(() => Click(time, "btn_Yes_Click")));
+            inRepair = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", station).Tables[0];
+            Assert.Equal(1, Convert.ToInt32(inRepair.Select("REPAIR_ID = " + order["REPAIR_ID"])[0]["REPAIR_STATUS"]));
+        }
+
+        [Fact]
+        public void Reminder_IsListed_AndItsShortMessageIsQueued()
+        {
+            long station = Login();
+            string plate = Unique("京C");
+            AddVehicle(AddCompany(Unique("单位")), plate);
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("spTixing_Write", "保养提醒", plate, plate + " 保养到期");
+
+            var awoke = new GMIS_Client.Forms.almevio.INFOR.Car_Awoke { CorpNO_type = "保养提醒" };
+            Click(awoke, "Car_Bao_Awoke_Load");
+            DataRow msg = Field<DataTable>(awoke, "BARGAIN_LISHI").Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0];
+            Assert.Equal("13900000000", msg["LINKMAN_PHONE"]);
+
+            var note = new GMIS_Client.Forms.almevio.INFOR.Short_Note { CorpNO_type = "保养提醒", CorpNO = msg["MsgId"].ToString() };
+            Click(note, "Short_Note_Load");
+            Assert.Contains("已排入短信 1 条。", Answering(() => Click(note, "btn_Send_Click")));
+            Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_BX_baoyang", station, "", "保养提醒", "未处理", 1L).Select("MsgId = " + msg["MsgId"]));
+        }
+
+        [Fact]
+        public void ExportedGrid_HoldsTheTitleCaptionsAndRows()
+        {
+            var grid = new DevExpress.XtraGrid.GridControl();
+            var view = new DevExpress.XtraGrid.Views.Grid.GridView();
+            grid.MainView = view;
+            view.GridControl = grid;
+            view.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { Caption = "车牌号", FieldName = "PLATE", VisibleIndex = 0 });
+            view.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { Caption = "金额", FieldName = "MONEY", VisibleIndex = 1 });
+            DataTable dt = new DataTable();
+            dt.Columns.Add("PLATE");
+            dt.Columns.Add("MONEY", typeof(decimal));
+            dt.Rows.Add("京A12345", 12.5m);
+            grid.DataSource = dt;
+            Excel.ApplicationClass.LastFiles.Clear();
+            Answering(() => GMIS_Client.Classes.BL.almevio.Export.ExportExcel(grid, "在修车辆", "在修车辆"), dlg => Click(dlg, "cmdOK_Click"));
+            string csv = System.IO.File.ReadAllText(Excel.ApplicationClass.LastFiles[0]);
+            Assert.Equal("\"在修车辆\",\r\n\"车牌号\",\"金额\"\r\n\"京A12345\",\"12.5\"\r\n", csv);
+        }
+
+        [Fact]
+        public void ImportedCompany_GetsItsTypesAndOpeningBalance_AndTheCompareDialogPicksAStoredOne()
+        {
+            long station = Login();
+            var import = new GMIS_Client.Forms.almevio.QICHU_zhangwu.ImportData("financial");
+            TDBA tdba = GLOBAL.s_CurrentDBA.GetNewTransactionDBA();
+            tdba.BeginTransaction();
+            string name = Unique("导入单位");
+            Assert.False((bool)Call(import, "CompanyExists", tdba, name));
+            long id = (long)Call(import, "ImportCompanyInfoAdd", tdba, name, "北京市", "地址", "100000", "010-1", "", 0.1, 0.1, 0.1, "", "修车客户 保险公司");
+            Assert.True((bool)Call(import, "CompanyExists", tdba, name));
+            Assert.True((bool)Call(import, "ImportFinancialBill", tdba, id, name, 100d, 300d));
+            tdba.CommitTransaction();
+            DataSet stored = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("COMPANY_GetModel_Info", station, name);
+            Assert.Equal(new[] { "1", "4" }, new[] { stored.Tables[1].Rows[0]["COMPANY_TYPE"].ToString(), stored.Tables[1].Rows[1]["COMPANY_TYPE"].ToString() });
+
+            var compare = new GMIS_Client.Forms.almevio.QICHU_zhangwu.DiffCompanyCompare("期初账务导入");
+            compare.DatabaseCompanyInfo(stored.Tables[0]);
+            compare.Show();
+            Click(compare, "btImportDb_Click");
+            Assert.Equal("OLD", compare.HandleWay);
+            Assert.Equal(id, compare.CompanyID);
         }
     }
 }

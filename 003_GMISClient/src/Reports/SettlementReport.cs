@@ -20,6 +20,8 @@ namespace GMIS_Client.Reports
         /// <summary>Extra header lines a slip adds (e.g. the official-vehicle values).</summary>
         protected readonly List<string> m_ExtraLines = new List<string>();
         protected string m_Title = "维修结算单";
+        /// <summary>Header values typed in frmWxjsFalseCustom, printed instead of the order's own.</summary>
+        readonly Dictionary<string, string> m_Custom = new Dictionary<string, string>();
 
         /// <summary>Loads the slip's data: the whole order (repair type 0) or one repair type.</summary>
         protected void Load(long lRepair_ID, long lRepair_Type_ID, bool blJsd)
@@ -36,9 +38,28 @@ namespace GMIS_Client.Reports
             Build();
         }
 
+        /// <summary>
+        /// Prints these header values instead of the order's (二次结算's 修改结算信息); settlementTime null keeps
+        /// the bill's settlement time.
+        /// </summary>
+        public void SetCustomParameters(string repairNumber, string unitName, string linkmanName, string vehiclePlateNumber,
+            string vehicleModel, string repairTime, string settlementTime = null)
+        {
+            m_Custom["REPAIR_NUMBER"] = repairNumber;
+            m_Custom["COMPANY_NAME"] = unitName;
+            m_Custom["LINKMAN_NAME"] = linkmanName;
+            m_Custom["VEHICLE_NUMBER_PLATE"] = vehiclePlateNumber;
+            m_Custom["VEHICLE_MODEL_NAME"] = vehicleModel;
+            m_Custom["REPAIR_TIME"] = repairTime;
+            if (settlementTime != null) m_Custom["RSB_SETTLEMENT_TIME"] = settlementTime;
+            if (m_ds != null) Build();
+        }
+
         /// <summary>Text of a header column, "" when the column is missing or empty.</summary>
         protected string Head(string column)
         {
+            string custom;
+            if (m_Custom.TryGetValue(column, out custom)) return custom ?? "";
             DataTable t = m_ds.Tables[0];
             return t.Columns.Contains(column) && !(t.Rows[0][column] is DBNull) ? t.Rows[0][column].ToString() : "";
         }

@@ -236,7 +236,7 @@ namespace GMIS_Client.Reports
             // lblTitle
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Location = new System.Drawing.Point(110, 0);
-            this.lblTitle.Size = new System.Drawing.Size(100, 20);
+            this.lblTitle.Size = new System.Drawing.Size(513, 22);
             this.lblTitle.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lblTitle.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblTitle.Text = "单位名称";

@@ -163,6 +163,7 @@ namespace GMIS_Client.Reports
             this.xrPageInfo2.Location = new System.Drawing.Point(0, 0);
             this.xrPageInfo2.Size = new System.Drawing.Size(108, 20);
             this.xrPageInfo2.Format = "第{0}页 共{1}页";
+            this.xrPageInfo2.PrintOnPage += new DevExpress.XtraReports.UI.PrintOnPageEventHandler(this.xrPageInfo1_PrintOnPage);
             // PageFooter
             this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblOperator, this.lblOnePage, this.xrPageInfo1 });
             this.PageFooter.Height = 25;
@@ -196,7 +197,7 @@ namespace GMIS_Client.Reports
             // lblTitle
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Location = new System.Drawing.Point(99, 0);
-            this.lblTitle.Size = new System.Drawing.Size(90, 20);
+            this.lblTitle.Size = new System.Drawing.Size(460, 22);
             this.lblTitle.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lblTitle.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblTitle.Text = "单位名称";

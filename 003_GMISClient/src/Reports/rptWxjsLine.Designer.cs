@@ -631,36 +631,36 @@ namespace GMIS_Client.Reports
             this.xrTableRow20.Size = new System.Drawing.Size(733, 25);
             // xrTableCell20
             this.xrTableCell20.Name = "xrTableCell20";
-            this.xrTableCell20.Size = new System.Drawing.Size(52, 25);
+            this.xrTableCell20.Size = new System.Drawing.Size(56, 25);
             this.xrTableCell20.Text = "工时费:";
             this.xrTableCell20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MANHOUR_MONEY
             this.MANHOUR_MONEY.Name = "MANHOUR_MONEY";
-            this.MANHOUR_MONEY.Size = new System.Drawing.Size(166, 25);
+            this.MANHOUR_MONEY.Size = new System.Drawing.Size(179, 25);
             this.MANHOUR_MONEY.Text = "MANHOUR_MONEY";
             this.MANHOUR_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell40
             this.xrTableCell40.Name = "xrTableCell40";
-            this.xrTableCell40.Size = new System.Drawing.Size(68, 25);
+            this.xrTableCell40.Size = new System.Drawing.Size(73, 25);
             this.xrTableCell40.Text = "税　　费:";
             this.xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // HELP_MONEY
             this.HELP_MONEY.Name = "HELP_MONEY";
-            this.HELP_MONEY.Size = new System.Drawing.Size(128, 25);
+            this.HELP_MONEY.Size = new System.Drawing.Size(138, 25);
             this.HELP_MONEY.Text = "HELP_MONEY";
             this.HELP_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell41
             this.xrTableCell41.Name = "xrTableCell41";
-            this.xrTableCell41.Size = new System.Drawing.Size(72, 25);
-            this.xrTableCell41.Text = "优惠:";
+            this.xrTableCell41.Size = new System.Drawing.Size(19, 25);
+            this.xrTableCell41.Text = "";
             this.xrTableCell41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_YFJE
             this.TOTAL_YFJE.Name = "TOTAL_YFJE";
-            this.TOTAL_YFJE.Size = new System.Drawing.Size(247, 25);
+            this.TOTAL_YFJE.Size = new System.Drawing.Size(268, 25);
             this.TOTAL_YFJE.Text = "TOTAL_YFJE";
             this.TOTAL_YFJE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow21
-            this.xrTableRow21.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell53, this.ACCESSORY_MONEY, this.xrTableCell55, this.ACCESSORY_MAN_MONEY, this.xrTableCell57, this.TOTAL_MONEY });
+            this.xrTableRow21.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell53, this.ACCESSORY_MONEY, this.xrTableCell57, this.ACCESSORY_MAN_MONEY, this.xrTableCell55, this.TOTAL_MONEY });
             this.xrTableRow21.Name = "xrTableRow21";
             this.xrTableRow21.Size = new System.Drawing.Size(733, 25);
             // xrTableCell53
@@ -675,22 +675,22 @@ namespace GMIS_Client.Reports
             this.ACCESSORY_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.ACCESSORY_MONEY.Text = "ACCESSORY_MONEY";
             this.ACCESSORY_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrTableCell57
+            this.xrTableCell57.Name = "xrTableCell57";
+            this.xrTableCell57.Size = new System.Drawing.Size(88, 25);
+            this.xrTableCell57.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xrTableCell57.Text = "管理费:";
+            this.xrTableCell57.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // ACCESSORY_MAN_MONEY
+            this.ACCESSORY_MAN_MONEY.Name = "ACCESSORY_MAN_MONEY";
+            this.ACCESSORY_MAN_MONEY.Size = new System.Drawing.Size(96, 25);
+            this.ACCESSORY_MAN_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell55
             this.xrTableCell55.Name = "xrTableCell55";
             this.xrTableCell55.Size = new System.Drawing.Size(90, 25);
             this.xrTableCell55.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell55.Text = "总修车费:";
             this.xrTableCell55.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // ACCESSORY_MAN_MONEY
-            this.ACCESSORY_MAN_MONEY.Name = "ACCESSORY_MAN_MONEY";
-            this.ACCESSORY_MAN_MONEY.Size = new System.Drawing.Size(96, 25);
-            this.ACCESSORY_MAN_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // xrTableCell57
-            this.xrTableCell57.Name = "xrTableCell57";
-            this.xrTableCell57.Size = new System.Drawing.Size(88, 25);
-            this.xrTableCell57.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrTableCell57.Text = "应收金额:";
-            this.xrTableCell57.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_MONEY
             this.TOTAL_MONEY.Name = "TOTAL_MONEY";
             this.TOTAL_MONEY.Size = new System.Drawing.Size(170, 25);
@@ -745,7 +745,7 @@ namespace GMIS_Client.Reports
             // xrTableCell31
             this.xrTableCell31.Name = "xrTableCell31";
             this.xrTableCell31.Size = new System.Drawing.Size(80, 20);
-            this.xrTableCell31.Text = "开户行/帐号:";
+            this.xrTableCell31.Text = "开户行:";
             this.xrTableCell31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblBankName
             this.lblBankName.Name = "lblBankName";
@@ -804,6 +804,7 @@ namespace GMIS_Client.Reports
             // xrTableCell69
             this.xrTableCell69.Name = "xrTableCell69";
             this.xrTableCell69.Size = new System.Drawing.Size(112, 25);
+            this.xrTableCell69.Text = "财务电话:";
             this.xrTableCell69.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // REPAIR_STATION_FINANCE_PHONE
             this.REPAIR_STATION_FINANCE_PHONE.Name = "REPAIR_STATION_FINANCE_PHONE";
@@ -812,6 +813,7 @@ namespace GMIS_Client.Reports
             // xrTableCell71
             this.xrTableCell71.Name = "xrTableCell71";
             this.xrTableCell71.Size = new System.Drawing.Size(112, 25);
+            this.xrTableCell71.Text = "配件查询:";
             this.xrTableCell71.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_QUERY_PHONE
             this.ACCESSORY_QUERY_PHONE.Name = "ACCESSORY_QUERY_PHONE";
@@ -825,6 +827,7 @@ namespace GMIS_Client.Reports
             this.xrTableCell73.Name = "xrTableCell73";
             this.xrTableCell73.Size = new System.Drawing.Size(329, 25);
             this.xrTableCell73.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrTableCell73.Text = "地址:";
             // lblRepairStationAddress
             this.lblRepairStationAddress.Name = "lblRepairStationAddress";
             this.lblRepairStationAddress.Size = new System.Drawing.Size(250, 25);
@@ -833,6 +836,7 @@ namespace GMIS_Client.Reports
             // xrTableCell77
             this.xrTableCell77.Name = "xrTableCell77";
             this.xrTableCell77.Size = new System.Drawing.Size(77, 25);
+            this.xrTableCell77.Text = "结算日期:";
             this.xrTableCell77.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // SETTLEMENT_DATE
             this.SETTLEMENT_DATE.Name = "SETTLEMENT_DATE";
@@ -854,7 +858,7 @@ namespace GMIS_Client.Reports
             // xrTableCell14
             this.xrTableCell14.Name = "xrTableCell14";
             this.xrTableCell14.Size = new System.Drawing.Size(80, 25);
-            this.xrTableCell14.Text = "客户签字:";
+            this.xrTableCell14.Text = "";
             this.xrTableCell14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell16
             this.xrTableCell16.Name = "xrTableCell16";

@@ -237,7 +237,7 @@ namespace GMIS_Client.Reports
             // lblTitle
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Location = new System.Drawing.Point(110, 0);
-            this.lblTitle.Size = new System.Drawing.Size(100, 20);
+            this.lblTitle.Size = new System.Drawing.Size(513, 22);
             this.lblTitle.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lblTitle.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblTitle.Text = "单位名称";
@@ -637,51 +637,59 @@ namespace GMIS_Client.Reports
             this.xrTable6.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable6.Font = new System.Drawing.Font("Times New Roman", 11.25F);
             // xrTableRow8
-            this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell43, this.MANHOUR_MONEY, this.xrTableCell45, this.TAX_MONEY, this.xrTableCell47, this.TOTAL_MONEY, this.xrTableCell10, this.xrTableCell14 });
+            this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell43, this.MANHOUR_MONEY, this.xrTableCell51, this.TAX_RATE, this.xrTableCell45, this.TAX_MONEY, this.xrTableCell47, this.TOTAL_MONEY, this.xrTableCell10, this.xrTableCell14 });
             this.xrTableRow8.Name = "xrTableRow8";
             this.xrTableRow8.Size = new System.Drawing.Size(733, 20);
             this.xrTableRow8.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell43
             this.xrTableCell43.Name = "xrTableCell43";
-            this.xrTableCell43.Size = new System.Drawing.Size(78, 20);
+            this.xrTableCell43.Size = new System.Drawing.Size(70, 20);
             this.xrTableCell43.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell43.Text = "工时费:";
             this.xrTableCell43.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MANHOUR_MONEY
             this.MANHOUR_MONEY.Name = "MANHOUR_MONEY";
-            this.MANHOUR_MONEY.Size = new System.Drawing.Size(107, 20);
+            this.MANHOUR_MONEY.Size = new System.Drawing.Size(96, 20);
             this.MANHOUR_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.MANHOUR_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrTableCell51
+            this.xrTableCell51.Name = "xrTableCell51";
+            this.xrTableCell51.Size = new System.Drawing.Size(52, 20);
+            this.xrTableCell51.Text = "税率:";
+            this.xrTableCell51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // TAX_RATE
+            this.TAX_RATE.Name = "TAX_RATE";
+            this.TAX_RATE.Size = new System.Drawing.Size(52, 20);
+            this.TAX_RATE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell45
             this.xrTableCell45.Name = "xrTableCell45";
-            this.xrTableCell45.Size = new System.Drawing.Size(77, 20);
-            this.xrTableCell45.Borders = DevExpress.XtraPrinting.BorderSide.Top;
-            this.xrTableCell45.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrTableCell45.Size = new System.Drawing.Size(52, 20);
             this.xrTableCell45.Text = "税额:";
+            this.xrTableCell45.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TAX_MONEY
             this.TAX_MONEY.Name = "TAX_MONEY";
-            this.TAX_MONEY.Size = new System.Drawing.Size(93, 20);
+            this.TAX_MONEY.Size = new System.Drawing.Size(73, 20);
             this.TAX_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell47
             this.xrTableCell47.Name = "xrTableCell47";
-            this.xrTableCell47.Size = new System.Drawing.Size(97, 20);
+            this.xrTableCell47.Size = new System.Drawing.Size(86, 20);
             this.xrTableCell47.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell47.Text = "总修车费:";
             this.xrTableCell47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_MONEY
             this.TOTAL_MONEY.Name = "TOTAL_MONEY";
-            this.TOTAL_MONEY.Size = new System.Drawing.Size(107, 20);
+            this.TOTAL_MONEY.Size = new System.Drawing.Size(96, 20);
             this.TOTAL_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.TOTAL_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell10
             this.xrTableCell10.Name = "xrTableCell10";
-            this.xrTableCell10.Size = new System.Drawing.Size(97, 20);
+            this.xrTableCell10.Size = new System.Drawing.Size(86, 20);
             this.xrTableCell10.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell10.Text = "客户签字:";
             this.xrTableCell10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell14
             this.xrTableCell14.Name = "xrTableCell14";
-            this.xrTableCell14.Size = new System.Drawing.Size(77, 20);
+            this.xrTableCell14.Size = new System.Drawing.Size(70, 20);
             this.xrTableCell14.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right)));
             this.xrTableCell14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow9
@@ -810,40 +818,31 @@ namespace GMIS_Client.Reports
             this.lblPayStyleName1.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.lblPayStyleName1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow16
-            this.xrTableRow16.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell37, this.xrTableCell38, this.xrTableCell40, this.xrTableCell48, this.xrTableCell51, this.TAX_RATE, this.xrTableCell41 });
+            this.xrTableRow16.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell37, this.xrTableCell38, this.xrTableCell40, this.xrTableCell48, this.xrTableCell41 });
             this.xrTableRow16.Name = "xrTableRow16";
             this.xrTableRow16.Size = new System.Drawing.Size(733, 25);
             this.xrTableRow16.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell37
             this.xrTableCell37.Name = "xrTableCell37";
-            this.xrTableCell37.Size = new System.Drawing.Size(90, 25);
+            this.xrTableCell37.Size = new System.Drawing.Size(120, 25);
             this.xrTableCell37.Text = "预收金额:";
             this.xrTableCell37.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell38
             this.xrTableCell38.Name = "xrTableCell38";
-            this.xrTableCell38.Size = new System.Drawing.Size(135, 25);
+            this.xrTableCell38.Size = new System.Drawing.Size(180, 25);
             this.xrTableCell38.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell40
             this.xrTableCell40.Name = "xrTableCell40";
-            this.xrTableCell40.Size = new System.Drawing.Size(90, 25);
+            this.xrTableCell40.Size = new System.Drawing.Size(120, 25);
             this.xrTableCell40.Text = "应补金额:";
             this.xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell48
             this.xrTableCell48.Name = "xrTableCell48";
-            this.xrTableCell48.Size = new System.Drawing.Size(226, 25);
+            this.xrTableCell48.Size = new System.Drawing.Size(299, 25);
             this.xrTableCell48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // xrTableCell51
-            this.xrTableCell51.Name = "xrTableCell51";
-            this.xrTableCell51.Size = new System.Drawing.Size(68, 25);
-            this.xrTableCell51.Text = "税率:";
-            this.xrTableCell51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // TAX_RATE
-            this.TAX_RATE.Name = "TAX_RATE";
-            this.TAX_RATE.Size = new System.Drawing.Size(113, 25);
-            this.TAX_RATE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell41
             this.xrTableCell41.Name = "xrTableCell41";
-            this.xrTableCell41.Size = new System.Drawing.Size(11, 25);
+            this.xrTableCell41.Size = new System.Drawing.Size(14, 25);
             this.xrTableCell41.Text = "";
             this.xrTableCell41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // tblRemark
@@ -960,7 +959,6 @@ namespace GMIS_Client.Reports
             // xrTableCell49
             this.xrTableCell49.Name = "xrTableCell49";
             this.xrTableCell49.Size = new System.Drawing.Size(74, 20);
-            this.xrTableCell49.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) | DevExpress.XtraPrinting.BorderSide.Bottom));
             this.xrTableCell49.Text = "索赔电话:";
             this.xrTableCell49.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblRepairStationClaimPhone

@@ -205,7 +205,7 @@ namespace GMIS_Client.Forms.HC
             // bsAllHistoryBill
             // 
             this.bsAllHistoryBill.Filter = "";
-            this.bsAllHistoryBill.Sort = "RUSED_CR_TIME DESC";
+            // (Mono) this.bsAllHistoryBill.Sort = "RUSED_CR_TIME DESC"; left out: Mono's BindingSource throws on Sort before it has a sortable list; the history query returns newest first.
             // 
             // labelX2
             // 

@@ -191,7 +191,7 @@ namespace GMIS_Client.Forms.ixnedor
                 // DBNull.
                 if (drBuyDetail["STORAGE_ID"] == null || (drBuyDetail["STORAGE_ID"] is System.DBNull))
                 {
-                    object value = GMISConfig.GetSysConfigValue(GMIS_Client.Classes.SystemConfigType.默认配件仓库);
+                    object value = GMISConfig.GetSysConfigValue(GMIS_Client.SystemConfigType.默认配件仓库);
                     drBuyDetail["STORAGE_ID"] = value == null ? System.DBNull.Value : value;
                 }
             }

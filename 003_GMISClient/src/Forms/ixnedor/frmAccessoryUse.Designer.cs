@@ -1640,7 +1640,7 @@ namespace GMIS_Client.Forms.ixnedor
             // bsAllHistoryBill
             // 
             this.bsAllHistoryBill.Filter = "";
-            this.bsAllHistoryBill.Sort = "CREATE_TIME DESC";
+            // (Mono) this.bsAllHistoryBill.Sort = "CREATE_TIME DESC"; left out: Mono's BindingSource throws on Sort before it has a sortable list; the history query returns newest first.
             // 
             // dockSite
             // 

@@ -203,7 +203,7 @@ namespace GMIS_Client.Forms.ixnedor
             // bsAllHistoryBill
             // 
             this.bsAllHistoryBill.Filter = "";
-            this.bsAllHistoryBill.Sort = "RUSED_CR_TIME DESC";
+            // (Mono) this.bsAllHistoryBill.Sort = "RUSED_CR_TIME DESC"; left out: Mono's BindingSource throws on Sort before it has a sortable list; the history query returns newest first.
             // 
             // labelX2
             // 

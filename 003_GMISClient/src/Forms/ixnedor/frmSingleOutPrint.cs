@@ -48,11 +48,11 @@ namespace GMIS_Client.Forms.ixnedor
         /// <summary>The latest settled repair order of the plate, null if there is none.</summary>
         public DataRow Order { get { return m_drOrder; } }
 
-        /// <summary>Looks up the plate's latest settled order (REPAIR_BARGAIN_GetList, status 3 = settled).</summary>
+        /// <summary>Looks up the plate's latest settled order (REPAIR_BARGAIN_GetList, status 2 and 3 = settled).</summary>
         public void FindOrder()
         {
             m_drOrder = null;
-            DataTable dt = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", GLOBAL.s_CurrentUserSession.RepairStationID, 3, null, null, true);
+            DataTable dt = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", GLOBAL.s_CurrentUserSession.RepairStationID, 2, null, null, 0);
             if (dt != null)
                 foreach (DataRow dr in dt.Rows)
                     if (dr["VEHICLE_NUMBER_PLATE"].ToString() == VehicleNumberPlate

@@ -1276,7 +1276,9 @@ namespace GMIS_Client.Forms.ixnedor
 			// bsAllHistoryBill
 			// 
 			this.bsAllHistoryBill.Filter = "";
-			this.bsAllHistoryBill.Sort = "STOCK_BILL_CR_TIME DESC";
+			// Mono's BindingSource throws on a sort set before it holds a sortable list; the history procedure
+			// returns the bills newest first, which is the order this sort gave.
+			//this.bsAllHistoryBill.Sort = "STOCK_BILL_CR_TIME DESC";
 			// 
 			// dockSite
 			// 

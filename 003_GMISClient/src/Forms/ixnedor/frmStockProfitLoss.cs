@@ -1684,7 +1684,9 @@ namespace GMIS_Client.Forms.ixnedor
             // bsAllHistoryBill
             // 
             this.bsAllHistoryBill.Filter = "";
-            this.bsAllHistoryBill.Sort = "PL_REPORT_TIME DESC";
+            // Mono's BindingSource throws on a sort set before it holds a sortable list; the history procedure
+            // returns the bills newest first, which is the order this sort gave.
+            //this.bsAllHistoryBill.Sort = "PL_REPORT_TIME DESC";
             // 
             // dockSite
             // 

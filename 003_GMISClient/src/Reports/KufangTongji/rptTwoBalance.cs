@@ -7,7 +7,6 @@ using System.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
-using GMIS_Client.UIControl.SysControl;
 
 namespace GMIS_Client.Reports.KufangTongji
 {

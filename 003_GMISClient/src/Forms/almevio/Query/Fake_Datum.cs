@@ -88,7 +88,7 @@ namespace GMIS_Client.Forms.almevio.Query
         private TextBoxX CaiGou_Uinit;
         private GridColumn gridColumn22;
         private GridColumn gridColumn56;
-        private ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox comboBox1;
         private TextBoxX textBoxX_type;
         private LabelX labelX1;
         private TextBoxX look_NUMBER_PLATE;
@@ -349,7 +349,7 @@ namespace GMIS_Client.Forms.almevio.Query
             this.look_NUMBER_PLATE = new TextBoxX();
             this.labelX11 = new LabelX();
             this.labelX6 = new LabelX();
-            this.comboBox1 = new ComboBox();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
             this.PeiJian_NO = new TextBoxX();
             this.CaiGou_Uinit = new TextBoxX();
             this.labelX2 = new LabelX();

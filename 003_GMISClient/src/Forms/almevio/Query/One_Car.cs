@@ -11,7 +11,6 @@ namespace GMIS_Client.Forms.almevio.Query
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using GMIS_Client.Classes.BL.Common;
     using GMIS_Client.Classes.BL.Alvivik;
     using GMIS_Client.Properties;
     using System;

@@ -1,0 +1,242 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using GMIS_Client;
+using GMIS_Client.Classes;
+using Xunit;
+
+namespace GMIS.Tests
+{
+    /// <summary>
+    /// Issue 10 (repair settlement, second settlement, receipts, gate pass) through the forms' own handlers
+    /// against the test database loaded by database/load.sh (admin / admin at station 1). Each test makes its own
+    /// completed repair order of the seeded customer 张三运输公司 (10% off labour, 5% off parts): labour 30 + 120,
+    /// parts 2 x 80. The forms are looked up by name, so this file builds whichever of them are in the client.
+    /// </summary>
+    public class SettlementTests
+    {
+        static readonly Assembly Client = typeof(GLOBAL).Assembly;
+
+        static void Login()
+        {
+            GLOBAL.s_CurrentDBA = new DBA();
+            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
+            GLOBAL.s_CurrentUserSession = new UserSession();
+            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
+        }
+
+        static object New(string type, params object[] args) { return Activator.CreateInstance(Client.GetType(type, true), args); }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        /// <summary>Runs the action, answering every modal dialog (message boxes with OK, others as <paramref name="answer"/>).</summary>
+        static List<string> Answering(Action action, DialogResult answer = DialogResult.Cancel)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(Forms()))
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
+                    f.DialogResult = f is MsgBox ? DialogResult.OK : answer;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        static IEnumerable<Form> Forms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+
+        static DataTable Query(string proc, params object[] args) { return GLOBAL.s_CurrentDBA.ExecuteQueryTable(proc, args); }
+
+        static int Status(long repairId)
+        {
+            foreach (DataRow dr in Query("REPAIR_BARGAIN_GetList", 1L, null, null, null, 0, repairId).Rows)
+                if (dr["REPAIR_ID"].Equals(repairId)) return Convert.ToInt32(dr["REPAIR_STATUS"]);
+            return -1;
+        }
+
+        /// <summary>The order's receivables: receivable, received, written off and still owed per paying company.</summary>
+        static DataTable Owed(long repairId) { return Query("RECEIVABLES_AND_PAYABLE_BILL_GetList_BY_REPAIRID", repairId, 0); }
+
+        static decimal Sum(DataTable t, string column)
+        {
+            decimal d = 0;
+            foreach (DataRow dr in t.Rows) d += Convert.ToDecimal(dr[column]);
+            return d;
+        }
+
+        static void SetEditValue(object control, object value) { control.GetType().GetProperty("EditValue").SetValue(control, value); }
+
+        /// <summary>A completed order of vehicle 1001 with its labour, a part charged without stock and the parts audit.</summary>
+        static long NewCompletedOrder()
+        {
+            DBA dba = GLOBAL.s_CurrentDBA;
+            ReturnValue id = new ReturnValue();
+            Assert.NotNull(dba.ExecuteNonQuery("REPAIR_BARGAIN_ADD", id, 1L, 1L, "T" + Guid.NewGuid().ToString("N").Substring(0, 10), 1001L, 1L, null,
+                DateTime.Now.AddHours(-3), null, 1000m, "13800000001", "", ""));
+            long repairId = id.LongValue;
+            Assert.NotNull(dba.ExecuteNonQuery("REPAIR_BARGAIN_Update2", repairId, DateTime.Now, null));
+            ReturnValue r = new ReturnValue();
+            dba.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", r, repairId, 1L, 1001L, "更换机油", 1d, 30m, 0m, 1L, false, 0m);
+            dba.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", r, repairId, 1L, 1001L, "四轮定位", 2d, 120m, 0m, 1L, false, 0m);
+            dba.ExecuteNonQuery("NOT_STOCK_ACCESSORY_RELATIONSHIP_ADD", r, 0L, repairId, 1001L, 1L, 2d, 80m, null, "机油");
+            dba.ExecuteNonQuery("USED_REPAIR_ACCESSORY_CHECK_ADD", repairId, 1L, "领料无误", 0m);
+            return repairId;
+        }
+
+        /// <summary>Opens 维修结算打单 (frmWxjs(0), as main-window item 29 does) on the order.</summary>
+        static Form OpenSettlement(long repairId)
+        {
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmWxjs", 0);
+            Answering(() => Call(frm, "frmWxjs_Load", frm, EventArgs.Empty));
+            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId);
+            return frm;
+        }
+
+        static long Settle(long repairId)
+        {
+            Form frm = OpenSettlement(repairId);
+            Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
+            frm.Dispose();
+            DataTable bill = Query("REPAIR_SETTLEMENT_BILL_GetModel", repairId);
+            return bill.Rows.Count == 0 ? 0 : (long)bill.Rows[0]["RSB_ID"];
+        }
+
+        [Fact]
+        public void Settling_a_finished_order_applies_the_discounts_and_saves_what_is_owed()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Form frm = OpenSettlement(repairId);
+            // labour 150 - 10% = 135, parts 160 - 5% = 152: the owner owes 287 of 310
+            Assert.Equal("总共修车金额:￥310.00", Field<Control>(frm, "txtTotalMoney").Text);
+            Assert.Equal("车主应付金额:￥287.00", Field<Control>(frm, "txtTotalReceivable").Text);
+
+            Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
+            Assert.Equal(2, Status(repairId));
+            Assert.Equal(287m, Sum(Owed(repairId), "RECEIVABLE_MONEY"));
+            Assert.Equal("维修结算打单(已结算)(仅供查看)", frm.Text);
+
+            var rpt = new GMIS_Client.Reports.rptWxjs2();
+            rpt.SetParameter(repairId, 0, null, null);
+            rpt.CreateDocument();
+            Assert.Equal(1, rpt.PrintingSystem.Pages.Count);
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void Member_payment_without_a_member_card_is_refused_and_nothing_is_saved()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Form frm = OpenSettlement(repairId);
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(frm, "cbPayStyleList").SelectedIndex = 2;
+            List<string> said = Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
+            Assert.Contains("支付方式为会员时，必须选择会员卡号!", said);
+            Assert.Equal(0, Query("REPAIR_SETTLEMENT_BILL_GetModel", repairId).Rows.Count);
+            Assert.Equal(1, Status(repairId));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void A_second_settlement_copies_the_settlement_into_its_own_bill()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Settle(repairId);
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmFalseWxjs");
+            Assert.NotEqual(IntPtr.Zero, frm.Handle);   // its order picker posts work to the form's window
+            Answering(() => Call(frm, "frmFalseWxjs_Load", frm, EventArgs.Empty));
+            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId);
+            Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
+            DataTable bill = Query("FALSE_REPAIR_SETTLEMENT_BILL_GetModel", repairId);
+            Assert.Equal(1, bill.Rows.Count);
+            Assert.Equal(287m, Sum(Query("FALSE_REPAIR_SETTLEMENT_DETAIL_GetList", bill.Rows[0]["FRSB_ID"]), "TOTAL_RECEIVABLE"));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void Receiving_payment_shows_what_is_still_owed_and_the_last_payment_closes_the_order()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Settle(repairId);
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmSingleVehicleReceive");
+            Answering(() => Call(frm, "frmSingleVehicleReceive_Load", frm, EventArgs.Empty));
+            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId);
+            SetEditValue(Field<object>(frm, "txtReceiveMoney"), 200m);
+            Answering(() => Call(frm, "cmdOK_Click", frm, EventArgs.Empty));
+            DataTable owed = Owed(repairId);
+            Assert.Equal(87m, Convert.ToDecimal(owed.Rows[0]["RESIDUAL_MONEY"]));
+            Assert.Equal(2, Status(repairId));
+
+            // a settlement with money received on it can no longer be cancelled
+            long rsbId = (long)Query("REPAIR_SETTLEMENT_BILL_GetModel", repairId).Rows[0]["RSB_ID"];
+            Assert.Equal(0, GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPAIR_SETTLEMENT_BILL_Delete", rsbId));
+
+            ReturnValue rt = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("SINGLE_VEHICLE_GATHERING", rt, 1L, repairId, owed.Rows[0]["RP_DETAIL_ID"], null, 1L, 87m, 0m, null, 0m, 0m, "", 0, "", DateTime.Now);
+            Assert.Equal(3, Status(repairId));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void Cancelling_an_unpaid_settlement_returns_the_order_to_completed()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            long rsbId = Settle(repairId);
+            Assert.Equal(1, GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPAIR_SETTLEMENT_BILL_Delete", rsbId));
+            Assert.Equal(1, Status(repairId));
+            Assert.Equal(0, Owed(repairId).Rows.Count);
+        }
+
+        [Fact]
+        public void An_accessory_sale_receipt_is_recorded_against_the_sale()
+        {
+            Login();
+            DataTable bill = GLOBAL.s_CurrentDBA.ExecuteQueryTable("RECEIVABLES_AND_PAYABLE_BILL_GetList_FOR_ACCESSORY_SELL", 1001L, 3);
+            decimal before = Convert.ToDecimal(bill.Rows[0]["RESIDUAL_MONEY"]);
+            ReturnValue rv = new ReturnValue();
+            Assert.NotNull(GLOBAL.s_CurrentDBA.ExecuteNonQuery("COMPANY_GATHERING", rv, 1L, 1001L, bill.Rows[0]["RP_DETAIL_ID"], null, false, 1L, 40m, 0m, null, 0m, 0m, "", 0, "", DateTime.Now));
+            bill = GLOBAL.s_CurrentDBA.ExecuteQueryTable("RECEIVABLES_AND_PAYABLE_BILL_GetList_FOR_ACCESSORY_SELL", 1001L, 3);
+            Assert.Equal(before - 40m, Convert.ToDecimal(bill.Rows[0]["RESIDUAL_MONEY"]));
+            Assert.NotNull(GLOBAL.s_CurrentDBA.ExecuteNonQuery("RECEIVABLE_PAYABLE_MONEY_RECORD_Delete", rv.LongValue));
+            bill = GLOBAL.s_CurrentDBA.ExecuteQueryTable("RECEIVABLES_AND_PAYABLE_BILL_GetList_FOR_ACCESSORY_SELL", 1001L, 3);
+            Assert.Equal(before, Convert.ToDecimal(bill.Rows[0]["RESIDUAL_MONEY"]));
+        }
+
+        [Fact]
+        public void The_gate_pass_finds_the_settled_order_of_the_plate()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Settle(repairId);
+            var frm = new GMIS_Client.Forms.ixnedor.frmSingleOutPrint("京A12345");
+            frm.FindOrder();
+            Assert.NotNull(frm.Order);
+            var rpt = frm.CreateReport();
+            rpt.CreateDocument();
+            Assert.Equal(1, rpt.PrintingSystem.Pages.Count);
+            frm.Dispose();
+        }
+    }
+}

@@ -1,0 +1,283 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using GMIS_Client;
+using GMIS_Client.Classes;
+using GMIS_Client.Forms.ixnedor;
+using Xunit;
+
+namespace GMIS.Tests
+{
+    /// <summary>
+    /// Issue 12 (purchasing and stock) through the forms' own handlers against the test database loaded by
+    /// database/load.sh (admin / admin at station 1, storage 1). Message boxes are answered by a timer that ticks
+    /// inside their modal loops; each test makes its own part so the stock it checks is its own.
+    /// </summary>
+    public class StockTests
+    {
+        static void Login()
+        {
+            GLOBAL.s_CurrentDBA = new DBA();
+            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
+            GLOBAL.s_CurrentUserSession = new UserSession();
+            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
+        }
+
+        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6); }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        static void Click(object form, string handler) { Call(form, handler, form, EventArgs.Empty); }
+
+        /// <summary>Runs <paramref name="action"/>, answering every message box (OK / Yes) and returning their texts.</summary>
+        static List<string> Answering(Action action)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form[] open = new Form[Application.OpenForms.Count];
+                for (int i = 0; i < open.Length; i++) open[i] = Application.OpenForms[i];
+                foreach (Form f in open)
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
+                    f.DialogResult = f is MsgBox && f.Text.Contains("保存提示") ? DialogResult.No
+                        : f is MsgBox && (f.Text.Contains("删除") || f.Text.Contains("提示")) ? DialogResult.Yes : DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        /// <summary>A test-side check read from the database, with the values as parameters.</summary>
+        static object Scalar(string sql, params object[] values)
+        {
+            var connection = GLOBAL.s_CurrentDBA.DbConnection;
+            if (connection.State != ConnectionState.Open) connection.Open();
+            var cmd = connection.CreateCommand();
+            cmd.CommandText = sql;
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            object o = cmd.ExecuteScalar();
+            return o is DBNull ? null : o;
+        }
+
+        /// <summary>A new part (standard name + part code) at station 1; returns its ACCESSORY_ENTITY_NAME_ID.</summary>
+        static long NewPart()
+        {
+            ReturnValue name = new ReturnValue(), part = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_NAME_ADD", name, 1L, Unique("滤芯"), "", "个", "");
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_ENTITY_NAME_ADD", part, 1L, name.LongValue, Unique("LX-"), false, "", "", 0m, "", "", 0m);
+            return part.LongValue;
+        }
+
+        static double Stock(long part)
+        {
+            return Convert.ToDouble(Scalar("SELECT IFNULL(SUM(STOCK_AMOUNT),0) FROM ACCESSORY_STOCK WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part));
+        }
+
+        /// <summary>Takes <paramref name="amount"/> of a new part at <paramref name="price"/> into storage 1 from a new supplier typed
+        /// into the form, as the stock-in form saves it; returns the bill's STORING_ID.</summary>
+        static long StockIn(long part, float amount, decimal price, out string billNo)
+        {
+            var frm = new frmAccessoryStockIn();
+            Answering(() => Click(frm, "frmAccessoryStockIn_Load"));
+            LookUpEdit supplier = Field<LookUpEdit>(frm, "lueAccessorySupplier");
+            Call(frm, "lueAccessorySupplier_ProcessNewValue", supplier, new ProcessNewValueEventArgs(Unique("供应商")));
+            supplier.EditValue = 0L;
+            Field<LookUpEdit>(frm, "lueBuyer").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+            DataTable detail = Field<DataTable>(frm, "m_dtBuyDetail");
+            DataRow r = detail.NewRow();
+            r["STORED_ACCESSORY_ID"] = 0L;
+            r["ACCESSORY_ENTITY_NAME_ID"] = part;
+            r["STORAGE_ID"] = 1L;
+            r["STORED_ACCESSORY_AMOUNT"] = amount;
+            r["STORED_ACCESSORY_PRICE"] = price;
+            r["STORED_ACCESSORY_SELL_PRICE"] = price * 1.2m;
+            detail.Rows.Add(r);
+            List<string> msgs = Answering(() => Click(frm, "cmdSave_Click"));
+            Assert.Contains("保存采购入库成功!", msgs);
+            billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
+            long id = Convert.ToInt64(Field<object>(frm, "caigourukuId"));
+            frm.Dispose();
+            return id;
+        }
+
+        [Fact]
+        public void StockInRaisesStockAndWhatIsOwedToTheSupplier()
+        {
+            Login();
+            long part = NewPart();
+            string billNo;
+            long bill = StockIn(part, 4, 10m, out billNo);
+
+            Assert.Equal(4d, Stock(part));
+            Assert.False(string.IsNullOrEmpty(billNo));
+            Assert.Equal(billNo, Scalar("SELECT STORING_NO FROM STORING_ACCESSORY_BILL WHERE STORING_ID = @p0", bill));
+            Assert.Equal(40m, Convert.ToDecimal(Scalar("SELECT RECEIVABLE_MONEY FROM RECEIVABLES_AND_PAYABLE_BILL WHERE RP_TYPE = '1' AND RP_BILL_ID = @p0", bill)));
+            // the new supplier typed into the form was saved as a parts supplier
+            Assert.Equal((int)CompanyType.配件供应商, Convert.ToInt32(Scalar(
+                "SELECT t.COMPANY_TYPE FROM COMPANY_TYPE_LIST t JOIN STORING_ACCESSORY_BILL b ON b.COMPANY_ID = t.COMPANY_ID WHERE b.STORING_ID = @p0", bill)));
+        }
+
+        [Fact]
+        public void StockInWithoutBuyerIsRefused()
+        {
+            Login();
+            var frm = new frmAccessoryStockIn();
+            Answering(() => Click(frm, "frmAccessoryStockIn_Load"));
+            object before = Scalar("SELECT COUNT(*) FROM STORING_ACCESSORY_BILL");
+            List<string> msgs = Answering(() => Click(frm, "cmdSave_Click"));
+            Assert.Contains("必须选择采购员！", msgs);
+            Assert.Equal(before, Scalar("SELECT COUNT(*) FROM STORING_ACCESSORY_BILL"));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void PurchaseReturnTakesPartsOutOfTheirLot()
+        {
+            Login();
+            long part = NewPart();
+            string no;
+            long bill = StockIn(part, 5, 8m, out no);
+            object company = Scalar("SELECT COMPANY_ID FROM STORING_ACCESSORY_BILL WHERE STORING_ID = @p0", bill);
+            object stockId = Scalar("SELECT STOCK_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", bill);
+
+            var frm = new frmAccessoryStockReturn();
+            Answering(() => Click(frm, "frmAccessoryStockReturn_Load"));
+            Field<LookUpEdit>(frm, "lueAccessorySupplier").EditValue = company;
+            Field<LookUpEdit>(frm, "lueReturnUser").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+            DataTable detail = Field<DataTable>(frm, "m_dtDetail");
+            DataRow r = detail.NewRow();
+            r["RETURN_ACCESSORY_ID"] = 0L;
+            r["STOCK_ID"] = stockId;
+            r["ACCESSORY_ENTITY_NAME_ID"] = part;
+            r["RETURN_ACCESSORY_AMOUNT"] = 2f;
+            r["RETURN_ACCESSORY_PRICE"] = 8m;
+            detail.Rows.Add(r);
+            Answering(() => Click(frm, "cmdSave_Click"));
+            frm.Dispose();
+
+            Assert.Equal(3d, Stock(part));
+            Assert.Equal(16m, Convert.ToDecimal(Scalar(
+                "SELECT rp.RECEIVABLE_MONEY FROM RECEIVABLES_AND_PAYABLE_BILL rp JOIN RETURNED_ACCESSORY r ON r.RETURN_BILL_ID = rp.RP_BILL_ID WHERE rp.RP_TYPE = '5' AND r.STOCK_ID = @p0", stockId)));
+            // a bill some of whose parts went back to the supplier can no longer be deleted
+            Assert.Equal(0, GLOBAL.s_CurrentDBA.ExecuteNonQuery("STORING_ACCESSORY_BILL_Delete", bill));
+        }
+
+        [Fact]
+        public void BuyPlanIsFilledFromTheStockAlarm()
+        {
+            Login();
+            long part = NewPart();
+            string no;
+            StockIn(part, 1, 6m, out no);
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("STOCK_ALARM_ADD", new ReturnValue(), 1L, part, 5f, 9f);
+
+            var choose = new frmChooseAlarmedAccessory();
+            Answering(() => Click(choose, "cmdRefresh_Click"));
+            DataTable alarmed = Field<DataTable>(choose, "m_dtContent");
+            DataRow[] mine = alarmed.Select("ACCESSORY_ENTITY_NAME_ID = " + part);
+            Assert.Single(mine);
+            // between the limits: lower 5 + (9 - 5) / 2 = 7 to buy, at the last buy price
+            Assert.Equal(7f, (float)mine[0]["ABP_DETAIL_AMOUNT"]);
+            Assert.Equal(6m, (decimal)mine[0]["ABP_DETAIL_PRICE"]);
+
+            var plan = new frmAccessoryBuyPlan();
+            Answering(() => Click(plan, "frmAccessoryBuyPlan_Load"));
+            Field<LookUpEdit>(plan, "lueBuyer").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+            DataTable only = alarmed.Clone();
+            only.ImportRow(mine[0]);
+            plan.ImportItemToDetail(only);
+            Answering(() => Click(plan, "cmdSave_Click"));
+            object planId = Field<object>(plan, "caigoudanId");
+            plan.Dispose();
+            choose.Dispose();
+
+            Assert.NotNull(planId);
+            Assert.Equal(42m, Convert.ToDecimal(Scalar("SELECT BUY_PLAN_MONEY FROM ACCESSORY_BUY_PLAN_BILL WHERE BUY_PLAN_ID = @p0", planId)));
+            Assert.Equal(7d, Convert.ToDouble(Scalar("SELECT ABP_DETAIL_AMOUNT FROM ACCESSORY_BUY_PLAN_DETAIL WHERE BUY_PLAN_ID = @p0 AND ACCESSORY_ENTITY_NAME_ID = @p1", planId, part)));
+        }
+
+        [Fact]
+        public void CountDifferenceBecomesProfitOrLossAndMovesStock()
+        {
+            Login();
+            long part = NewPart();
+            string no;
+            StockIn(part, 10, 3m, out no);
+            DataTable lines = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetStockListForCheck", 1L, 1L);
+            DataTable counted = lines.Clone();
+            foreach (DataRow r in lines.Select("ACCESSORY_ENTITY_NAME_NO = '" + Scalar("SELECT ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_ENTITY_NAME WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part) + "'"))
+                counted.ImportRow(r);
+            Assert.Equal(1, counted.Rows.Count);
+            counted.Rows[0]["STOCK_COUNT_ENTITY_AMOUNT"] = 8f;     // two found missing
+
+            var pl = new frmStockProfitLoss();
+            Answering(() => Click(pl, "frmStockProfitLoss_Load"));
+            pl.ImportItemToDetail(1L, counted);
+            DataTable detail = Field<DataTable>(pl, "m_dtDetail");
+            Assert.Equal(-2f, (float)detail.Rows[detail.Rows.Count - 1]["PL_DETAIL_AMOUNT"]);
+            Answering(() => Click(pl, "cmdSave_Click"));
+            pl.Dispose();
+
+            Assert.Equal(8d, Stock(part));
+        }
+
+        [Fact]
+        public void StockMovesToAnotherStorage()
+        {
+            Login();
+            long part = NewPart();
+            string no;
+            long bill = StockIn(part, 2, 5m, out no);
+            ReturnValue storage = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_STORAGE_ADD", storage, 1L, Unique("二号库"), false, "");
+            DataRow lot = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetAllStock", 1L, ">0").Select("ACCESSORY_ENTITY_NAME_ID = " + part)[0];
+
+            var frm = new frmChangeAccessoryStorage();
+            Click(frm, "frmChangeAccessoryStorage_Load");
+            frm.StockInfo = lot;
+            Field<DevComponents.DotNetBar.Controls.ComboBoxEx>(frm, "cbAccessoryStorage").SelectedValue = storage.LongValue;
+            Click(frm, "cmdOK_Click");
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            frm.Dispose();
+
+            Assert.Equal(storage.LongValue, Convert.ToInt64(Scalar("SELECT STORAGE_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", bill)));
+        }
+
+        [Fact]
+        public void PartsNotMovedAreListedAndTheBillPrints()
+        {
+            Login();
+            long part = NewPart();
+            string no;
+            long bill = StockIn(part, 3, 7m, out no);
+
+            DataTable dead = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_Select_NotUse_ACCESSORY_STOCK", "", 0);
+            Assert.Single(dead.Select("ACCESSORY_ENTITY_NAME_ID = " + part));
+            // not listed when it came in within the days asked for
+            Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_Select_NotUse_ACCESSORY_STOCK", "", 30).Select("ACCESSORY_ENTITY_NAME_ID = " + part));
+
+            var rpt = new GMIS_Client.Reports.PeijianReport.rptAccessoryStockIns();
+            Call(rpt, "SetParameter", (object)bill);
+            DataTable printed = (DataTable)rpt.DataSource;
+            Assert.Equal(1, printed.Rows.Count);
+            Assert.Equal(21d, Convert.ToDouble(printed.Rows[0]["TOTAL_MONEY"]));
+        }
+    }
+}
