@@ -660,3 +660,8 @@ INSERT IGNORE INTO SYSTEM_PARAMETERS (REPAIR_STATION_ID, PARAMETER_NAME, PARAMET
   (1, '单位欠款提醒', '0|30|[单位名称]欠款[欠款金额]。|1|1'),
   (1, '工具归还提醒', '3|0|[借具人姓名]于[借出时间]借出的[工具名称]已借出[借出天数]。|1|1'),
   (1, '员工生日提醒', '3|1|今天是[员工姓名]的生日。|1|1');
+
+-- frmSystemCfg reads these as "flag|maxHeight|minHeight" (pixels) and as the seven data-hiding fields.
+INSERT IGNORE INTO SYSTEM_PARAMETERS (REPAIR_STATION_ID, PARAMETER_NAME, PARAMETER_VALUE) VALUES
+  (1, '自适应高度打印', 'False|1100|0'),
+  (1, '数据隐藏', 'False|False|||False||False');

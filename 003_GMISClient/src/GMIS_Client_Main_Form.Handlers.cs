@@ -116,13 +116,13 @@ namespace GMIS_Client
         /// <summary>结算打单 (JS_WXJSDD)</summary>
         public void barButtonItem29_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmWxjs(0) — comes with issue 10
+            ShowMdiChild(() => new Forms.ixnedor.frmWxjs(0));
         }
 
         /// <summary>二次结算 (JS_ECWXJS)</summary>
         public void barButtonItem30_ItemClick(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmFalseWxjs — comes with issue 10
+            ShowMdiChild(() => new Forms.ixnedor.frmFalseWxjs());
         }
 
         /// <summary>结算历史查询 (JS_WXJSTJ)</summary>

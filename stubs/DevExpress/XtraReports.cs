@@ -379,8 +379,12 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XtraReport : XtraReportBase
+    public class XtraReport : XtraReportBase, ISupportInitialize
     {
+        // The reports' designer code brackets InitializeComponent with BeginInit/EndInit on the report itself.
+        public void BeginInit() { }
+        public void EndInit() { }
+
         PaperKind paperKind = PaperKind.Letter;
         bool landscape;
         int pageWidth = 850, pageHeight = 1100;

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using GMIS_Client;
+using GMIS_Client.Classes;
+using GMIS_Client.Forms.ixnedor;
+using Xunit;
+
+namespace GMIS.Tests
+{
+    /// <summary>
+    /// Issue 13 (parts issue and sales) against the test database loaded by database/load.sh (admin / admin,
+    /// station 1, storage 1). Each test seeds its own part in stock and its own repair order (the intake form is
+    /// issue 15's), then works through the issue form's own handlers or the procedures the forms call.
+    /// </summary>
+    public class PartsIssueTests
+    {
+        static void Login()
+        {
+            GLOBAL.s_CurrentDBA = new DBA();
+            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
+            GLOBAL.s_CurrentUserSession = new UserSession();
+            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
+        }
+
+        static object Sql(string sql, params object[] values)
+        {
+            var connection = GLOBAL.s_CurrentDBA.DbConnection;
+            if (connection.State != ConnectionState.Open) connection.Open();
+            var cmd = connection.CreateCommand();
+            cmd.CommandText = sql;
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            object o = cmd.ExecuteScalar();
+            return o is DBNull ? null : o;
+        }
+
+        /// <summary>A part with <paramref name="amount"/> in stock (cost 20, sell 35) and a repair order in repair; returns (STOCK_ID, REPAIR_ID).</summary>
+        static long[] Seed(double amount)
+        {
+            string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Sql("INSERT INTO ACCESSORY_NAME (ACCESSORY_NAME, ACCESSORY_UNIT_NAME, REPAIR_STATION_ID) VALUES (@p0, '个', 1)", code);
+            long nameId = Convert.ToInt64(Sql("SELECT LAST_INSERT_ID()"));
+            Sql("INSERT INTO ACCESSORY_ENTITY_NAME (ACCESSORY_ENTITY_NAME_NO, ACCESSORY_NAME_ID, REPAIR_STATION_ID) VALUES (@p0, @p1, 1)", code, nameId);
+            long entityId = Convert.ToInt64(Sql("SELECT LAST_INSERT_ID()"));
+            Sql("INSERT INTO ACCESSORY_STOCK (REPAIR_STATION_ID, ACCESSORY_NAME_ID, ACCESSORY_ENTITY_NAME_ID, STORAGE_ID, STOCK_AMOUNT, STORED_ACCESSORY_PRICE, STORED_ACCESSORY_SELL_PRICE, STORED_ACCESSORY_TAX_RATE) VALUES (1, @p0, @p1, 1, @p2, 20, 35, 0)", nameId, entityId, amount);
+            long stockId = Convert.ToInt64(Sql("SELECT LAST_INSERT_ID()"));
+            Sql("INSERT INTO REPAIR_BARGAIN (REPAIR_NUMBER, REPAIR_STATUS, REPAIR_TIME, REPAIR_STATION_ID) VALUES (@p0, 0, NOW(), 1)", code);
+            long repairId = Convert.ToInt64(Sql("SELECT LAST_INSERT_ID()"));
+            return new[] { stockId, repairId };
+        }
+
+        static double Stock(long stockId) { return Convert.ToDouble(Sql("SELECT STOCK_AMOUNT FROM ACCESSORY_STOCK WHERE STOCK_ID = @p0", stockId)); }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        static List<string> Answering(Action action)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
+                    f.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        static long Call(string proc, params object[] args)
+        {
+            ReturnValue rv = new ReturnValue();
+            object[] all = new object[args.Length + 1];
+            all[0] = rv;
+            Array.Copy(args, 0, all, 1, args.Length);
+            Assert.NotNull(GLOBAL.s_CurrentDBA.ExecuteNonQuery(proc, all));
+            return rv.LongValue;
+        }
+
+        [Fact]
+        public void IssueToRepairOrder_StockFallsAndOrderCostRises_ThroughTheForm()
+        {
+            Login();
+            long[] seed = Seed(10);
+            using (frmAccessoryUse frm = new frmAccessoryUse())
+            {
+                frm.Show();
+                DataTable detail = Field<DataTable>(frm, "m_dtDetail");
+                DataRow row = detail.NewRow();
+                row["STOCK_ID"] = seed[0];
+                row["USED_ITEM_AMOUNT"] = 2f;
+                row["USED_ITEM_PRICE"] = 35m;
+                row["REPAIR_TYPE_ID"] = 1L;
+                detail.Rows.Add(row);
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueUser").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
+                Answering(() => frm.GetType().GetMethod("cmdSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty }));
+            }
+            Assert.Equal(8d, Stock(seed[0]));
+            Assert.Equal(70m, Convert.ToDecimal(Sql("SELECT SUM(USED_MONEY) FROM REPAIR_ACCESSORY_USED_BILL WHERE REPAIR_ID = @p0", seed[1])));
+        }
+
+        [Fact]
+        public void IssueWithoutIssuer_IsRefused()
+        {
+            Login();
+            long[] seed = Seed(5);
+            List<string> messages;
+            using (frmAccessoryUse frm = new frmAccessoryUse())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
+                messages = Answering(() => frm.GetType().GetMethod("cmdSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty }));
+            }
+            Assert.Contains("必须选择领用人员！", messages);
+            Assert.Null(Sql("SELECT USED_ID FROM REPAIR_ACCESSORY_USED_BILL WHERE REPAIR_ID = @p0", seed[1]));
+        }
+
+        [Fact]
+        public void ReturnOfIssuedParts_GivesStockBackAndLowersWhatIsOut()
+        {
+            Login();
+            long[] seed = Seed(10);
+            long usedId = Call("REPAIR_ACCESSORY_USED_BILL_ADD", 1L, seed[1], 1L, "LY-R", DateTime.Now, "");
+            long itemId = Call("REPAIR_USED_ACCESSORY_DETAIL_ADD", 1L, usedId, seed[0], 1L, 4f, 35m, "", DBNull.Value);
+            long billId = Call("RETURN_USED_ACCESSORY_BILL_ADD", seed[1], 1L, 1L, 1L, "TK-R", DateTime.Now, "");
+            Call("RETURN_USED_ACCESSORY_DETAIL_ADD", itemId, billId, 1.5d, "");
+            Assert.Equal(7.5d, Stock(seed[0]));
+            DataTable outNow = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetAllUsedAccessory", 1L, ">0", seed[1]);
+            Assert.Equal(2.5d, (double)outNow.Rows[0]["AMOUNT"]);
+            // Deleting the return takes the returned parts out of stock again.
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("RETURN_USED_ACCESSORY_BILL_Delete", billId);
+            Assert.Equal(6d, Stock(seed[0]));
+        }
+
+        [Fact]
+        public void SaleAndSalesReturn_MoveStockAndBillMoney()
+        {
+            Login();
+            long[] seed = Seed(10);
+            ReturnValue id = new ReturnValue(), check = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_ADD", id, check, 2L, 1L, 1L, "XS-T", DateTime.Now, 0m, 0m, 0m, "", 1L);
+            long sellDetail = Call("ACCESSORY_SELL_DETAIL_ADD", id.LongValue, seed[0], 3f, 40m, "");
+            Assert.Equal(7d, Stock(seed[0]));
+            Assert.Equal(120m, Convert.ToDecimal(Sql("SELECT SELL_MONEY FROM ACCESSORY_SELL_BILL WHERE SELL_ID = @p0", id.LongValue)));
+            ReturnValue rid = new ReturnValue(), rcheck = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("SELL_RETURN_BILL_ADD", rid, rcheck, 1L, 2L, 1L, "TH-T", DateTime.Now, 0m, "");
+            Call("SELL_RETURN_DETAIL_ADD", sellDetail, rid.LongValue, 1f, 40m);
+            Assert.Equal(8d, Stock(seed[0]));
+            DataTable left = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetAllSellAccessory", 1L, "!=0", 2L);
+            Assert.Contains(left.Select("SELL_DETAIL_ID = " + sellDetail), r => (float)r["AMOUNT"] == 2f);
+        }
+
+        [Fact]
+        public void InternalUseAndItsReturn_MoveStock()
+        {
+            Login();
+            long[] seed = Seed(10);
+            long usedId = Call("REPAIR_ACCESSORY_NB_BILL_ADD", "NB-T", 1L, 1L, DateTime.Now, 1L, "");
+            long itemId = Call("REPAIR_ACCESSORY_NB_DETAIL_ADD", usedId, seed[0], 5f, "");
+            long returnId = Call("REPAIR_ACCESSORY_NB_RETURN_BILL_ADD", "NBT-T", 1L, 1L, DateTime.Now, 1L, "");
+            Call("REPAIR_ACCESSORY_NB_RETURN_DETAIL_ADD", returnId, itemId, seed[0], 2f, "");
+            Assert.Equal(7d, Stock(seed[0]));
+        }
+    }
+
+    static class FormCollectionExtensions
+    {
+        public static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms) yield return f;
+        }
+    }
+}

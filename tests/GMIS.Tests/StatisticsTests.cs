@@ -1,0 +1,251 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using GMIS_Client;
+using GMIS_Client.Classes;
+using GMIS_Client.Forms.almevio.Query;
+using GMIS_Client.Forms.HC;
+using Xunit;
+
+namespace GMIS.Tests
+{
+    /// <summary>
+    /// Issue 17 (queries and statistics) through the forms' own query code against the test database loaded by
+    /// database/load.sh (admin / admin at station 1). Each test writes one day's bills on a day of its own far in the
+    /// past, so the totals of that day are exactly what its bills sum to (worked out by hand below).
+    /// </summary>
+    public class StatisticsTests
+    {
+        // The bills of one day: a lot of 100 at cost 10.00; a stock-in of 1000.00 (100 x 10.00); a repair order that
+        // issues 3 x 25.00 (1 returned), pays the worker 30.00 for labour and is settled with 材料 50 + 辅料 5 + 管理费 5
+        // + 工时 100 + 施救 20 = 180.00 less 优惠 5 + 0 + 10 = 15.00, so 应收 165.00, of which 150.00 received and 5.00
+        // written off; a part (1 x 12.50) and labour (40.00) added at settlement; a sale of 2 x 20.00 and a sales
+        // return of 8.00; an internal use of 2 from the lot (cost 20.00); a stock loss of 1 (-10.00).
+        const string Bills = @"
+SET @d = @p0;
+INSERT INTO ACCESSORY_STOCK (REPAIR_STATION_ID, VEHICLE_MODEL_ID, STORAGE_ID, STOCK_AMOUNT, STORED_ACCESSORY_PRICE, STORED_ACCESSORY_STORAGE_POSITION)
+ VALUES (1, 1, 1, 100, 10.00, 'A-1'); SET @lot = LAST_INSERT_ID();
+INSERT INTO STORING_ACCESSORY_BILL (REPAIR_STATION_ID, STORING_DATE, STORING_MONEY, STORING_NO) VALUES (1, @d, 1000.00, 'RK-T'); SET @st = LAST_INSERT_ID();
+INSERT INTO STORED_ACCESSORY (STORING_ID, STORED_ACCESSORY_AMOUNT, STORED_ACCESSORY_PRICE, VEHICLE_MODEL_ID) VALUES (@st, 100, 10.00, 1);
+INSERT INTO VEHICLE_INFO (REPAIR_STATION_ID, VEHICLE_NUMBER_PLATE, VEHICLE_MODEL_ID) VALUES (1, @p1, 1); SET @veh = LAST_INSERT_ID();
+INSERT INTO REPAIR_BARGAIN (REPAIR_STATION_ID, REPAIR_NUMBER, REPAIR_TIME, VEHICLE_ID, VEHICLE_MODEL_ID, REPAIR_STATUS, OPERATOR) VALUES (1, @p1, @d, @veh, 1, 2, 1); SET @rep = LAST_INSERT_ID();
+INSERT INTO REPAIR_ACCESSORY_USED_BILL (REPAIR_ID, REPAIR_STATION_ID, USED_TIME) VALUES (@rep, 1, @d); SET @ub = LAST_INSERT_ID();
+INSERT INTO REPAIR_USED_ACCESSORY_DETAIL (USED_ID, STOCK_ID, USED_ITEM_AMOUNT, USED_ITEM_PRICE, RUSED_AMOUNT, VEHICLE_MODEL_ID) VALUES (@ub, @lot, 3, 25.00, 1, 1); SET @ud = LAST_INSERT_ID();
+INSERT INTO RETURN_USED_ACCESSORY_BILL (REPAIR_ID, REPAIR_STATION_ID, RUSED_BILL_TIME) VALUES (@rep, 1, @d); SET @rb = LAST_INSERT_ID();
+INSERT INTO RETURN_USED_ACCESSORY_DETAIL (RUSED_BILL_ID, USED_ITEM_ID, RUSED_AMOUNT) VALUES (@rb, @ud, 1);
+INSERT INTO REPORT_REPAIR_ITEM (REPAIR_ID, REPORT_REPAIR_ITEM_NAME, REPORT_REPAIR_ITEM_HOUR_CHARGE, WORKER_MANHOUR_MONEY) VALUES (@rep, '保养', 100.00, 30.00);
+INSERT INTO REPAIR_SETTLEMENT_BILL (REPAIR_ID, REPAIR_STATION_ID, USER_ID, RSB_SETTLEMENT_TIME, PAY_STYLE, RSBDI_ACCESSORY_MONEY, RSBDI_ACCESSORY2_MONEY,
+  RSBDI_A_MAN_MONEY, RSBDI_MANHOUR_MONEY, RSBDI_HELP_MONEY, RSBDI_A_PREFERENCE, RSBDI_A_MAN_PREFERENCE, RSBDI_MANHOUR_PREFERENCE)
+ VALUES (@rep, 1, 1, @d, 0, 50, 5, 5, 100, 20, 5, 0, 10);
+INSERT INTO RECEIVABLES_AND_PAYABLE_BILL (REPAIR_STATION_ID, RP_TYPE, REPAIR_ID, RECEIVABLE_MONEY, RECEIVED_MONEY, OMIT_MONEY, RP_TIME) VALUES (1, '6', @rep, 165, 150, 5, @d);
+INSERT INTO NOT_STOCK_ACCESSORY_RELATIONSHIP (REPAIR_ID, ACCESSORY_NAME, AMOUNT, USED_ITEM_PRICE) VALUES (@rep, '玻璃水', 1, 12.50);
+INSERT INTO REPORT_REPAIR_ITEM_FALSE (REPAIR_ID, REPORT_REPAIR_ITEM_NAME, REPORT_REPAIR_ITEM_HOUR_CHARGE) VALUES (@rep, '洗车', 40.00);
+INSERT INTO ACCESSORY_SELL_BILL (REPAIR_STATION_ID, SELL_DATE, SELL_MONEY) VALUES (1, @d, 40.00); SET @sb = LAST_INSERT_ID();
+INSERT INTO ACCESSORY_SELL_DETAIL (SELL_ID, STOCK_ID, SELL_AMOUNT, SELL_PRICE, VEHICLE_MODEL_ID) VALUES (@sb, @lot, 2, 20.00, 1);
+INSERT INTO SELL_RETURN_BILL (REPAIR_STATION_ID, RSELL_DATE, RSELL_MONEY) VALUES (1, @d, 8.00);
+INSERT INTO REPAIR_ACCESSORY_NB_BILL (REPAIR_STATION_ID, USED_TIME, USED_BILL_NO, CEMP_USER_ID, LOCKED) VALUES (1, @d, @p1, 1, 0); SET @nb = LAST_INSERT_ID();
+INSERT INTO REPAIR_ACCESSORY_NB_DETAIL (USED_ID, STOCK_ID, USED_ITEM_AMOUNT) VALUES (@nb, @lot, 2);
+INSERT INTO STOCK_COUNT_PROFIT_AND_LOSS (REPAIR_STATION_ID, PL_REPORT_TIME, PL_BILL_NO) VALUES (1, @d, @p1); SET @pl = LAST_INSERT_ID();
+INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AMOUNT) VALUES (@pl, @lot, -1);";
+
+        static readonly Random s_Random = new Random();
+
+        static void Login()
+        {
+            GLOBAL.s_CurrentDBA = new DBA();
+            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
+            GLOBAL.s_CurrentUserSession = new UserSession();
+            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
+        }
+
+        /// <summary>Writes the day's bills on a day between 1950 and 1999 that no other test uses; returns it.</summary>
+        static DateTime DayWithBills()
+        {
+            Login();
+            DateTime day;
+            lock (s_Random) day = new DateTime(1950, 1, 1).AddDays(s_Random.Next(0, 18000));
+            using (var cmd = new System.Data.SqlClient.SqlCommand(Bills, GLOBAL.s_CurrentDBA.DbConnection))
+            {
+                cmd.Parameters.AddWithValue("@p0", day.AddHours(10));
+                cmd.Parameters.AddWithValue("@p1", "T17-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+                cmd.ExecuteNonQuery();
+            }
+            return day;
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static void Call(object target, string method, params object[] args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        static string Text(object form, string field) { return Field<Control>(form, field).Text; }
+
+        /// <summary>Runs <paramref name="action"/>, answering every message box and returning their texts.</summary>
+        static List<string> Answering(Action action)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(EnumerateOpenForms()))
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
+                    f.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        static IEnumerable<Form> EnumerateOpenForms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+
+        [Fact]
+        public void BusinessTotalsAreWhatTheDaysBillsSum()
+        {
+            DateTime day = DayWithBills();
+            var frm = new Operation_Total();
+            Field<DateEdit>(frm, "conDate_Start").EditValue = day;
+            Field<DateEdit>(frm, "dateTime_end").EditValue = day;
+            Call(frm, "Query");
+            Assert.Equal("￥1.00", Text(frm, "txt_BXTS"));
+            Assert.Equal("￥1.00", Text(frm, "txt_JSTS"));
+            Assert.Equal("￥180.00", Text(frm, "txt_ZWXJE"));
+            Assert.Equal("￥15.00", Text(frm, "txt_ZYH"));
+            Assert.Equal("￥100.00", Text(frm, "txt_ZGSF"));
+            Assert.Equal("￥50.00", Text(frm, "txt_ZCLF"));
+            Assert.Equal("￥20.00", Text(frm, "txt_CLCB"));      // (3 - 1) x 10.00
+            Assert.Equal("￥30.00", Text(frm, "txt_GSCB"));
+            Assert.Equal("￥115.00", Text(frm, "txt_MLR"));      // 165 - 20 - 30
+            Assert.Equal("维修已收金额：￥150.00", Text(frm, "lb_WXYSJE"));
+            Assert.Equal("维修财务优惠额：￥5.00", Text(frm, "lb_WXCWYHE"));
+            Assert.Equal("￥1000.00", Text(frm, "txt_CGRKJE"));
+            Assert.Equal("￥75.00", Text(frm, "txt_LYJE"));      // 3 x 25.00
+            Assert.Equal("￥25.00", Text(frm, "txt_LYTKJE"));
+            Assert.Equal("￥32.00", Text(frm, "txt_XSZJE"));     // 40 - 8
+            Assert.Equal("￥20.00", Text(frm, "txt_NBLYJE"));
+            Assert.Equal("￥-10.00", Text(frm, "txt_SYJE"));
+        }
+
+        [Fact]
+        public void BusinessTotalsRefuseAStartAfterTheEnd()
+        {
+            Login();
+            var frm = new Operation_Total();
+            Field<DateEdit>(frm, "conDate_Start").EditValue = new DateTime(1990, 2, 1);
+            Field<DateEdit>(frm, "dateTime_end").EditValue = new DateTime(1990, 1, 1);
+            List<string> msgs = Answering(() => Call(frm, "Query"));
+            Assert.Contains("起始时间不能大于结束时间！", msgs);
+            Assert.Equal("", Text(frm, "txt_ZWXJE"));
+        }
+
+        [Fact]
+        public void ServerStatisticsReadTheTotalsByParameterName()
+        {
+            // The server's statistics SMS (Manage_Money_Note.Query_Monery) names the parameters and reads 22 sets.
+            DateTime day = DayWithBills();
+            using (var cmd = new System.Data.SqlClient.SqlCommand("sp_Total_Money", GLOBAL.s_CurrentDBA.DbConnection))
+            {
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@REPAIR_STATION_ID", "1"));
+                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@StartTime", day.ToString("yyyy-MM-dd 00:00:00")));
+                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@EndTime", day.ToString("yyyy-MM-dd 23:59:59")));
+                DataSet ds = new DataSet();
+                new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(ds);
+                Assert.Equal(22, ds.Tables.Count);
+                Assert.Equal(10m, Convert.ToDecimal(ds.Tables[5].Rows[0]["维修欠款金额"]));   // 165 - 150 - 5
+                Assert.Equal(8m, Convert.ToDecimal(ds.Tables[13].Rows[0]["销售退库金额"]));
+            }
+        }
+
+        [Fact]
+        public void SingleVehicleReportTotalsTheSettledOrders()
+        {
+            DateTime day = DayWithBills();
+            var frm = new One_Car();
+            Field<DateEdit>(frm, "conDate_Start").EditValue = day;
+            Field<DateEdit>(frm, "dateTime_end").EditValue = day;
+            Call(frm, "Query");
+            Assert.Equal("1辆", Text(frm, "lblSum"));
+            Assert.Equal("180.00元", Text(frm, "labelX7"));   // 总费用
+            Assert.Equal("165.00元", Text(frm, "labelX16"));  // 总应收
+            Assert.Equal("15.00元", Text(frm, "labelX18"));   // 总优惠
+            Assert.Equal("150.00元", Text(frm, "labelX9"));   // 总已收
+            Assert.Equal("10.00元", Text(frm, "labelX15"));   // 总余额
+
+            // the two-balance report lays out the same rows with their totals
+            var rpt = new GMIS_Client.Reports.KufangTongji.rptTwoBalance();
+            rpt.SetParameter(Field<DataTable>(frm, "BARGAIN_LISHI"));
+            Assert.Equal("180.00", Field<DevExpress.XtraReports.UI.XRTableCell>(rpt, "quanbufeiyong").Text);
+            Assert.Equal("10.00", Field<DevExpress.XtraReports.UI.XRTableCell>(rpt, "zonggongshiyouhuifei").Text);
+            var preview = new GMIS_Client.Forms.Base.BaseReport { Report = rpt };
+            preview.ShowPages();
+            Assert.True(preview.PageCount > 0);
+        }
+
+        [Fact]
+        public void RepairTotalsBySettlementDateFilterByPayment()
+        {
+            DateTime day = DayWithBills();
+            var frm = new frmVehicleRepairTotal();
+            Answering(() => Call(frm, "frmVehicleRepairTotal_Load", frm, EventArgs.Empty));
+            Field<DateEdit>(frm, "de_Begin").EditValue = day;
+            Field<DateEdit>(frm, "de_End").EditValue = day;
+            Field<ComboBox>(frm, "cb_Cansu").SelectedIndex = 1;    // 结算日期
+            Call(frm, "Query");
+            Assert.Equal("台 次： 1", Text(frm, "lblSum"));
+            Assert.Contains("165.00", Text(frm, "lb_ZongYingShou"));
+            Assert.Contains("30.00", Text(frm, "lb_QiTa"));             // 辅料 5 + 管理费 5 + 施救 20
+            Assert.Contains("10.00", Text(frm, "lb_ZongWeiShou"));
+
+            Field<ComboBox>(frm, "cb_PayStyle").SelectedIndex = 2;  // 支票: the order was paid in cash
+            Call(frm, "Query");
+            Assert.Equal("台 次： 0", Text(frm, "lblSum"));
+        }
+
+        [Fact]
+        public void InternalUseTotalIsTheCostOfTheLinesTaken()
+        {
+            DateTime day = DayWithBills();
+            var frm = new AccessoryNeiBuTatol();
+            Field<DateEdit>(frm, "dateTimeStart").EditValue = day;
+            Field<DateEdit>(frm, "dateTimeEnd").EditValue = day;
+            Call(frm, "QueryFromDB");
+            Assert.Equal("1", Text(frm, "lblRecordCount"));
+            Assert.Equal("20.00", Text(frm, "lblTotalMoney"));
+
+            Field<ComboBox>(frm, "cb_Status").SelectedIndex = 1;    // 已审核: the bill is not approved
+            Call(frm, "QueryFromDB");
+            Assert.Equal("0", Text(frm, "lblRecordCount"));
+        }
+
+        [Fact]
+        public void PartsAmountChartHasOneBarPerMonth()
+        {
+            DateTime day = DayWithBills();
+            var frm = new PeiJian_Money();
+            Call(frm, "PeiJian_Money_Load", frm, EventArgs.Empty);
+            Field<DateEdit>(frm, "dateEdit1").EditValue = day;
+            Field<DateEdit>(frm, "dateEdit2").EditValue = day.AddMonths(1);
+            Field<DevComponents.DotNetBar.Controls.ComboBoxEx>(frm, "comboBox_leibie").SelectedIndex = 1;   // 领用统计
+            Call(frm, "Query");
+            DataTable bars = (DataTable)Field<DevExpress.XtraCharts.ChartControl>(frm, "chartControl1").DataSource;
+            Assert.Equal(2, bars.Rows.Count);
+            Assert.Equal(75m, Convert.ToDecimal(bars.Rows[0]["STORED_MONEY"]));   // 3 x 25.00
+            Assert.Equal(day.ToString("yyyy年MM月"), bars.Rows[0]["YYmm"]);
+        }
+    }
+}
