@@ -661,7 +661,9 @@ INSERT IGNORE INTO SYSTEM_PARAMETERS (REPAIR_STATION_ID, PARAMETER_NAME, PARAMET
   (1, '工具归还提醒', '3|0|[借具人姓名]于[借出时间]借出的[工具名称]已借出[借出天数]。|1|1'),
   (1, '员工生日提醒', '3|1|今天是[员工姓名]的生日。|1|1');
 
--- frmSystemCfg reads these as "flag|maxHeight|minHeight" (pixels) and as the seven data-hiding fields.
-INSERT IGNORE INTO SYSTEM_PARAMETERS (REPAIR_STATION_ID, PARAMETER_NAME, PARAMETER_VALUE) VALUES
+-- frmSystemCfg reads these as "flag|maxHeight|minHeight" (pixels) and as the seven data-hiding fields; a bare
+-- 'False' (schema.sql's seed) makes its load fail on the second field.
+INSERT INTO SYSTEM_PARAMETERS (REPAIR_STATION_ID, PARAMETER_NAME, PARAMETER_VALUE) VALUES
   (1, '自适应高度打印', 'False|1100|0'),
-  (1, '数据隐藏', 'False|False|||False||False');
+  (1, '数据隐藏', 'False|False|||False||False')
+  ON DUPLICATE KEY UPDATE PARAMETER_VALUE = VALUES(PARAMETER_VALUE);

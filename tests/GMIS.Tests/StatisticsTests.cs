@@ -61,14 +61,17 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
         }
 
-        /// <summary>Writes the day's bills on a day between 1950 and 1999 that no other test uses; returns it.</summary>
+        /// <summary>Writes the day's bills on a day between the years 1000 and 1820, which no other bills use; returns it.</summary>
         static DateTime DayWithBills()
         {
             Login();
             DateTime day;
-            lock (s_Random) day = new DateTime(1950, 1, 1).AddDays(s_Random.Next(0, 18000));
-            using (var cmd = new System.Data.SqlClient.SqlCommand(Bills, GLOBAL.s_CurrentDBA.DbConnection))
+            lock (s_Random) day = new DateTime(1000, 1, 1).AddDays(s_Random.Next(0, 300000));
+            var connection = GLOBAL.s_CurrentDBA.DbConnection;
+            if (connection.State != ConnectionState.Open) connection.Open();
+            using (var cmd = connection.CreateCommand())
             {
+                cmd.CommandText = Bills;
                 cmd.Parameters.AddWithValue("@p0", day.AddHours(10));
                 cmd.Parameters.AddWithValue("@p1", "T17-" + Guid.NewGuid().ToString("N").Substring(0, 8));
                 cmd.ExecuteNonQuery();
@@ -157,17 +160,27 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
         {
             // The server's statistics SMS (Manage_Money_Note.Query_Monery) names the parameters and reads 22 sets.
             DateTime day = DayWithBills();
-            using (var cmd = new System.Data.SqlClient.SqlCommand("sp_Total_Money", GLOBAL.s_CurrentDBA.DbConnection))
+            using (var cmd = GLOBAL.s_CurrentDBA.DbConnection.CreateCommand())
             {
+                cmd.CommandText = "sp_Total_Money";
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@REPAIR_STATION_ID", "1"));
-                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@StartTime", day.ToString("yyyy-MM-dd 00:00:00")));
-                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@EndTime", day.ToString("yyyy-MM-dd 23:59:59")));
-                DataSet ds = new DataSet();
-                new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(ds);
-                Assert.Equal(22, ds.Tables.Count);
-                Assert.Equal(10m, Convert.ToDecimal(ds.Tables[5].Rows[0]["维修欠款金额"]));   // 165 - 150 - 5
-                Assert.Equal(8m, Convert.ToDecimal(ds.Tables[13].Rows[0]["销售退库金额"]));
+                cmd.Parameters.AddWithValue("@REPAIR_STATION_ID", "1");
+                cmd.Parameters.AddWithValue("@StartTime", day.ToString("yyyy-MM-dd 00:00:00"));
+                cmd.Parameters.AddWithValue("@EndTime", day.ToString("yyyy-MM-dd 23:59:59"));
+                var sets = new List<DataTable>();
+                using (var reader = cmd.ExecuteReader())
+                {
+                    do
+                    {
+                        var t = new DataTable();
+                        for (int i = 0; i < reader.FieldCount; i++) t.Columns.Add(reader.GetName(i), typeof(object));
+                        while (reader.Read()) { object[] row = new object[reader.FieldCount]; for (int i = 0; i < row.Length; i++) row[i] = reader[i]; t.Rows.Add(row); }
+                        sets.Add(t);
+                    } while (reader.NextResult());
+                }
+                Assert.Equal(22, sets.Count);
+                Assert.Equal(10m, Convert.ToDecimal(sets[5].Rows[0]["维修欠款金额"]));   // 165 - 150 - 5
+                Assert.Equal(8m, Convert.ToDecimal(sets[13].Rows[0]["销售退库金额"]));
             }
         }
 
@@ -188,7 +201,7 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
 
             // the two-balance report lays out the same rows with their totals
             var rpt = new GMIS_Client.Reports.KufangTongji.rptTwoBalance();
-            rpt.SetParameter(Field<DataTable>(frm, "BARGAIN_LISHI"));
+            Call(rpt, "SetParameter", Field<DataTable>(frm, "BARGAIN_LISHI"));
             Assert.Equal("180.00", Field<DevExpress.XtraReports.UI.XRTableCell>(rpt, "quanbufeiyong").Text);
             Assert.Equal("10.00", Field<DevExpress.XtraReports.UI.XRTableCell>(rpt, "zonggongshiyouhuifei").Text);
             var preview = new GMIS_Client.Forms.Base.BaseReport { Report = rpt };
@@ -204,14 +217,14 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Answering(() => Call(frm, "frmVehicleRepairTotal_Load", frm, EventArgs.Empty));
             Field<DateEdit>(frm, "de_Begin").EditValue = day;
             Field<DateEdit>(frm, "de_End").EditValue = day;
-            Field<ComboBox>(frm, "cb_Cansu").SelectedIndex = 1;    // 结算日期
+            Field<System.Windows.Forms.ComboBox>(frm, "cb_Cansu").SelectedIndex = 1;    // 结算日期
             Call(frm, "Query");
             Assert.Equal("台 次： 1", Text(frm, "lblSum"));
             Assert.Contains("165.00", Text(frm, "lb_ZongYingShou"));
             Assert.Contains("30.00", Text(frm, "lb_QiTa"));             // 辅料 5 + 管理费 5 + 施救 20
             Assert.Contains("10.00", Text(frm, "lb_ZongWeiShou"));
 
-            Field<ComboBox>(frm, "cb_PayStyle").SelectedIndex = 2;  // 支票: the order was paid in cash
+            Field<System.Windows.Forms.ComboBox>(frm, "cb_PayStyle").SelectedIndex = 2;  // 支票: the order was paid in cash
             Call(frm, "Query");
             Assert.Equal("台 次： 0", Text(frm, "lblSum"));
         }
@@ -227,7 +240,7 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Equal("1", Text(frm, "lblRecordCount"));
             Assert.Equal("20.00", Text(frm, "lblTotalMoney"));
 
-            Field<ComboBox>(frm, "cb_Status").SelectedIndex = 1;    // 已审核: the bill is not approved
+            Field<System.Windows.Forms.ComboBox>(frm, "cb_Status").SelectedIndex = 1;    // 已审核: the bill is not approved
             Call(frm, "QueryFromDB");
             Assert.Equal("0", Text(frm, "lblRecordCount"));
         }
