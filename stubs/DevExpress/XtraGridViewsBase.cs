@@ -45,10 +45,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void Bind(object source, string member)
         {
+            if (boundSource is BindingSource old) { old.DataSourceChanged -= SourceChanged; old.DataMemberChanged -= SourceChanged; }
             boundSource = source;
             boundMember = member ?? "";
+            // A BindingSource that gets its table later rebinds the view, so the columns find their fields.
+            if (source is BindingSource bs) { bs.DataSourceChanged += SourceChanged; bs.DataMemberChanged += SourceChanged; }
             if (!initializing) OnBind();
         }
+        void SourceChanged(object sender, EventArgs e) { if (!initializing) OnBind(); }
         protected abstract void OnBind();
 
         // The currency manager of a source and member (a fresh BindingContext when the control has none).

@@ -27,6 +27,12 @@ namespace GMIS_Client.Forms.ixnedor
                 c.OptionsColumn.AllowEdit = false;
                 c.OptionsColumn.ReadOnly = true;
             }
+            // the grid follows its binding source when the code gives the source its table
+            void Follow(DevExpress.XtraGrid.GridControl grid, System.Windows.Forms.BindingSource bs)
+            {
+                grid.DataSource = bs;
+                bs.DataSourceChanged += (s, e) => grid.DataSource = bs;
+            }
             void Money(GridColumn c)
             {
                 c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -390,7 +396,7 @@ namespace GMIS_Client.Forms.ixnedor
             // ---------------------------------------------------------------- panDetail: settlement lines per repair type
             this.panDetail.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panDetail.Name = "panDetail";
-            this.panDetail.Size = new System.Drawing.Size(800, 200);
+            this.panDetail.Size = new System.Drawing.Size(800, 170);
             this.panDetail.Text = "结算明细";
             this.panDetail.Controls.Add(this.gcJsDetail);
             this.panDetail.Controls.Add(this.gmisPanel2);
@@ -412,7 +418,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             this.gcJsDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcJsDetail.Name = "gcJsDetail";
-            this.gcJsDetail.DataSource = this.bsJsmx;
+            Follow(this.gcJsDetail, this.bsJsmx);
             this.gcJsDetail.MainView = this.gvJsDetail;
             this.gcJsDetail.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
                 this.lueCompanyList, this.cbClyf, this.cbClglf, this.cbGsyf });
@@ -484,8 +490,8 @@ namespace GMIS_Client.Forms.ixnedor
             this.panItems.Controls.Add(this.gcRepairItems);
             this.gcRepairItems.Dock = System.Windows.Forms.DockStyle.Top;
             this.gcRepairItems.Name = "gcRepairItems";
-            this.gcRepairItems.Size = new System.Drawing.Size(800, 170);
-            this.gcRepairItems.DataSource = this.bsRepairItem;
+            this.gcRepairItems.Size = new System.Drawing.Size(800, 120);
+            Follow(this.gcRepairItems, this.bsRepairItem);
             this.gcRepairItems.MainView = this.gvRepairItems;
             this.gcRepairItems.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
                 this.repositoryItemGridLookUpEdit_weixiuxiangmumingcheng, this.GridLookUpEdit_WeiXiuLeiBie,
@@ -597,7 +603,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             this.grdUsedAccessory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdUsedAccessory.Name = "grdUsedAccessory";
-            this.grdUsedAccessory.DataSource = this.bsUsedAccessory;
+            Follow(this.grdUsedAccessory, this.bsUsedAccessory);
             this.grdUsedAccessory.MainView = this.gvUsedAccessory;
             this.grdUsedAccessory.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
                 this.gluAccessoryList, this.cbHistoricalSellPrice, this.lueUsedTypeList, this.delButton });
