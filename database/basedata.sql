@@ -667,3 +667,35 @@ INSERT INTO SYSTEM_PARAMETERS (REPAIR_STATION_ID, PARAMETER_NAME, PARAMETER_VALU
   (1, '自适应高度打印', 'False|1100|0'),
   (1, '数据隐藏', 'False|False|||False||False')
   ON DUPLICATE KEY UPDATE PARAMETER_VALUE = VALUES(PARAMETER_VALUE);
+
+-- Permissions that issue 14's forms check and schema.sql's catalogue lacks (部门与员工 and the base-data pages,
+-- named after frmBaseDataMaintain's buttons), granted to the administrators' department like the rest.
+INSERT IGNORE INTO PERMISSION_LIST (PERMISSION_FLAG, PERMISSION_NAME) VALUES
+  ('XT_BMYG', '部门与员工'),
+  ('XT_JCSJ_CLPPWH', '车辆品牌维护'), ('XT_JCSJ_CXWH', '车型信息维护'), ('XT_JCSJ_GSDJWH', '车型等级维护'),
+  ('XT_JCSJ_PJCLXXWH', '配件材料信息维护'), ('XT_JCSJ_GZNBWH', '工种类别信息维护'), ('XT_JCSJ_WXNBWH', '维修类别维护'),
+  ('XT_JCSJ_WXXZWH', '维修性质维护'), ('XT_JCSJ_CLNBWH', '车辆类别维护'), ('XT_JCSJ_KHLYWH', '客户来源维护'),
+  ('XT_JCSJ_KHZYCDWH', '客户重要程度维护'), ('XT_JCSJ_TCBZFWXMWH', '会员套餐项目维护'), ('XT_JCSJ_HYLBWH', '会员类别维护'),
+  ('XT_JCSJ_PJXXDRWH', '基础数据导入'), ('XT_JCSJ_KHXXDRWH', '客户期初账务导入'), ('XT_JCSJ_PJCKWH', '仓库管理'),
+  ('XT_JCSJ_BZPJMCWH', '标准配件信息维护'), ('XT_JCSJ_BZWXXMWH', '标准维修项目维护'), ('XT_JCSJ_BZBXXMWH', '标准保险项目维护'),
+  ('XT_JCSJ_CYSRWH', '常用文字信息维护'), ('XT_JCSJ_GJMCWH', '工具信息维护');
+INSERT INTO DEPARTMENT_AND_POPEDOM (DEPARTMENT_ID, PERMISSION_FLAG)
+  SELECT 1, p.PERMISSION_FLAG FROM PERMISSION_LIST p
+  WHERE NOT EXISTS (SELECT 1 FROM DEPARTMENT_AND_POPEDOM d WHERE d.DEPARTMENT_ID = 1 AND d.PERMISSION_FLAG = p.PERMISSION_FLAG);
+
+-- frmAMDepartment hangs each permission in its tree under the REMARK path ("a/b"); one without a REMARK is left out
+-- of the tree. The catalogue's groups, by the flag's prefix (the client's modules).
+UPDATE PERMISSION_LIST SET REMARK = CASE
+    WHEN PERMISSION_FLAG LIKE 'XT\_JCSJ\_%' THEN '系统维护/基础数据'
+    WHEN PERMISSION_FLAG LIKE 'XT\_%' THEN '系统维护'
+    WHEN PERMISSION_FLAG LIKE 'YW\_%' OR PERMISSION_FLAG LIKE 'CJ\_%' THEN '业务报修'
+    WHEN PERMISSION_FLAG LIKE 'JS\_%' THEN '维修结算'
+    WHEN PERMISSION_FLAG LIKE 'CW\_%' THEN '财务管理'
+    WHEN PERMISSION_FLAG LIKE 'HY\_%' THEN '会员管理'
+    WHEN PERMISSION_FLAG LIKE 'BB\_%' THEN '统计报表'
+    WHEN PERMISSION_FLAG LIKE 'GJ\_%' THEN '工具管理'
+    WHEN PERMISSION_FLAG LIKE 'JY\_%' THEN '道路救援'
+    WHEN PERMISSION_FLAG LIKE 'KF\_%' OR PERMISSION_FLAG LIKE 'PJNB\_%' THEN '库存管理'
+    WHEN PERMISSION_FLAG LIKE 'BX\_%' OR PERMISSION_FLAG LIKE 'SP\_%' OR PERMISSION_FLAG LIKE 'JCZ\_%' THEN '保险与二级维护'
+    ELSE '其他' END
+  WHERE IFNULL(REMARK, '') = '';

@@ -274,7 +274,7 @@ namespace GMIS_Client
         /// <summary>库存报警</summary>
         private void mnuStockAlarm_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmStockAlarm — comes with issue 12
+            ShowMdiChild(() => new Forms.ixnedor.frmStockAlarm());
         }
 
         /// <summary>库存盘点</summary>
@@ -328,13 +328,13 @@ namespace GMIS_Client
         /// <summary>系统设置</summary>
         private void mnuSystemCfg_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmSystemCfg — comes with issue 14
+            ShowMdiChild(() => new Forms.ixnedor.frmSystemCfg());
         }
 
         /// <summary>基础数据维护</summary>
         private void mnuBaseDataMaintain_Click(object sender, EventArgs e)
         {
-            // target: Forms.ixnedor.frmBaseDataMaintain — comes with issue 14
+            ShowMdiChild(() => new Forms.ixnedor.frmBaseDataMaintain());
         }
 
         /// <summary>部门与员工</summary>

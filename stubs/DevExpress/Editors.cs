@@ -229,7 +229,7 @@ namespace DevExpress.XtraEditors
             popupControl.Size = new Size(Math.Max(popupControl.Width, Math.Max(Width, min.Width)), Math.Max(popupControl.Height, min.Height));
             Properties.RaisePopup(this);
             var host = new ToolStripControlHost(popupControl) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = popupControl.Size };
-            dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
+            dropDown = new PopupDropDown { AutoClose = true, Padding = Padding.Empty };
             dropDown.Items.Add(host);
             dropDown.Closing += (s, e) =>
             {
@@ -242,6 +242,7 @@ namespace DevExpress.XtraEditors
             dropDown.Closed += (s, e) =>
             {
                 if (dropDown == dd) dropDown = null;
+                ((PopupDropDown)dd).ReleaseKeyboard();
                 Control pc = popupControl;
                 BeginInvokeSafe(() => { ReleasePopupControl(pc); dd.Dispose(); });
                 Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
@@ -262,6 +263,14 @@ namespace DevExpress.XtraEditors
         }
 
         void BeginInvokeSafe(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); else a(); }
+
+        // Mono's ToolStripDropDown.Close (unlike a dismiss by an outside click) leaves the closed drop-down holding
+        // the application's keyboard capture: later keys and clicks went to it, and once disposed the next click
+        // threw ObjectDisposedException. ToolStrip.OnItemClicked gives the capture up.
+        sealed class PopupDropDown : ToolStripDropDown
+        {
+            internal void ReleaseKeyboard() => OnItemClicked(new ToolStripItemClickedEventArgs(Items.Count > 0 ? Items[0] : null));
+        }
         protected virtual void ReleasePopupControl(Control popup) { if (popup != null && !popup.IsDisposed) popup.Dispose(); }
 
         public void ClosePopup() => ClosePopup(true);

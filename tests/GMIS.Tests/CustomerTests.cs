@@ -126,6 +126,7 @@ namespace GMIS.Tests
             Answering(() => Click(frm, "VEHICLE_Add_Load"));
             Field<TextBox>(frm, "textBox_CarNo").Text = plate;
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "look_chexing").EditValue = 1L;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit2").EditValue = 1L;
             Field<TextBox>(frm, "textBoxX1").Text = "13900000000";
             return Answering(() => Click(frm, "buttonX1_Click"));
         }
@@ -186,20 +187,22 @@ namespace GMIS.Tests
             Click(frm, "FrmYWBaoXiu_Load");
             Assert.Contains("请选择已登记的车辆, 或先登记新车辆！", Answering(() => Click(frm, "btnSave_Click")));
             frm._VehicleNumberPlate = plate;
+            Field<DataTable>(frm, "m_dtItems").Rows.Add("更换机油", DBNull.Value, 1.0, 30m);
             List<string> msgs = Answering(() => Click(frm, "btnSave_Click"));
             Assert.StartsWith("报修成功！", msgs[0]);
 
-            // the order parts issue lists (REPAIR_STATUS = 0) for this vehicle
-            DataTable inRepair = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", station).Tables[0];
-            DataRow order = inRepair.Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0];
-            Assert.Equal(0, Convert.ToInt32(order["REPAIR_STATUS"]));
+            DataSet inRepair = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", station);
+            DataRow order = inRepair.Tables[0].Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0];
+            Assert.Equal("更换机油", inRepair.Tables[1].Select("REPAIR_ID = " + order["REPAIR_ID"])[0]["REPORT_REPAIR_ITEM_NAME"]);
+            // parts issue lists the orders in repair (REPAIR_STATUS = 0), settlement the completed ones (from 1)
+            Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station).Select("REPAIR_STATUS = 0 AND REPAIR_ID = " + order["REPAIR_ID"]));
+            Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station, 1, null, null, 0, 0L).Select("REPAIR_ID = " + order["REPAIR_ID"]));
 
             var time = new GMIS_Client.Forms.HC.frmRepairRCTime(order, 0);
             Click(time, "frmRepairRCTime_Load");
             Field<DevExpress.XtraEditors.DateEdit>(time, "de_CompleteTime").EditValue = DateTime.Now;
             Assert.Contains("修改成功!", Answering(() => Click(time, "btn_Yes_Click")));
-            inRepair = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", station).Tables[0];
-            Assert.Equal(1, Convert.ToInt32(inRepair.Select("REPAIR_ID = " + order["REPAIR_ID"])[0]["REPAIR_STATUS"]));
+            Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station, 1, null, null, 0, 0L).Select("REPAIR_ID = " + order["REPAIR_ID"]));
         }
 
         [Fact]
@@ -250,9 +253,15 @@ namespace GMIS.Tests
             tdba.BeginTransaction();
             string name = Unique("导入单位");
             Assert.False((bool)Call(import, "CompanyExists", tdba, name));
-            long id = (long)Call(import, "ImportCompanyInfoAdd", tdba, name, "北京市", "地址", "100000", "010-1", "", 0.1, 0.1, 0.1, "", "修车客户 保险公司");
+            long id = 0;
+            bool billed = false;
+            Assert.Empty(Answering(() =>
+            {
+                id = (long)Call(import, "ImportCompanyInfoAdd", tdba, name, "北京市", "地址", "100000", "010-1", "", 0.1, 0.1, 0.1, "", "修车客户 保险公司");
+                billed = (bool)Call(import, "ImportFinancialBill", tdba, id, name, 100d, 300d);
+            }));
+            Assert.True(billed);
             Assert.True((bool)Call(import, "CompanyExists", tdba, name));
-            Assert.True((bool)Call(import, "ImportFinancialBill", tdba, id, name, 100d, 300d));
             tdba.CommitTransaction();
             DataSet stored = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("COMPANY_GetModel_Info", station, name);
             Assert.Equal(new[] { "1", "4" }, new[] { stored.Tables[1].Rows[0]["COMPANY_TYPE"].ToString(), stored.Tables[1].Rows[1]["COMPANY_TYPE"].ToString() });
@@ -263,6 +272,7 @@ namespace GMIS.Tests
             Click(compare, "btImportDb_Click");
             Assert.Equal("OLD", compare.HandleWay);
             Assert.Equal(id, compare.CompanyID);
+            compare.Dispose();
         }
     }
 }

@@ -142,5 +142,85 @@ namespace GMIS.Tests
             Assert.True(GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_DELETE", ready) > 0);
             Assert.Equal(1, GLOBAL.s_CurrentDBA.ExecuteQueryTable("SP_RESCUEREADY_GET", guid, "0").Rows.Count);
         }
+
+        [Fact]
+        public void Policy_TypedInInsurer_IsCreatedAsInsuranceCompany()
+        {
+            long station = Login();
+            var frm = new GMIS_Client.Forms.Alvivik.frmWritePolicy();
+            string name = Unique("新保险");
+            var lue = Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyCompanyList");
+            Call(frm, "luePolicyCompanyList_ProcessNewValue", lue, new DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs(name));
+            lue.EditValue = 0;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyOwnerList").EditValue = 1001L;
+            // the form fills COMPANY_ADD's text and number fields (settlement cycle too) with "保险公司"
+            TDBA tdba = GLOBAL.s_CurrentDBA.GetNewTransactionDBA();
+            frm.GetType().GetField("tdba", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, tdba);
+            tdba.BeginTransaction();
+            Assert.True((bool)Call(frm, "SaveBaoxiangongsi"));
+            tdba.CommitTransaction();
+            DataTable insurers = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetListBaoxiangongsi", station);
+            Assert.Single(insurers.Select("COMPANY_NAME = '" + name + "'"));
+        }
+
+        [Fact]
+        public void Certificate_IsIssuedWithItsReworkRows_AndReopens()
+        {
+            long station = Login();
+            long vehicleId = AddVehicle(station, Unique("苏D"));
+            var frm = new GMIS_Client.Forms.ixnedor.Certification();
+            Call(frm, "StartSTATE");
+            Assert.Contains("托修方不能为空！", Answering(() => Call(frm, "toolStripButton_add_Click", frm, EventArgs.Empty)));
+
+            var unit = Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "look_unit");
+            unit.EditValue = ((DataTable)unit.Properties.DataSource).Rows[0]["COMPANY_ID"];
+            Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "look_NUMBER_PLATE").EditValue = vehicleId;
+            foreach (string box in new[] { "textBoxX7", "textBoxX6", "textBoxX5", "textBoxX1" })
+                Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, box).Text = box == "textBoxX5" ? "52000" : Unique("W");
+            DataTable rework = Field<DataTable>(frm, "DT2");
+            DataRow r = rework.NewRow();
+            r["REPAIR_COUNT"] = 1; r["REPAIR_PROJECT"] = "返修刹车"; r["REPAIR_DATE"] = DateTime.Today; r["LINKMAN_NAME"] = "张三"; r["USER_NAME"] = "admin";
+            rework.Rows.Add(r);
+            string no = Field<DevComponents.DotNetBar.LabelX>(frm, "labelX45").Text;
+            Assert.Contains("登记成功！", Answering(() => Call(frm, "toolStripButton_add_Click", frm, EventArgs.Empty)));
+            Assert.Equal(1, Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteScalar("PETS_CERTIFICATION_EXIT", no)));
+
+            object id = GLOBAL.s_CurrentDBA.ExecuteScalar("SELECT MAX(PETS_ID) FROM PETS_CERTIFICATION", CommandType.Text);
+            var edit = new GMIS_Client.Forms.ixnedor.Certification { Sate = "2", CorpNO = id.ToString() };
+            Call(edit, "StartSTATE");
+            Assert.Equal(no, Field<DevComponents.DotNetBar.LabelX>(edit, "labelX45").Text);
+            Assert.Equal("52000", Field<DevComponents.DotNetBar.Controls.TextBoxX>(edit, "textBoxX5").Text);
+            Assert.Equal("返修刹车", Field<DataTable>(edit, "DT2").Rows[0]["REPAIR_PROJECT"]);
+        }
+
+        [Fact]
+        public void TwoLevelMaintenance_VehicleAddedThenMaintainedAndFormsPrinted()
+        {
+            long station = Login();
+            var add = new GMIS_Client.Forms.almevio.TWO_MAINTENANCE.JBXX_ADD { Sate = "1" };
+            string plate = Unique("苏F");
+            Assert.Contains("车牌号不能为空！", Answering(() => Call(add, "toolStripButton_add_Click", add, EventArgs.Empty)));
+            string[,] texts = { { "textBoxX3", plate }, { "textBoxX10", "运输公司" }, { "textBoxX4", "EQ1090" }, { "textBoxX7", "9000" },
+                { "textBoxX8", "4000" }, { "textBoxX9", "5000" }, { "textBoxX5", "李四" }, { "textBoxX6", "13900000000" } };
+            for (int i = 0; i < texts.GetLength(0); i++)
+                Field<DevComponents.DotNetBar.Controls.TextBoxX>(add, texts[i, 0]).Text = texts[i, 1];
+            Field<DevExpress.XtraEditors.DateEdit>(add, "conDate_REPAIR_TIME").DateTime = DateTime.Today.AddDays(10);
+            Assert.Contains("保存成功！", Answering(() => Call(add, "toolStripButton_add_Click", add, EventArgs.Empty)));
+            DataRow basic = GLOBAL.s_CurrentDBA.ExecuteQueryTable("TWO_BASIC_GISLIST", plate, "预定来厂日期", "", "").Rows[0];
+
+            var m = new GMIS_Client.Forms.almevio.TWO_MAINTENANCE.MAINTENANCE_IN { Sate = "3", CorpNO = basic["BASIC_ID"].ToString() };
+            Assert.Contains("请输入检验员!", Answering(() => Call(m, "Save")));
+            Field<TextBox>(m, "txtChecker").Text = "王检";
+            Assert.Contains("保存成功！", Answering(() => Call(m, "Save")));
+            string op = Field<long>(m, "m_OperationId").ToString();
+            Assert.Equal(plate, GLOBAL.s_CurrentDBA.ExecuteQueryTable("TWO_HEGEZHENG_QUERY", op).Rows[0]["VEHICLE_NUMBER_PLATE"]);
+            var two = new GMIS_Client.Reports.TWO.TWO_SANLIANDAN_TWO();
+            two.SetParameter(op);
+            two.CreateDocument();
+            var three = new GMIS_Client.Reports.TWO.TWO_SANLIANDAN_THREE();
+            three.SetParameter(op);
+            three.CreateDocument();
+            Assert.True(two.PrintingSystem.Pages.Count >= 1 && three.PrintingSystem.Pages.Count >= 1);
+        }
     }
 }

@@ -220,13 +220,24 @@ namespace GMIS.Tests
             long part = NewPart();
             string no;
             StockIn(part, 10, 3m, out no);
-            DataTable lines = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetStockListForCheck", 1L, 1L);
-            DataTable counted = lines.Clone();
-            foreach (DataRow r in lines.Select("ACCESSORY_ENTITY_NAME_NO = '" + Scalar("SELECT ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_ENTITY_NAME WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part) + "'"))
-                counted.ImportRow(r);
-            Assert.Equal(1, counted.Rows.Count);
-            counted.Rows[0]["STOCK_COUNT_ENTITY_AMOUNT"] = 8f;     // two found missing
+            string code = (string)Scalar("SELECT ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_ENTITY_NAME WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part);
 
+            // count storage 1 (all parts in stock) and find two missing
+            var check = new frmStockCheck();
+            Answering(() => Click(check, "frmStockCheck_Load"));
+            Field<LookUpEdit>(check, "lueStorageList").EditValue = 1L;
+            Answering(() => Field<DevComponents.DotNetBar.Controls.ComboBoxEx>(check, "cbCheckStyleList").SelectedIndex = 0);
+            Answering(() => Click(check, "lueStorageList_EditValueChanged"));
+            DataTable lines = Field<DataTable>(check, "m_dtDetail");
+            DataRow mine = lines.Select("ACCESSORY_ENTITY_NAME_NO = '" + code + "'")[0];
+            Assert.Equal(10f, (float)mine["STOCK_COUNT_AMOUNT"]);
+            mine["STOCK_COUNT_ENTITY_AMOUNT"] = 8f;
+            Assert.Contains("盘点单添加成功！", Answering(() => Click(check, "cmdSave_Click")));
+            Assert.Equal(8d, Convert.ToDouble(Scalar("SELECT d.STOCK_COUNT_ENTITY_AMOUNT FROM STOCK_COUNT_DETAIL d JOIN ACCESSORY_STOCK s ON s.STOCK_ID = d.STOCK_ID WHERE s.ACCESSORY_ENTITY_NAME_ID = @p0", part)));
+
+            // the difference goes to a profit-and-loss report, as the count's export does
+            DataTable counted = lines.Clone();
+            counted.ImportRow(mine);
             var pl = new frmStockProfitLoss();
             Answering(() => Click(pl, "frmStockProfitLoss_Load"));
             pl.ImportItemToDetail(1L, counted);
@@ -234,6 +245,7 @@ namespace GMIS.Tests
             Assert.Equal(-2f, (float)detail.Rows[detail.Rows.Count - 1]["PL_DETAIL_AMOUNT"]);
             Answering(() => Click(pl, "cmdSave_Click"));
             pl.Dispose();
+            check.Dispose();
 
             Assert.Equal(8d, Stock(part));
         }

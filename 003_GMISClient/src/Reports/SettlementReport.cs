@@ -138,7 +138,7 @@ namespace GMIS_Client.Reports
             Label(footer, string.Format("管理费:{0:F2}", HeadMoney("RSBDI_A_MAN_MONEY")), 2 * q, 6, q);
             Label(footer, string.Format("外协费:{0:F2}", HeadMoney("RSBDI_HELP_MONEY")), 3 * q, 6, q);
             Label(footer, string.Format("总金额:{0:F2}", HeadMoney("TOTAL_MONEY")), 0, 28, q);
-            Label(footer, "优惠:" + Head("TOTAL_PREFERENCE"), q, 28, q);
+            Label(footer, Head("TOTAL_PREFERENCE"), q, 28, q);
             Label(footer, string.Format("应收合计:{0:F2}", HeadMoney("TOTAL_RECEIVABLE_MONEY")), 2 * q, 28, 2 * q, 22, 10f, true);
             Label(footer, "备注:" + Head("RSBDI_REMARK"), 0, 50, w);
             Label(footer, "结算员:" + Head("USER_NAME") + "    付款方式:" + Head("PAY_STYLE_NAME") + "    客户签字:", 0, 72, w);

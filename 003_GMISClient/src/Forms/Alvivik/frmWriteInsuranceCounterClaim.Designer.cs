@@ -236,9 +236,9 @@ namespace GMIS_Client.Forms.Alvivik
             this.textBoxX2.Multiline = true;
             this.textBoxX3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textBoxX3.Multiline = true;
-            this.radioButton1.Location = new System.Drawing.Point(1000, 70);
+            this.radioButton1.Location = new System.Drawing.Point(350, 70);
             this.radioButton1.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(1050, 70);
+            this.radioButton2.Location = new System.Drawing.Point(410, 70);
             this.radioButton2.AutoSize = true;
             this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView1.OptionsView.ShowGroupPanel = false;
@@ -572,8 +572,9 @@ namespace GMIS_Client.Forms.Alvivik
             this.groupPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.groupPanel2.Height = 60;
             this.groupPanel3.Dock = System.Windows.Forms.DockStyle.Left;
-            this.groupPanel3.Width = 330;
-            this.groupPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupPanel3.Width = 300;
+            this.groupPanel4.Dock = System.Windows.Forms.DockStyle.Left;
+            this.groupPanel4.Width = 300;
             this.groupPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblBuyPlanBill.Text = "索赔单号";
             this.lblBuyPlanBill.Location = new System.Drawing.Point(8, 10);

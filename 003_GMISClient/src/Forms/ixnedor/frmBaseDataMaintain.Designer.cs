@@ -320,7 +320,7 @@ namespace GMIS_Client.Forms.ixnedor
             // 
             this.bdsContentSource.AllowNew = true;
             this.bdsContentSource.Filter = "F1 like \'%abc%\' or F2 like \'%cde%\'";
-            this.bdsContentSource.Sort = "F1,F2";
+            // (Mono) this.bdsContentSource.Sort = "F1,F2"; left out: Mono's BindingSource throws on Sort before it has a sortable list; the code sets Sort = "" before each table it binds.
             // 
             // Work_Category_View
             // 
@@ -518,7 +518,7 @@ namespace GMIS_Client.Forms.ixnedor
             // 
             // bsVehicleModel
             // 
-            this.bsVehicleModel.Sort = "IS_DEFAULT";
+            // (Mono) this.bsVehicleModel.Sort = "IS_DEFAULT"; left out: Mono's BindingSource throws on Sort before it has a sortable list; the vehicle models keep the order the query returns.
             // 
             // gridView3
             // 

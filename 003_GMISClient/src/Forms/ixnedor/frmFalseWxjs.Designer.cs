@@ -26,12 +26,6 @@ namespace GMIS_Client.Forms.ixnedor
                 c.OptionsColumn.AllowEdit = false;
                 c.OptionsColumn.ReadOnly = true;
             }
-            // the grid follows its binding source when the code gives the source its table
-            void Follow(DevExpress.XtraGrid.GridControl grid, System.Windows.Forms.BindingSource bs)
-            {
-                grid.DataSource = bs;
-                bs.DataSourceChanged += (s, e) => grid.DataSource = bs;
-            }
             void Money(GridColumn c)
             {
                 c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -211,7 +205,7 @@ namespace GMIS_Client.Forms.ixnedor
             // ---------------------------------------------------------------- panTop: order and bill header
             this.panTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panTop.Name = "panTop";
-            this.panTop.Size = new System.Drawing.Size(1000, 96);
+            this.panTop.Size = new System.Drawing.Size(1000, 122);
             this.panTop.Text = "";
             this.panTop.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.lblTitle, this.labelX2, this.lueRepairNoList, this.lblCompany, this.lblVechiclePlate,
@@ -279,11 +273,11 @@ namespace GMIS_Client.Forms.ixnedor
             this.deJsDate.Visible = false;
             this.lblMember.Name = "lblMember";
             this.lblMember.Text = "会员卡";
-            this.lblMember.Location = new System.Drawing.Point(306, 38);
-            this.lblMember.Size = new System.Drawing.Size(50, 22);
+            this.lblMember.Location = new System.Drawing.Point(8, 66);
+            this.lblMember.Size = new System.Drawing.Size(60, 22);
             this.lueMembers.Name = "lueMembers";
-            this.lueMembers.Location = new System.Drawing.Point(358, 38);
-            this.lueMembers.Size = new System.Drawing.Size(180, 22);
+            this.lueMembers.Location = new System.Drawing.Point(70, 66);
+            this.lueMembers.Size = new System.Drawing.Size(230, 22);
             this.lueMembers.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                 new DevExpress.XtraEditors.Controls.EditorButton("0", DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
                 new DevExpress.XtraEditors.Controls.EditorButton("1", DevExpress.XtraEditors.Controls.ButtonPredefines.Delete),
@@ -302,10 +296,10 @@ namespace GMIS_Client.Forms.ixnedor
             this.lueMembers.EditValueChanged += new System.EventHandler(this.lueMembers_EditValueChanged);
             this.labelX9.Name = "labelX9";
             this.labelX9.Text = "结算备注";
-            this.labelX9.Location = new System.Drawing.Point(8, 66);
+            this.labelX9.Location = new System.Drawing.Point(8, 92);
             this.labelX9.Size = new System.Drawing.Size(60, 22);
             this.txtRemark.Name = "txtRemark";
-            this.txtRemark.Location = new System.Drawing.Point(70, 66);
+            this.txtRemark.Location = new System.Drawing.Point(70, 92);
             this.txtRemark.Size = new System.Drawing.Size(640, 22);
 
             // ---------------------------------------------------------------- gmisPanel1: audit remark
@@ -349,7 +343,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             this.gcJsDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcJsDetail.Name = "gcJsDetail";
-            Follow(this.gcJsDetail, this.bsJsmx);
+            this.gcJsDetail.DataSource = this.bsJsmx;
             this.gcJsDetail.MainView = this.gvJsDetail;
             this.gcJsDetail.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
                 this.lueCompanyList, this.cbClyf, this.cbClglf, this.cbGsyf });
@@ -419,7 +413,7 @@ namespace GMIS_Client.Forms.ixnedor
             this.gcRepairItems.Dock = System.Windows.Forms.DockStyle.Top;
             this.gcRepairItems.Name = "gcRepairItems";
             this.gcRepairItems.Size = new System.Drawing.Size(800, 120);
-            Follow(this.gcRepairItems, this.bsRepairItem);
+            this.gcRepairItems.DataSource = this.bsRepairItem;
             this.gcRepairItems.MainView = this.gvRepairItems;
             this.gcRepairItems.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
                 this.repositoryItemGridLookUpEdit_weixiuxiangmumingcheng, this.GridLookUpEdit_WeiXiuLeiBie,
@@ -531,7 +525,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             this.grdUsedAccessory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdUsedAccessory.Name = "grdUsedAccessory";
-            Follow(this.grdUsedAccessory, this.bsUsedAccessory);
+            this.grdUsedAccessory.DataSource = this.bsUsedAccessory;
             this.grdUsedAccessory.MainView = this.gvUsedAccessory;
             this.grdUsedAccessory.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
                 this.lueAllAccessoryName, this.lueAllUsedAccessoryName, this.cbHistoricalSellPrice, this.lueUsedTypeList, this.delButton });

@@ -27,12 +27,6 @@ namespace GMIS_Client.Forms.ixnedor
                 c.OptionsColumn.AllowEdit = false;
                 c.OptionsColumn.ReadOnly = true;
             }
-            // the grid follows its binding source when the code gives the source its table
-            void Follow(DevExpress.XtraGrid.GridControl grid, System.Windows.Forms.BindingSource bs)
-            {
-                grid.DataSource = bs;
-                bs.DataSourceChanged += (s, e) => grid.DataSource = bs;
-            }
             void Money(GridColumn c)
             {
                 c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -418,7 +412,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             this.gcJsDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcJsDetail.Name = "gcJsDetail";
-            Follow(this.gcJsDetail, this.bsJsmx);
+            this.gcJsDetail.DataSource = this.bsJsmx;
             this.gcJsDetail.MainView = this.gvJsDetail;
             this.gcJsDetail.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
                 this.lueCompanyList, this.cbClyf, this.cbClglf, this.cbGsyf });
@@ -491,7 +485,7 @@ namespace GMIS_Client.Forms.ixnedor
             this.gcRepairItems.Dock = System.Windows.Forms.DockStyle.Top;
             this.gcRepairItems.Name = "gcRepairItems";
             this.gcRepairItems.Size = new System.Drawing.Size(800, 120);
-            Follow(this.gcRepairItems, this.bsRepairItem);
+            this.gcRepairItems.DataSource = this.bsRepairItem;
             this.gcRepairItems.MainView = this.gvRepairItems;
             this.gcRepairItems.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
                 this.repositoryItemGridLookUpEdit_weixiuxiangmumingcheng, this.GridLookUpEdit_WeiXiuLeiBie,
@@ -603,7 +597,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             this.grdUsedAccessory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdUsedAccessory.Name = "grdUsedAccessory";
-            Follow(this.grdUsedAccessory, this.bsUsedAccessory);
+            this.grdUsedAccessory.DataSource = this.bsUsedAccessory;
             this.grdUsedAccessory.MainView = this.gvUsedAccessory;
             this.grdUsedAccessory.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
                 this.gluAccessoryList, this.cbHistoricalSellPrice, this.lueUsedTypeList, this.delButton });
