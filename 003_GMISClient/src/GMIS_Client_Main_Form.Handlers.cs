@@ -424,7 +424,7 @@ namespace GMIS_Client
         /// <summary>添加材料工时统计</summary>
         private void mnuFakeDatum_Click(object sender, EventArgs e)
         {
-            // target: Forms.almevio.Query.Fake_Datum — issue 17; in the build once frmWxjs (issue 10) is (build/statistics.props)
+            ShowMdiChild(() => new Forms.almevio.Query.Fake_Datum());
         }
 
         /// <summary>车型等级</summary>

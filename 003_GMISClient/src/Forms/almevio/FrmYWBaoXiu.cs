@@ -313,6 +313,9 @@ namespace GMIS_Client.Forms.almevio
             Unit_information.VEHICLE_Add frm = new Unit_information.VEHICLE_Add();
             frm.Sate = "1";
             frm.CorpNO = m_OwnerCompanyId > 0 ? m_OwnerCompanyId.ToString() : "";
+            // The form grows and shrinks to its docked panels; Mono's layout sizes that to one pixel wide, so it keeps
+            // its designed size here.
+            frm.AutoSize = false;
             frm.ShowDialog(this);
             string plate = cbPlate.Text;
             LoadVehicles();
