@@ -699,3 +699,7 @@ UPDATE PERMISSION_LIST SET REMARK = CASE
     WHEN PERMISSION_FLAG LIKE 'BX\_%' OR PERMISSION_FLAG LIKE 'SP\_%' OR PERMISSION_FLAG LIKE 'JCZ\_%' THEN '保险与二级维护'
     ELSE '其他' END
   WHERE IFNULL(REMARK, '') = '';
+
+-- frmBaseDataMaintain numbers a new customer source one above the largest STR_VALUE of the list (Convert.ToByte
+-- of every row's STR_VALUE): the seeded source needs its number.
+UPDATE COMMON_INPUT_DATA SET STR_VALUE = STR_ID WHERE STR_TYPE = '客户来源' AND STR_VALUE IS NULL;

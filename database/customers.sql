@@ -52,6 +52,10 @@ INSERT INTO COMMON_INPUT_DATA (STR_TYPE, STR_NAME, STR_VALUE) VALUES
   ('单位类别', '修车客户', '1'), ('单位类别', '配件供应商', '2'), ('单位类别', '配件购买客户', '3'), ('单位类别', '保险公司', '4'),
   ('单位类别', '车辆生产厂', '5'), ('结算条件', '现结', '现结'), ('结算条件', '月结', '月结'), ('诚信度', '未知', '未知'), ('诚信度', '良好', '良好');
 UPDATE COMMON_INPUT_DATA SET STR_VALUE = STR_ID WHERE STR_TYPE = '重要程度' AND STR_VALUE IS NULL;
+-- Every company has its default contact (COMPANY_ADD makes one); the seeded 未知单位 gets its own.
+INSERT INTO LINKMAN (LINKMAN_NAME, LINKMAN_SEX, REPAIR_STATION_ID) VALUES ('未知单位', 1, 1);
+UPDATE COMPANY SET LINKMAN_ID = LAST_INSERT_ID() WHERE COMPANY_ID = 2;
+INSERT INTO COMPANY_LINKMAN_RELATIONSHIP (COMPANY_ID, LINKMAN_ID) SELECT 2, LINKMAN_ID FROM COMPANY WHERE COMPANY_ID = 2;
 
 DELIMITER ;;
 
@@ -134,7 +138,8 @@ BEGIN
   ORDER BY EXISTS (SELECT 1 FROM COMPANY_TYPE_LIST t WHERE t.COMPANY_ID = c.COMPANY_ID AND t.COMPANY_TYPE = p_TYPE) DESC, c.COMPANY_ID LIMIT 1;
 END;;
 
--- Companies of the station having one of the given types (none given: all), with their default contact,
+-- Companies of the station having one of the given types (in COMPANY_TYPE_LIST or COMPANY.COMPANY_TYPE; none given: all),
+-- with their default contact,
 -- vehicle count, number of repair orders and money settled.
 DROP PROCEDURE IF EXISTS COMPANY_GetList;;
 CREATE PROCEDURE COMPANY_GetList(IN p_STATION BIGINT, IN p_TYPE1 INT, IN p_TYPE2 INT, IN p_TYPE3 INT, IN p_TYPE4 INT)
@@ -146,8 +151,8 @@ BEGIN
     (SELECT COALESCE(SUM(r.RECEIVABLE_MONEY), 0) FROM RECEIVABLES_AND_PAYABLE_BILL r WHERE r.COMPANY_ID = c.COMPANY_ID) AS WeiXiu_Order
   FROM COMPANY c LEFT JOIN LINKMAN l ON l.LINKMAN_ID = c.LINKMAN_ID
   WHERE c.REPAIR_STATION_ID = p_STATION
-    AND (COALESCE(p_TYPE1, p_TYPE2, p_TYPE3, p_TYPE4) IS NULL OR EXISTS (SELECT 1 FROM COMPANY_TYPE_LIST t WHERE t.COMPANY_ID = c.COMPANY_ID
-      AND t.COMPANY_TYPE IN (p_TYPE1, p_TYPE2, p_TYPE3, p_TYPE4)))
+    AND (COALESCE(p_TYPE1, p_TYPE2, p_TYPE3, p_TYPE4) IS NULL OR c.COMPANY_TYPE IN (p_TYPE1, p_TYPE2, p_TYPE3, p_TYPE4)
+      OR EXISTS (SELECT 1 FROM COMPANY_TYPE_LIST t WHERE t.COMPANY_ID = c.COMPANY_ID AND t.COMPANY_TYPE IN (p_TYPE1, p_TYPE2, p_TYPE3, p_TYPE4)))
   ORDER BY c.COMPANY_ID;
 END;;
 
@@ -239,9 +244,10 @@ BEGIN
   WHERE l.LINKMAN_ID = p_LINKMAN_ID;
 END;;
 
--- The member form writes the card holder onto the company's default contact.
+-- The member form writes the card holder onto the company's default contact. The id comes as text ('' when the
+-- company has none, which SQL Server reads as 0: nothing is updated).
 DROP PROCEDURE IF EXISTS LINKMAN_Update1;;
-CREATE PROCEDURE LINKMAN_Update1(IN p_LINKMAN_ID BIGINT, IN p_NAME VARCHAR(100), IN p_ID_NUMBER VARCHAR(100), IN p_PHONE VARCHAR(100))
+CREATE PROCEDURE LINKMAN_Update1(IN p_LINKMAN_ID VARCHAR(30), IN p_NAME VARCHAR(100), IN p_ID_NUMBER VARCHAR(100), IN p_PHONE VARCHAR(100))
 BEGIN
   UPDATE LINKMAN l SET l.LINKMAN_NAME = p_NAME, l.USER_ID_NUMBER = p_ID_NUMBER, l.LINKMAN_PHONE = p_PHONE WHERE l.LINKMAN_ID = p_LINKMAN_ID;
 END;;

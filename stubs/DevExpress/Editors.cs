@@ -248,6 +248,7 @@ namespace DevExpress.XtraEditors
                 Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
             };
             dropDown.Show(this, new Point(0, Height));
+            ((PopupDropDown)dropDown).ReleaseKeyboard();
             OnPopupShown();
         }
         protected virtual void OnPopupShown() { }

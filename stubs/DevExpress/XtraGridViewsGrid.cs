@@ -227,7 +227,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             BindTarget(out object source, out string member);
             PropertyDescriptorCollection props = ListManager(source, member, grid.BindingContext)?.GetItemProperties();
             grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
-            grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            // Mono refuses Fill while a column is frozen: fixed columns keep their widths.
+            bool anyFixed = Columns.Cast<GridColumn>().Any(c => c.Fixed == FixedStyle.Left);
+            grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth && !anyFixed ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             foreach (GridColumn c in Columns)
             {
                 DataGridViewColumn dc = DgvColumn(c);

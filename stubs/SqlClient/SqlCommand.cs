@@ -53,6 +53,10 @@ namespace System.Data.SqlClient
             {
                 object o = cmd.ExecuteScalar();
                 CopyBack(cmd);
+                // SQL Server's COUNT is an int, MariaDB's a BIGINT: the code unboxes a text query's count with (int).
+                if (o is long n && CommandType == CommandType.Text && n <= int.MaxValue
+                    && Text.RegularExpressions.Regex.IsMatch(CommandText, @"^\s*SELECT\s+COUNT\s*\(", Text.RegularExpressions.RegexOptions.IgnoreCase))
+                    o = (int)n;
                 return o;
             }
             catch (MySqlException ex) { throw new SqlException(ex); }

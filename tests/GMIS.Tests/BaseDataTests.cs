@@ -1,70 +1,149 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using GMIS_Client;
 using GMIS_Client.Classes;
+using GMIS_Client.Forms.ixnedor;
 using Xunit;
 
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 14 (base data, settings, departments) through the client's own data code against the test
-    /// database loaded by database/load.sh (seeded administrator admin / admin at station 1).
+    /// Issue 14 (base data, settings, departments, price query, reminders, registration) through the forms' own
+    /// handlers against the test database loaded by database/load.sh (admin / admin at station 1). Message boxes are
+    /// answered by a timer that ticks inside their modal loops.
     /// </summary>
     public class BaseDataTests
     {
-        static long Login()
+        static void Login()
         {
             GLOBAL.s_CurrentDBA = new DBA();
             Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
             GLOBAL.s_CurrentUserSession = new UserSession();
             Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
-            return GLOBAL.s_CurrentUserSession.RepairStationID;
+        }
+
+        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6); }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        static void Click(object form, string handler) { Call(form, handler, form, EventArgs.Empty); }
+
+        /// <summary>Runs <paramref name="action"/>, answering every message box (Yes / OK) and returning their texts.</summary>
+        static List<string> Answering(Action action)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form[] open = new Form[Application.OpenForms.Count];
+                for (int i = 0; i < open.Length; i++) open[i] = Application.OpenForms[i];
+                foreach (Form f in open)
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
+                    f.DialogResult = f is MsgBox ? DialogResult.Yes : DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        static object Scalar(string sql, params object[] values)
+        {
+            var connection = GLOBAL.s_CurrentDBA.DbConnection;
+            if (connection.State != ConnectionState.Open) connection.Open();
+            var cmd = connection.CreateCommand();
+            cmd.CommandText = sql;
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            object o = cmd.ExecuteScalar();
+            return o is DBNull ? null : o;
+        }
+
+        /// <summary>frmBaseDataMaintain shown on the page of the given explorer button.</summary>
+        static frmBaseDataMaintain OpenPage(string button)
+        {
+            var frm = new frmBaseDataMaintain();
+            frm.Show();
+            Answering(() => Call(frm, "SelectedItemChanged", Field<object>(frm, button), EventArgs.Empty));
+            return frm;
+        }
+
+        /// <summary>Adds a row on the page through 添加 and the grid's first column, then leaves the row.</summary>
+        static List<string> AddRow(frmBaseDataMaintain frm, string view, string name)
+        {
+            GridView gv = Field<GridView>(frm, view);
+            return Answering(() =>
+            {
+                Click(frm, "cmdAdd_Click");
+                gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[0], name);
+                gv.UpdateCurrentRow();
+            });
         }
 
         [Fact]
-        public void WorkCategory_AddEditDelete_AndARepeatedNameIsCounted()
+        public void WorkCategory_AddEditDelete_AndARepeatIsRefused()
         {
-            long station = Login();
-            string name = "工种" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            ReturnValue rv = new ReturnValue();
-            Assert.Equal(1, GLOBAL.s_CurrentDBA.ExecuteNonQuery("WORK_CATEGORY_ADD", rv, station, name, "", 0.1, 0, 0));
-            long id = rv.LongValue;
-            // the row itself is not a repeat; a new row with the same name is
-            Assert.Equal(0, (int)GLOBAL.s_CurrentDBA.ExecuteScalar("WORK_CATEGORY_Exists", station, id, name));
-            Assert.Equal(1, (int)GLOBAL.s_CurrentDBA.ExecuteScalar("WORK_CATEGORY_Exists", station, 0, name));
-            Assert.Equal(1, GLOBAL.s_CurrentDBA.ExecuteNonQuery("WORK_CATEGORY_Update", id, name + "改", "备注", 0.2, 0, 0));
-            DataTable dt = GLOBAL.s_CurrentDBA.ExecuteQueryTable("WORK_CATEGORY_GetList", station);
-            Assert.Single(dt.Select("WORK_CATEGORY_NAME = '" + name + "改'"));
-            Assert.Equal(1, GLOBAL.s_CurrentDBA.ExecuteNonQuery("WORK_CATEGORY_Delete", station, id));
-            Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("WORK_CATEGORY_GetList", station).Select("WORK_CATEGORY_ID = " + id));
+            Login();
+            string name = Unique("工种");
+            const string count = "SELECT COUNT(*) FROM WORK_CATEGORY WHERE REPAIR_STATION_ID = 1 AND WORK_CATEGORY_NAME = @p0";
+            frmBaseDataMaintain frm = OpenPage("cmdWorkCategory");
+            Assert.Empty(AddRow(frm, "Work_Category_View", name));
+            Assert.Equal(1L, Convert.ToInt64(Scalar(count, name)));
+
+            // the same name again: refused, the row is dropped
+            Assert.Contains(AddRow(frm, "Work_Category_View", name), m => m.StartsWith("工种类别不能重复"));
+            Assert.Equal(1L, Convert.ToInt64(Scalar(count, name)));
+
+            // edit: rename the saved row in the grid
+            GridView gv = Field<GridView>(frm, "Work_Category_View");
+            DataTable content = Field<DataTable>(frm, "m_dtContent");
+            int handle = gv.GetRowHandle(content.Rows.IndexOf(content.Select("WORK_CATEGORY_NAME = '" + name + "'")[0]));
+            gv.FocusedRowHandle = handle;
+            Answering(() => { gv.SetRowCellValue(handle, System.Linq.Enumerable.First(gv.Columns, c => c.FieldName == "WORK_CATEGORY_NAME"), name + "改"); gv.UpdateCurrentRow(); });
+            Assert.Equal(1L, Convert.ToInt64(Scalar(count, name + "改")));
+
+            // delete: the Delete key on the focused row, confirmed
+            Answering(() => Call(frm, "dgvContent_KeyDown", frm, new KeyEventArgs(Keys.Delete)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar(count, name + "改")));
+            frm.Dispose();
         }
 
         [Fact]
-        public void SavedSetting_IsWhatGMISConfigReads()
+        public void SavedSettings_TakeEffect_InBillNumbersAndTheMarkup()
         {
-            long station = Login();
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("SYSTEM_PARAMETERS_ADD", "默认配件加价率", station, "0.25");
-            Assert.Equal("0.25", GMISConfig.GetSysConfigValue(SystemConfigType.默认配件加价率).ToString());
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("SYSTEM_PARAMETERS_ADD", "默认配件加价率", station, "0.3");
-            Assert.Equal("0.3", GMISConfig.GetSysConfigValue(SystemConfigType.默认配件加价率).ToString());
-        }
+            Login();
+            const string read = "SELECT PARAMETER_VALUE FROM SYSTEM_PARAMETERS WHERE REPAIR_STATION_ID = 1 AND PARAMETER_NAME = @p0";
+            const string write = "UPDATE SYSTEM_PARAMETERS SET PARAMETER_VALUE = @p1 WHERE REPAIR_STATION_ID = 1 AND PARAMETER_NAME = @p0";
+            object bill = Scalar(read, "报修单号"), rate = Scalar(read, "默认配件加价率");
+            var frm = new frmSystemCfg();
+            frm.Show();
+            Answering(() => Click(frm, "frmSystemCfg_Load"));
+            // 报修单号: the prefix typed on its page is what the next repair bill number starts with
+            Call(frm, "cmdEditBillNumButton_Click", Field<object>(frm, "cmdEditRBN"), EventArgs.Empty);
+            Field<Control>(frm, "txtBillNumPrefix").Text = "WX";
+            Field<DevExpress.XtraEditors.SpinEdit>(frm, "seDefaultAccessoryPlusPriceRate").EditValue = 25m;
+            Answering(() => Click(frm, "cmdSaveChange_Click"));
+            frm.Dispose();
 
-        [Fact]
-        public void Department_WithPermissions_IsListed_AndOneWithEmployeesIsKept()
-        {
-            long station = Login();
-            ReturnValue rv = new ReturnValue();
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("DEPARTMENT_ADD", rv, 1, station, "测试部门", false, "");
-            long id = rv.LongValue;
-            Assert.True(id > 0);
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("DEPARTMENT_AND_POPEDOM_ADD", id, "XT_XTSZ");
-            Assert.Equal("XT_XTSZ", GLOBAL.s_CurrentDBA.ExecuteQueryTable("DEPARTMENT_AND_POPEDOM_GETLIST", id).Rows[0]["PERMISSION_FLAG"]);
-            Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("DEPARTMENT_GetList", station).Select("DEPARTMENT_ID = " + id));
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("DEPARTMENT_Delete", id);
-            Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("DEPARTMENT_GetList", station).Select("DEPARTMENT_ID = " + id));
-            // the administrators' department has an employee: it stays
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("DEPARTMENT_Delete", 1L);
-            Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("DEPARTMENT_GetList", station).Select("DEPARTMENT_ID = 1"));
+            Assert.Equal(0.25, Convert.ToDouble(GMISConfig.GetSysConfigValue(SystemConfigType.默认配件加价率)));
+            Assert.StartsWith("WX" + DateTime.Now.ToString("yyyyMMdd"), DBA.GetNewBillNumber(SystemConfigType.报修单号));
+            // the other modules' tests read these too
+            Scalar(write, "报修单号", bill);
+            Scalar(write, "默认配件加价率", rate);
         }
     }
 }

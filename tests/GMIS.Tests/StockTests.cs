@@ -214,6 +214,27 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void StockInImportsTheBuyPlanSummedPerPart()
+        {
+            Login();
+            long part = NewPart();
+            ReturnValue plan = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_BUY_PLAN_BILL_ADD", plan, 1L, GLOBAL.s_CurrentUserSession.UserID, GLOBAL.s_CurrentUserSession.UserID,
+                Unique("JH"), DateTime.Now, "");
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_BUY_PLAN_DETAIL_ADD", new ReturnValue(), part, plan.LongValue, 2f, 5m, "");
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_BUY_PLAN_DETAIL_ADD", new ReturnValue(), part, plan.LongValue, 3f, 5m, "");
+
+            var frm = new frmAccessoryStockIn();
+            Answering(() => Click(frm, "frmAccessoryStockIn_Load"));
+            Answering(() => Click(frm, "cmdImportDetail_Click"));     // the plan query dialog answers OK
+            DataRow[] imported = Field<DataTable>(frm, "m_dtBuyDetail").Select("ACCESSORY_ENTITY_NAME_ID = " + part);
+            frm.Dispose();
+
+            Assert.Single(imported);
+            Assert.Equal(5f, (float)imported[0]["STORED_ACCESSORY_AMOUNT"]);
+        }
+
+        [Fact]
         public void CountDifferenceBecomesProfitOrLossAndMovesStock()
         {
             Login();
