@@ -51,6 +51,7 @@ namespace GMIS_Client
             AddModule("售后服务", () => new Reports_SHFW());
             ShowModule("主流程");
 
+            AddMenuItem("库存管理(&K)", "配件销售", "KF_PJDWXS", barButtonItem11_ItemClick);  // 主流程中的按钮是隐藏的
             AddMenuItem("库存管理(&K)", "采购计划", "KF_PJCGJH", mnuAccessoryBuyPlan_Click);
             AddMenuItem("库存管理(&K)", "采购退货", "KF_PJCGTH", mnuAccessoryStockReturn_Click);
             AddMenuItem("库存管理(&K)", "库存报警", "KF_PJKCBJ", mnuStockAlarm_Click);

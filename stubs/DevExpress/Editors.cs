@@ -153,11 +153,12 @@ namespace DevExpress.XtraEditors
         public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
 
         protected override bool TextLocked => Properties.TextEditStyle != TextEditStyles.Standard;
+        protected virtual System.Collections.Generic.IEnumerable<EditorButton> ShownButtons => Properties.Buttons;
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
             foreach (Control c in Controls.OfType<Button>().ToArray()) { Controls.Remove(c); c.Dispose(); }
-            foreach (EditorButton b in Properties.Buttons.Where(x => x.Visible))
+            foreach (EditorButton b in ShownButtons.Where(x => x.Visible))
             {
                 var btn = new EditorButtonControl
                 {
@@ -199,10 +200,12 @@ namespace DevExpress.XtraEditors
         internal void PerformButtonClick(int index) => OnEditorButtonClick(Properties.Buttons[index]);
     }
 
-    // A button edit with a drop-down shown in a ToolStripDropDown under the text box.
+    // A button edit with a drop-down shown in a ToolStripDropDown under the text box. The editor keeps the
+    // keyboard while the drop-down is open (Enter, Escape and the arrows work the list, typed text stays in the
+    // editor); a press outside both closes it. One drop-down serves the editor for its life and goes with it.
     public class PopupBaseEdit : ButtonEdit, IPopupControl
     {
-        ToolStripDropDown dropDown; Control popupControl; bool closingByCode;
+        PopupDropDown dropDown; ToolStripControlHost host; Control popupControl; bool closingByCode, handleGoing;
         protected override RepositoryItem CreateProperties() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
@@ -211,14 +214,18 @@ namespace DevExpress.XtraEditors
         public event CancelEventHandler QueryPopUp { add => Properties.QueryPopUp += value; remove => Properties.QueryPopUp -= value; }
 
         public Control PopupWindow => popupControl;
-        public bool IsPopupOpen => dropDown != null && dropDown.Visible;
+        public bool IsPopupOpen => dropDown != null && !dropDown.IsDisposed && dropDown.Visible;
         protected virtual Control CreatePopupControl() => null;
         protected virtual void AcceptPopup() { }
         protected virtual void MovePopupSelection(int delta) { }
 
+        // A popup editor given no buttons shows the drop-down button.
+        protected override System.Collections.Generic.IEnumerable<EditorButton> ShownButtons =>
+            Properties.Buttons.Count == 0 ? new[] { new EditorButton(ButtonPredefines.Combo) } : base.ShownButtons;
+
         public void ShowPopup()
         {
-            if (IsPopupOpen || !Enabled || Properties.ReadOnly) return;
+            if (IsPopupOpen || !Enabled || Properties.ReadOnly || IsDisposed) return;
             var q = new CancelEventArgs();
             Properties.RaiseQueryPopUp(this, q);
             if (q.Cancel) return;
@@ -228,54 +235,89 @@ namespace DevExpress.XtraEditors
             Size min = Properties.PopupFormMinSize;
             popupControl.Size = new Size(Math.Max(popupControl.Width, Math.Max(Width, min.Width)), Math.Max(popupControl.Height, min.Height));
             Properties.RaisePopup(this);
-            var host = new ToolStripControlHost(popupControl) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = popupControl.Size };
-            dropDown = new PopupDropDown { AutoClose = true, Padding = Padding.Empty };
+            if (dropDown == null) dropDown = new PopupDropDown(this) { AutoClose = true, Padding = Padding.Empty };
+            host = new ToolStripControlHost(popupControl) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = popupControl.Size };
             dropDown.Items.Add(host);
-            dropDown.Closing += (s, e) =>
-            {
-                if (closingByCode) return;
-                var c = new CancelEventArgs();
-                Properties.RaiseQueryCloseUp(this, c);
-                if (c.Cancel) e.Cancel = true;
-            };
-            ToolStripDropDown dd = dropDown;
-            dropDown.Closed += (s, e) =>
-            {
-                if (dropDown == dd) dropDown = null;
-                ((PopupDropDown)dd).ReleaseKeyboard();
-                Control pc = popupControl;
-                BeginInvokeSafe(() => { ReleasePopupControl(pc); dd.Dispose(); });
-                Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
-            };
             dropDown.Show(this, new Point(0, Height));
-            ((PopupDropDown)dropDown).ReleaseKeyboard();
+            dropDown.ReleaseKeyboard();
+            Application.AddMessageFilter(dropDown);
             OnPopupShown();
         }
         protected virtual void OnPopupShown() { }
+
+        void OnDropDownClosing(ToolStripDropDownClosingEventArgs e)
+        {
+            if (closingByCode) return;
+            var c = new CancelEventArgs();
+            Properties.RaiseQueryCloseUp(this, c);
+            if (c.Cancel) e.Cancel = true;
+        }
+        void OnDropDownClosed(PopupDropDown dd)
+        {
+            Application.RemoveMessageFilter(dd);
+            dd.ReleaseKeyboard();
+            ToolStripControlHost h = host; Control pc = popupControl;
+            host = null;
+            // The list goes once the click or key that closed it has been handled.
+            if (IsHandleCreated && !IsDisposed && !Disposing && !handleGoing) BeginInvoke((Action)(() => ReleaseHost(h, pc))); else ReleaseHost(h, pc);
+            Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
+        }
+        void ReleaseHost(ToolStripControlHost h, Control pc)
+        {
+            if (h == null || h.IsDisposed) return;
+            if (dropDown != null && !dropDown.IsDisposed) dropDown.Items.Remove(h);
+            if (popupControl == pc) popupControl = null;
+            ReleasePopupControl(pc);
+            h.Dispose();
+        }
         protected override void OnHandleDestroyed(EventArgs e)
         {
             if (dropDown != null)
             {
-                ToolStripDropDown dd = dropDown;
-                closingByCode = true; dropDown = null; dd.Close(); closingByCode = false;
-                ReleasePopupControl(popupControl); dd.Dispose();
+                PopupDropDown dd = dropDown;
+                handleGoing = true;
+                closingByCode = true;
+                try { if (dd.Visible) dd.Close(); } finally { closingByCode = false; handleGoing = false; }
+                ReleaseHost(host, popupControl);
+                dropDown = null;
+                dd.Dispose();
             }
             base.OnHandleDestroyed(e);
         }
 
-        void BeginInvokeSafe(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); else a(); }
-
-        // Mono's ToolStripDropDown.Close (unlike a dismiss by an outside click) leaves the closed drop-down holding
-        // the application's keyboard capture: later keys and clicks went to it, and once disposed the next click
-        // threw ObjectDisposedException. ToolStrip.OnItemClicked gives the capture up.
-        sealed class PopupDropDown : ToolStripDropDown
+        // Mono's ToolStripDropDown takes the application's keyboard capture while shown: every key went to it (not
+        // to this editor), and a capture left on a closed, disposed drop-down made the next key or click throw
+        // ObjectDisposedException. ToolStrip.OnItemClicked gives the capture up; the editor then gets the keys,
+        // and this filter does the closing on an outside press that the capture did.
+        sealed class PopupDropDown : ToolStripDropDown, IMessageFilter
         {
-            internal void ReleaseKeyboard() => OnItemClicked(new ToolStripItemClickedEventArgs(Items.Count > 0 ? Items[0] : null));
+            static readonly bool onMono = Type.GetType("Mono.Runtime") != null;
+            readonly PopupBaseEdit owner;
+            public PopupDropDown(PopupBaseEdit owner)
+            {
+                this.owner = owner;
+                Closing += (s, e) => owner.OnDropDownClosing(e);
+                Closed += (s, e) => owner.OnDropDownClosed(this);
+            }
+            internal void ReleaseKeyboard() { if (onMono && !IsDisposed) OnItemClicked(new ToolStripItemClickedEventArgs(Items.Count > 0 ? Items[0] : null)); }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                switch (m.Msg)
+                {
+                    case 0x201: case 0x204: case 0x207: case 0xA1: case 0xA4: case 0xA7: break;   // button down, client or frame
+                    default: return false;
+                }
+                if (IsDisposed || !Visible || Bounds.Contains(MousePosition)) return false;
+                for (Control c = Control.FromHandle(m.HWnd); c != null; c = c.Parent) if (c == this || c == owner) return false;
+                owner.ClosePopup(false, false);
+                return false;
+            }
         }
         protected virtual void ReleasePopupControl(Control popup) { if (popup != null && !popup.IsDisposed) popup.Dispose(); }
 
         public void ClosePopup() => ClosePopup(true);
-        internal void ClosePopup(bool accept)
+        internal void ClosePopup(bool accept, bool refocus = true)
         {
             if (!IsPopupOpen) return;
             if (accept) AcceptPopup();
@@ -284,7 +326,7 @@ namespace DevExpress.XtraEditors
             if (q.Cancel) return;
             closingByCode = true;
             try { dropDown.Close(); } finally { closingByCode = false; }
-            if (CanFocus) Focus();
+            if (refocus && CanFocus) Focus();
         }
 
         protected override void OnEditorButtonClick(EditorButton button)
@@ -609,19 +651,21 @@ namespace DevExpress.XtraEditors
             base.OnUserText();
             if (IsPopupOpen && PopupWindow is DataGridView g) SelectRow(g, FindText(base.Text.Trim()));
         }
+        // The shown grid selects its first row by itself; the row of the value (or none) is selected again.
+        protected override void OnPopupShown() { if (PopupWindow is DataGridView g) SelectRow(g, userTyped ? FindText(base.Text.Trim()) : ItemIndex); }
         protected override void AcceptPopup()
         {
-            if (PopupWindow is DataGridView g && g.CurrentRow != null && g.CurrentRow.Index >= 0)
+            if (PopupWindow is DataGridView g && g.SelectedRows.Count > 0)
             {
                 IList rows = Properties.Rows;
-                int i = g.CurrentRow.Index;
+                int i = g.SelectedRows[0].Index;
                 if (rows != null && i < rows.Count) SetEditValue(Properties.ValueOf(rows[i]), true);
             }
         }
         protected override void MovePopupSelection(int delta)
         {
             if (PopupWindow is DataGridView g && g.Rows.Count > 0)
-                SelectRow(g, Math.Max(0, Math.Min(g.Rows.Count - 1, (g.CurrentRow?.Index ?? -1) + delta)));
+                SelectRow(g, Math.Max(0, Math.Min(g.Rows.Count - 1, (g.SelectedRows.Count > 0 ? g.SelectedRows[0].Index : -1) + delta)));
         }
     }
 
@@ -653,7 +697,7 @@ namespace DevExpress.XtraEditors
         {
             grid.DataSource = null;
             grid.DataSource = Properties.DataSource;
-            int i = ItemIndex;
+            int i = userTyped ? FindText(base.Text.Trim()) : ItemIndex;
             if (i >= 0) Properties.View.FocusedRowHandle = i;
         }
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)

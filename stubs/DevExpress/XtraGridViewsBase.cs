@@ -206,7 +206,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void ShowEditorWithText(char c)
         {
             ShowEditor();
-            if (activeEditor is TextBoxBase tb && !tb.ReadOnly) { tb.Text = c.ToString(); tb.SelectionStart = 1; }
+            // Typed like the rest of the keys (set as Text it was committed at once: a lookup turned it into a new value).
+            if (activeEditor is TextBoxBase tb && !tb.ReadOnly) { tb.SelectAll(); tb.SelectedText = c.ToString(); }
         }
 
         void EditorKeyDown(object sender, KeyEventArgs e)
@@ -217,6 +218,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void PostEditor()
         {
             if (activeEditor == null || editColumn.OptionsColumn.ReadOnly) return;
+            activeEditor.DoValidate();   // text typed in a lookup or date editor becomes its value
             object value = activeEditor.EditValue;
             var ve = new BaseContainerValidateEditorEventArgs(value);
             ValidatingEditor?.Invoke(this, ve);

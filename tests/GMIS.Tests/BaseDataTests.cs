@@ -145,5 +145,103 @@ namespace GMIS.Tests
             Scalar(write, "报修单号", bill);
             Scalar(write, "默认配件加价率", rate);
         }
+
+        [Fact]
+        public void Department_IsAddedWithTheCheckedPermissions_AndANamelessOneIsRefused()
+        {
+            Login();
+            // as frmDepartment's 添加部门 opens it with the selected department as the parent
+            var frm = new frmAMDepartment { ParentDepartmentID = 1 };
+            frm.Show();
+            Answering(() => Click(frm, "frmAMDepartment_Load"));
+            Assert.Contains("部门名称不能为空!", Answering(() => Click(frm, "cmdOK_Click")));
+
+            string name = Unique("部门");
+            Field<Control>(frm, "txtDepartmentName").Text = name;
+            TreeView tree = Field<TreeView>(frm, "treeView1");
+            tree.Nodes.Find("XT_XTSZ", true)[0].Checked = true;
+            tree.Nodes.Find("XT_BMYG", true)[0].Checked = true;
+            Answering(() => Click(frm, "cmdOK_Click"));
+            frm.Dispose();
+
+            object id = Scalar("SELECT DEPARTMENT_ID FROM DEPARTMENT WHERE DEPARTMENT_NAME = @p0", name);
+            Assert.NotNull(id);
+            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM DEPARTMENT_AND_POPEDOM WHERE DEPARTMENT_ID = @p0 AND PERMISSION_FLAG IN ('XT_XTSZ', 'XT_BMYG')", id)));
+        }
+
+        [Fact]
+        public void MemberCard_IsFoundBySwiping_AndItsPasswordIsChecked()
+        {
+            Login();
+            string card = "9" + DateTime.Now.Ticks.ToString().Substring(8);
+            Scalar("INSERT INTO REPAIR_MEMBER (RMEMBER_NO, REPAIR_STATION_ID, RMEMBER_TYPE_ID, USER_ID_PASSWORD, RMEMBER_PRESTORE_MONEY) VALUES (@p0, 1, 1, @p1, 100)",
+                card, UserSession.MD5Value("1234"));
+            object id = Scalar("SELECT RMEMBER_ID FROM REPAIR_MEMBER WHERE RMEMBER_NO = @p0", card);
+
+            var frm = new frmInputCardNoAndPwd();
+            foreach (char c in card + "\r") Call(frm, "frmInputCardNoAndPwd_KeyPress", frm, new KeyPressEventArgs(c));
+            Assert.Equal("刷卡成功!", Field<Control>(frm, "txtEdit").Text);
+            Click(frm, "button2_Click");
+            Assert.Equal(Convert.ToInt64(id), frm.MemberID);
+            frm.Dispose();
+
+            // the password step: a wrong one is refused, the right one accepted
+            frm = new frmInputCardNoAndPwd();
+            string wrong = null, right = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                if (!frm.Visible) return;
+                timer.Stop();
+                foreach (char c in "1111\r") Call(frm, "frmInputCardNoAndPwd_KeyPress", frm, new KeyPressEventArgs(c));
+                wrong = Field<Control>(frm, "txtEdit").Text;
+                foreach (char c in "1234\r") Call(frm, "frmInputCardNoAndPwd_KeyPress", frm, new KeyPressEventArgs(c));
+                right = Field<Control>(frm, "txtEdit").Text;
+                Click(frm, "button2_Click");
+            };
+            timer.Start();
+            Assert.True(frm.ShowInputPassword(card));
+            timer.Dispose();
+            Assert.StartsWith("密码错误", wrong);
+            Assert.Equal("密码正确", right);
+            Assert.Equal("1234", frm.Password);
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void PriceQuery_ListsTheMatchingParts()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.almevio.DatumPrice();
+            frm.Show();
+            Click(frm, "DatumPrice_Load");
+            Field<Control>(frm, "txtQueryBuyPlan").Text = "JY-001";
+            Click(frm, "cmdQuery_Click");
+            DataTable dt = Field<DataTable>(frm, "BARGAIN_LISHI");
+            Assert.NotEmpty(dt.Select("ACCESSORY_ENTITY_NAME_NO = 'JY-001'"));
+            Field<Control>(frm, "txtQueryBuyPlan").Text = Unique("无此配件");
+            Click(frm, "cmdQuery_Click");
+            Assert.Empty(Field<DataTable>(frm, "BARGAIN_LISHI").Rows);
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void Reminders_ShowTheServersReminderAndAChatLine()
+        {
+            Login();
+            string plate = Unique("京T");
+            // what the server's clsRemind writes through spDoRemind's reminder procedures
+            Scalar("CALL spTixing_Write('保养提醒', @p0, @p1)", plate, plate + " 保养到期");
+            var frm = new GMIS_Client.Forms.frmMessageReminding();
+            frm.Show();
+            // the send box opens when the button reads 发送 (Mono's font metrics can make the first click close it)
+            while (Field<Control>(frm, "btRefresh").Text != "发送") Click(frm, "gb_Send_Click");
+            Field<RichTextBox>(frm, "rtb_Send").Text = "hello";
+            Click(frm, "btRefresh_Click");
+            string text = Field<RichTextBox>(frm, "rtbMessages").Text;
+            Assert.Contains(plate, text);
+            Assert.Contains("admin：hello", text);
+            frm.Dispose();
+        }
     }
 }

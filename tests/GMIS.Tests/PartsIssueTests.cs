@@ -172,6 +172,96 @@ namespace GMIS.Tests
             Call("REPAIR_ACCESSORY_NB_RETURN_DETAIL_ADD", returnId, itemId, seed[0], 2f, "");
             Assert.Equal(7d, Stock(seed[0]));
         }
+
+        /// <summary>Issues <paramref name="amount"/> of the seeded part to the seeded order; returns the issue line's id.</summary>
+        static long Issue(long[] seed, float amount)
+        {
+            long usedId = Call("REPAIR_ACCESSORY_USED_BILL_ADD", 1L, seed[1], 1L, "LY-" + seed[1], DateTime.Now, "");
+            return Call("REPAIR_USED_ACCESSORY_DETAIL_ADD", 1L, usedId, seed[0], 1L, amount, 35m, "", DBNull.Value);
+        }
+
+        static void Click(Form frm, string handler)
+        {
+            frm.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void ApprovalOfIssuedParts_RecordsCheckerAndCharge_ThroughTheForm()
+        {
+            Login();
+            long[] seed = Seed(10);
+            Issue(seed, 2f);
+            using (frmCheckUsedAccessory frm = new frmCheckUsedAccessory())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
+                Field<DevExpress.XtraEditors.TextEdit>(frm, "txtFlMoney").EditValue = 15m;
+                Answering(() => Click(frm, "cmdSave_Click"));
+            }
+            // (A remark typed into txtRemark is not saved under Mono: Form.Focus() does not validate the bound box; see README.)
+            Assert.Equal(15m, Convert.ToDecimal(Sql("SELECT USED_CHECK_ADMINICLE_CHARGE FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0 AND ACCESSORY_CHECKER = 1", seed[1])));
+        }
+
+        [Fact]
+        public void ApprovalOfSettledOrder_CannotBeCancelled()
+        {
+            Login();
+            long[] seed = Seed(10);
+            Issue(seed, 1f);
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("USED_REPAIR_ACCESSORY_CHECK_ADD", seed[1], 1L, "", 0m);
+            Sql("INSERT INTO REPAIR_SETTLEMENT_BILL (REPAIR_ID, REPAIR_STATION_ID) VALUES (@p0, 1)", seed[1]);
+            List<string> messages;
+            using (frmCheckUsedAccessory frm = new frmCheckUsedAccessory())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
+                messages = Answering(() => Click(frm, "cmdCancel_Click"));
+            }
+            Assert.Contains(messages, m => m.Contains("已经结算，不能直接取消材料审核"));
+            Assert.NotNull(Sql("SELECT CHECK_ID FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0", seed[1]));
+        }
+
+        [Fact]
+        public void ReturnForRepair_GivesStockBack()
+        {
+            Login();
+            long[] seed = Seed(10);
+            long itemId = Issue(seed, 3f);
+            long billId = Call("RETURN_REPAIR_ACCESSORY_BILL_ADD", seed[1], 1L, 1L, 1L, "FX-" + seed[1], DateTime.Now, "");
+            Call("RETURN_REPAIR_ACCESSORY_DETAIL_ADD", itemId, billId, 2d, "");
+            Assert.Equal(9d, Stock(seed[0]));
+            Assert.Equal(70m, Convert.ToDecimal(Sql("SELECT RUSED_MONEY FROM RETURN_REPAIR_ACCESSORY_BILL WHERE RUSED_BILL_ID = @p0", billId)));
+        }
+
+        [Fact]
+        public void IssueBill_PrintsTheBillsLines()
+        {
+            Login();
+            long[] seed = Seed(10);
+            long itemId = Issue(seed, 2f);
+            long usedId = Convert.ToInt64(Sql("SELECT USED_ID FROM REPAIR_USED_ACCESSORY_DETAIL WHERE USED_ITEM_ID = @p0", itemId));
+            var rpt = new GMIS_Client.Reports.rptPeijianLingyong();
+            rpt.GetType().GetMethod("SetParameter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rpt, new object[] { usedId });
+            DataTable lines = (DataTable)rpt.DataSource;
+            Assert.Equal(1, lines.Rows.Count);
+            Assert.Equal(2d, Convert.ToDouble(lines.Rows[0]["USED_ITEM_AMOUNT"]));
+        }
+
+        [Fact]
+        public void AccessoryShop_ListsPublishedPartsThroughTheServer()
+        {
+            GMISServer_ClassLib.GMISServerObject.s_DataSource = ServerTests.DataSource();
+            ServerObject.gmisSvrObj = new GMISServer_ClassLib.GMISServerObject();
+            string name = "S" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ServerObject.gmisSvrObj.ExecuteQuery(false, "INSERT INTO ACCESSORY_SHOP (ACCESSORY_SHOP_NAME) VALUES ('" + name + "'); " +
+                "INSERT INTO ACCESSORY_SHOP_ACCESSORY (ACCESSORY_SHOP_ID, ACCESSORY_NAME) VALUES (LAST_INSERT_ID(), '" + name + "'); SELECT 1");
+            using (Form frm = new GMIS_Client.Forms.HC.frmAccessoryAdvertise(name))
+            {
+                frm.Show();
+                Application.DoEvents();
+                Assert.Equal(1, Field<DataGridView>(frm, "grdList").Rows.Count);
+            }
+        }
     }
 
     static class FormCollectionExtensions
