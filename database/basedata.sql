@@ -704,3 +704,12 @@ UPDATE PERMISSION_LIST SET REMARK = CASE
 -- frmBaseDataMaintain numbers a new customer source one above the largest STR_VALUE of the list (Convert.ToByte
 -- of every row's STR_VALUE): the seeded source needs its number.
 UPDATE COMMON_INPUT_DATA SET STR_VALUE = STR_ID WHERE STR_TYPE = '客户来源' AND STR_VALUE IS NULL;
+
+-- frmBackupRecovery reads the backup settings as radio values, times and counts (Convert.ToDateTime of 每天备份时间
+-- throws on schema.sql's empty seed): the defaults of a daily timed backup.
+UPDATE GLOBAL_PARAMETERS SET PARAMETER_VALUE = CASE PARAMETER_NAME
+    WHEN '备份频率' THEN 'Daily' WHEN '具体备份时间' THEN 'Timer' WHEN '每天备份时间' THEN '02:00:00'
+    WHEN '一天最多保留份数' THEN '1' WHEN '备份最多保留天数' THEN '30' WHEN '单次定时备份时间' THEN '2000-01-01 02:00:00'
+    WHEN '单次定时备份状态' THEN '0' END
+  WHERE PARAMETER_NAME IN ('备份频率', '具体备份时间', '每天备份时间', '一天最多保留份数', '备份最多保留天数', '单次定时备份时间', '单次定时备份状态')
+    AND IFNULL(PARAMETER_VALUE, '') = '';

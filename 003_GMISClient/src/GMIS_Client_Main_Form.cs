@@ -56,7 +56,6 @@ namespace GMIS_Client
             AddMenuItem("库存管理(&K)", "采购退货", "KF_PJCGTH", mnuAccessoryStockReturn_Click);
             AddMenuItem("库存管理(&K)", "库存报警", "KF_PJKCBJ", mnuStockAlarm_Click);
             AddMenuItem("库存管理(&K)", "库存盘点", "KF_PJKCPD", mnuStockCheck_Click);
-            AddMenuItem("库存管理(&K)", "仓库调整", "KF_CKTZ", mnuChangeAccessoryStorage_Click);
             AddMenuItem("库存管理(&K)", "死货查询", "KF_SHCX", mnuNotUseAccessory_Click);
             AddMenuItem("库存管理(&K)", "领用退库", "KF_LYPJTK", mnuAccessoryUserReturn_Click);
             AddMenuItem("库存管理(&K)", "销售退库", "KF_PJXSTK", mnuAccessorySellReturn_Click);

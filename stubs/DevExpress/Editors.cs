@@ -167,7 +167,8 @@ namespace DevExpress.XtraEditors
                     Text = b.Image != null || b.Kind != ButtonPredefines.Glyph ? "" : b.Caption ?? "", Kind = b.Kind,
                 };
                 if (btn.Text.Length > 1) btn.Width = Math.Max(btn.Width, TextRenderer.MeasureText(btn.Text, Font).Width + 6);
-                btn.Click += (s, e) => { if (Enabled && !Properties.ReadOnly) OnEditorButtonClick((EditorButton)((Control)s).Tag); };
+                // A read-only editor keeps its buttons working (a read-only path box with a browse button).
+                btn.Click += (s, e) => { if (Enabled) OnEditorButtonClick((EditorButton)((Control)s).Tag); };
                 Controls.Add(btn);
             }
         }
@@ -308,7 +309,7 @@ namespace DevExpress.XtraEditors
                     case 0x201: case 0x204: case 0x207: case 0xA1: case 0xA4: case 0xA7: break;   // button down, client or frame
                     default: return false;
                 }
-                if (IsDisposed || !Visible || Bounds.Contains(MousePosition)) return false;
+                if (IsDisposed || !Visible || new Rectangle(PointToScreen(Point.Empty), Size).Contains(MousePosition)) return false;
                 for (Control c = Control.FromHandle(m.HWnd); c != null; c = c.Parent) if (c == this || c == owner) return false;
                 owner.ClosePopup(false, false);
                 return false;
@@ -638,7 +639,7 @@ namespace DevExpress.XtraEditors
             int count = rows?.Count ?? 0;
             g.Size = new Size(Math.Max(width + 18, p.PopupWidth), Math.Min(Math.Max(count, 1), Math.Max(p.DropDownRows, 10)) * 22 + (p.ShowHeader ? 24 : 2) + 2);
             g.DataBindingComplete += (s, e) => SelectRow(g, userTyped ? FindText(base.Text.Trim()) : ItemIndex);
-            g.CellClick += (s, e) => { if (e.RowIndex >= 0) ClosePopup(true); };
+            g.CellClick += (s, e) => { if (e.RowIndex >= 0) { SelectRow(g, e.RowIndex); ClosePopup(true); } };
             return g;
         }
         static void SelectRow(DataGridView g, int index)

@@ -96,6 +96,23 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void LogCommonAdd_WritesAnOperationLogRow_WithTheSessionsUserAndStation()
+        {
+            long station = Connect(true);
+            UserSession us = GLOBAL.s_CurrentUserSession;
+            Assert.True(us.Login(station, ADMIN, ADMIN_PASSWORD));
+            string strContent = "保存保单 " + Guid.NewGuid().ToString("N");
+            GMIS_Client.Classes.BL.Alvivik.LogCommon.LogCommonAdd(strContent, DateTime.Now, "新增", GMIS_Client.Classes.BL.Alvivik.LogTypeBLL.保险管理);
+            DataRow dr = GLOBAL.s_CurrentDBA.ExecuteQueryTable("select * from PELVARO_LOG order by LOG_ID desc limit 1", CommandType.Text).Rows[0];
+            Assert.Equal(strContent, dr["LOG_CONTENT"]);
+            Assert.Equal("新增", dr["LOG_TYPE"]);
+            Assert.Equal("保险管理", dr["LOG_MODULE"]);
+            Assert.Equal(us.UserID, Convert.ToInt64(dr["USER_ID"]));
+            Assert.Equal(station, Convert.ToInt64(dr["REPAIR_STATION_ID"]));
+            Assert.Equal(us.RepairStationName, dr["REPAIR_STATION_NAME"]);
+        }
+
+        [Fact]
         public void RegValidResult_DecodesTheServersStatus_MissingOrGarbledIsUnregistered()
         {
             Connect(true);

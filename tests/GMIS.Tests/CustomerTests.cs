@@ -241,6 +241,7 @@ namespace GMIS.Tests
             Excel.ApplicationClass.LastFiles.Clear();
             Answering(() => GMIS_Client.Classes.BL.almevio.Export.ExportExcel(grid, "在修车辆", "在修车辆"), dlg => Click(dlg, "cmdOK_Click"));
             string csv = System.IO.File.ReadAllText(Excel.ApplicationClass.LastFiles[0]);
+            System.IO.File.Delete(Excel.ApplicationClass.LastFiles[0]);
             Assert.Equal("\"在修车辆\",\r\n\"车牌号\",\"金额\"\r\n\"京A12345\",\"12.5\"\r\n", csv);
         }
 
