@@ -75,13 +75,13 @@ END;;
 
 -- ---------------------------------------------------------------- COMPANY
 DROP PROCEDURE IF EXISTS COMPANY_ADD;;
-CREATE PROCEDURE COMPANY_ADD(OUT p_COMPANY_ID BIGINT, IN p_STATION BIGINT, IN p_LINKMAN_ID BIGINT, IN p_REGION VARCHAR(100),
+CREATE PROCEDURE COMPANY_ADD(OUT p_COMPANY_ID BIGINT, IN p_STATION BIGINT, INOUT p_LINKMAN_ID BIGINT, IN p_REGION VARCHAR(100),
   IN p_NAME VARCHAR(100), IN p_ADDRESS VARCHAR(100), IN p_POST VARCHAR(100), IN p_PHONE VARCHAR(100), IN p_FAX VARCHAR(100),
   IN p_BANK VARCHAR(100), IN p_ACCOUNT VARCHAR(100), IN p_TAX VARCHAR(100), IN p_BARGAIN TINYINT(1), IN p_WEITUO TINYINT(1),
   IN p_HOUR DECIMAL(18,4), IN p_MATERIAL DECIMAL(18,4), IN p_MAN DECIMAL(18,4), IN p_CONDITION VARCHAR(100),
   IN p_LAST_SETTLEMENT VARCHAR(50), IN p_CYCLE VARCHAR(50), IN p_LIMIT DECIMAL(18,2), IN p_REMARK VARCHAR(1000))
 BEGIN
-  -- A company comes with its default contact: the given one, or a new one named after the company
+  -- A company comes with its default contact: the given one, or a new one named after the company (its id goes back in p_LINKMAN_ID)
   -- (the member and vehicle forms then write the contact's name and phone onto it).
   IF p_LINKMAN_ID IS NULL OR p_LINKMAN_ID <= 0 THEN
     INSERT INTO LINKMAN (LINKMAN_NAME, LINKMAN_PHONE, LINKMAN_SEX, REPAIR_STATION_ID) VALUES (p_NAME, p_PHONE, 1, p_STATION);

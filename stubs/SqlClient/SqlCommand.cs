@@ -1,7 +1,9 @@
 // Stands in for System.Data.SqlClient (SQL Server) over MariaDB: SqlCommand, SqlParameter and
 // SqlParameterCollection, handing on to MySqlConnector. Stored procedures are called with CALL; their
-// trailing parameters that a call leaves out are passed as NULL (SQL Server's parameter defaults), and
-// OUT values come back into the bound parameters. Text commands go through SqlTranslate (T-SQL -> MariaDB).
+// trailing parameters that a call leaves out are passed as NULL (SQL Server's parameter defaults), each
+// parameter is bound with the direction the procedure declares (SQL Server's OUTPUT parameters take a value
+// in, MariaDB's OUT ones only when bound to a variable), and OUT values come back into the caller's output
+// parameters. Text commands go through SqlTranslate (T-SQL -> MariaDB).
 using System.Collections;
 using System.Collections.Generic;
 using MySqlConnector;
@@ -83,15 +85,33 @@ namespace System.Data.SqlClient
             cmd.CommandTimeout = CommandTimeout;
             if (Transaction != null)
                 cmd.Transaction = Transaction.Inner;
+            List<KeyValuePair<string, string>> declared = CommandType == CommandType.StoredProcedure ? DeclaredParameters(Connection, CommandText) : null;
             foreach (SqlParameter p in Parameters)
-                cmd.Parameters.Add(p.Bind());
-            if (CommandType == CommandType.StoredProcedure)
             {
-                foreach (string name in DeclaredParameters(Connection, CommandText))
-                    if (Parameters.IndexOf(name) < 0)
-                        cmd.Parameters.AddWithValue("@" + name, DBNull.Value);
+                int i = declared == null ? -1 : declared.FindIndex(d => string.Equals(d.Key, (p.ParameterName ?? "").TrimStart('@'), StringComparison.OrdinalIgnoreCase));
+                cmd.Parameters.Add(p.Bind(i < 0 ? p.Direction : Direction(declared[i].Value)));
+            }
+            if (declared != null)
+            {
+                foreach (KeyValuePair<string, string> d in declared)
+                    if (Parameters.IndexOf(d.Key) < 0)
+                        cmd.Parameters.Add(new MySqlParameter("@" + d.Key, DBNull.Value) { Direction = Direction(d.Value) });
             }
             return cmd;
+        }
+
+        /// <summary>
+        /// The direction to bind a procedure parameter with, from its PARAMETER_MODE. INOUT always takes the
+        /// caller's value in (NULL when none, like SQL Server's OUTPUT); OUT discards it on MariaDB anyway.
+        /// </summary>
+        static ParameterDirection Direction(string mode)
+        {
+            switch (mode)
+            {
+                case "OUT": return ParameterDirection.Output;
+                case "INOUT": return ParameterDirection.InputOutput;
+                default: return ParameterDirection.Input;
+            }
         }
 
         internal void CopyBack(MySqlCommand cmd)
@@ -101,10 +121,10 @@ namespace System.Data.SqlClient
                     p.Value = p.Bound.Value;
         }
 
-        static readonly Dictionary<string, List<string>> s_Declared = new Dictionary<string, List<string>>();
+        static readonly Dictionary<string, List<KeyValuePair<string, string>>> s_Declared = new Dictionary<string, List<KeyValuePair<string, string>>>();
 
-        /// <summary>The procedure's parameter names in declared order (cached per database and name).</summary>
-        static List<string> DeclaredParameters(SqlConnection connection, string procedure)
+        /// <summary>The procedure's parameter names and modes (IN, OUT, INOUT) in declared order (cached per database and name).</summary>
+        static List<KeyValuePair<string, string>> DeclaredParameters(SqlConnection connection, string procedure)
         {
             bool wasClosed = connection.State != ConnectionState.Open;
             if (wasClosed)
@@ -114,16 +134,16 @@ namespace System.Data.SqlClient
                 string key = (connection.Inner.Database + "." + procedure).ToLowerInvariant();
                 lock (s_Declared)
                 {
-                    List<string> names;
+                    List<KeyValuePair<string, string>> names;
                     if (s_Declared.TryGetValue(key, out names))
                         return names;
-                    names = new List<string>();
-                    using (MySqlCommand cmd = new MySqlCommand("SELECT PARAMETER_NAME FROM information_schema.parameters WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @p AND ROUTINE_TYPE = 'PROCEDURE' ORDER BY ORDINAL_POSITION", connection.Inner))
+                    names = new List<KeyValuePair<string, string>>();
+                    using (MySqlCommand cmd = new MySqlCommand("SELECT PARAMETER_NAME, PARAMETER_MODE FROM information_schema.parameters WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @p AND ROUTINE_TYPE = 'PROCEDURE' ORDER BY ORDINAL_POSITION", connection.Inner))
                     {
                         cmd.Parameters.AddWithValue("@p", procedure);
                         using (MySqlDataReader r = cmd.ExecuteReader())
                             while (r.Read())
-                                names.Add(r.GetString(0));
+                                names.Add(new KeyValuePair<string, string>(r.GetString(0), r.GetString(1).ToUpperInvariant()));
                     }
                     s_Declared[key] = names;
                     return names;
@@ -173,11 +193,11 @@ namespace System.Data.SqlClient
         /// <summary>The connector's parameter of the last execution (OUT values are read from it).</summary>
         internal MySqlParameter Bound;
 
-        internal MySqlParameter Bind()
+        internal MySqlParameter Bind(ParameterDirection direction)
         {
             Bound = new MySqlParameter();
             Bound.ParameterName = string.IsNullOrEmpty(ParameterName) || ParameterName[0] == '@' ? ParameterName : "@" + ParameterName;
-            Bound.Direction = Direction;
+            Bound.Direction = direction;
             if (m_SqlDbType.HasValue && m_SqlDbType.Value != SqlDbType.Variant)
                 Bound.MySqlDbType = Map(m_SqlDbType.Value);
             if (Size > 0)

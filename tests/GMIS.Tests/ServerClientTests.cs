@@ -76,5 +76,30 @@ namespace GMIS.Tests
                 Assert.Equal(ex.Message, ((Exception)new BinaryFormatter().Deserialize(ms)).Message);
             }
         }
+
+        [Fact]
+        public void ProcedureOutputParameter_TakesTheCallersValueIn_AndGivesTheNewValueBack()
+        {
+            GMIS_Client.GLOBAL.s_CurrentDBA = new GMIS_Client.DBA();
+            Assert.True(GMIS_Client.GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
+            // COMPANY_ADD's contact is an OUTPUT parameter: REPAIR_Add reads back the default contact it creates ...
+            GMIS_Client.ReturnValue company = new GMIS_Client.ReturnValue(), linkman = new GMIS_Client.ReturnValue();
+            Assert.True(GMIS_Client.GLOBAL.s_CurrentDBA.ExecuteNonQuery("COMPANY_ADD", company, 1, linkman, "默认", "出参" + Guid.NewGuid().ToString("N")) > 0);
+            Assert.True(linkman.LongValue > 0);
+            // ... VEHICLE_Add passes an existing contact in as a plain value ...
+            Assert.True(GMIS_Client.GLOBAL.s_CurrentDBA.ExecuteNonQuery("COMPANY_ADD", company, 1, linkman.LongValue, "默认", "出参" + Guid.NewGuid().ToString("N")) > 0);
+            Assert.Equal(linkman.LongValue, Convert.ToInt64(GMIS_Client.GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", company.LongValue).Rows[0]["LINKMAN_ID"]));
+            // ... and an InputOutput parameter takes 0 ("none") in and gets the new contact back.
+            using (var cmd = GMIS_Client.GLOBAL.s_CurrentDBA.DbConnection.CreateCommand())
+            {
+                cmd.CommandText = "COMPANY_ADD";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.AddWithValue("p_STATION", 1);
+                cmd.Parameters.AddWithValue("p_LINKMAN_ID", 0L).Direction = ParameterDirection.InputOutput;
+                cmd.Parameters.AddWithValue("p_NAME", "出参" + Guid.NewGuid().ToString("N"));
+                cmd.ExecuteNonQuery();
+                Assert.True(Convert.ToInt64(cmd.Parameters["p_LINKMAN_ID"].Value) > linkman.LongValue);
+            }
+        }
     }
 }
