@@ -83,7 +83,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CurrentCellChanged += (s, e) => CheckFocusedRow();
             grid.CellFormatting += GridCellFormatting;
             grid.CellPainting += GridCellPainting;
-            grid.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) ShowEditor(); };
+            // A FocusedRowChanged handler may move the focused column (e.g. to the first one); as in DevExpress,
+            // the clicked cell still ends up focused and edited.
+            grid.CellClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                if (grid.CurrentCell != null && grid.CurrentCell.RowIndex == e.RowIndex && grid.CurrentCell.ColumnIndex != e.ColumnIndex
+                    && grid.Columns[e.ColumnIndex].Visible) { HideEditor(); grid.CurrentCell = grid[e.ColumnIndex, e.RowIndex]; }
+                ShowEditor();
+            };
             grid.RowValidating += (s, e) => { CloseEditor(); if (!EndRowEdit()) e.Cancel = true; };
             grid.DoubleClick += (s, e) => RaiseDoubleClick();
             grid.Enter += (s, e) => ViewEntered();

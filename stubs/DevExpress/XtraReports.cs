@@ -134,6 +134,23 @@ namespace DevExpress.XtraReports.UI
             foreach (XRControl c in Controls) if (c.Visible) c.Draw(g, r.X, r.Y, ctx);
         }
 
+        static readonly Graphics s_Measure = Graphics.FromImage(new Bitmap(1, 1));
+
+        // Height a Multiline control needs for its text at its width (a cell grows to it, as DevExpress' CanGrow does).
+        internal float TextHeight()
+        {
+            if (!Multiline || string.IsNullOrEmpty(Text)) return Size.Height;
+            PaddingInfo p = Padding;
+            float k = p.Dpi > 0 ? 100f / p.Dpi : 1f;
+            using (var sf = new StringFormat())
+            {
+                if (!WordWrap) sf.FormatFlags |= StringFormatFlags.NoWrap;
+                s_Measure.PageUnit = GraphicsUnit.Display;
+                SizeF m = s_Measure.MeasureString(Text, Font, new SizeF(Math.Max(1f, Size.Width - (p.Left + p.Right) * k), 10000f), sf);
+                return Math.Max(Size.Height, (float)Math.Ceiling(m.Height * 100f / s_Measure.DpiY + (p.Top + p.Bottom) * k));
+            }
+        }
+
         internal void DrawBox(Graphics g, RectangleF r, string text)
         {
             if (BackColor.A > 0) using (var b = new SolidBrush(BackColor)) g.FillRectangle(b, r);
@@ -228,17 +245,28 @@ namespace DevExpress.XtraReports.UI
     {
         public XRTableRow() { Cells = new XRTableCellCollection(this); }
         public XRTableCellCollection Cells { get; }
+        internal float DrawnHeight;
+
+        // The row is as tall as its tallest multi-line cell needs.
+        internal float RowHeight() => Math.Max(Size.Height, Cells.Where(c => c.Visible).Select(c => c.TextHeight()).DefaultIfEmpty(0f).Max());
 
         internal override void Draw(Graphics g, float x, float y, RenderContext ctx)
         {
+            DrawnHeight = Size.Height;
             if (!RaiseBeforePrint()) return;
-            float cx = x;
+            var shown = new List<XRControl>();
             foreach (XRControl c in Cells)
             {
                 if (!c.Visible) continue;
                 ctx.Bind(c);
-                if (c.RaiseBeforePrint() && c.RaisePrintOnPage(ctx.PageIndex, ctx.PageCount))
-                    c.DrawBox(g, new RectangleF(cx, y, c.Size.Width, Size.Height), c.Text);
+                if (c.RaiseBeforePrint() && c.RaisePrintOnPage(ctx.PageIndex, ctx.PageCount)) shown.Add(c);
+            }
+            DrawnHeight = RowHeight();
+            float cx = x;
+            foreach (XRControl c in Cells)
+            {
+                if (!c.Visible) continue;
+                if (shown.Contains(c)) c.DrawBox(g, new RectangleF(cx, y, c.Size.Width, DrawnHeight), c.Text);
                 cx += c.Size.Width;
             }
         }
@@ -253,15 +281,25 @@ namespace DevExpress.XtraReports.UI
 
         internal override void Draw(Graphics g, float x, float y, RenderContext ctx)
         {
+            DrawnHeight = DesignHeight();
             if (!RaiseBeforePrint() || !RaisePrintOnPage(ctx.PageIndex, ctx.PageCount)) return;
             float ry = y + Location.Y;
+            DrawnHeight = 0;
             foreach (XRControl row in Rows)
             {
                 if (!row.Visible) continue;
                 row.Draw(g, x + Location.X, ry, ctx);
-                ry += row.Size.Height;
+                float h = row is XRTableRow r ? r.DrawnHeight : row.Size.Height;
+                ry += h;
+                DrawnHeight += h;
             }
         }
+
+        internal float DrawnHeight;
+        // Rows laid one under another, each as tall as its text needs; Growth is what they add to the designed rows.
+        internal float TableHeight() => Rows.Count == 0 ? Size.Height : Rows.Where(r => r.Visible).Sum(r => r is XRTableRow tr ? tr.RowHeight() : r.Size.Height);
+        internal float DesignHeight() => Rows.Count == 0 ? Size.Height : Rows.Where(r => r.Visible).Sum(r => r.Size.Height);
+        internal float Growth() => Math.Max(0f, TableHeight() - DesignHeight());
     }
 
     public class XRControlStyle
@@ -285,11 +323,37 @@ namespace DevExpress.XtraReports.UI
     public abstract class Band : XRControl
     {
         int height;
-        public override int Height { get => height; set => height = value; }
+        // Never shorter than its visible controls: DevExpress grows a band to hold them (the reports set
+        // Height = 0 to collapse a band to its contents).
+        public override int Height
+        {
+            get
+            {
+                var shown = Controls.Where(c => c.Visible).ToList();
+                int bottom = shown.Select(c => c.Location.Y + (c is XRTable t ? (int)Math.Max(c.Size.Height, t.DesignHeight()) : c.Size.Height)).DefaultIfEmpty(0).Max();
+                return Math.Max(height, bottom + (int)Math.Ceiling(shown.OfType<XRTable>().Sum(t => t.Growth())));
+            }
+            set => height = value;
+        }
 
+        // Binds the band's controls to the rows in context, so that its height counts the text they will print.
+        internal void BindAll(RenderContext ctx, XRControl c = null)
+        {
+            c = c ?? this;
+            foreach (XRControl child in c is XRTable t ? t.Rows : c is XRTableRow r ? r.Cells : c.Controls) { ctx.Bind(child); BindAll(ctx, child); }
+        }
+
+        // Controls under a table that grew are pushed down by its growth.
         internal override void Draw(Graphics g, float x, float y, RenderContext ctx)
         {
-            foreach (XRControl c in Controls) if (c.Visible) c.Draw(g, x, y, ctx);
+            var grown = new List<KeyValuePair<float, float>>();
+            foreach (XRControl c in Controls.Where(c => c.Visible).OrderBy(c => c.Location.Y))
+            {
+                float shift = grown.Where(gr => gr.Key <= c.Location.Y).Sum(gr => gr.Value);
+                c.Draw(g, x, y + shift, ctx);
+                if (c is XRTable t && t.DrawnHeight > t.DesignHeight())
+                    grown.Add(new KeyValuePair<float, float>(c.Location.Y + t.DesignHeight(), t.DrawnHeight - t.DesignHeight()));
+            }
         }
     }
 
@@ -446,6 +510,7 @@ namespace DevExpress.XtraReports.UI
             void Place(Band band)
             {
                 if (band == null || !band.Visible || !band.RaiseBeforePrint()) return;
+                band.BindAll(ctx);
                 float limit = bottom - (pf?.Height ?? 0);
                 if (page == null || (y + band.Height > limit && page.Count > 0)) NewPage();
                 page.Add(new PlacedBand { Band = band, Y = y, Rows = ctx.Rows.ToArray() });

@@ -222,5 +222,169 @@ namespace GMIS.Tests
             three.CreateDocument();
             Assert.True(two.PrintingSystem.Pages.Count >= 1 && three.PrintingSystem.Pages.Count >= 1);
         }
-    }
+    
+        [Fact]
+        public void Claim_WithPartAndLabour_IsSavedWithItsTotalAndPrints()
+        {
+            long station = Login();
+            var frm = new GMIS_Client.Forms.Alvivik.frmWriteInsuranceCounterClaim();
+            Assert.Contains("请选择车辆", Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty)));
+
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueVehicleList").EditValue = 1001L;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit2").EditValue = 1001L;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyCompanyList").Text = Unique("BD");
+            foreach (string box in new[] { "textBoxX4", "textBoxX2", "textBoxX3" })
+                Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, box).Text = Unique("T");
+            Field<RadioButton>(frm, "radioButton1").Checked = true;
+            DataTable parts = Field<DataTable>(frm, "m_dtsuopeicailiao"), labour = Field<DataTable>(frm, "m_dtsuopeixiangmu");
+            DataRow part = parts.NewRow();
+            part["ACCESSORY_NAME"] = "机油"; part["COUNTERCLAIM_ACCESSORY_AMOUNT"] = 2; part["COUNTERCLAIM_ACCESSORY_PRICE"] = 150m; part["sums"] = 300m;
+            parts.Rows.Add(part);
+            DataRow item = labour.NewRow();
+            item["CCBR_ITEM_NAME"] = "喷漆"; item["WORK_CATEGORY_ID"] = 1001; item["CCBR_ITEM_MANHOUR"] = 1; item["CCBR_ITEM_MANHOUR_MONEY"] = 200m;
+            labour.Rows.Add(item);
+            Call(frm, "countAccept", parts, labour);
+            string billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
+            Assert.Contains("保存成功", Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty)));
+
+            long id = Field<long>(frm, "m_suopeidanID");
+            DataRow bill = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT CCB_NUMBER, CCB_MONEY FROM INSURANCE_COUNTERCLAIM_BILL WHERE CCB_ID = " + id, CommandType.Text).Rows[0];
+            Assert.Equal(billNo, bill["CCB_NUMBER"]);
+            Assert.Equal(500m, Convert.ToDecimal(bill["CCB_MONEY"]));
+            Assert.Equal(300m, Convert.ToDecimal(GLOBAL.s_CurrentDBA.ExecuteQueryTable("spQuerysuopeicailiao", id).Rows[0]["sums"]));
+            Assert.Equal("喷漆", GLOBAL.s_CurrentDBA.ExecuteQueryTable("spRepairItem", id, station).Rows[0]["CCBR_ITEM_NAME"]);
+            var rpt = new GMIS_Client.Reports.rptInsurance();
+            rpt.SetParameter(id);
+            rpt.CreateDocument();
+            Assert.True(rpt.PrintingSystem.Pages.Count >= 1);
+        }
+
+        [Fact]
+        public void InsuranceJob_IsRecordedWithItsItemAndPrints()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.Hc.frmInsurance();
+            var save = new ToolStripButton("保存(&S)");
+            Assert.Contains("联系电话不能为空!", Answering(() => Call(frm, "toolStripButton_add_Click", save, EventArgs.Empty)));
+
+            Field<DevExpress.XtraEditors.LookUpEditBase>(frm, "lue_PlateNumber").EditValue = "京A12345";
+            foreach (string lue in new[] { "lue_InsuranceCompany", "lue_CarType" })
+            {
+                var edit = Field<DevExpress.XtraEditors.LookUpEditBase>(frm, lue);
+                edit.EditValue = ((DataTable)edit.Properties.DataSource).Rows[0][edit.Properties.ValueMember];
+            }
+            Field<DevExpress.XtraEditors.LookUpEditBase>(frm, "lue_InsurancedMan").EditValue = "张三";
+            string policyNo = Unique("PN");
+            Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "tb_InsuranceNumber").Text = policyNo;
+            Field<DevExpress.XtraEditors.DateEdit>(frm, "de_InsuranceEndDate").DateTime = DateTime.Today.AddYears(1);
+            Field<DevExpress.XtraEditors.SpinEdit>(frm, "se_TrafficInsurance").Value = 950;
+            DataTable items = Field<DataTable>(frm, "dtInsuranceDetail");
+            DataRow r = items.NewRow();
+            r["ID_ID"] = 1001; r["ID_Name"] = "车辆损失险"; r["ID_FloatMoneyRate"] = 1; r["ID_InsuranceMoney"] = 100000; r["ID_Money"] = 1500; r["ID_NotDeductible"] = 0;
+            items.Rows.Add(r);
+            Assert.Contains("登记成功!", Answering(() => Call(frm, "toolStripButton_add_Click", save, EventArgs.Empty)));
+
+            string no = Field<string>(frm, "RegistNumber");
+            DataRow slip = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT IS_ID, IS_InsuranceNumber, IS_TrafficInsurance FROM TB_INSURANCESLIP WHERE IS_RegistNumber = '" + no + "'", CommandType.Text).Rows[0];
+            Assert.Equal(policyNo, slip["IS_InsuranceNumber"]);
+            Assert.Equal(950m, Convert.ToDecimal(slip["IS_TrafficInsurance"]));
+            Assert.Equal("车辆损失险", GLOBAL.s_CurrentDBA.ExecuteScalar("SELECT ID_Name FROM TB_INSURANCEITEMDETAIL WHERE IS_ID = " + slip["IS_ID"], CommandType.Text));
+            var rpt = new GMIS_Client.Reports.rptInsuranceSlip1();
+            rpt.SetParameter(no);
+            rpt.CreateDocument();
+            Assert.True(rpt.PrintingSystem.Pages.Count >= 1);
+        }
+
+        // A call taken with frmRescueBill and dispatched the way frmRescueReady writes it locally; returns its RESCUEGUID.
+        static string DispatchedCall()
+        {
+            var bill = new GMIS_Client.Forms.HC.frmRescueBill();
+            string plate = Unique("苏G");
+            Field<TextBox>(bill, "tb_VEHICLEPLATENUMBER").Text = plate;
+            Field<TextBox>(bill, "tb_HELPERTELPHONE").Text = "13800000000";
+            Answering(() => Call(bill, "Save"));
+            string guid = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SP_RESCUEREADY_GET", "", "0").Select("VEHICLEPLATENUMBER = '" + plate + "'")[0]["RESCUEGUID"].ToString();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_ADD", Guid.NewGuid().ToString(), guid, "苏E0001", GLOBAL.s_CurrentUserSession.UserID,
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm"), "出车", "", GLOBAL.s_CurrentUserSession.UserID);
+            return guid;
+        }
+
+        // The rescue forms ask the server (GetMessge, in-process here) before they write locally, on a worker thread.
+        static List<string> SavingThroughServer(Form frm)
+        {
+            GMISServer_ClassLib.GMISServerObject.s_DataSource = ServerTests.DataSource();
+            ServerObject.gmisSvrObj = new GMISServer_ClassLib.GMISServerObject();
+            return Answering(() =>
+            {
+                Call(frm, "tsb_Save_Click", frm, EventArgs.Empty);
+                DateTime until = DateTime.Now.AddSeconds(20);
+                while (DateTime.Now < until && !Field<CheckBox>(frm, "ck_Modify").Checked)
+                    Application.DoEvents();
+            });
+        }
+
+        static int RescueState(string guid)
+        {
+            return Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteScalar("SELECT RESCUESTATE FROM RESCUEBILL WHERE RESCUEGUID = '" + guid + "'", CommandType.Text));
+        }
+
+        [Fact]
+        public void Rescue_DispatchedCallIsCompleted_WithItsFees()
+        {
+            Login();
+            string guid = DispatchedCall();
+            var frm = new GMIS_Client.Forms.HC.frmRescueCompleted();
+            Assert.NotEqual(IntPtr.Zero, frm.Handle);
+            Call(frm, "frmRescueCompletedcs_Load", frm, EventArgs.Empty);
+            Assert.Contains("请选择救援登记单!", Answering(() => Call(frm, "tsb_Save_Click", frm, EventArgs.Empty)));
+            // choosing the call fills the form (tow "无", oil "空", fees from the call)
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lue_RescueBillNum").EditValue = guid;
+            Field<DevExpress.XtraEditors.SpinEdit>(frm, "se_MANHOURFEE").Value = 100;
+            Field<DevExpress.XtraEditors.SpinEdit>(frm, "se_RESCUEOUTFEE").Value = 80;
+            Assert.Contains("保存成功！", SavingThroughServer(frm));
+
+            Assert.Equal(2, RescueState(guid));
+            DataRow done = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SP_RESCUECOMPLETED_GET", guid, "2").Rows[0];
+            Assert.Equal(180m, Convert.ToDecimal(done["TOTALFEE"]));
+        }
+
+        [Fact]
+        public void Rescue_CompletedCallGetsItsReturnVisit()
+        {
+            Login();
+            string guid = DispatchedCall();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUECOMPLETED_ADD", Guid.NewGuid().ToString(), guid, DateTime.Now.ToString("yyyy-MM-dd HH:mm"),
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm"), 0m, false, "空", 0m, DateTime.Now.ToString("yyyy-MM-dd HH:mm"), "", "", 50m, 0m, 0m, 0m, 50m, "", "",
+                GLOBAL.s_CurrentUserSession.UserID);
+            var frm = new GMIS_Client.Forms.HC.frmRescueReturnVisit();
+            Assert.NotEqual(IntPtr.Zero, frm.Handle);
+            Call(frm, "frmRescueReturnVisit_Load", frm, EventArgs.Empty);
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lue_RescueBillNum").EditValue = guid;
+            Field<ComboBox>(frm, "cb_ISTELPHONECLEAR").Text = "是";
+            Assert.Contains("保存成功！", SavingThroughServer(frm));
+
+            Assert.Equal(3, RescueState(guid));
+            DataRow visit = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SP_RESCUERETURNVISIT_GET", guid, "3").Rows[0];
+            Assert.Equal("满意", visit["RETURNVISITDESCRIPTION"]);
+            Assert.Equal(1, Convert.ToInt32(visit["ISTELPHONECLEAR"]));
+        }
+
+        [Fact]
+        public void RescueBillTotal_ListsTodaysCallsAndSumsTheirFees()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.HC.frmRescueBillTotal();
+            DataTable before = (DataTable)Field<DevExpress.XtraGrid.GridControl>(frm, "grdBill").DataSource;
+            decimal sum = 0;
+            foreach (DataRow r in before.Rows) if (r["TOTALFEE"] != DBNull.Value) sum += Convert.ToDecimal(r["TOTALFEE"]);
+            string guid = DispatchedCall();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUECOMPLETED_ADD", Guid.NewGuid().ToString(), guid, DateTime.Now.ToString("yyyy-MM-dd HH:mm"),
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm"), 0m, false, "空", 0m, DateTime.Now.ToString("yyyy-MM-dd HH:mm"), "", "", 70m, 0m, 0m, 0m, 70m, "", "",
+                GLOBAL.s_CurrentUserSession.UserID);
+            Call(frm, "Query");
+            DataTable after = (DataTable)Field<DevExpress.XtraGrid.GridControl>(frm, "grdBill").DataSource;
+            Assert.Equal(before.Rows.Count + 1, after.Rows.Count);
+            Assert.Equal("救援单数：" + after.Rows.Count + "    费用合计：" + decimal.Round(sum + 70m, 2) + "元", Field<Label>(frm, "lblTotal").Text);
+        }
+}
 }

@@ -144,21 +144,46 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void SaleAndSalesReturn_MoveStockAndBillMoney()
+        public void CounterSaleAndSalesReturn_MoveStockAndBillMoney_ThroughTheForms()
         {
             Login();
             long[] seed = Seed(10);
-            ReturnValue id = new ReturnValue(), check = new ReturnValue();
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_ADD", id, check, 2L, 1L, 1L, "XS-T", DateTime.Now, 0m, 0m, 0m, "", 1L);
-            long sellDetail = Call("ACCESSORY_SELL_DETAIL_ADD", id.LongValue, seed[0], 3f, 40m, "");
+            object entityId = Sql("SELECT ACCESSORY_ENTITY_NAME_ID FROM ACCESSORY_STOCK WHERE STOCK_ID = @p0", seed[0]);
+            using (frmAccessorySell frm = new frmAccessorySell())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueAccessoryBuyCompany").EditValue = 2L;
+                DataTable detail = Field<DataTable>(frm, "m_dtDetail");
+                DataRow row = detail.NewRow();
+                row["STOCK_ID"] = seed[0];
+                row["ACCESSORY_ENTITY_NAME_ID"] = entityId;
+                row["SELL_AMOUNT"] = 3f;
+                row["SELL_PRICE"] = 40m;
+                detail.Rows.Add(row);
+                Answering(() => Click(frm, "cmdSave_Click"));
+            }
             Assert.Equal(7d, Stock(seed[0]));
-            Assert.Equal(120m, Convert.ToDecimal(Sql("SELECT SELL_MONEY FROM ACCESSORY_SELL_BILL WHERE SELL_ID = @p0", id.LongValue)));
-            ReturnValue rid = new ReturnValue(), rcheck = new ReturnValue();
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("SELL_RETURN_BILL_ADD", rid, rcheck, 1L, 2L, 1L, "TH-T", DateTime.Now, 0m, "");
-            Call("SELL_RETURN_DETAIL_ADD", sellDetail, rid.LongValue, 1f, 40m);
+            object sellDetail = Sql("SELECT SELL_DETAIL_ID FROM ACCESSORY_SELL_DETAIL WHERE STOCK_ID = @p0", seed[0]);
+            Assert.Equal(120m, Convert.ToDecimal(Sql("SELECT b.SELL_MONEY FROM ACCESSORY_SELL_BILL b JOIN ACCESSORY_SELL_DETAIL d ON d.SELL_ID = b.SELL_ID WHERE d.SELL_DETAIL_ID = @p0", sellDetail)));
+            List<string> messages;
+            using (frmAccessorySellReturn frm = new frmAccessorySellReturn())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueAccessoryBuyCompany").EditValue = 2L;
+                DataTable detail = Field<DataTable>(frm, "m_dtDetail");
+                DataRow row = detail.NewRow();
+                row["SELL_DETAIL_ID"] = sellDetail;
+                row["SELL_RETURN_AMOUNT"] = 1f;
+                row["SELL_RETURN_PRICE"] = 40m;
+                detail.Rows.Add(row);
+                // Saving reloads the bill (LOCKED read as bool, the buyer's returnable AMOUNT as double).
+                messages = Answering(() => Click(frm, "cmdSave_Click"));
+            }
+            Assert.Contains("保存销售退库成功!", messages);
             Assert.Equal(8d, Stock(seed[0]));
+            Assert.Equal(40m, Convert.ToDecimal(Sql("SELECT b.RSELL_MONEY FROM SELL_RETURN_BILL b JOIN SELL_RETURN_DETAIL d ON d.RSELL_ID = b.RSELL_ID WHERE d.SELL_DETAIL_ID = @p0", sellDetail)));
             DataTable left = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetAllSellAccessory", 1L, "!=0", 2L);
-            Assert.Contains(left.Select("SELL_DETAIL_ID = " + sellDetail), r => (float)r["AMOUNT"] == 2f);
+            Assert.Contains(left.Select("SELL_DETAIL_ID = " + sellDetail), r => (double)r["AMOUNT"] == 2d);
         }
 
         [Fact]

@@ -153,6 +153,19 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void The_tax_statement_prints_the_tax_the_receipts_recorded()
+        {
+            Login();
+            SeedOrder();
+            Sql("DELETE FROM RECEIVABLE_PAYABLE_MONEY_RECORD WHERE RP_DETAIL_ID = 9101; UPDATE REPAIR_SETTLEMENT_DETAIL SET RP_DETAIL_ID = 9101 WHERE RSB_ID = 9101;" +
+                "INSERT INTO RECEIVABLE_PAYABLE_MONEY_RECORD (RP_DETAIL_ID, PORR_MONEY, PR_TIME, MORE_TAX, MORE_TAX_MONEY, OP_TYPE) VALUES (9101, 600, NOW(), 600, 78, 1);");
+            XtraReport rpt = Build("rptWxjsWithTax");
+            Preview(rpt);
+            Assert.Equal("13%", Ctl(rpt, "TAX_RATE").Text);
+            Assert.Equal("78.00", Ctl(rpt, "TAX_MONEY").Text);
+        }
+
+        [Fact]
         public void A_statement_of_one_repair_type_names_the_type_in_its_caption()
         {
             Login();

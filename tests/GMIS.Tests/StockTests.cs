@@ -135,6 +135,26 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void PaymentForAStockInBillLowersWhatIsOwed()
+        {
+            Login();
+            string billNo;
+            long bill = StockIn(NewPart(), 4, 10m, out billNo);
+            // as the stock-in form's pay button opens it: the bill preset, the pay direction
+            var frm = new frmSingleStockInOutReceiveAndPay();
+            frm.SetInitValue(bill, true);
+            Answering(() => Click(frm, "frmSingleStockInOutReceiveAndPay_Load"));
+            Field<CalcEdit>(frm, "txtRPMoney").EditValue = 15m;
+            Answering(() => Click(frm, "cmdOK_Click"));
+
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            DataTable owed = GLOBAL.s_CurrentDBA.ExecuteQueryTable("RECEIVABLES_AND_PAYABLE_BILL_GetList_FOR_ACCESSORY", bill, 1);
+            Assert.Equal(15m, Convert.ToDecimal(owed.Rows[0]["PAID_MONEY"]));
+            Assert.Equal(25m, Convert.ToDecimal(owed.Rows[0]["RESIDUAL_MONEY"]));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void StockInWithoutBuyerIsRefused()
         {
             Login();

@@ -703,8 +703,6 @@ namespace GMIS_Client.Forms.Alvivik
             this.cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
             this.gvDetailItem.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gvDetailItem_RowUpdated);
             this.luePolicyCompanyList.ProcessNewValue += new DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler(this.luePolicyCompanyList_ProcessNewValue);
-            this.repositoryItemGridLookUpEdit1.ProcessNewValue += new DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler(this.gluStandardInsuranceItemList_ProcessNewValue);
-            this.gluStandardInsuranceItemList.ProcessNewValue += new DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler(this.gluStandardInsuranceItemListNewValue);
             this.gvDetailItem.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvDetailItem_CellValueChanged);
             this.cmdDelete.Click += new System.EventHandler(this.cmdDelete_Click);
             this.txtQueryHistory.TextChanged += new System.EventHandler(this.txtQueryHistory_TextChanged);

@@ -15,7 +15,7 @@ namespace GMIS_Client.Forms.HC
         private readonly Label lblTitle = new Label { Dock = DockStyle.Top, Height = 32, Font = new Font("宋体", 13f, FontStyle.Bold), TextAlign = ContentAlignment.MiddleCenter };
         private readonly TextBox txtContent = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical };
         private readonly PictureBox pbImage = new PictureBox { Dock = DockStyle.Top, Height = 160, SizeMode = PictureBoxSizeMode.Zoom };
-        private readonly LinkLabel lkShop = new LinkLabel { Dock = DockStyle.Bottom, Height = 24, Text = "进入配件商城", TextAlign = ContentAlignment.MiddleRight };
+        private readonly LinkLabel lkShop = new LinkLabel { Dock = DockStyle.Bottom, Height = 24, Text = "进入配件商城" };
 
         public frmAdvertisement(string id)
         {
@@ -53,7 +53,9 @@ namespace GMIS_Client.Forms.HC
                 + Environment.NewLine + isc.Remark;
             if (File.Exists(isc.FileName))
             {
-                using (Image img = Image.FromFile(isc.FileName)) pbImage.Image = new Bitmap(img);
+                // Read through System.IO (not Image.FromFile) so the Windows-style path the list builds also opens on Mono.
+                using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(isc.FileName)))
+                using (Image img = Image.FromStream(ms)) pbImage.Image = new Bitmap(img);
             }
             else pbImage.Visible = false;
         }
