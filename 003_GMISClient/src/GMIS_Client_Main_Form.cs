@@ -67,6 +67,7 @@ namespace GMIS_Client
             AddMenuItem("系统维护(&M)", "部门与员工", "XT_BMYG", mnuDepartment_Click);
             AddMenuItem("系统维护(&M)", "数据备份与恢复", "XT_SJKBFYHY", mnuBackupRecovery_Click);
             AddMenuItem("系统维护(&M)", "消息提醒", "", mnuMessageReminding_Click);
+            AddMenuItem("系统维护(&M)", "软件注册", "", delegate { new Classes.BL.Alvivik.RegistForm().ShowDialog(this); });
             AddMenuItem("客户与会员(&C)", "车辆提醒", "", mnuCarAwoke_Click);
             AddMenuItem("客户与会员(&C)", "数据导入", "", mnuImportData_Click);
             AddMenuItem("客户与会员(&C)", "会员快捷操作", "", mnuRmemberShortCut_Click);

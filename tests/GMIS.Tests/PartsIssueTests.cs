@@ -149,7 +149,7 @@ namespace GMIS.Tests
             Login();
             long[] seed = Seed(10);
             object entityId = Sql("SELECT ACCESSORY_ENTITY_NAME_ID FROM ACCESSORY_STOCK WHERE STOCK_ID = @p0", seed[0]);
-            using (frmAccessorySell frm = new frmAccessorySell())
+            using (frmAccessorySell frm = new frmAccessorySell(0))
             {
                 frm.Show();
                 Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueAccessoryBuyCompany").EditValue = 2L;

@@ -22,7 +22,8 @@ namespace DevComponents.DotNetBar
         public bool ThemeAware { get; set; }
 
         // The Click handlers run before the form takes the button's DialogResult (Mono closes a modal form
-        // as soon as its DialogResult is set, so the handlers would otherwise run after FormClosing).
+        // as soon as its DialogResult is set, so the handlers would otherwise run after FormClosing); a result
+        // that a handler set itself stands, as it does over the button's own in .NET.
         protected override void OnClick(System.EventArgs e)
         {
             DialogResult result = DialogResult;
@@ -30,7 +31,7 @@ namespace DevComponents.DotNetBar
             try { base.OnClick(e); }
             finally { DialogResult = result; }
             Form form = FindForm();
-            if (form != null && result != DialogResult.None) form.DialogResult = result;
+            if (form != null && result != DialogResult.None && form.DialogResult == DialogResult.None) form.DialogResult = result;
         }
 
         public eButtonColor ColorTable

@@ -46,6 +46,8 @@ namespace GMIS_Client.Forms.ixnedor
                 new ToolStripLabel("开始"), new ToolStripControlHost(deStart), new ToolStripLabel("截止"), new ToolStripControlHost(deEnd),
                 new ToolStripLabel("计划单号"), txtBuyPlanNo, cmdQuery, new ToolStripSeparator(), cmdDropDown, cmdImport, cmdClose });
             grdPlan.SelectionChanged += (s, e) => { if (cmdMenuItemMasterDetail.Checked) ShowDetail(); };
+            grdPlan.DataBindingComplete += (s, e) => SetCaptions(grdPlan);
+            grdDetail.DataBindingComplete += (s, e) => SetCaptions(grdDetail);
             Controls.Add(grdDetail);
             Controls.Add(grdPlan);
             Controls.Add(toolBar);
@@ -89,6 +91,23 @@ namespace GMIS_Client.Forms.ixnedor
             }
             ExportItems = shown;
             grdDetail.DataSource = shown;
+        }
+
+        private static readonly string[] s_Captions = {
+            "BUY_PLAN_NO", "计划单号", "BUYER_NAME", "采购员", "BUY_PLAN_TIME", "计划日期", "BUY_PLAN_MONEY", "计划金额", "BUY_PLAN_REMARK", "备注",
+            "ACCESSORY_ENTITY_NAME_NO", "配件编码", "ACCESSORY_NAME", "配件名称", "ACCESSORY_UNIT_NAME", "单位", "STORED_ACCESSORY_IS_OE", "正厂配件",
+            "VEHICLE_MODEL_NAME", "适用车型", "ACCESSORY_ORG_NO", "原厂编码", "ACCESSORY_PRODUCTOR", "产地",
+            "ABP_DETAIL_AMOUNT", "计划数量", "ABP_DETAIL_PRICE", "计划单价", "ABP_DETAIL_REMARK", "说明" };
+
+        /// <summary>列标题用中文，ID 列不显示。</summary>
+        private static void SetCaptions(DataGridView grid)
+        {
+            foreach (DataGridViewColumn c in grid.Columns)
+            {
+                c.Visible = !c.DataPropertyName.EndsWith("_ID");
+                int i = Array.IndexOf(s_Captions, c.DataPropertyName);
+                if (i >= 0 && i % 2 == 0) c.HeaderText = s_Captions[i + 1];
+            }
         }
 
         private void cmdImport_Click(object sender, EventArgs e)
