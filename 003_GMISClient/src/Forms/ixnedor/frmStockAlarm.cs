@@ -704,10 +704,10 @@ namespace GMIS_Client.Forms.ixnedor
             this.toolBar.SuspendLayout();
             this.panContent.SuspendLayout();
             this.gcStockAlarm.BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.bsStockAlarmData).BeginInit();
+            this.bsStockAlarmData.BeginInit();
             this.gvStockAlarm.BeginInit();
             this.gluAccessoryList.BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.bsAccessoryNameList).BeginInit();
+            this.bsAccessoryNameList.BeginInit();
             this.gluView.BeginInit();
             this.seLimitInput.BeginInit();
             this.Z_Know.BeginInit();
@@ -1131,10 +1131,10 @@ namespace GMIS_Client.Forms.ixnedor
             this.toolBar.PerformLayout();
             this.panContent.ResumeLayout(false);
             this.gcStockAlarm.EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.bsStockAlarmData).EndInit();
+            this.bsStockAlarmData.EndInit();
             this.gvStockAlarm.EndInit();
             this.gluAccessoryList.EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.bsAccessoryNameList).EndInit();
+            this.bsAccessoryNameList.EndInit();
             this.gluView.EndInit();
             this.seLimitInput.EndInit();
             this.Z_Know.EndInit();
