@@ -48,9 +48,12 @@ INSERT INTO REPAIR_MEMBER_TYPE (RMEMBER_TYPE_ID, RMEMBER_TYPE_NAME, RMEMBER_MAN_
 INSERT INTO COMPANY (COMPANY_ID, REPAIR_STATION_ID, COMPANY_NAME, REGION) VALUES (3, 1, '未知保险公司', '默认'), (4, 1, '未知生产厂', '默认');
 INSERT INTO COMPANY_TYPE_LIST (COMPANY_ID, COMPANY_TYPE) VALUES (3, 4), (4, 5);
 INSERT INTO VEHICLE_MODEL (VEHICLE_MODEL_ID, REPAIR_STATION_ID, VEHICLE_MODEL_NAME, VEHICLE_GRADE, IS_DEFAULT, TRADEMARK_ID) VALUES (1, 1, '通用车型', '普通', 1, 1);
+-- Unit_Add reads 结算条件's value as 0 现结, 1 阶段结算, 2 欠款上限, 3 阶段结算及欠款上限; VEHICLE_Add's 诚信度 list
+-- keys on STR_NAME.
 INSERT INTO COMMON_INPUT_DATA (STR_TYPE, STR_NAME, STR_VALUE) VALUES
-  ('单位类别', '修车客户', '1'), ('单位类别', '配件供应商', '2'), ('单位类别', '配件购买客户', '3'), ('单位类别', '保险公司', '4'),
-  ('单位类别', '车辆生产厂', '5'), ('结算条件', '现结', '现结'), ('结算条件', '月结', '月结'), ('诚信度', '未知', '未知'), ('诚信度', '良好', '良好');
+  ('单位类别', '修车客户', 1), ('单位类别', '配件供应商', 2), ('单位类别', '配件购买客户', 3), ('单位类别', '保险公司', 4),
+  ('单位类别', '车辆生产厂', 5), ('结算条件', '现结', 0), ('结算条件', '阶段结算', 1), ('结算条件', '欠款上限', 2),
+  ('结算条件', '阶段结算及欠款上限', 3), ('诚信度', '未知', NULL), ('诚信度', '良好', NULL);
 UPDATE COMMON_INPUT_DATA SET STR_VALUE = STR_ID WHERE STR_TYPE = '重要程度' AND STR_VALUE IS NULL;
 -- Every company has its default contact (COMPANY_ADD makes one); the seeded 未知单位 gets its own.
 INSERT INTO LINKMAN (LINKMAN_NAME, LINKMAN_SEX, REPAIR_STATION_ID) VALUES ('未知单位', 1, 1);

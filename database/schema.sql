@@ -131,11 +131,13 @@ CREATE TABLE CCB_REPAIR_ITEM (
   PRIMARY KEY (CCBR_ITEM_ID)
 );
 
+-- STR_VALUE is a byte: the callers store (byte) values and read it with Convert.ToByte / `is byte` (the bill
+-- type's tax rate in percent, the vehicle grade's percentage, the list's own numbers).
 CREATE TABLE COMMON_INPUT_DATA (
   STR_ID BIGINT NOT NULL AUTO_INCREMENT,
   STR_NAME VARCHAR(100) NULL,
   STR_TYPE VARCHAR(100) NULL,
-  STR_VALUE VARCHAR(2000) NULL,
+  STR_VALUE TINYINT UNSIGNED NULL,
   STR_VALUE2 VARCHAR(100) NULL,
   PRIMARY KEY (STR_ID)
 );
@@ -1176,9 +1178,9 @@ INSERT INTO COMMON_INPUT_DATA (STR_ID, STR_TYPE, STR_NAME, STR_VALUE, STR_VALUE2
   (3, '客户来源', '自来客户', NULL, NULL),
   (4, '重要程度', '普通', NULL, NULL),
   (5, '重要程度', '重要', NULL, NULL),
-  (6, '车型等级', '普通', '100', NULL),
-  (7, '票据类别', '普通发票', NULL, NULL),
-  (8, '票据类别', '增值税发票', NULL, NULL),
+  (6, '车型等级', '普通', 100, NULL),
+  (7, '票据类别', '普通发票', 0, NULL),
+  (8, '票据类别', '增值税发票', 17, NULL),
   (9, '维修结算单位类别', '客户', NULL, NULL),
   (10, '维修结算单位类别', '保险公司', NULL, NULL),
   (11, '配件生产商', '原厂', NULL, NULL),

@@ -67,9 +67,7 @@ namespace GMIS_Client.Reports
                 {
                     string field = columns[i].FieldName;
                     object value = field.Length > 0 && source.Table.Columns.Contains(field) ? source[field] : null;
-                    string format = columns[i].DisplayFormat.FormatString;
-                    line[i] = value == null || value is DBNull ? ""
-                        : !String.IsNullOrEmpty(format) && value is IFormattable ? ((IFormattable)value).ToString(format, null) : value.ToString();
+                    line[i] = value == null ? "" : columns[i].DisplayFormat.Format(value);
                 }
                 data.Rows.Add(line);
             }
