@@ -1181,8 +1181,8 @@ INSERT INTO COMMON_INPUT_DATA (STR_ID, STR_TYPE, STR_NAME, STR_VALUE, STR_VALUE2
   (6, '车型等级', '普通', 100, NULL),
   (7, '票据类别', '普通发票', 0, NULL),
   (8, '票据类别', '增值税发票', 17, NULL),
-  (9, '维修结算单位类别', '客户', NULL, NULL),
-  (10, '维修结算单位类别', '保险公司', NULL, NULL),
+  (9, '维修结算单位类别', '客户', 1, NULL),
+  (10, '维修结算单位类别', '保险公司', 2, NULL),
   (11, '配件生产商', '原厂', NULL, NULL),
   (12, '套餐标准服务项目', '保养', NULL, NULL);
 INSERT INTO VEHICLE_TYPE (VEHICLE_TYPE_ID, REPAIR_STATION_ID, VEHICLE_TYPE_NAME, IS_DEFAULT, RMEMBER_ACCESSORY_MAN_PREFERENCE, RMEMBER_ACCESSORY_PREFERENCE_RATE, RMEMBER_MAN_HOUR_PREFERENCE_RATE)

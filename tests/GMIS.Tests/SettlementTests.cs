@@ -199,6 +199,33 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void A_taxed_bill_type_shows_the_tax_panel_and_the_receipt_records_its_tax()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Settle(repairId);
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmSingleVehicleReceive");
+            Answering(() => Call(frm, "frmSingleVehicleReceive_Load", frm, EventArgs.Empty));
+            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId);
+            frm.Show();
+            var billType = Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit1");
+            Control panel = Field<Control>(frm, "gmisPanel1");
+            foreach (DataRow dr in DBA.GetData(CommonInputType.票据类别).Rows)
+                if ((string)dr["STR_NAME"] == "普通发票") billType.EditValue = dr["STR_VALUE"];
+            Assert.False(panel.Visible);
+            foreach (DataRow dr in DBA.GetData(CommonInputType.票据类别).Rows)
+                if ((string)dr["STR_NAME"] == "增值税发票") billType.EditValue = dr["STR_VALUE"];
+            Assert.True(panel.Visible);
+            SetEditValue(Field<object>(frm, "txtMoreTax"), 200m);          // invoiced amount at 17%
+            Assert.Equal(34d, Convert.ToDouble(Field<DevExpress.XtraEditors.CalcEdit>(frm, "txtMoreTaxMoney").EditValue));
+            SetEditValue(Field<object>(frm, "txtReceiveMoney"), 200m);
+            Answering(() => Call(frm, "cmdOK_Click", frm, EventArgs.Empty), DialogResult.No);
+            DataTable lines = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("sp_ReportWxjs_With_Tax", repairId, null).Tables[3];
+            Assert.Equal(34m, Sum(lines, "TAX_MONEY"));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Cancelling_an_unpaid_settlement_returns_the_order_to_completed()
         {
             Login();

@@ -1,0 +1,51 @@
+using System.Data;
+using GMIS_Client;
+using GMIS_Client.Classes;
+using Xunit;
+
+namespace GMIS.Tests
+{
+    /// <summary>
+    /// The SQL Server stand-in (stubs/SqlClient) over the project's MariaDB (database/load.sh), through the client's
+    /// own data code (DBA, TDBA, ProcParas), on the test database.
+    /// </summary>
+    public class SqlClientTests
+    {
+        public SqlClientTests()
+        {
+            GLOBAL.s_CurrentDBA = new DBA();
+            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
+            GLOBAL.s_CurrentUserSession = new UserSession();
+            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
+        }
+
+        [Fact]
+        public void GetNewBillNumber_Twice_GivesSuccessiveNumbers()
+        {
+            string first = DBA.GetNewBillNumber(SystemConfigType.配件销售单号);
+            string second = DBA.GetNewBillNumber(SystemConfigType.配件销售单号);
+            Assert.StartsWith("XS", first);
+            Assert.Equal(first.Substring(0, first.Length - 3), second.Substring(0, second.Length - 3));
+            Assert.Equal(int.Parse(first.Substring(first.Length - 3)) + 1, int.Parse(second.Substring(second.Length - 3)));
+        }
+
+        [Fact]
+        public void LeftOutTrailingArguments_ArePassedAsNull()
+        {
+            DataTable dt = GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMMON_INPUT_DATA_GetList");
+            Assert.Equal(0, dt.Rows.Count);
+            Assert.True(dt.Columns.Contains("STR_NAME"));
+        }
+
+        [Fact]
+        public void RolledBackTransaction_GivesTheNumberBack()
+        {
+            TDBA t = GLOBAL.s_CurrentDBA.GetNewTransactionDBA();
+            t.BeginTransaction();
+            ReturnValue rv = new ReturnValue();
+            t.ExecuteNonQuery("spGetNewBillNumber", rv, 1L, "索赔单号");
+            t.RollbackTransaction();
+            Assert.Equal(rv.StringValue, DBA.GetNewBillNumber(SystemConfigType.索赔单号));
+        }
+    }
+}
