@@ -78,7 +78,7 @@ namespace GMIS.Tests
             var frm = new GMIS_Client.Forms.almevio.Unit_information.Unit_Add { Sate = "1" };
             Answering(() => Click(frm, "Unit_Add_Load"));
             Field<TextBox>(frm, "textBox_UNintName").Text = name;
-            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit_JSTJ").EditValue = "现结";
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit_JSTJ").EditValue = (byte)0;   // 现结
             List<string> msgs = Answering(() => Click(frm, "buttonX1_Click"));
             Assert.Contains("新增成功！", msgs);
             return Convert.ToInt64(GLOBAL.s_CurrentDBA.ExecuteScalar("COMPANY_NAME_Exists", GLOBAL.s_CurrentUserSession.RepairStationID, name));

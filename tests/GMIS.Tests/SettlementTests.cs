@@ -219,7 +219,7 @@ namespace GMIS.Tests
             SetEditValue(Field<object>(frm, "txtMoreTax"), 200m);          // invoiced amount at 17%
             Assert.Equal(34d, Convert.ToDouble(Field<DevExpress.XtraEditors.CalcEdit>(frm, "txtMoreTaxMoney").EditValue));
             SetEditValue(Field<object>(frm, "txtReceiveMoney"), 200m);
-            Answering(() => Call(frm, "cmdOK_Click", frm, EventArgs.Empty), DialogResult.No);
+            Answering(() => Call(frm, "cmdOK_Click", frm, EventArgs.Empty));
             DataTable lines = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("sp_ReportWxjs_With_Tax", repairId, null).Tables[3];
             Assert.Equal(34m, Sum(lines, "TAX_MONEY"));
             frm.Dispose();

@@ -20,10 +20,11 @@ namespace GMIS.Tests
     public class StatisticsTests
     {
         // The bills of one day: a lot of 100 at cost 10.00; a stock-in of 1000.00 (100 x 10.00); a repair order that
-        // issues 3 x 25.00 (1 returned), pays the worker 30.00 for labour and is settled with 材料 50 + 辅料 5 + 管理费 5
-        // + 工时 100 + 施救 20 = 180.00 less 优惠 5 + 0 + 10 = 15.00, so 应收 165.00, of which 150.00 received and 5.00
-        // written off; a part (1 x 12.50) and labour (40.00) added at settlement; a sale of 2 x 20.00 and a sales
-        // return of 8.00; an internal use of 2 from the lot (cost 20.00); a stock loss of 1 (-10.00).
+        // issues 3 x 25.00 (1 returned), pays the worker 30.00 for labour and is settled (as frmWxjs saves it: a bill of
+        // zeros, the money on its two repair-type lines) with 材料 30+20 + 辅料 5 + 管理费 5 + 工时 60+40 + 施救 20 = 180.00
+        // less 优惠 5 + 0 + 4+6 = 15.00, so 应收 165.00, of which 150.00 received and 5.00
+        // written off; a part (1 x 12.50) and labour (40.00) added at settlement; a sale of 2 x 20.00 and the return
+        // of one of them; an internal use of 2 from the lot (cost 20.00); a stock loss of 1 (-10.00).
         const string Bills = @"
 SET @d = @p0;
 INSERT INTO ACCESSORY_STOCK (REPAIR_STATION_ID, VEHICLE_MODEL_ID, STORAGE_ID, STOCK_AMOUNT, STORED_ACCESSORY_PRICE, STORED_ACCESSORY_STORAGE_POSITION)
@@ -39,13 +40,17 @@ INSERT INTO RETURN_USED_ACCESSORY_DETAIL (RUSED_BILL_ID, USED_ITEM_ID, RUSED_AMO
 INSERT INTO REPORT_REPAIR_ITEM (REPAIR_ID, REPORT_REPAIR_ITEM_NAME, REPORT_REPAIR_ITEM_HOUR_CHARGE, WORKER_MANHOUR_MONEY) VALUES (@rep, '保养', 100.00, 30.00);
 INSERT INTO REPAIR_SETTLEMENT_BILL (REPAIR_ID, REPAIR_STATION_ID, USER_ID, RSB_SETTLEMENT_TIME, PAY_STYLE, RSBDI_ACCESSORY_MONEY, RSBDI_ACCESSORY2_MONEY,
   RSBDI_A_MAN_MONEY, RSBDI_MANHOUR_MONEY, RSBDI_HELP_MONEY, RSBDI_A_PREFERENCE, RSBDI_A_MAN_PREFERENCE, RSBDI_MANHOUR_PREFERENCE)
- VALUES (@rep, 1, 1, @d, 0, 50, 5, 5, 100, 20, 5, 0, 10);
+ VALUES (@rep, 1, 1, @d, 0, 0, 0, 0, 0, 0, 0, 0, 0); SET @rsb = LAST_INSERT_ID();
+INSERT INTO REPAIR_SETTLEMENT_DETAIL (RSB_ID, REPAIR_ID, REPAIR_TYPE_ID, RSBDI_ACCESSORY_MONEY, RSBDI_ACCESSORY2_MONEY, RSBDI_A_MAN_MONEY,
+  RSBDI_MANHOUR_MONEY, RSBDI_HELP_MONEY, RSBDI_A_PREFERENCE, RSBDI_A_MAN_PREFERENCE, RSBDI_MANHOUR_PREFERENCE)
+ VALUES (@rsb, @rep, 1, 30, 5, 5, 60, 20, 5, 0, 4), (@rsb, @rep, 2, 20, 0, 0, 40, 0, 0, 0, 6);
 INSERT INTO RECEIVABLES_AND_PAYABLE_BILL (REPAIR_STATION_ID, RP_TYPE, REPAIR_ID, RECEIVABLE_MONEY, RECEIVED_MONEY, OMIT_MONEY, RP_TIME) VALUES (1, '6', @rep, 165, 150, 5, @d);
 INSERT INTO NOT_STOCK_ACCESSORY_RELATIONSHIP (REPAIR_ID, ACCESSORY_NAME, AMOUNT, USED_ITEM_PRICE) VALUES (@rep, '玻璃水', 1, 12.50);
 INSERT INTO REPORT_REPAIR_ITEM_FALSE (REPAIR_ID, REPORT_REPAIR_ITEM_NAME, REPORT_REPAIR_ITEM_HOUR_CHARGE) VALUES (@rep, '洗车', 40.00);
 INSERT INTO ACCESSORY_SELL_BILL (REPAIR_STATION_ID, SELL_DATE, SELL_MONEY) VALUES (1, @d, 40.00); SET @sb = LAST_INSERT_ID();
-INSERT INTO ACCESSORY_SELL_DETAIL (SELL_ID, STOCK_ID, SELL_AMOUNT, SELL_PRICE, VEHICLE_MODEL_ID) VALUES (@sb, @lot, 2, 20.00, 1);
-INSERT INTO SELL_RETURN_BILL (REPAIR_STATION_ID, RSELL_DATE, RSELL_MONEY) VALUES (1, @d, 8.00);
+INSERT INTO ACCESSORY_SELL_DETAIL (SELL_ID, STOCK_ID, SELL_AMOUNT, SELL_PRICE, VEHICLE_MODEL_ID) VALUES (@sb, @lot, 2, 20.00, 1); SET @sd = LAST_INSERT_ID();
+INSERT INTO SELL_RETURN_BILL (REPAIR_STATION_ID, RSELL_DATE, RSELL_MONEY) VALUES (1, @d, 20.00); SET @sr = LAST_INSERT_ID();
+INSERT INTO SELL_RETURN_DETAIL (RSELL_ID, SELL_DETAIL_ID, SELL_RETURN_AMOUNT, SELL_RETURN_PRICE) VALUES (@sr, @sd, 1, 20.00);
 INSERT INTO REPAIR_ACCESSORY_NB_BILL (REPAIR_STATION_ID, USED_TIME, USED_BILL_NO, CEMP_USER_ID, LOCKED) VALUES (1, @d, @p1, 1, 0); SET @nb = LAST_INSERT_ID();
 INSERT INTO REPAIR_ACCESSORY_NB_DETAIL (USED_ID, STOCK_ID, USED_ITEM_AMOUNT) VALUES (@nb, @lot, 2);
 INSERT INTO STOCK_COUNT_PROFIT_AND_LOSS (REPAIR_STATION_ID, PL_REPORT_TIME, PL_BILL_NO) VALUES (1, @d, @p1); SET @pl = LAST_INSERT_ID();
@@ -136,9 +141,9 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Equal("维修已收金额：￥150.00", Text(frm, "lb_WXYSJE"));
             Assert.Equal("维修财务优惠额：￥5.00", Text(frm, "lb_WXCWYHE"));
             Assert.Equal("￥1000.00", Text(frm, "txt_CGRKJE"));
-            Assert.Equal("￥75.00", Text(frm, "txt_LYJE"));      // 3 x 25.00
-            Assert.Equal("￥25.00", Text(frm, "txt_LYTKJE"));
-            Assert.Equal("￥32.00", Text(frm, "txt_XSZJE"));     // 40 - 8
+            Assert.Equal("￥30.00", Text(frm, "txt_LYJE"));      // 按进价: 3 x 10.00, not the 25.00 charged
+            Assert.Equal("￥10.00", Text(frm, "txt_LYTKJE"));
+            Assert.Equal("￥10.00", Text(frm, "txt_XSZJE"));     // (2 - 1) x 10.00
             Assert.Equal("￥20.00", Text(frm, "txt_NBLYJE"));
             Assert.Equal("￥-10.00", Text(frm, "txt_SYJE"));
         }
@@ -180,7 +185,7 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
                 }
                 Assert.Equal(22, sets.Count);
                 Assert.Equal(10m, Convert.ToDecimal(sets[5].Rows[0]["维修欠款金额"]));   // 165 - 150 - 5
-                Assert.Equal(8m, Convert.ToDecimal(sets[13].Rows[0]["销售退库金额"]));
+                Assert.Equal(10m, Convert.ToDecimal(sets[13].Rows[0]["销售退库金额"]));
             }
         }
 
@@ -259,6 +264,42 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Equal(2, bars.Rows.Count);
             Assert.Equal(75m, Convert.ToDecimal(bars.Rows[0]["STORED_MONEY"]));   // 3 x 25.00
             Assert.Equal(day.ToString("yyyy年MM月"), bars.Rows[0]["YYmm"]);
+        }
+        [Fact]
+        public void AddedMaterialAndLabourTotalsAreWhatSettlementAdded()
+        {
+            DateTime day = DayWithBills();
+            var frm = new Fake_Datum();
+            Field<DateEdit>(frm, "conDate_Start").EditValue = day;
+            Field<DateEdit>(frm, "dateTime_end").EditValue = day;
+            Field<System.Windows.Forms.ComboBox>(frm, "comboBox1").SelectedIndex = 1;     // 结算日期
+            Call(frm, "Query");
+            Assert.Equal("记录数： 1/1条", Text(frm, "lblSum"));
+            Assert.Equal("虚增材料数量：1.00", Text(frm, "labelX4"));
+            Assert.Equal("虚增材料金额：12.50元", Text(frm, "labelX10"));
+            Assert.Equal("虚增工时金额：40.00元", Text(frm, "labelX8"));
+            Assert.Equal("总金额：52.50元", Text(frm, "labelX7"));
+
+            Field<Control>(frm, "textBoxX2").Text = "喷漆";                                // 项目名称: no such labour added
+            Call(frm, "Query");
+            Assert.Equal("虚增工时金额：0.00元", Text(frm, "labelX8"));
+            Assert.Equal("虚增材料金额：12.50元", Text(frm, "labelX10"));
+        }
+
+        [Fact]
+        public void ModelGradeTakesTheCheckedGradesRateOnOpening()
+        {
+            Login();
+            using (var cmd = GLOBAL.s_CurrentDBA.DbConnection.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO COMMON_INPUT_DATA (STR_TYPE, STR_NAME, STR_VALUE) SELECT '车型等级', '初级', 90 FROM DUAL " +
+                    "WHERE NOT EXISTS (SELECT 1 FROM COMMON_INPUT_DATA WHERE STR_TYPE = '车型等级' AND STR_NAME = '初级')";
+                cmd.ExecuteNonQuery();
+            }
+            var frm = new MODEL_Grade();
+            Call(frm, "MODEL_Grade_Load", frm, EventArgs.Empty);   // 初级 is checked when the dialog opens
+            Assert.Equal((0.9).ToString(), frm.dj);
+            Assert.Equal("初级", frm.dj1);
         }
     }
 }
