@@ -283,12 +283,6 @@ namespace GMIS_Client
             ShowMdiChild(() => new Forms.ixnedor.frmStockCheck());
         }
 
-        /// <summary>仓库调整</summary>
-        private void mnuChangeAccessoryStorage_Click(object sender, EventArgs e)
-        {
-            ShowMdiChild(() => new Forms.ixnedor.frmChangeAccessoryStorage());
-        }
-
         /// <summary>死货查询</summary>
         private void mnuNotUseAccessory_Click(object sender, EventArgs e)
         {
