@@ -95,6 +95,18 @@ namespace GMIS_Client
             return txt;
         }
 
+        private ButtonX AddButton(string strText, string strName, int iLeft, EventHandler onClick)
+        {
+            ButtonX cmd = new ButtonX();
+            cmd.Location = new Point(iLeft, 230);
+            cmd.Name = strName;
+            cmd.Size = new Size(100, 30);
+            cmd.Text = strText;
+            cmd.Click += onClick;
+            Controls.Add(cmd);
+            return cmd;
+        }
+
         private void InitializeComponent()
         {
             SuspendLayout();
@@ -105,27 +117,9 @@ namespace GMIS_Client
             txtUserName = AddField("登录名：", "txtUserName", 4);
             txtPassword = AddField("密码：", "txtPassword", 5);
             txtPassword.PasswordChar = '*';
-            cmdTest = new ButtonX();
-            cmdTest.Location = new Point(20, 230);
-            cmdTest.Name = "cmdTest";
-            cmdTest.Size = new Size(100, 30);
-            cmdTest.Text = "测试连接(&T)";
-            cmdTest.Click += new EventHandler(cmdTest_Click);
-            cmdSave = new ButtonX();
-            cmdSave.Location = new Point(138, 230);
-            cmdSave.Name = "cmdSave";
-            cmdSave.Size = new Size(100, 30);
-            cmdSave.Text = "保存(&S)";
-            cmdSave.Click += new EventHandler(cmdSave_Click);
-            cmdCancel = new ButtonX();
-            cmdCancel.Location = new Point(256, 230);
-            cmdCancel.Name = "cmdCancel";
-            cmdCancel.Size = new Size(100, 30);
-            cmdCancel.Text = "取消(&C)";
-            cmdCancel.Click += new EventHandler(cmdCancel_Click);
-            Controls.Add(cmdTest);
-            Controls.Add(cmdSave);
-            Controls.Add(cmdCancel);
+            cmdTest = AddButton("测试连接(&T)", "cmdTest", 20, cmdTest_Click);
+            cmdSave = AddButton("保存(&S)", "cmdSave", 138, cmdSave_Click);
+            cmdCancel = AddButton("取消(&C)", "cmdCancel", 256, cmdCancel_Click);
             AcceptButton = cmdSave;
             CancelButton = cmdCancel;
             ClientSize = new Size(380, 280);

@@ -447,6 +447,15 @@ namespace DevExpress.XtraEditors
             try { return System.Convert.ToDecimal(value); } catch (Exception) { return null; }
         }
         public static bool TryParse(string s, out decimal d) => decimal.TryParse(s.Trim().Replace("￥", "").Replace("¥", ""), NumberStyles.Any, CultureInfo.CurrentCulture, out d);
+        // What typed text stands for: false when it is no number, else null for a blank box or the number.
+        public static bool Read(string s, out object value)
+        {
+            value = null;
+            if (s.Trim() == "") return true;
+            if (!TryParse(s, out decimal d)) return false;
+            value = d;
+            return true;
+        }
     }
 
     public class SpinEdit : ButtonEdit
@@ -456,17 +465,12 @@ namespace DevExpress.XtraEditors
         public decimal Value { get => EditValue is decimal d ? d : 0m; set => EditValue = value; }
 
         protected override object ConvertValue(object value) => Numeric.Convert(value);
-        protected override void OnUserText()
-        {
-            if (base.Text.Trim() == "") SetEditValue(null, false);
-            else if (Numeric.TryParse(base.Text, out decimal d)) SetEditValue(d, false);
-        }
+        protected override void OnUserText() { if (Numeric.Read(base.Text, out object v)) SetEditValue(v, false); }
         protected override void CommitText()
         {
             if (!userTyped) return;
             userTyped = false;
-            if (base.Text.Trim() == "") SetEditValue(null, true);
-            else if (Numeric.TryParse(base.Text, out decimal d)) SetEditValue(Properties.Clamp(d), true);
+            if (Numeric.Read(base.Text, out object v)) SetEditValue(v is decimal d ? Properties.Clamp(d) : v, true);
             else UpdateText();
         }
         void Spin(int dir) { if (!ReadOnly && Enabled) Value = Properties.Clamp(Value + dir * Properties.Increment); }
@@ -485,17 +489,12 @@ namespace DevExpress.XtraEditors
         public decimal Value { get => EditValue is decimal d ? d : 0m; set => EditValue = value; }
 
         protected override object ConvertValue(object value) => Numeric.Convert(value);
-        protected override void OnUserText()
-        {
-            if (base.Text.Trim() == "") SetEditValue(null, false);
-            else if (Numeric.TryParse(base.Text, out decimal d)) SetEditValue(d, false);
-        }
+        protected override void OnUserText() { if (Numeric.Read(base.Text, out object v)) SetEditValue(v, false); }
         protected override void CommitText()
         {
             if (!userTyped) return;
             userTyped = false;
-            if (base.Text.Trim() == "") SetEditValue(null, true);
-            else if (Numeric.TryParse(base.Text, out decimal d)) SetEditValue(d, true);
+            if (Numeric.Read(base.Text, out object v)) SetEditValue(v, true);
             else UpdateText();
         }
     }

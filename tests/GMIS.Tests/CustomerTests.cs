@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using GMIS_Client;
 using GMIS_Client.Classes;
 using Xunit;
+using static GMIS.Tests.TestSupport;
 
 namespace GMIS.Tests
 {
@@ -16,61 +16,19 @@ namespace GMIS.Tests
     /// </summary>
     public class CustomerTests
     {
-        static long Login()
-        {
-            GLOBAL.s_CurrentDBA = new DBA();
-            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
-            GLOBAL.s_CurrentUserSession = new UserSession();
-            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
-            return GLOBAL.s_CurrentUserSession.RepairStationID;
-        }
-
-        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6); }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static)
-                .Invoke(target, args);
-        }
-
-        static void Click(object form, string handler) { Call(form, handler, form, EventArgs.Empty); }
-
         /// <summary>
         /// Closes every modal dialog that opens while <paramref name="action"/> runs and returns the texts of the
         /// message boxes; <paramref name="answer"/> may act on a dialog first (fill it, press a button).
         /// </summary>
         static List<string> Answering(Action action, Action<Form> answer = null)
         {
-            List<string> messages = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
+            return TestSupport.Answering(action, f =>
             {
-                foreach (Form f in new List<Form>(Application.OpenForms.Count == 0 ? new Form[0] : ToArray(Application.OpenForms)))
-                {
-                    if (!f.Modal || !f.Visible) continue;
-                    if (f is MsgBox)
-                        messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
-                    else if (answer != null)
-                        answer(f);
-                    if (f.Visible && f.Modal) f.DialogResult = f is MsgBox ? DialogResult.OK : (f.DialogResult == DialogResult.None ? DialogResult.Cancel : f.DialogResult);
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
-        }
-
-        static Form[] ToArray(FormCollection forms)
-        {
-            Form[] a = new Form[forms.Count];
-            for (int i = 0; i < a.Length; i++) a[i] = forms[i];
-            return a;
+                if (f is MsgBox) return DialogResult.OK;
+                if (answer != null) answer(f);
+                if (!f.Visible || !f.Modal) return DialogResult.None;
+                return f.DialogResult == DialogResult.None ? DialogResult.Cancel : f.DialogResult;
+            });
         }
 
         static long AddCompany(string name)

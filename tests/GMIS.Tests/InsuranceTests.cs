@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using GMIS_Client;
 using GMIS_Client.Classes;
 using Xunit;
+using static GMIS.Tests.TestSupport;
 
 namespace GMIS.Tests
 {
@@ -15,48 +16,8 @@ namespace GMIS.Tests
     /// </summary>
     public class InsuranceTests
     {
-        static long Login()
-        {
-            GLOBAL.s_CurrentDBA = new DBA();
-            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
-            GLOBAL.s_CurrentUserSession = new UserSession();
-            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
-            return GLOBAL.s_CurrentUserSession.RepairStationID;
-        }
-
-        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6); }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
-        static object Call(object o, string method, params object[] args)
-        {
-            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-        }
-
-        static List<string> Answering(Action action)
-        {
-            List<string> messages = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
-                {
-                    Form f = Application.OpenForms[i];
-                    if (f is MsgBox && f.Visible && f.Modal)
-                    {
-                        messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
-                        f.DialogResult = DialogResult.OK;
-                    }
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
-        }
+        /// <summary>Runs <paramref name="action"/>, answering the message boxes (OK) and leaving other dialogs alone.</summary>
+        static List<string> Answering(Action action) { return TestSupport.Answering(action, f => f is MsgBox ? DialogResult.OK : DialogResult.None); }
 
         static long AddVehicle(long station, string plate)
         {

@@ -7,6 +7,7 @@ using GMIS_Client;
 using GMIS_Client.Classes;
 using GMIS_Client.Forms.ixnedor;
 using Xunit;
+using static GMIS.Tests.TestSupport;
 
 namespace GMIS.Tests
 {
@@ -17,65 +18,22 @@ namespace GMIS.Tests
     /// </summary>
     public class PartsIssueTests
     {
-        static void Login()
-        {
-            GLOBAL.s_CurrentDBA = new DBA();
-            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
-            GLOBAL.s_CurrentUserSession = new UserSession();
-            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
-        }
-
-        static object Sql(string sql, params object[] values)
-        {
-            var connection = GLOBAL.s_CurrentDBA.DbConnection;
-            if (connection.State != ConnectionState.Open) connection.Open();
-            var cmd = connection.CreateCommand();
-            cmd.CommandText = sql;
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-            object o = cmd.ExecuteScalar();
-            return o is DBNull ? null : o;
-        }
-
         /// <summary>A part with <paramref name="amount"/> in stock (cost 20, sell 35) and a repair order in repair; returns (STOCK_ID, REPAIR_ID).</summary>
         static long[] Seed(double amount)
         {
             string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Sql("INSERT INTO ACCESSORY_NAME (ACCESSORY_NAME, ACCESSORY_UNIT_NAME, REPAIR_STATION_ID) VALUES (@p0, '个', 1)", code);
-            long nameId = Convert.ToInt64(Sql("SELECT LAST_INSERT_ID()"));
-            Sql("INSERT INTO ACCESSORY_ENTITY_NAME (ACCESSORY_ENTITY_NAME_NO, ACCESSORY_NAME_ID, REPAIR_STATION_ID) VALUES (@p0, @p1, 1)", code, nameId);
-            long entityId = Convert.ToInt64(Sql("SELECT LAST_INSERT_ID()"));
-            Sql("INSERT INTO ACCESSORY_STOCK (REPAIR_STATION_ID, ACCESSORY_NAME_ID, ACCESSORY_ENTITY_NAME_ID, STORAGE_ID, STOCK_AMOUNT, STORED_ACCESSORY_PRICE, STORED_ACCESSORY_SELL_PRICE, STORED_ACCESSORY_TAX_RATE) VALUES (1, @p0, @p1, 1, @p2, 20, 35, 0)", nameId, entityId, amount);
-            long stockId = Convert.ToInt64(Sql("SELECT LAST_INSERT_ID()"));
-            Sql("INSERT INTO REPAIR_BARGAIN (REPAIR_NUMBER, REPAIR_STATUS, REPAIR_TIME, REPAIR_STATION_ID) VALUES (@p0, 0, NOW(), 1)", code);
-            long repairId = Convert.ToInt64(Sql("SELECT LAST_INSERT_ID()"));
+            Scalar("INSERT INTO ACCESSORY_NAME (ACCESSORY_NAME, ACCESSORY_UNIT_NAME, REPAIR_STATION_ID) VALUES (@p0, '个', 1)", code);
+            long nameId = Convert.ToInt64(Scalar("SELECT LAST_INSERT_ID()"));
+            Scalar("INSERT INTO ACCESSORY_ENTITY_NAME (ACCESSORY_ENTITY_NAME_NO, ACCESSORY_NAME_ID, REPAIR_STATION_ID) VALUES (@p0, @p1, 1)", code, nameId);
+            long entityId = Convert.ToInt64(Scalar("SELECT LAST_INSERT_ID()"));
+            Scalar("INSERT INTO ACCESSORY_STOCK (REPAIR_STATION_ID, ACCESSORY_NAME_ID, ACCESSORY_ENTITY_NAME_ID, STORAGE_ID, STOCK_AMOUNT, STORED_ACCESSORY_PRICE, STORED_ACCESSORY_SELL_PRICE, STORED_ACCESSORY_TAX_RATE) VALUES (1, @p0, @p1, 1, @p2, 20, 35, 0)", nameId, entityId, amount);
+            long stockId = Convert.ToInt64(Scalar("SELECT LAST_INSERT_ID()"));
+            Scalar("INSERT INTO REPAIR_BARGAIN (REPAIR_NUMBER, REPAIR_STATUS, REPAIR_TIME, REPAIR_STATION_ID) VALUES (@p0, 0, NOW(), 1)", code);
+            long repairId = Convert.ToInt64(Scalar("SELECT LAST_INSERT_ID()"));
             return new[] { stockId, repairId };
         }
 
-        static double Stock(long stockId) { return Convert.ToDouble(Sql("SELECT STOCK_AMOUNT FROM ACCESSORY_STOCK WHERE STOCK_ID = @p0", stockId)); }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        static List<string> Answering(Action action)
-        {
-            List<string> messages = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-                {
-                    if (!f.Modal || !f.Visible) continue;
-                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
-                    f.DialogResult = DialogResult.OK;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
-        }
+        static double Stock(long stockId) { return Convert.ToDouble(Scalar("SELECT STOCK_AMOUNT FROM ACCESSORY_STOCK WHERE STOCK_ID = @p0", stockId)); }
 
         static long Call(string proc, params object[] args)
         {
@@ -104,10 +62,10 @@ namespace GMIS.Tests
                 detail.Rows.Add(row);
                 Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueUser").EditValue = GLOBAL.s_CurrentUserSession.UserID;
                 Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
-                Answering(() => frm.GetType().GetMethod("cmdSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty }));
+                Answering(() => Click(frm, "cmdSave_Click"));
             }
             Assert.Equal(8d, Stock(seed[0]));
-            Assert.Equal(70m, Convert.ToDecimal(Sql("SELECT SUM(USED_MONEY) FROM REPAIR_ACCESSORY_USED_BILL WHERE REPAIR_ID = @p0", seed[1])));
+            Assert.Equal(70m, Convert.ToDecimal(Scalar("SELECT SUM(USED_MONEY) FROM REPAIR_ACCESSORY_USED_BILL WHERE REPAIR_ID = @p0", seed[1])));
         }
 
         [Fact]
@@ -120,10 +78,10 @@ namespace GMIS.Tests
             {
                 frm.Show();
                 Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
-                messages = Answering(() => frm.GetType().GetMethod("cmdSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty }));
+                messages = Answering(() => Click(frm, "cmdSave_Click"));
             }
             Assert.Contains("必须选择领用人员！", messages);
-            Assert.Null(Sql("SELECT USED_ID FROM REPAIR_ACCESSORY_USED_BILL WHERE REPAIR_ID = @p0", seed[1]));
+            Assert.Null(Scalar("SELECT USED_ID FROM REPAIR_ACCESSORY_USED_BILL WHERE REPAIR_ID = @p0", seed[1]));
         }
 
         [Fact]
@@ -148,7 +106,7 @@ namespace GMIS.Tests
         {
             Login();
             long[] seed = Seed(10);
-            object entityId = Sql("SELECT ACCESSORY_ENTITY_NAME_ID FROM ACCESSORY_STOCK WHERE STOCK_ID = @p0", seed[0]);
+            object entityId = Scalar("SELECT ACCESSORY_ENTITY_NAME_ID FROM ACCESSORY_STOCK WHERE STOCK_ID = @p0", seed[0]);
             using (frmAccessorySell frm = new frmAccessorySell(0))
             {
                 frm.Show();
@@ -163,8 +121,8 @@ namespace GMIS.Tests
                 Answering(() => Click(frm, "cmdSave_Click"));
             }
             Assert.Equal(7d, Stock(seed[0]));
-            object sellDetail = Sql("SELECT SELL_DETAIL_ID FROM ACCESSORY_SELL_DETAIL WHERE STOCK_ID = @p0", seed[0]);
-            Assert.Equal(120m, Convert.ToDecimal(Sql("SELECT b.SELL_MONEY FROM ACCESSORY_SELL_BILL b JOIN ACCESSORY_SELL_DETAIL d ON d.SELL_ID = b.SELL_ID WHERE d.SELL_DETAIL_ID = @p0", sellDetail)));
+            object sellDetail = Scalar("SELECT SELL_DETAIL_ID FROM ACCESSORY_SELL_DETAIL WHERE STOCK_ID = @p0", seed[0]);
+            Assert.Equal(120m, Convert.ToDecimal(Scalar("SELECT b.SELL_MONEY FROM ACCESSORY_SELL_BILL b JOIN ACCESSORY_SELL_DETAIL d ON d.SELL_ID = b.SELL_ID WHERE d.SELL_DETAIL_ID = @p0", sellDetail)));
             List<string> messages;
             using (frmAccessorySellReturn frm = new frmAccessorySellReturn())
             {
@@ -181,7 +139,7 @@ namespace GMIS.Tests
             }
             Assert.Contains("保存销售退库成功!", messages);
             Assert.Equal(8d, Stock(seed[0]));
-            Assert.Equal(40m, Convert.ToDecimal(Sql("SELECT b.RSELL_MONEY FROM SELL_RETURN_BILL b JOIN SELL_RETURN_DETAIL d ON d.RSELL_ID = b.RSELL_ID WHERE d.SELL_DETAIL_ID = @p0", sellDetail)));
+            Assert.Equal(40m, Convert.ToDecimal(Scalar("SELECT b.RSELL_MONEY FROM SELL_RETURN_BILL b JOIN SELL_RETURN_DETAIL d ON d.RSELL_ID = b.RSELL_ID WHERE d.SELL_DETAIL_ID = @p0", sellDetail)));
             DataTable left = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetAllSellAccessory", 1L, "!=0", 2L);
             Assert.Contains(left.Select("SELL_DETAIL_ID = " + sellDetail), r => (double)r["AMOUNT"] == 2d);
         }
@@ -205,11 +163,6 @@ namespace GMIS.Tests
             return Call("REPAIR_USED_ACCESSORY_DETAIL_ADD", 1L, usedId, seed[0], 1L, amount, 35m, "", DBNull.Value);
         }
 
-        static void Click(Form frm, string handler)
-        {
-            frm.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty });
-        }
-
         [Fact]
         public void ApprovalOfIssuedParts_RecordsCheckerAndCharge_ThroughTheForm()
         {
@@ -224,7 +177,7 @@ namespace GMIS.Tests
                 Answering(() => Click(frm, "cmdSave_Click"));
             }
             // (A remark typed into txtRemark is not saved under Mono: Form.Focus() does not validate the bound box; see README.)
-            Assert.Equal(15m, Convert.ToDecimal(Sql("SELECT USED_CHECK_ADMINICLE_CHARGE FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0 AND ACCESSORY_CHECKER = 1", seed[1])));
+            Assert.Equal(15m, Convert.ToDecimal(Scalar("SELECT USED_CHECK_ADMINICLE_CHARGE FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0 AND ACCESSORY_CHECKER = 1", seed[1])));
         }
 
         [Fact]
@@ -234,7 +187,7 @@ namespace GMIS.Tests
             long[] seed = Seed(10);
             Issue(seed, 1f);
             GLOBAL.s_CurrentDBA.ExecuteNonQuery("USED_REPAIR_ACCESSORY_CHECK_ADD", seed[1], 1L, "", 0m);
-            Sql("INSERT INTO REPAIR_SETTLEMENT_BILL (REPAIR_ID, REPAIR_STATION_ID) VALUES (@p0, 1)", seed[1]);
+            Scalar("INSERT INTO REPAIR_SETTLEMENT_BILL (REPAIR_ID, REPAIR_STATION_ID) VALUES (@p0, 1)", seed[1]);
             List<string> messages;
             using (frmCheckUsedAccessory frm = new frmCheckUsedAccessory())
             {
@@ -243,7 +196,7 @@ namespace GMIS.Tests
                 messages = Answering(() => Click(frm, "cmdCancel_Click"));
             }
             Assert.Contains(messages, m => m.Contains("已经结算，不能直接取消材料审核"));
-            Assert.NotNull(Sql("SELECT CHECK_ID FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0", seed[1]));
+            Assert.NotNull(Scalar("SELECT CHECK_ID FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0", seed[1]));
         }
 
         [Fact]
@@ -255,7 +208,7 @@ namespace GMIS.Tests
             long billId = Call("RETURN_REPAIR_ACCESSORY_BILL_ADD", seed[1], 1L, 1L, 1L, "FX-" + seed[1], DateTime.Now, "");
             Call("RETURN_REPAIR_ACCESSORY_DETAIL_ADD", itemId, billId, 2d, "");
             Assert.Equal(9d, Stock(seed[0]));
-            Assert.Equal(70m, Convert.ToDecimal(Sql("SELECT RUSED_MONEY FROM RETURN_REPAIR_ACCESSORY_BILL WHERE RUSED_BILL_ID = @p0", billId)));
+            Assert.Equal(70m, Convert.ToDecimal(Scalar("SELECT RUSED_MONEY FROM RETURN_REPAIR_ACCESSORY_BILL WHERE RUSED_BILL_ID = @p0", billId)));
         }
 
         [Fact]
@@ -264,7 +217,7 @@ namespace GMIS.Tests
             Login();
             long[] seed = Seed(10);
             long itemId = Issue(seed, 2f);
-            long usedId = Convert.ToInt64(Sql("SELECT USED_ID FROM REPAIR_USED_ACCESSORY_DETAIL WHERE USED_ITEM_ID = @p0", itemId));
+            long usedId = Convert.ToInt64(Scalar("SELECT USED_ID FROM REPAIR_USED_ACCESSORY_DETAIL WHERE USED_ITEM_ID = @p0", itemId));
             var rpt = new GMIS_Client.Reports.rptPeijianLingyong();
             rpt.GetType().GetMethod("SetParameter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rpt, new object[] { usedId });
             DataTable lines = (DataTable)rpt.DataSource;
@@ -289,11 +242,4 @@ namespace GMIS.Tests
         }
     }
 
-    static class FormCollectionExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form f in forms) yield return f;
-        }
-    }
 }

@@ -8,6 +8,7 @@ using GMIS_Client.Classes;
 using GMIS_Client.Forms.Base;
 using GMIS_Client.Reports;
 using Xunit;
+using static GMIS.Tests.TestSupport;
 
 namespace GMIS.Tests
 {
@@ -19,14 +20,6 @@ namespace GMIS.Tests
     public class ReportTests
     {
         const long Order = 9101;
-
-        static void Login()
-        {
-            GLOBAL.s_CurrentDBA = new DBA();
-            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
-            GLOBAL.s_CurrentUserSession = new UserSession();
-            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
-        }
 
         static void Sql(string sql) { Assert.NotNull(GLOBAL.s_CurrentDBA.ExecuteNonQuery(sql, CommandType.Text)); }
 
@@ -59,7 +52,7 @@ namespace GMIS.Tests
 
         static XRControl Ctl(XtraReport rpt, string field)
         {
-            return (XRControl)rpt.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(rpt);
+            return Field<XRControl>(rpt, field);
         }
 
         static XtraReport Build(string type, long repairTypeId = 0, object czyfje = null, decimal yfje = 0m)

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using GMIS_Client;
 using GMIS_Client.Classes;
 using Xunit;
+using static GMIS.Tests.TestSupport;
 
 namespace GMIS.Tests
 {
@@ -19,50 +20,10 @@ namespace GMIS.Tests
     {
         static readonly Assembly Client = typeof(GLOBAL).Assembly;
 
-        static void Login()
-        {
-            GLOBAL.s_CurrentDBA = new DBA();
-            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
-            GLOBAL.s_CurrentUserSession = new UserSession();
-            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
-        }
-
         static object New(string type, params object[] args) { return Activator.CreateInstance(Client.GetType(type, true), args); }
 
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
-        static object Call(object o, string method, params object[] args)
-        {
-            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-        }
-
-        /// <summary>Runs the action, answering every modal dialog (message boxes with OK, others as <paramref name="answer"/>).</summary>
-        static List<string> Answering(Action action, DialogResult answer = DialogResult.Cancel)
-        {
-            List<string> messages = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in new List<Form>(Forms()))
-                {
-                    if (!f.Modal || !f.Visible) continue;
-                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
-                    f.DialogResult = f is MsgBox ? DialogResult.OK : answer;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
-        }
-
-        static IEnumerable<Form> Forms()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
-        }
+        /// <summary>Runs the action, answering every modal dialog (message boxes with OK, others with Cancel).</summary>
+        static List<string> Answering(Action action) { return TestSupport.Answering(action, f => f is MsgBox ? DialogResult.OK : DialogResult.Cancel); }
 
         static DataTable Query(string proc, params object[] args) { return GLOBAL.s_CurrentDBA.ExecuteQueryTable(proc, args); }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using GMIS_Client;
@@ -9,6 +8,7 @@ using GMIS_Client.Classes;
 using GMIS_Client.Forms.almevio.Query;
 using GMIS_Client.Forms.HC;
 using Xunit;
+using static GMIS.Tests.TestSupport;
 
 namespace GMIS.Tests
 {
@@ -58,14 +58,6 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
 
         static readonly Random s_Random = new Random();
 
-        static void Login()
-        {
-            GLOBAL.s_CurrentDBA = new DBA();
-            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
-            GLOBAL.s_CurrentUserSession = new UserSession();
-            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
-        }
-
         /// <summary>Writes the day's bills on a day between the years 1000 and 1820, which no other bills use; returns it.</summary>
         static DateTime DayWithBills()
         {
@@ -84,42 +76,7 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             return day;
         }
 
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        static void Call(object target, string method, params object[] args)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-        }
-
         static string Text(object form, string field) { return Field<Control>(form, field).Text; }
-
-        /// <summary>Runs <paramref name="action"/>, answering every message box and returning their texts.</summary>
-        static List<string> Answering(Action action)
-        {
-            List<string> messages = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in new List<Form>(EnumerateOpenForms()))
-                {
-                    if (!f.Modal || !f.Visible) continue;
-                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
-                    f.DialogResult = DialogResult.OK;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
-        }
-
-        static IEnumerable<Form> EnumerateOpenForms()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
-        }
 
         [Fact]
         public void BusinessTotalsAreWhatTheDaysBillsSum()

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -9,6 +8,7 @@ using GMIS_Client;
 using GMIS_Client.Classes;
 using GMIS_Client.Forms.ixnedor;
 using Xunit;
+using static GMIS.Tests.TestSupport;
 
 namespace GMIS.Tests
 {
@@ -19,61 +19,11 @@ namespace GMIS.Tests
     /// </summary>
     public class StockTests
     {
-        static void Login()
-        {
-            GLOBAL.s_CurrentDBA = new DBA();
-            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
-            GLOBAL.s_CurrentUserSession = new UserSession();
-            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
-        }
-
-        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6); }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-        }
-
-        static void Click(object form, string handler) { Call(form, handler, form, EventArgs.Empty); }
-
         /// <summary>Runs <paramref name="action"/>, answering every message box (OK / Yes) and returning their texts.</summary>
         static List<string> Answering(Action action)
         {
-            List<string> messages = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                Form[] open = new Form[Application.OpenForms.Count];
-                for (int i = 0; i < open.Length; i++) open[i] = Application.OpenForms[i];
-                foreach (Form f in open)
-                {
-                    if (!f.Modal || !f.Visible) continue;
-                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
-                    f.DialogResult = f is MsgBox && f.Text.Contains("保存提示") ? DialogResult.No
-                        : f is MsgBox && (f.Text.Contains("删除") || f.Text.Contains("提示")) ? DialogResult.Yes : DialogResult.OK;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
-        }
-
-        /// <summary>A test-side check read from the database, with the values as parameters.</summary>
-        static object Scalar(string sql, params object[] values)
-        {
-            var connection = GLOBAL.s_CurrentDBA.DbConnection;
-            if (connection.State != ConnectionState.Open) connection.Open();
-            var cmd = connection.CreateCommand();
-            cmd.CommandText = sql;
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-            object o = cmd.ExecuteScalar();
-            return o is DBNull ? null : o;
+            return TestSupport.Answering(action, f => f is MsgBox && f.Text.Contains("保存提示") ? DialogResult.No
+                : f is MsgBox && (f.Text.Contains("删除") || f.Text.Contains("提示")) ? DialogResult.Yes : DialogResult.OK);
         }
 
         /// <summary>A new part (standard name + part code) at station 1; returns its ACCESSORY_ENTITY_NAME_ID.</summary>

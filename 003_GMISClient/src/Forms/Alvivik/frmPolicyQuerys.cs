@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace GMIS_Client.Forms.Alvivik
@@ -12,8 +11,8 @@ namespace GMIS_Client.Forms.Alvivik
     public class frmPolicyQuerys : DevExpress.XtraEditors.XtraForm
     {
         private readonly TextBox txtFilter = new TextBox();
-        private readonly GridControl grdPolicy = new GridControl();
-        private readonly GridView gvPolicy = new GridView();
+        private readonly GridControl grdPolicy;
+        private readonly GridView gvPolicy;
         private DataTable m_dtPolicy;
 
         public frmPolicyQuerys()
@@ -30,22 +29,10 @@ namespace GMIS_Client.Forms.Alvivik
             bar.Items.Add("查询", null, (s, e) => Query());
             bar.Items.Add("修改保单", null, (s, e) => OpenSelected());
             bar.Items.Add("关闭", null, (s, e) => Close());
-            grdPolicy.MainView = gvPolicy;
-            gvPolicy.GridControl = grdPolicy;
             string[,] cols = { { "POLICY_NO", "保险单号" }, { "VEHICLE_NUMBER_PLATE", "车牌号" }, { "COMPANY_NAME", "保险公司" }, { "LINKMAN_NAME", "被保险人" },
                 { "POLICY_START_TIME", "起始日期" }, { "POLICY_END_TIME", "截止日期" }, { "POLICY_MONEY", "保险费" }, { "POLICY_MAKER", "制单人" } };
-            for (int i = 0; i < cols.GetLength(0); i++)
-            {
-                GridColumn c = new GridColumn();
-                c.FieldName = cols[i, 0];
-                c.Caption = cols[i, 1];
-                c.Visible = true;
-                c.VisibleIndex = i;
-                gvPolicy.Columns.Add(c);
-            }
-            gvPolicy.OptionsBehavior.Editable = false;
+            grdPolicy = GMIS_Client.Forms.HC.RescueListGrid.Create(cols, out gvPolicy);
             gvPolicy.DoubleClick += (s, e) => OpenSelected();
-            grdPolicy.Dock = DockStyle.Fill;
             bar.Dock = DockStyle.Top;
             Controls.Add(grdPolicy);
             Controls.Add(bar);

@@ -1,5 +1,5 @@
-// Issue 16: a read-only grid with captioned columns, shared by the rescue list forms written for issue 16
-// (frmRescueBill, frmRescueBillTotal, frmRescueMemberTotal).
+// Issue 16: a read-only grid with captioned columns, shared by the list forms written for issue 16
+// (frmRescueBill, frmRescueBillTotal, frmRescueMemberTotal, Alvivik/frmPolicyQuerys).
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

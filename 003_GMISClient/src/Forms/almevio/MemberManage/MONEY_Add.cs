@@ -92,13 +92,24 @@ namespace GMIS_Client.Forms.almevio.MemberManage
 
         private void LoadMembers(object selectedId)
         {
-            m_dtMember = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetList", GLOBAL.s_CurrentUserSession.RepairStationID, null, null);
+            m_dtMember = BindMembers(cbMember, null);
             if (m_dtMember == null) return;
-            m_dtMember.Columns.Add("DISPLAY", typeof(string), "RMEMBER_NO + '  ' + ISNULL(COMPANY_NAME, '')");
-            cbMember.DisplayMember = "DISPLAY";
-            cbMember.ValueMember = "RMEMBER_ID";
-            cbMember.DataSource = m_dtMember;
             if (selectedId != null) cbMember.SelectedValue = selectedId;
+        }
+
+        /// <summary>
+        /// Lists the station's member cards (REPAIR_MEMBER_GetList with <paramref name="state"/> as its third argument)
+        /// in <paramref name="cb"/> as card number and company; used here and by Sell_TC. Returns the list (null if it failed).
+        /// </summary>
+        internal static DataTable BindMembers(ComboBox cb, object state)
+        {
+            DataTable dt = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetList", GLOBAL.s_CurrentUserSession.RepairStationID, null, state);
+            if (dt == null) return null;
+            dt.Columns.Add("DISPLAY", typeof(string), "RMEMBER_NO + '  ' + ISNULL(COMPANY_NAME, '')");
+            cb.DisplayMember = "DISPLAY";
+            cb.ValueMember = "RMEMBER_ID";
+            cb.DataSource = dt;
+            return dt;
         }
 
         private void cbMember_SelectedIndexChanged(object sender, EventArgs e)

@@ -82,14 +82,7 @@ namespace GMIS_Client.Forms.almevio.MemberManage
 
         private void Sell_TC_Load(object sender, EventArgs e)
         {
-            DataTable dtMember = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetList", GLOBAL.s_CurrentUserSession.RepairStationID, null, true);
-            if (dtMember != null)
-            {
-                dtMember.Columns.Add("DISPLAY", typeof(string), "RMEMBER_NO + '  ' + ISNULL(COMPANY_NAME, '')");
-                cbMember.DisplayMember = "DISPLAY";
-                cbMember.ValueMember = "RMEMBER_ID";
-                cbMember.DataSource = dtMember;
-            }
+            MONEY_Add.BindMembers(cbMember, true);
             DataTable dtTaocan = DBA.GetData(CommonInputType.套餐标准服务项目);
             if (dtTaocan != null)
             {

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using GMIS_Client;
+using GMIS_Client.Classes;
+using Xunit;
+
+namespace GMIS.Tests
+{
+    /// <summary>
+    /// Helpers the test classes share: logging in on the test database loaded by database/load.sh (admin / admin at
+    /// station 1), reaching the forms' private fields and handlers, and answering modal dialogs by a timer that ticks
+    /// inside their modal loops.
+    /// </summary>
+    internal static class TestSupport
+    {
+        /// <summary>Logs in as admin at station 1 on the test database; returns the station.</summary>
+        internal static long Login()
+        {
+            GLOBAL.s_CurrentDBA = new DBA();
+            Assert.True(GLOBAL.s_CurrentDBA.ChangeDbConnection(true));
+            GLOBAL.s_CurrentUserSession = new UserSession();
+            Assert.True(GLOBAL.s_CurrentUserSession.Login(1, "admin", "admin"));
+            return GLOBAL.s_CurrentUserSession.RepairStationID;
+        }
+
+        internal static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6); }
+
+        internal static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        internal static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static)
+                .Invoke(target, args);
+        }
+
+        internal static void Click(object form, string handler) { Call(form, handler, form, EventArgs.Empty); }
+
+        /// <summary>A test-side check read from the database, with the values as parameters.</summary>
+        internal static object Scalar(string sql, params object[] values)
+        {
+            var connection = GLOBAL.s_CurrentDBA.DbConnection;
+            if (connection.State != ConnectionState.Open) connection.Open();
+            var cmd = connection.CreateCommand();
+            cmd.CommandText = sql;
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            object o = cmd.ExecuteScalar();
+            return o is DBNull ? null : o;
+        }
+
+        /// <summary>
+        /// Runs <paramref name="action"/>, answering every visible modal dialog with what <paramref name="answer"/>
+        /// chooses for it (OK when none is given; DialogResult.None leaves the dialog open) and returning the texts of
+        /// the message boxes.
+        /// </summary>
+        internal static List<string> Answering(Action action, Func<Form, DialogResult> answer = null)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form[] open = new Form[Application.OpenForms.Count];
+                for (int i = 0; i < open.Length; i++) open[i] = Application.OpenForms[i];
+                foreach (Form f in open)
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    if (f is MsgBox) messages.Add(Field<DevComponents.DotNetBar.LabelX>(f, "labContent").Text);
+                    DialogResult result = answer == null ? DialogResult.OK : answer(f);
+                    if (result != DialogResult.None) f.DialogResult = result;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+    }
+}
