@@ -166,14 +166,15 @@ namespace Excel
         public object ColumnWidth { get; set; }
         public object MergeCells { get; set; }
         public object NumberFormatLocal { get; set; }
-        public Font Font { get; } = new Font();
+        public RangeFont Font { get; } = new RangeFont();
         public Borders Borders { get; } = new Borders();
         public Range EntireColumn { get { return this; } }
         public object AutoFit() { return null; }
         public object BorderAround(object lineStyle, XlBorderWeight weight, XlColorIndex colorIndex, object color) { return null; }
     }
 
-    public class Font
+    // Named apart from System.Drawing.Font: no caller names this type, and src/frmWxjs.cs imports both namespaces.
+    public class RangeFont
     {
         public object Name { get; set; }
         public object Size { get; set; }
