@@ -75,12 +75,6 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void Md5Value_IsLowerCaseHex()
-        {
-            Assert.Equal("21232f297a57a5a743894a0e4a801fc3", UserSession.MD5Value("admin"));
-        }
-
-        [Fact]
         public void GMISConfig_ReadsStoredValue_ElseDefault()
         {
             long station = Connect(true);

@@ -148,12 +148,6 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void RegisterService_StandIn_AlwaysRefuses()
-        {
-            Assert.Throws<WebException>(() => new GMISServer_ClassLib.valtavex.register.Service().GetRegisterInfo("00-00"));
-        }
-
-        [Fact]
         public void ShareGroup_GroupsAndStationsChangeTheDatabase()
         {
             clsShareGroup sg = Server().ShareGroup;

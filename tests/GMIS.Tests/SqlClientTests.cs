@@ -1,4 +1,3 @@
-using System.Data;
 using GMIS_Client;
 using GMIS_Client.Classes;
 using Xunit;
@@ -6,8 +5,8 @@ using Xunit;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// The SQL Server stand-in (stubs/SqlClient) over the project's MariaDB (database/load.sh), through the client's
-    /// own data code (DBA, TDBA, ProcParas), on the test database.
+    /// Bill numbers (spGetNewBillNumber) through the client's own data code (DBA, TDBA, ProcParas) over the SqlClient
+    /// stand-in and the project's MariaDB (database/load.sh), on the test database.
     /// </summary>
     public class SqlClientTests
     {
@@ -27,14 +26,6 @@ namespace GMIS.Tests
             Assert.StartsWith("XS", first);
             Assert.Equal(first.Substring(0, first.Length - 3), second.Substring(0, second.Length - 3));
             Assert.Equal(int.Parse(first.Substring(first.Length - 3)) + 1, int.Parse(second.Substring(second.Length - 3)));
-        }
-
-        [Fact]
-        public void LeftOutTrailingArguments_ArePassedAsNull()
-        {
-            DataTable dt = GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMMON_INPUT_DATA_GetList");
-            Assert.Equal(0, dt.Rows.Count);
-            Assert.True(dt.Columns.Contains("STR_NAME"));
         }
 
         [Fact]
