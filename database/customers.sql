@@ -10,8 +10,8 @@ ALTER TABLE COMPANY MODIFY BARGAIN_COMPANY TINYINT(1) NULL, MODIFY WEITUO_DAN TI
 ALTER TABLE LINKMAN MODIFY LINKMAN_SEX TINYINT(1) NULL;
 ALTER TABLE REPAIR_MEMBER MODIFY RMEMBER_STATUS TINYINT(1) NULL;
 ALTER TABLE VEHICLE_INFO ADD COLUMN IF NOT EXISTS VEHICLE_TYPE VARCHAR(100) NULL;
--- The repair order as the intake (FrmYWBaoXiu) registers it; REPAIR_STATUS 0 = in repair, 1 = completed
--- (a completion time was entered), later states are written by settlement.
+-- The repair order as the intake (FrmYWBaoXiu) registers it; REPAIR_STATUS 0 = in repair, 1 = parts audited
+-- (领料审核), later states are written by settlement.
 ALTER TABLE REPAIR_BARGAIN
   ADD COLUMN IF NOT EXISTS REPAIR_TYPE_ID BIGINT NULL,
   ADD COLUMN IF NOT EXISTS REPAIR_PROPERTY_ID BIGINT NULL,
@@ -42,6 +42,16 @@ CREATE TABLE IF NOT EXISTS REPAIR_MEMBER_TC (
   PRIMARY KEY (RMEMBER_TC_ID)
 );
 
+-- Member top-ups (MONEY_Add), each with its date and amount (业务汇总统计's 预存费用 sums them).
+CREATE TABLE IF NOT EXISTS REPAIR_MEMBER_PRESTORE (
+  PRESTORE_ID BIGINT NOT NULL AUTO_INCREMENT,
+  RMEMBER_ID BIGINT NULL,
+  PRESTORE_MONEY DECIMAL(18,2) NULL,
+  PRESTORE_TIME DATETIME NULL,
+  REPAIR_STATION_ID BIGINT NULL,
+  PRIMARY KEY (PRESTORE_ID)
+);
+
 -- Seed: a member type, an insurer and a manufacturer (the vehicle form preselects one of each), a vehicle model.
 INSERT INTO REPAIR_MEMBER_TYPE (RMEMBER_TYPE_ID, RMEMBER_TYPE_NAME, RMEMBER_MAN_HOUR_PREFERENCE_RATE, RMEMBER_ACCESSORY_PREFERENCE_RATE,
   RMEMBER_ACCESSORY_MAN_PREFERENCE, RMEMBER_REMARK, REPAIR_STATION_ID) VALUES (1, '普通会员', 0.05, 0.05, 0, '', 1);
@@ -62,15 +72,15 @@ INSERT INTO COMPANY_LINKMAN_RELATIONSHIP (COMPANY_ID, LINKMAN_ID) SELECT 2, LINK
 
 DELIMITER ;;
 
--- Dates the forms pass as text (a DateEdit's Text, DateTime.ToString()): m/d/yyyy[ h:m[:s]] or yyyy-m-d[ h:m[:s]];
--- anything else (empty, "0") is no date.
+-- Dates the forms pass as text (a DateEdit's Text, DateTime.ToString()): m/d/yyyy[ h:m[:s]] or yyyy-m-d[ h:m[:s[.ffffff]]]
+-- (a DateTime argument arrives as 'yyyy-mm-dd hh:mm:ss.ffffff'); anything else (empty, "0") is no date.
 DROP FUNCTION IF EXISTS fnCustomersTextDate;;
 CREATE FUNCTION fnCustomersTextDate(p_TEXT VARCHAR(50)) RETURNS DATETIME DETERMINISTIC
 BEGIN
   DECLARE s VARCHAR(50) DEFAULT TRIM(p_TEXT);
   IF s REGEXP '^[0-9]{1,2}/[0-9]{1,2}/[0-9]{4}( [0-9]{1,2}:[0-9]{1,2}(:[0-9]{1,2})?)?$' THEN
     RETURN STR_TO_DATE(s, IF(LOCATE(':', s) > 0, IF(LENGTH(s) - LENGTH(REPLACE(s, ':', '')) = 2, '%m/%d/%Y %H:%i:%s', '%m/%d/%Y %H:%i'), '%m/%d/%Y'));
-  ELSEIF s REGEXP '^[0-9]{4}[-/][0-9]{1,2}[-/][0-9]{1,2}( [0-9]{1,2}:[0-9]{1,2}(:[0-9]{1,2})?)?$' THEN
+  ELSEIF s REGEXP '^[0-9]{4}[-/][0-9]{1,2}[-/][0-9]{1,2}( [0-9]{1,2}:[0-9]{1,2}(:[0-9]{1,2}([.][0-9]+)?)?)?$' THEN
     RETURN CAST(REPLACE(s, '/', '-') AS DATETIME);
   END IF;
   RETURN NULL;
@@ -490,11 +500,13 @@ BEGIN
   SELECT m.RMEMBER_ID, m.RMEMBER_NO FROM REPAIR_MEMBER m ORDER BY m.RMEMBER_NO;
 END;;
 
--- Prepaid repair money (MONEY_Add): adds to the card's balance.
+-- Prepaid repair money (MONEY_Add): adds to the card's balance and records the top-up.
 DROP PROCEDURE IF EXISTS REPAIR_MEMBER_PRESTORE_ADD;;
 CREATE PROCEDURE REPAIR_MEMBER_PRESTORE_ADD(IN p_RMEMBER_ID BIGINT, IN p_MONEY DECIMAL(18,2))
 BEGIN
   UPDATE REPAIR_MEMBER m SET m.RMEMBER_PRESTORE_MONEY = COALESCE(m.RMEMBER_PRESTORE_MONEY, 0) + p_MONEY WHERE m.RMEMBER_ID = p_RMEMBER_ID;
+  INSERT INTO REPAIR_MEMBER_PRESTORE (RMEMBER_ID, PRESTORE_MONEY, PRESTORE_TIME, REPAIR_STATION_ID)
+  SELECT m.RMEMBER_ID, p_MONEY, NOW(), m.REPAIR_STATION_ID FROM REPAIR_MEMBER m WHERE m.RMEMBER_ID = p_RMEMBER_ID;
 END;;
 
 -- A package (套餐标准服务项目) sold to a member card (Sell_TC).
@@ -550,14 +562,11 @@ BEGIN
   ORDER BY i.REPORT_REPAIR_ITEM_ID;
 END;;
 
--- Completion and expected completion time of an order; a completion time marks an order in repair as completed (1).
+-- Completion and expected completion time of an order (its status is the parts audit's and settlement's).
 DROP PROCEDURE IF EXISTS REPAIR_BARGAIN_Update2;;
 CREATE PROCEDURE REPAIR_BARGAIN_Update2(IN p_REPAIR_ID BIGINT, IN p_COMPLETED DATETIME, IN p_OVER DATETIME)
 BEGIN
-  UPDATE REPAIR_BARGAIN b SET b.REPAIR_COMPLETED_TIME = p_COMPLETED, b.OVER_TIME = p_OVER,
-    b.REPAIR_STATUS = CASE WHEN b.REPAIR_STATUS = 0 AND p_COMPLETED IS NOT NULL THEN 1
-                           WHEN b.REPAIR_STATUS = 1 AND p_COMPLETED IS NULL THEN 0 ELSE b.REPAIR_STATUS END
-  WHERE b.REPAIR_ID = p_REPAIR_ID;
+  UPDATE REPAIR_BARGAIN b SET b.REPAIR_COMPLETED_TIME = p_COMPLETED, b.OVER_TIME = p_OVER WHERE b.REPAIR_ID = p_REPAIR_ID;
 END;;
 
 DROP PROCEDURE IF EXISTS sp_REPORT_REPAIR_ITEM_Update3;;

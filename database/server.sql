@@ -179,21 +179,101 @@ BEGIN
       AND M.MESSAGE_DETAIL = CONCAT('配件(', A.ACCESSORY_ENTITY_NAME_ID, ')库存 ', A.STOCK_AMOUNT, ' 低于下限 ', A.ACCESSORY_LOWER_LIMIT));
 END $$
 
--- The remaining reminders have no data rule in the tree (no table holds their due dates): they write nothing.
+-- The first number of a reminder's setting (frmSystemCfg: "days|...|template|..."): its days or amount.
+DROP FUNCTION IF EXISTS fnTixingSetting $$
+CREATE FUNCTION fnTixingSetting(p_NAME VARCHAR(50)) RETURNS DECIMAL(18,2) READS SQL DATA
+BEGIN
+  RETURN (SELECT CAST(SUBSTRING_INDEX(P.PARAMETER_VALUE, '|', 1) AS DECIMAL(18,2)) FROM SYSTEM_PARAMETERS P
+    WHERE P.PARAMETER_NAME = p_NAME ORDER BY P.REPAIR_STATION_ID LIMIT 1);
+END $$
+
+-- Writes each (plate, text) row of tmp_tixing as a reminder of the type p_TYPE.
+DROP PROCEDURE IF EXISTS spTixing_Rows $$
+CREATE PROCEDURE spTixing_Rows(IN p_TYPE VARCHAR(50))
+BEGIN
+  DECLARE done INT DEFAULT 0;
+  DECLARE vPlate VARCHAR(50);
+  DECLARE vText VARCHAR(500);
+  DECLARE cur CURSOR FOR SELECT T.PLATE, T.TEXT FROM tmp_tixing T;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  OPEN cur;
+  l: LOOP
+    FETCH cur INTO vPlate, vText;
+    IF done = 1 THEN LEAVE l; END IF;
+    CALL spTixing_Write(p_TYPE, vPlate, vText);
+  END LOOP;
+  CLOSE cur;
+  DROP TEMPORARY TABLE tmp_tixing;
+END $$
+
+-- Companies that still owe money on their receivables (repair settlements, sales, returns to suppliers).
+DROP PROCEDURE IF EXISTS spTixingDanweiQiankuan $$
+CREATE PROCEDURE spTixingDanweiQiankuan()
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE tmp_tixing AS
+    SELECT CAST(NULL AS CHAR(50)) AS PLATE, CONCAT(C.COMPANY_NAME, '欠款', SUM(R.RECEIVABLE_MONEY - COALESCE(R.RECEIVED_MONEY, 0) - COALESCE(R.OMIT_MONEY, 0))) AS TEXT
+    FROM RECEIVABLES_AND_PAYABLE_BILL R JOIN COMPANY C ON C.COMPANY_ID = R.COMPANY_ID
+    WHERE R.RP_TYPE NOT IN ('1', '4')
+    GROUP BY C.COMPANY_ID, C.COMPANY_NAME
+    HAVING SUM(R.RECEIVABLE_MONEY - COALESCE(R.RECEIVED_MONEY, 0) - COALESCE(R.OMIT_MONEY, 0)) > 0;
+  CALL spTixing_Rows('单位欠款提醒');
+END $$
+
+-- Orders with a completion time that are not settled yet: the vehicle waits to be handed over.
+DROP PROCEDURE IF EXISTS spTixingJieche $$
+CREATE PROCEDURE spTixingJieche()
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE tmp_tixing AS
+    SELECT V.VEHICLE_NUMBER_PLATE AS PLATE, CONCAT(COALESCE(C.COMPANY_NAME, ''), '的车辆', V.VEHICLE_NUMBER_PLATE, '已于',
+      DATE_FORMAT(B.REPAIR_COMPLETED_TIME, '%Y-%m-%d %H:%i'), '完工，报修单号', B.REPAIR_NUMBER) AS TEXT
+    FROM REPAIR_BARGAIN B JOIN VEHICLE_INFO V ON V.VEHICLE_ID = B.VEHICLE_ID LEFT JOIN COMPANY C ON C.COMPANY_ID = B.OWNER_COMPANY_ID
+    WHERE B.REPAIR_COMPLETED_TIME IS NOT NULL AND B.REPAIR_STATUS < 2;
+  CALL spTixing_Rows('交车提醒');
+END $$
+
+-- Orders settled the set number of days ago (回访提醒: days after settlement).
+DROP PROCEDURE IF EXISTS spTixingHuifang $$
+CREATE PROCEDURE spTixingHuifang()
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE tmp_tixing AS
+    SELECT V.VEHICLE_NUMBER_PLATE AS PLATE, CONCAT('请回访', COALESCE(C.COMPANY_NAME, ''), '的车辆', V.VEHICLE_NUMBER_PLATE, '，报修单号',
+      B.REPAIR_NUMBER, '，结算时间', DATE_FORMAT(S.RSB_SETTLEMENT_TIME, '%Y-%m-%d')) AS TEXT
+    FROM REPAIR_SETTLEMENT_BILL S JOIN REPAIR_BARGAIN B ON B.REPAIR_ID = S.REPAIR_ID JOIN VEHICLE_INFO V ON V.VEHICLE_ID = B.VEHICLE_ID
+      LEFT JOIN COMPANY C ON C.COMPANY_ID = B.OWNER_COMPANY_ID
+    WHERE DATE(S.RSB_SETTLEMENT_TIME) = CURDATE() - INTERVAL COALESCE(fnTixingSetting('回访提醒'), 0) DAY;
+  CALL spTixing_Rows('回访提醒');
+END $$
+
+-- Member cards whose prepaid balance is below the set amount (预存费提醒).
+DROP PROCEDURE IF EXISTS spTixingYucunfei $$
+CREATE PROCEDURE spTixingYucunfei()
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE tmp_tixing AS
+    SELECT CAST(NULL AS CHAR(50)) AS PLATE, CONCAT('会员', M.RMEMBER_NO, '的预存费用', COALESCE(M.RMEMBER_PRESTORE_MONEY, 0), '低于',
+      fnTixingSetting('预存费提醒')) AS TEXT
+    FROM REPAIR_MEMBER M WHERE COALESCE(M.RMEMBER_PRESTORE_MONEY, 0) < fnTixingSetting('预存费提醒');
+  CALL spTixing_Rows('预存费提醒');
+END $$
+
+-- Vehicles whose last repair order is older than the set number of days (流失提醒).
+DROP PROCEDURE IF EXISTS spTixingLiushi $$
+CREATE PROCEDURE spTixingLiushi()
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE tmp_tixing AS
+    SELECT V.VEHICLE_NUMBER_PLATE AS PLATE, CONCAT(COALESCE(C.COMPANY_NAME, ''), '的车辆', V.VEHICLE_NUMBER_PLATE, '已',
+      DATEDIFF(CURDATE(), MAX(B.REPAIR_TIME)), '天未来修车') AS TEXT
+    FROM VEHICLE_INFO V JOIN REPAIR_BARGAIN B ON B.VEHICLE_ID = V.VEHICLE_ID LEFT JOIN COMPANY C ON C.COMPANY_ID = V.OWNER_COMPANY_ID
+    GROUP BY V.VEHICLE_ID, V.VEHICLE_NUMBER_PLATE, C.COMPANY_NAME
+    HAVING DATEDIFF(CURDATE(), MAX(B.REPAIR_TIME)) > fnTixingSetting('流失提醒');
+  CALL spTixing_Rows('流失提醒');
+END $$
+
+-- Employees have no birthday in the schema (EMPLOYEE_DATA): spTixingShengriEmployee writes nothing. No table records
+-- tools lent out (spTixingGongju), and spTixingYuyue has no rule yet: they write nothing either.
 DROP PROCEDURE IF EXISTS spTixingShengriEmployee $$
 CREATE PROCEDURE spTixingShengriEmployee() BEGIN END $$
 DROP PROCEDURE IF EXISTS spTixingYuyue $$
 CREATE PROCEDURE spTixingYuyue() BEGIN END $$
-DROP PROCEDURE IF EXISTS spTixingLiushi $$
-CREATE PROCEDURE spTixingLiushi() BEGIN END $$
-DROP PROCEDURE IF EXISTS spTixingYucunfei $$
-CREATE PROCEDURE spTixingYucunfei() BEGIN END $$
-DROP PROCEDURE IF EXISTS spTixingJieche $$
-CREATE PROCEDURE spTixingJieche() BEGIN END $$
-DROP PROCEDURE IF EXISTS spTixingHuifang $$
-CREATE PROCEDURE spTixingHuifang() BEGIN END $$
-DROP PROCEDURE IF EXISTS spTixingDanweiQiankuan $$
-CREATE PROCEDURE spTixingDanweiQiankuan() BEGIN END $$
 DROP PROCEDURE IF EXISTS spTixingGongju $$
 CREATE PROCEDURE spTixingGongju() BEGIN END $$
 

@@ -77,8 +77,8 @@ END;;
 -- 22 single-row result sets, read by position (Operation_Total.cs, Manage_Money_Note.cs). The repair figures are those of
 -- the orders settled in the range (报修台次: orders taken in); the parts figures those of the bills dated in it, counted
 -- at the lots' cost as the form's captions say (按进价统计: purchase, issue, sale, internal use); 库存金额 is the stock's
--- value now. No bill of the project records tools stock-in or daily income / spending, and member top-ups (MONEY_Add)
--- only raise the card's balance without a dated record: 工具入库金额, 预存费用, 收入 and 支出 are 0.
+-- value now; 预存费用 the member top-ups (REPAIR_MEMBER_PRESTORE) in the range. No bill of the project records tools
+-- stock-in or daily income / spending: 工具入库金额, 收入 and 支出 are 0.
 DROP PROCEDURE IF EXISTS sp_Total_Money;;
 CREATE PROCEDURE sp_Total_Money(IN REPAIR_STATION_ID BIGINT, IN StartTime VARCHAR(60), IN EndTime VARCHAR(60))
 BEGIN
@@ -153,7 +153,8 @@ BEGIN
   JOIN ACCESSORY_STOCK s ON s.STOCK_ID = d.STOCK_ID
   WHERE b.REPAIR_STATION_ID = v_station AND b.PL_REPORT_TIME >= v_from AND b.PL_REPORT_TIME < v_to;
   SELECT CAST(0 AS DECIMAL(18,2)) AS 工具入库金额;
-  SELECT CAST(0 AS DECIMAL(18,2)) AS 预存费用;
+  SELECT CAST(IFNULL(SUM(p.PRESTORE_MONEY), 0) AS DECIMAL(18,2)) AS 预存费用 FROM REPAIR_MEMBER_PRESTORE p
+  WHERE p.REPAIR_STATION_ID = v_station AND p.PRESTORE_TIME >= v_from AND p.PRESTORE_TIME < v_to;
   SELECT CAST(0 AS DECIMAL(18,2)) AS 收入;
   SELECT CAST(0 AS DECIMAL(18,2)) AS 支出;
   DROP TEMPORARY TABLE tmp_stat_orders;

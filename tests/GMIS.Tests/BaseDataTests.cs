@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using GMIS_Client;
@@ -68,6 +69,31 @@ namespace GMIS.Tests
             Answering(() => Call(frm, "dgvContent_KeyDown", frm, new KeyEventArgs(Keys.Delete)));
             Assert.Equal(0L, Convert.ToInt64(Scalar(count, name + "改")));
             frm.Dispose();
+        }
+
+        [Fact]
+        public void Search_FindsEveryListsRowsByPinyin_AndATypedInPartNameGetsItsUnit()
+        {
+            Login();
+            foreach (string page in new[] { "cmdMemberTaocanItem", "cmdVehicleTrademark", "cmdVehicleGrade", "cmdCarType", "cmdCustomerImportant",
+                "cmdCustomerSource", "cmdVehicleModel", "cmdAccessoryName", "cmdWorkCategory", "cmdRepairProperty", "cmdStandardAccessoryName",
+                "cmdToolName", "cmdStandardRepairItem", "cmdStandardInsuranceItem", "cmdCommonInputString", "cmdStorageList" })
+            {
+                frmBaseDataMaintain each = OpenPage(page);
+                Field<Control>(each, "txtQuery").Text = "x";
+                each.Dispose();
+            }
+            frmBaseDataMaintain frm = OpenPage("cmdRepairType");
+            Field<Control>(frm, "txtQuery").Text = "bxwx";
+            Assert.Equal("保险维修", ((DataRowView)Assert.Single(Field<BindingSource>(frm, "bdsContentSource").Cast<DataRowView>()))["REPAIR_TYPE_NAME"]);
+            // the seeded 保险维修's settlement company type (4) is one of the listed kinds
+            Assert.Equal("保险公司", Field<DataTable>(frm, "m_dtPayableCompanyType").Select("STR_VALUE = 4")[0]["STR_NAME"]);
+            frm.Dispose();
+
+            // a typed-in part name is added to the part-name list as 采购入库, 采购计划 and this page add it: unit 件 at position 7
+            DataTable names = GLOBAL.s_CurrentDBA.ExecuteQueryTable("ACCESSORY_NAME_GetList", 1L);
+            names.Rows.Add(0L, 1L, "新配件", "", "", "", "件", "");
+            Assert.Equal("件", names.Select("ACCESSORY_NAME = '新配件'")[0]["ACCESSORY_UNIT_NAME"]);
         }
 
         [Fact]

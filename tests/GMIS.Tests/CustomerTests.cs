@@ -55,8 +55,14 @@ namespace GMIS.Tests
             Answering(() => Click(edit, "Unit_Add_Load"));
             Assert.Equal(name, Field<TextBox>(edit, "textBox_UNintName").Text);
             Field<TextBox>(edit, "textBoxX_phone").Text = "010-123456";
+            // 阶段结算 with its cycle and the last settlement date
+            Field<DevExpress.XtraEditors.LookUpEdit>(edit, "lookUpEdit_JSTJ").EditValue = (byte)1;
+            Field<DevExpress.XtraEditors.SpinEdit>(edit, "calcEdit_ZQ").EditValue = 30m;
+            Field<DevExpress.XtraEditors.DateEdit>(edit, "dateTime_shangci").EditValue = new DateTime(2026, 12, 1);
             Assert.Contains("修改成功！", Answering(() => Click(edit, "buttonX1_Click")));
-            Assert.Equal("010-123456", GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", id).Rows[0]["COMPANY_PHONE"]);
+            DataRow company = GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", id).Rows[0];
+            Assert.Equal("010-123456", company["COMPANY_PHONE"]);
+            Assert.Equal(new DateTime(2026, 12, 1), company["LAST_SETTLEMENT_TIME"]);
         }
 
         [Fact]
@@ -124,6 +130,10 @@ namespace GMIS.Tests
             }
             DataRow member = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetModel_By_CardNo", station, card).Rows[0];
 
+            // 业务汇总统计's 预存费用 (result 19 of sp_Total_Money) for today, before and after the top-up
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Func<decimal> prestored = () => Convert.ToDecimal(GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("sp_Total_Money", station, today, today).Tables[19].Rows[0]["预存费用"]);
+            decimal before = prestored();
             var money = new GMIS_Client.Forms.almevio.MemberManage.MONEY_Add { Sate = "1" };
             Click(money, "MONEY_Add_Load");
             Field<ComboBox>(money, "cbMember").SelectedValue = member["RMEMBER_ID"];
@@ -132,10 +142,11 @@ namespace GMIS.Tests
             Field<NumericUpDown>(money, "nudMoney").Value = 0;
             Assert.Contains("预存金额必须大于0！", Answering(() => Click(money, "btn_Save_Click")));
             Assert.Equal(500m, GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetModel", member["RMEMBER_ID"]).Rows[0]["RMEMBER_PRESTORE_MONEY"]);
+            Assert.Equal(before + 500m, prestored());
         }
 
         [Fact]
-        public void RepairIntake_MakesAnOrderInRepair_AndAnEnteredCompletionTimeCompletesIt()
+        public void RepairIntake_MakesAnOrderInRepair()
         {
             long station = Login();
             string plate = Unique("京B");
@@ -152,15 +163,9 @@ namespace GMIS.Tests
             DataSet inRepair = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", station);
             DataRow order = inRepair.Tables[0].Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0];
             Assert.Equal("更换机油", inRepair.Tables[1].Select("REPAIR_ID = " + order["REPAIR_ID"])[0]["REPORT_REPAIR_ITEM_NAME"]);
-            // parts issue lists the orders in repair (REPAIR_STATUS = 0), settlement the completed ones (from 1)
+            // parts issue lists the orders in repair (REPAIR_STATUS = 0); settlement takes them once their parts are audited
             Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station).Select("REPAIR_STATUS = 0 AND REPAIR_ID = " + order["REPAIR_ID"]));
             Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station, 1, null, null, 0, 0L).Select("REPAIR_ID = " + order["REPAIR_ID"]));
-
-            var time = new GMIS_Client.Forms.HC.frmRepairRCTime(order, 0);
-            Click(time, "frmRepairRCTime_Load");
-            Field<DevExpress.XtraEditors.DateEdit>(time, "de_CompleteTime").EditValue = DateTime.Now;
-            Assert.Contains("修改成功!", Answering(() => Click(time, "btn_Yes_Click")));
-            Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station, 1, null, null, 0, 0L).Select("REPAIR_ID = " + order["REPAIR_ID"]));
         }
 
         [Fact]

@@ -180,6 +180,57 @@ namespace GMIS.Tests
             Assert.Equal(15m, Convert.ToDecimal(Scalar("SELECT USED_CHECK_ADMINICLE_CHARGE FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0 AND ACCESSORY_CHECKER = 1", seed[1])));
         }
 
+        /// <summary>领料审核 of the order through the form: approve (cmdSave) or cancel the approval (cmdCancel).</summary>
+        static void Audit(long repairId, string button)
+        {
+            using (frmCheckUsedAccessory frm = new frmCheckUsedAccessory())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId;
+                Answering(() => Click(frm, button));
+            }
+        }
+
+        /// <summary>A completion time entered in 维修进度调整 (frmRepairRCTime) on the order.</summary>
+        static void Complete(long repairId)
+        {
+            DataRow order = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", 1L).Tables[0].Select("REPAIR_ID = " + repairId)[0];
+            var time = new GMIS_Client.Forms.HC.frmRepairRCTime(order, 0);
+            Click(time, "frmRepairRCTime_Load");
+            Field<DevExpress.XtraEditors.DateEdit>(time, "de_CompleteTime").EditValue = DateTime.Now;
+            Assert.Contains("修改成功!", Answering(() => Click(time, "btn_Yes_Click")));
+        }
+
+        /// <summary>The order's status in the list 结算打单 picks from (from 1, parts audited), -1 when it is not there.</summary>
+        static int SettlementListStatus(long repairId)
+        {
+            DataRow[] rows = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", 1L, 1, null, null, 0, 0L).Select("REPAIR_ID = " + repairId);
+            return rows.Length == 0 ? -1 : Convert.ToInt32(rows[0]["REPAIR_STATUS"]);
+        }
+
+        [Fact]
+        public void ApprovalMakesTheOrderReadyForSettlement_BeforeOrAfterCompletion_AndItsCancelPutsItBack()
+        {
+            Login();
+            long[] completedFirst = Seed(10), auditedFirst = Seed(10);
+            Issue(completedFirst, 1f);
+            Issue(auditedFirst, 1f);
+
+            Complete(completedFirst[1]);
+            Assert.Equal(-1, SettlementListStatus(completedFirst[1]));
+            Audit(completedFirst[1], "cmdSave_Click");
+            Assert.Equal(1, SettlementListStatus(completedFirst[1]));
+
+            Audit(auditedFirst[1], "cmdSave_Click");
+            Complete(auditedFirst[1]);
+            Assert.Equal(1, SettlementListStatus(auditedFirst[1]));
+
+            // cancelling the approval of the unsettled order puts it back in repair, open to parts issue again
+            Audit(auditedFirst[1], "cmdCancel_Click");
+            Assert.Equal(-1, SettlementListStatus(auditedFirst[1]));
+            Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", 1L).Select("REPAIR_STATUS = 0 AND REPAIR_ID = " + auditedFirst[1]));
+        }
+
         [Fact]
         public void ApprovalOfSettledOrder_CannotBeCancelled()
         {

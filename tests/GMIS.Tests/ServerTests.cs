@@ -106,15 +106,25 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void Remind_WritesDueMaintenanceReminder()
+        public void Remind_WritesTheDueReminders()
         {
-            Server().ExecuteQuery(true, "DELETE FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_TYPE='保养提醒'; " +
-                "INSERT INTO VEHICLE_INFO(VEHICLE_NUMBER_PLATE,VEHICLE_NEXT_MAINTAIN_DATE) VALUES('测A12345', DATE_ADD(CURDATE(), INTERVAL 2 DAY))");
+            // a vehicle due for maintenance whose last order (100 days ago, settled 3 days ago) has a completion time but
+            // is not collected, a member card below the 100 of 预存费提醒, and a company that still owes on a receivable
+            Server().ExecuteQuery(true, "DELETE FROM SYSTEMMESSAGE_BILL; " +
+                "INSERT INTO VEHICLE_INFO(VEHICLE_NUMBER_PLATE,VEHICLE_NEXT_MAINTAIN_DATE) VALUES('测A12345', DATE_ADD(CURDATE(), INTERVAL 2 DAY)); " +
+                "INSERT INTO REPAIR_BARGAIN(REPAIR_NUMBER, VEHICLE_ID, REPAIR_STATUS, REPAIR_TIME, REPAIR_COMPLETED_TIME, REPAIR_STATION_ID) " +
+                "VALUES('测R1', LAST_INSERT_ID(), 0, NOW() - INTERVAL 100 DAY, NOW(), 1); " +
+                "INSERT INTO REPAIR_SETTLEMENT_BILL(REPAIR_ID, RSB_SETTLEMENT_TIME, REPAIR_STATION_ID) VALUES(LAST_INSERT_ID(), NOW() - INTERVAL 3 DAY, 1); " +
+                "INSERT INTO REPAIR_MEMBER(RMEMBER_NO, RMEMBER_PRESTORE_MONEY, REPAIR_STATION_ID) VALUES('测RM1', 10, 1); " +
+                "INSERT INTO RECEIVABLES_AND_PAYABLE_BILL(COMPANY_ID, RP_TYPE, RECEIVABLE_MONEY, RECEIVED_MONEY) VALUES(1001, '6', 100, 40)");
             clsRemind remind = new clsRemind(DataSource());
             remind.StartRemind();
             try
             {
-                Assert.True(WaitFor(() => Convert.ToInt32(Scalar(true, "SELECT COUNT(*) FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_TYPE='保养提醒' AND MESSAGE_CAR_PLATE='测A12345'")) == 1, 20));
+                foreach (string type in new[] { "保养提醒", "交车提醒", "回访提醒", "流失提醒" })
+                    Assert.True(WaitFor(() => Convert.ToInt32(Scalar(true, "SELECT COUNT(*) FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_TYPE='" + type + "' AND MESSAGE_CAR_PLATE='测A12345'")) == 1, 20), type);
+                Assert.Equal(1, Convert.ToInt32(Scalar(true, "SELECT COUNT(*) FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_TYPE='预存费提醒' AND MESSAGE_DETAIL LIKE '会员测RM1%'")));
+                Assert.Equal(1, Convert.ToInt32(Scalar(true, "SELECT COUNT(*) FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_TYPE='单位欠款提醒' AND MESSAGE_DETAIL LIKE '张三运输公司欠款%'")));
             }
             finally
             {

@@ -101,7 +101,20 @@ namespace GMIS.Tests
             DataTable owed = GLOBAL.s_CurrentDBA.ExecuteQueryTable("RECEIVABLES_AND_PAYABLE_BILL_GetList_FOR_ACCESSORY", bill, 1);
             Assert.Equal(15m, Convert.ToDecimal(owed.Rows[0]["PAID_MONEY"]));
             Assert.Equal(25m, Convert.ToDecimal(owed.Rows[0]["RESIDUAL_MONEY"]));
+            // part paid: no longer 0, so the stock-in form treats the bill as paid and locks it
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT PAY_STATUS FROM STORING_ACCESSORY_BILL WHERE STORING_ID = @p0", bill)));
             frm.Dispose();
+        }
+
+        [Fact]
+        public void APartsFirstModelIsItsOwn_AsTheStockListsReadIt()
+        {
+            Login();
+            long part = NewPart();
+            // as the stock-in (blAddNewPjMC) links a new part to the model chosen on its line
+            Assert.NotNull(GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_VEHICLE_MODEL_TYPE_RELATIONSHIP_ADD", 1L, part));
+            Assert.Equal(1L, GLOBAL.s_CurrentDBA.ExecuteQueryTable("ACCESSORY_ENTITY_NAME_GetList", 1L).Select("ACCESSORY_ENTITY_NAME_ID = " + part)[0]["VEHICLE_MODEL_ID"]);
+            Assert.Equal("通用车型", Scalar("SELECT VEHICLE_MODEL_NAME FROM V_STOCK_ACCESSORY WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part));
         }
 
         [Fact]
@@ -275,6 +288,16 @@ namespace GMIS.Tests
             Assert.Single(dead.Select("ACCESSORY_ENTITY_NAME_ID = " + part));
             // not listed when it came in within the days asked for
             Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_Select_NotUse_ACCESSORY_STOCK", "", 30).Select("ACCESSORY_ENTITY_NAME_ID = " + part));
+
+            // the advanced query: its part code box and the amount condition 大于零 as the form sends it
+            using (var query = new GMIS_Client.Forms.HC.frmNotUseAccessory_Stock_Query())
+            {
+                query.Show();
+                Field<DevComponents.DotNetBar.ExpandablePanel>(query, "exPanQuery").Expanded = true;
+                Field<NumericUpDown>(query, "nud_Days").Value = 0;
+                Field<Control>(query, "textBoxX2").Text = Convert.ToString(Scalar("SELECT ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_ENTITY_NAME WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part));
+                Assert.Equal(part, ((DataRowView)Assert.Single(Field<BindingSource>(query, "bsVehicleModel_PJ_Stock").List))["ACCESSORY_ENTITY_NAME_ID"]);
+            }
 
             var rpt = new GMIS_Client.Reports.PeijianReport.rptAccessoryStockIns();
             Call(rpt, "SetParameter", (object)bill);
