@@ -95,6 +95,8 @@ namespace DevExpress.XtraGrid
             return true;
         }
 
+        internal void RaiseKeyDown(KeyEventArgs e) { OnKeyDown(e); }
+
         internal void HideDetail()
         {
             detailHost.Visible = splitter.Visible = false;

@@ -63,7 +63,8 @@ namespace DevExpress.XtraGrid.Views.Base
             catch (ArgumentException) { return null; }
         }
 
-        public void Focus() { ViewControl.Focus(); }
+        internal virtual Control FocusControl => ViewControl;
+        public void Focus() { FocusControl.Focus(); }
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; if (boundSource != null) OnBind(); }
 
@@ -250,7 +251,7 @@ namespace DevExpress.XtraGrid.Views.Base
             bool hadFocus = editor.ContainsFocus;
             EditorHost.Controls.Remove(editor);
             editor.Dispose();
-            if (hadFocus) ViewControl.Focus();
+            if (hadFocus) Focus();
         }
 
         public void AddNewRow()
@@ -301,6 +302,13 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshRows();
             RowUpdated?.Invoke(this, new RowObjectEventArgs(RowHandleOf(drv), drv));
             return true;
+        }
+
+        // Ends the edit of the row being edited when another row is to take the focus; false keeps it on that row.
+        internal bool LeaveRow(object nextRow)
+        {
+            CloseEditor();
+            return dirtyRow == null || nextRow == dirtyRow || EndRowEdit();
         }
 
         protected int RowHandleOf(object row)

@@ -67,7 +67,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly Dictionary<GridColumn, TextEdit> filterEdits = new Dictionary<GridColumn, TextEdit>();
         readonly Dictionary<GridColumn, string> filterValues = new Dictionary<GridColumn, string>();
         TextEdit focusedFilter;
-        bool settingFilter;
+        IBindingList list;
+        bool settingFilter, binding;
         int lastFocused = GridControl.InvalidRowHandle;
         int expandedRow = GridControl.InvalidRowHandle;
         string findFilterText;
@@ -92,7 +93,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     && grid.Columns[e.ColumnIndex].Visible) { HideEditor(); grid.CurrentCell = grid[e.ColumnIndex, e.RowIndex]; }
                 ShowEditor();
             };
-            grid.RowValidating += (s, e) => { CloseEditor(); if (!EndRowEdit()) e.Cancel = true; };
             grid.DoubleClick += (s, e) => RaiseDoubleClick();
             grid.Enter += (s, e) => ViewEntered();
             grid.Scroll += (s, e) => { HideEditor(); LayoutFilterStrip(); };
@@ -102,6 +102,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         internal override Control ViewControl => panel;
+        internal override Control FocusControl => grid;
         protected override Control EditorHost => grid;
         internal override bool EditableCore => OptionsBehavior.Editable;
 
@@ -193,14 +194,33 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             HideEditor();
             dirtyRow = null;
-            grid.DataSource = null;
-            // Mono's DataGridView maps a column to its property only when it binds: columns first.
-            ColumnsChanged();
+            binding = true;
             BindTarget(out object source, out string member);
-            grid.DataSource = source;
-            grid.DataMember = member;
+            try
+            {
+                grid.DataSource = null;
+                // Mono's DataGridView maps a column to its property only when it binds: columns first.
+                ColumnsChanged();
+                grid.DataSource = source;
+                grid.DataMember = member;
+            }
+            finally { binding = false; }
+            if (list != null) list.ListChanged -= ListChanged;
+            list = ListBindingHelper.GetList(source, member) as IBindingList;
+            if (list != null) list.ListChanged += ListChanged;
             ApplyFilter();
             CheckFocusedRow();
+        }
+
+        void ListChanged(object sender, ListChangedEventArgs e)
+        {
+            // A reset list closes the editor; the row being edited is dropped when it leaves its table (cleared or deleted).
+            if (e.ListChangedType == ListChangedType.Reset) HideEditor();
+            if (dirtyRow != null && !dirtyRow.IsNew && (dirtyRow.Row.RowState == DataRowState.Detached || dirtyRow.Row.RowState == DataRowState.Deleted))
+            {
+                HideEditor();
+                dirtyRow = null;
+            }
         }
 
         // Mono caches a BindingSource's list for a member and keeps the stale one after the BindingSource
@@ -216,7 +236,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        protected override void RefreshRows() { grid.Invalidate(); }
+        protected override void RefreshRows()
+        {
+            // Mono's DataView reports a committed new row as added a second time: the grid drops the extra row.
+            while (list != null && grid.Rows.Count > list.Count) grid.Rows.RemoveAt(grid.Rows.Count - 1);
+            grid.Invalidate();
+        }
 
         protected override Rectangle GetCellBounds(int rowHandle, GridColumn column)
         {
@@ -264,6 +289,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void CheckFocusedRow()
         {
+            // Not while the grid is still clearing or filling its rows (Mono moves the current cell on the way).
+            if (binding || grid.CurrentCell == null && grid.Rows.Count > 0 || list != null && grid.Rows.Count != list.Count) return;
             int h = FocusedRowHandle;
             if (h == lastFocused) return;
             int prev = lastFocused;
@@ -439,6 +466,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 BackgroundColor = SystemColors.Window;
             }
 
+            // Mono raises no RowValidating: as the real grid does, the row being edited is ended (validated, then
+            // updated) before another row takes the focus, and an invalid row keeps it.
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+            {
+                if (rowIndex >= 0 && rowIndex < Rows.Count && rowIndex != CurrentCellAddress.Y && !view.LeaveRow(Rows[rowIndex].DataBoundItem)) return false;
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 if ((keyData & Keys.Modifiers) == 0 && view.HandleKey(keyData)) return true;
@@ -447,6 +482,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             protected override void OnKeyDown(KeyEventArgs e)
             {
+                // A key pressed in the grid reaches the GridControl's KeyDown handlers first, as on the real control.
+                view.GridControl?.RaiseKeyDown(e);
+                if (e.Handled) return;
                 if (e.Modifiers == 0 && view.HandleKey(e.KeyCode)) { e.Handled = true; return; }
                 base.OnKeyDown(e);
             }

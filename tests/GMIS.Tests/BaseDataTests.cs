@@ -31,7 +31,7 @@ namespace GMIS.Tests
             return frm;
         }
 
-        /// <summary>Adds a row on the page through 添加 and the grid's first column, then leaves the row.</summary>
+        /// <summary>Adds a row on the page through 添加 and the grid's first column, then moves to the first row.</summary>
         static List<string> AddRow(frmBaseDataMaintain frm, string view, string name)
         {
             GridView gv = Field<GridView>(frm, view);
@@ -39,7 +39,7 @@ namespace GMIS.Tests
             {
                 Click(frm, "cmdAdd_Click");
                 gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[0], name);
-                gv.UpdateCurrentRow();
+                FocusRow(gv.GridControl, 0);
             });
         }
 
@@ -65,8 +65,8 @@ namespace GMIS.Tests
             Answering(() => { gv.SetRowCellValue(handle, System.Linq.Enumerable.First(gv.Columns, c => c.FieldName == "WORK_CATEGORY_NAME"), name + "改"); gv.UpdateCurrentRow(); });
             Assert.Equal(1L, Convert.ToInt64(Scalar(count, name + "改")));
 
-            // delete: the Delete key on the focused row, confirmed
-            Answering(() => Call(frm, "dgvContent_KeyDown", frm, new KeyEventArgs(Keys.Delete)));
+            // delete: the Delete key pressed in the grid on the focused row, confirmed
+            Answering(() => Press(gv.GridControl, Keys.Delete));
             Assert.Equal(0L, Convert.ToInt64(Scalar(count, name + "改")));
             frm.Dispose();
         }

@@ -198,9 +198,19 @@ namespace GMIS.Tests
                 Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, box).Text = Unique("T");
             Field<RadioButton>(frm, "radioButton1").Checked = true;
             DataTable parts = Field<DataTable>(frm, "m_dtsuopeicailiao"), labour = Field<DataTable>(frm, "m_dtsuopeixiangmu");
-            DataRow part = parts.NewRow();
-            part["ACCESSORY_NAME"] = "机油"; part["COUNTERCLAIM_ACCESSORY_AMOUNT"] = 2; part["COUNTERCLAIM_ACCESSORY_PRICE"] = 150m; part["sums"] = 300m;
-            parts.Rows.Add(part);
+            frm.Show();
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
+            // part lines typed in the grid (name, amount, price): one Down at the last line adds one line; moving to
+            // another line commits it
+            Action<object[]> typeLine = line =>
+            {
+                Press(gv.GridControl, Keys.Down);
+                for (int i = 0; i < line.Length; i++) gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[i], line[i]);
+            };
+            typeLine(new object[] { "机油", 2, 100m });
+            typeLine(new object[] { Unique("件"), 1, 100m });
+            FocusRow(gv.GridControl, 0);
+            Assert.Equal(2, gv.RowCount);
             DataRow item = labour.NewRow();
             item["CCBR_ITEM_NAME"] = "喷漆"; item["WORK_CATEGORY_ID"] = 1001; item["CCBR_ITEM_MANHOUR"] = 1; item["CCBR_ITEM_MANHOUR_MONEY"] = 200m;
             labour.Rows.Add(item);
@@ -212,7 +222,13 @@ namespace GMIS.Tests
             DataRow bill = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT CCB_NUMBER, CCB_MONEY FROM INSURANCE_COUNTERCLAIM_BILL WHERE CCB_ID = " + id, CommandType.Text).Rows[0];
             Assert.Equal(billNo, bill["CCB_NUMBER"]);
             Assert.Equal(500m, Convert.ToDecimal(bill["CCB_MONEY"]));
-            Assert.Equal(300m, Convert.ToDecimal(GLOBAL.s_CurrentDBA.ExecuteQueryTable("spQuerysuopeicailiao", id).Rows[0]["sums"]));
+            Assert.Equal(2, GLOBAL.s_CurrentDBA.ExecuteQueryTable("spQuerysuopeicailiao", id).Rows.Count);
+            // a line being edited when 新建 clears the tables is dropped with them: the next claim's lines commit
+            gv.SetRowCellValue(0, gv.Columns[1], 5);
+            Click(frm, "cmdAdd_Click");
+            typeLine(new object[] { "机油", 1, 100m });
+            Press(gv.GridControl, Keys.Down);
+            Assert.Equal(1, parts.Rows.Count);
             Assert.Equal("喷漆", GLOBAL.s_CurrentDBA.ExecuteQueryTable("spRepairItem", id, station).Rows[0]["CCBR_ITEM_NAME"]);
             var rpt = new GMIS_Client.Reports.rptInsurance();
             rpt.SetParameter(id);

@@ -156,6 +156,38 @@ namespace GMIS.Tests
             Assert.Equal(7d, Stock(seed[0]));
         }
 
+        [Fact]
+        public void InternalUseReturnOfMoreThanWasUsed_KeptOpenAtTheUsersChoice_IsNotSaved()
+        {
+            Login();
+            long[] a = Seed(10), b = Seed(10);
+            long usedId = Call("REPAIR_ACCESSORY_NB_BILL_ADD", Unique("NB-"), 1L, GLOBAL.s_CurrentUserSession.UserID, DateTime.Now, 1L, "");
+            Call("REPAIR_ACCESSORY_NB_DETAIL_ADD", usedId, a[0], 1f, "");
+            Call("REPAIR_ACCESSORY_NB_DETAIL_ADD", usedId, b[0], 1f, "");
+            List<string> messages;
+            using (var frm = new frmAccessoryInnerUsedReturn())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueInnerBillNo").EditValue = usedId;
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueReturner").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+                var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetail");
+                // 1 of part a returned, then 3 of part b (1 used); moving back to the first line asks, and 是 keeps
+                // the second line open: it is not part of the bill that is saved
+                foreach (object[] line in new[] { new object[] { a[0], 1d }, new object[] { b[0], 3d } })
+                {
+                    Press(gv.GridControl, Keys.Down);
+                    gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcAccessoryCode"), line[0]);
+                    gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcReturnAmount"), line[1]);
+                }
+                messages = Answering(() => FocusRow(gv.GridControl, 0), f => DialogResult.Yes);
+                Assert.True(gv.IsNewItemRow(gv.FocusedRowHandle));
+                messages.AddRange(Answering(() => Click(frm, "tsbSave_Click"), f => DialogResult.Yes));
+            }
+            Assert.Contains(messages, m => m.StartsWith("退库数量大于实际领用数量"));
+            Assert.Equal(10d, Stock(a[0]));
+            Assert.Equal(9d, Stock(b[0]));
+        }
+
         /// <summary>Issues <paramref name="amount"/> of the seeded part to the seeded order; returns the issue line's id.</summary>
         static long Issue(long[] seed, float amount)
         {
@@ -260,6 +292,38 @@ namespace GMIS.Tests
             Call("RETURN_REPAIR_ACCESSORY_DETAIL_ADD", itemId, billId, 2d, "");
             Assert.Equal(9d, Stock(seed[0]));
             Assert.Equal(70m, Convert.ToDecimal(Scalar("SELECT RUSED_MONEY FROM RETURN_REPAIR_ACCESSORY_BILL WHERE RUSED_BILL_ID = @p0", billId)));
+        }
+
+        [Fact]
+        public void RepairReturnOfTwoLinesTypedInTheGrid_IsSavedAndReloaded()
+        {
+            Login();
+            long[] a = Seed(10), b = Seed(10);
+            long[] items = { Issue(a, 3f), Issue(new[] { b[0], a[1] }, 4f) };
+            List<string> messages;
+            using (var frm = new GMIS_Client.Forms.HC.frmRepairReturn())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = a[1];
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueUser").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+                var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetail");
+                // Down at the last line adds one line; the line's part code fills the rest of it
+                foreach (long item in items)
+                {
+                    Press(gv.GridControl, Keys.Down);
+                    gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcAccessoryCode"), item);
+                    gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcAmount"), 1d);
+                }
+                // the save reloads the bill: the form's FocusedRowChanged handler runs only on rows that are in place
+                var seen = new List<int[]>();
+                gv.FocusedRowChanged += (s, e) => seen.Add(new[] { e.FocusedRowHandle, gv.RowCount });
+                messages = Answering(() => Click(frm, "cmdSave_Click"));
+                Assert.All(seen, r => Assert.True(r[0] >= 0 ? r[0] < r[1] : r[1] == 0));
+                Assert.Equal(2, gv.RowCount);
+            }
+            Assert.Contains("配件返修退库成功!", messages);
+            Assert.Equal(8d, Stock(a[0]));
+            Assert.Equal(7d, Stock(b[0]));
         }
 
         [Fact]

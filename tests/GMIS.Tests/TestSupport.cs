@@ -41,6 +41,25 @@ namespace GMIS.Tests
 
         internal static void Click(object form, string handler) { Call(form, handler, form, EventArgs.Empty); }
 
+        /// <summary>The grid inside a grid control, where the user's clicks and keys land.</summary>
+        internal static DataGridView InnerGrid(DevExpress.XtraGrid.GridControl control)
+        {
+            foreach (Control c in control.Controls)
+                foreach (Control inner in c.Controls)
+                    if (inner is DataGridView grid) return grid;
+            return null;
+        }
+
+        /// <summary>A key pressed in the grid of a grid control.</summary>
+        internal static void Press(DevExpress.XtraGrid.GridControl control, Keys key) { Call(InnerGrid(control), "OnKeyDown", new KeyEventArgs(key)); }
+
+        /// <summary>The user moves to another row of a grid control (a click or an arrow key).</summary>
+        internal static void FocusRow(DevExpress.XtraGrid.GridControl control, int row)
+        {
+            DataGridView grid = InnerGrid(control);
+            grid.CurrentCell = grid[grid.CurrentCell.ColumnIndex, row];
+        }
+
         /// <summary>A test-side check read from the database, with the values as parameters.</summary>
         internal static object Scalar(string sql, params object[] values)
         {
