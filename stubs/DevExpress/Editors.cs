@@ -45,13 +45,19 @@ namespace DevExpress.XtraEditors
 
         internal void SetProperties(RepositoryItem item)
         {
-            if (properties != null) properties.PropertiesChanged -= OnPropertiesChanged;
+            if (properties != null) { properties.PropertiesChanged -= OnPropertiesChanged; properties.DisplayChanged -= OnDisplayChanged; }
             properties = item;
             item.PropertiesChanged += OnPropertiesChanged;
+            item.DisplayChanged += OnDisplayChanged;
             ApplyProperties();
         }
         void OnPropertiesChanged(object sender, EventArgs e) => ApplyProperties();
-        protected override void Dispose(bool disposing) { if (disposing && properties != null) properties.PropertiesChanged -= OnPropertiesChanged; base.Dispose(disposing); }
+        void OnDisplayChanged(object sender, EventArgs e) { if (!userTyped) UpdateText(); }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && properties != null) { properties.PropertiesChanged -= OnPropertiesChanged; properties.DisplayChanged -= OnDisplayChanged; }
+            base.Dispose(disposing);
+        }
 
         protected virtual bool TextLocked => false;
         protected virtual void ApplyProperties()
@@ -206,7 +212,7 @@ namespace DevExpress.XtraEditors
     // editor); a press outside both closes it. One drop-down serves the editor for its life and goes with it.
     public class PopupBaseEdit : ButtonEdit, IPopupControl
     {
-        PopupDropDown dropDown; ToolStripControlHost host; Control popupControl; bool closingByCode, handleGoing;
+        PopupDropDown dropDown; ToolStripControlHost host; Control popupControl; bool closingByCode, handleGoing, accepting;
         protected override RepositoryItem CreateProperties() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
@@ -318,10 +324,11 @@ namespace DevExpress.XtraEditors
         protected virtual void ReleasePopupControl(Control popup) { if (popup != null && !popup.IsDisposed) popup.Dispose(); }
 
         public void ClosePopup() => ClosePopup(true);
+        // A handler of the accepted value may close the list itself (and open a dialog): the value is taken and raised once.
         internal void ClosePopup(bool accept, bool refocus = true)
         {
-            if (!IsPopupOpen) return;
-            if (accept) AcceptPopup();
+            if (!IsPopupOpen || accepting) return;
+            if (accept) { accepting = true; try { AcceptPopup(); } finally { accepting = false; } if (!IsPopupOpen) return; }
             var q = new CancelEventArgs();
             Properties.RaiseQueryCloseUp(this, q);
             if (q.Cancel) return;
@@ -626,14 +633,15 @@ namespace DevExpress.XtraEditors
             int width = 2;
             foreach (LookUpColumnInfo c in cols)
             {
-                var col = new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, HeaderText = c.Caption, Width = c.Width > 0 ? c.Width : 100, SortMode = DataGridViewColumnSortMode.NotSortable };
+                // The widths share the drop-down's width among the columns.
+                var col = new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, HeaderText = c.Caption, Width = c.Width > 0 ? c.Width : 100, SortMode = DataGridViewColumnSortMode.NotSortable, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill };
+                col.FillWeight = col.Width;
                 if (c.Format.FormatType != FormatType.None) col.DefaultCellStyle.Format = c.Format.FormatString;
                 if (c.Alignment == HorzAlignment.Far) col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 else if (c.Alignment == HorzAlignment.Center) col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 width += col.Width;
                 g.Columns.Add(col);
             }
-            if (cols.Count == 1) g.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             g.DataSource = rows is BindingSource bs ? bs.List : rows;
             int count = rows?.Count ?? 0;
             g.Size = new Size(Math.Max(width + 18, p.PopupWidth), Math.Min(Math.Max(count, 1), Math.Max(p.DropDownRows, 10)) * 22 + (p.ShowHeader ? 24 : 2) + 2);
@@ -709,6 +717,12 @@ namespace DevExpress.XtraEditors
             // Typing raises EditValueChanging with the text (the multi-column search listens to it); the value is kept.
             Properties.RaiseEditValueChanging(this, new ChangingEventArgs(EditValue, base.Text));
             base.OnUserText();
+        }
+        // The ProcessNewValue handlers add the typed value to the view's table: the view is connected to the list first.
+        protected override void CommitText()
+        {
+            if (userTyped && Properties.View.DataSource != Properties.DataSource) Properties.View.Bind(Properties.DataSource, "");
+            base.CommitText();
         }
         protected override void AcceptPopup()
         {

@@ -21,8 +21,11 @@ namespace DevExpress.XtraEditors.Repository
     {
         bool readOnly;
         internal event EventHandler PropertiesChanged;
+        // The texts of the values changed (a lookup's list was reloaded): the editors show their values' texts again.
+        internal event EventHandler DisplayChanged;
         public RepositoryItem() { Appearance.Changed += (s, e) => OnPropertiesChanged(); }
         protected internal void OnPropertiesChanged() => PropertiesChanged?.Invoke(this, EventArgs.Empty);
+        protected void OnDisplayChanged() => DisplayChanged?.Invoke(this, EventArgs.Empty);
 
         public string Name { get; set; }
         public object Tag { get; set; }
@@ -178,8 +181,16 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
-        object dataSource; string displayMember = "", valueMember = "";
-        public object DataSource { get => dataSource; set { dataSource = value; OnPropertiesChanged(); } }
+        object dataSource; string displayMember = "", valueMember = ""; IBindingList watchedList;
+        public object DataSource { get => dataSource; set { dataSource = value; WatchList(); OnPropertiesChanged(); } }
+        // A list filled or reloaded after the value was set (a BindingSource given its table later) gives the value its text.
+        void WatchList()
+        {
+            if (watchedList != null) watchedList.ListChanged -= OnListChanged;
+            watchedList = Rows as IBindingList;
+            if (watchedList != null) watchedList.ListChanged += OnListChanged;
+        }
+        void OnListChanged(object sender, ListChangedEventArgs e) => OnDisplayChanged();
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public bool ImmediatePopup { get; set; }

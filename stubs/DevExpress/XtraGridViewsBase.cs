@@ -196,6 +196,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (col.OptionsColumn.ReadOnly && editor is TextBoxBase tb) tb.ReadOnly = true;
             editor.Bounds = GetCellBounds(row, col);
             editor.EditValueChanged += (s, e) => { if (s == activeEditor) RaiseCellValueChanging(editRow, editColumn, activeEditor.EditValue); };
+            // A value picked in the drop-down goes into the cell at once, as in the library.
+            if (editor is PopupBaseEdit popup)
+            {
+                ClosedEventHandler closed = (s, e) => { if (s == editor && s == activeEditor) PostEditor(); };
+                popup.Closed += closed;
+                editor.Disposed += (s, e) => popup.Closed -= closed;
+            }
             editor.KeyDown += EditorKeyDown;
             editor.Leave += (s, e) => { if (s == activeEditor && !((Control)s).ContainsFocus) CloseEditor(); };
             activeEditor = editor;

@@ -201,7 +201,10 @@ namespace DevExpress.XtraReports.UI
         {
             if (!RaiseBeforePrint() || !RaisePrintOnPage(ctx.PageIndex, ctx.PageCount) || Image == null) return;
             var r = new RectangleF(x + Location.X, y + Location.Y, Size.Width, Size.Height);
-            float iw = Image.Width * 100f / Image.HorizontalResolution, ih = Image.Height * 100f / Image.VerticalResolution;
+            // An image that states no resolution (0, as Mono reads the resource icons) is taken at 96 dpi: a size of
+            // NaN left the page's Graphics broken, and the next line drawn on it failed (InvalidParameter).
+            float iw = Image.Width * 100f / (Image.HorizontalResolution > 0 ? Image.HorizontalResolution : 96f);
+            float ih = Image.Height * 100f / (Image.VerticalResolution > 0 ? Image.VerticalResolution : 96f);
             if (Sizing == ImageSizeMode.ZoomImage)
             {
                 float k = Math.Min(r.Width / iw, r.Height / ih);

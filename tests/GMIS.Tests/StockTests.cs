@@ -4,6 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using GMIS_Client;
 using GMIS_Client.Classes;
 using GMIS_Client.Forms.ixnedor;
@@ -47,7 +49,8 @@ namespace GMIS.Tests
             var frm = new frmAccessoryStockIn();
             Answering(() => Click(frm, "frmAccessoryStockIn_Load"));
             LookUpEdit supplier = Field<LookUpEdit>(frm, "lueAccessorySupplier");
-            Call(frm, "lueAccessorySupplier_ProcessNewValue", supplier, new ProcessNewValueEventArgs(Unique("供应商")));
+            string supplierName = Unique("供应商");
+            Call(frm, "lueAccessorySupplier_ProcessNewValue", supplier, new ProcessNewValueEventArgs(supplierName));
             supplier.EditValue = 0L;
             Field<LookUpEdit>(frm, "lueBuyer").EditValue = GLOBAL.s_CurrentUserSession.UserID;
             DataTable detail = Field<DataTable>(frm, "m_dtBuyDetail");
@@ -61,6 +64,7 @@ namespace GMIS.Tests
             detail.Rows.Add(r);
             List<string> msgs = Answering(() => Click(frm, "cmdSave_Click"));
             Assert.Contains("保存采购入库成功!", msgs);
+            Assert.Equal(supplierName, supplier.Text);   // the saved bill is shown again with its supplier
             billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
             long id = Convert.ToInt64(Field<object>(frm, "caigourukuId"));
             frm.Dispose();
@@ -115,6 +119,29 @@ namespace GMIS.Tests
             Assert.NotNull(GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_VEHICLE_MODEL_TYPE_RELATIONSHIP_ADD", 1L, part));
             Assert.Equal(1L, GLOBAL.s_CurrentDBA.ExecuteQueryTable("ACCESSORY_ENTITY_NAME_GetList", 1L).Select("ACCESSORY_ENTITY_NAME_ID = " + part)[0]["VEHICLE_MODEL_ID"]);
             Assert.Equal("通用车型", Scalar("SELECT VEHICLE_MODEL_NAME FROM V_STOCK_ACCESSORY WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part));
+        }
+
+        [Fact]
+        public void APartPickedInTheLinesDropDownStaysOnTheLine()
+        {
+            Login();
+            long part = NewPart();
+            var frm = new frmAccessoryStockIn();
+            Answering(() => frm.Show());
+            GridView lines = Field<GridView>(frm, "gvBuyDetail");
+            lines.AddNewRow();
+            lines.FocusedColumn = Field<GridColumn>(frm, "gcAccessoryCode");
+            lines.ShowEditor();
+            var code = (GridLookUpEdit)lines.ActiveEditor;
+            code.ShowPopup();
+            GridView parts = code.Properties.View;
+            for (int i = 0; i < parts.RowCount; i++) if (parts.GetDataRow(i)["ACCESSORY_ENTITY_NAME_ID"].Equals(part)) parts.FocusedRowHandle = i;
+            code.ClosePopup();
+            lines.HideEditor();   // as a click on another cell of the line does
+            DataRow line = lines.GetDataRow(lines.FocusedRowHandle);
+            Assert.Equal(part, line["ACCESSORY_ENTITY_NAME_ID"]);
+            Assert.Equal("个", line["ACCESSORY_UNIT_NAME"]);   // the form copied the part's details onto the line
+            frm.Dispose();
         }
 
         [Fact]
