@@ -84,6 +84,22 @@ namespace GMIS.Tests
                 .Select("LINKMAN_NAME = '" + name + "'"));
         }
 
+        [Fact]
+        public void Contact_CompanyDropDown_SharesItsWidthAmongItsColumns()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.almevio.Unit_information.LINKMAN_Add { Sate = "1" };
+            Answering(() => frm.Show());
+            var company = Field<DevExpress.XtraEditors.LookUpEdit>(frm, "look_unit");
+            company.ShowPopup();
+            var list = (DataGridView)company.PopupWindow;
+            int shown = 0;
+            foreach (DataGridViewColumn c in list.Columns) if (c.Visible) shown += c.Width;
+            // the designer's 20 px per column is a share, not a width that leaves only "…" to read
+            Assert.True(shown >= list.ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 4, shown + " of " + list.ClientSize.Width);
+            frm.Dispose();
+        }
+
         static List<string> AddVehicle(long company, string plate)
         {
             var frm = new GMIS_Client.Forms.almevio.Unit_information.VEHICLE_Add { Sate = "1", CorpNO = company.ToString() };

@@ -178,10 +178,10 @@ namespace GMIS.Tests
             var two = new GMIS_Client.Reports.TWO.TWO_SANLIANDAN_TWO();
             two.SetParameter(op);
             two.CreateDocument();
-            var three = new GMIS_Client.Reports.TWO.TWO_SANLIANDAN_THREE();
-            three.SetParameter(op);
-            three.CreateDocument();
-            Assert.True(two.PrintingSystem.Pages.Count >= 1 && three.PrintingSystem.Pages.Count >= 1);
+            // 打印三联单(三) shows the form in the preview
+            int threePages = 0;
+            TestSupport.Answering(() => Field<ToolStripButton>(m, "cmdPrint3").PerformClick(), f => { threePages = ((GMIS_Client.Forms.Base.BaseReport)f).PageCount; return DialogResult.OK; });
+            Assert.True(two.PrintingSystem.Pages.Count >= 1 && threePages >= 1);
         }
     
         [Fact]

@@ -160,6 +160,34 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Paying_by_member_card_reads_the_card_once_and_shows_its_number()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Settle(repairId);
+            string card = "8" + DateTime.Now.Ticks.ToString().Substring(8);
+            Scalar("INSERT INTO REPAIR_MEMBER (RMEMBER_NO, REPAIR_STATION_ID, RMEMBER_TYPE_ID, USER_ID_PASSWORD, RMEMBER_PRESTORE_MONEY, RMEMBER_STATUS) VALUES (@p0, 1, 1, '', 100, 1)", card);
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmSingleVehicleReceive");
+            Answering(() => frm.Show());
+            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId);
+            var payStyle = Field<DevExpress.XtraEditors.ComboBoxEdit>(frm, "cbPayStyleList");
+            payStyle.ShowPopup();
+            ((ListBox)payStyle.PopupWindow).SelectedIndex = payStyle.Properties.Items.IndexOf("会员刷卡");
+            int swipes = 0;
+            // the swipe dialog reads the card and closes itself
+            TestSupport.Answering(() => payStyle.ClosePopup(), f =>
+            {
+                if (!(f is frmInputCardNoAndPwd) || f.DialogResult != DialogResult.None) return DialogResult.None;
+                swipes++;
+                foreach (char c in card + "\r") Call(f, "frmInputCardNoAndPwd_KeyPress", f, new KeyPressEventArgs(c));
+                return DialogResult.None;
+            });
+            Assert.Equal(1, swipes);
+            Assert.Equal(card, Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueMembers").Text);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void A_taxed_bill_type_shows_the_tax_panel_and_the_receipt_records_its_tax()
         {
             Login();
