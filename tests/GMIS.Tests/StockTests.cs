@@ -145,6 +145,27 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void ANewPartNameTypedOnALineJoinsTheNameList()
+        {
+            Login();
+            var frm = new frmAccessoryStockIn();
+            Answering(() => frm.Show());
+            GridView lines = Field<GridView>(frm, "gvBuyDetail");
+            lines.AddNewRow();
+            GridColumn nameColumn = Field<GridColumn>(frm, "gcAccessoryName");
+            lines.FocusedColumn = nameColumn;   // the new line takes the focus, and the form puts it on the first column
+            lines.FocusedColumn = nameColumn;
+            lines.ShowEditor();
+            string name = Unique("新配件");
+            ((GridLookUpEdit)lines.ActiveEditor).SelectedText = name;   // typed, then Enter
+            lines.CloseEditor();
+            DataRow line = lines.GetDataRow(lines.FocusedRowHandle);
+            Assert.Equal(name, Field<DataTable>(frm, "m_dtStandardAccessoryList").Select("ACCESSORY_NAME_ID = " + line["ACCESSORY_NAME_ID"])[0]["ACCESSORY_NAME"]);
+            Assert.Equal("件", line["ACCESSORY_UNIT_NAME"]);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void StockInWithoutBuyerIsRefused()
         {
             Login();
