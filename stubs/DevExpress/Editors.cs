@@ -170,9 +170,10 @@ namespace DevExpress.XtraEditors
                 {
                     Dock = b.IsLeft ? DockStyle.Left : DockStyle.Right, Width = b.Width > 0 ? b.Width : 18, TabStop = false, Cursor = Cursors.Default,
                     FlatStyle = FlatStyle.Popup, Enabled = b.Enabled, Image = b.Image, Tag = b, Padding = Padding.Empty,
-                    Text = b.Image != null || b.Kind != ButtonPredefines.Glyph ? "" : b.Caption ?? "", Kind = b.Kind,
+                    Text = b.Kind != ButtonPredefines.Glyph ? "" : b.Caption ?? "", Kind = b.Kind, TextImageRelation = TextImageRelation.ImageBeforeText,
                 };
-                if (btn.Text.Length > 1) btn.Width = Math.Max(btn.Width, TextRenderer.MeasureText(btn.Text, Font).Width + 6);
+                // A glyph button shows its caption, after its image when it has one.
+                if (btn.Text.Length > 1) btn.Width = Math.Max(btn.Width, TextRenderer.MeasureText(btn.Text, Font).Width + 6 + (b.Image?.Width ?? 0));
                 // A read-only editor keeps its buttons working (a read-only path box with a browse button).
                 btn.Click += (s, e) => { if (Enabled) OnEditorButtonClick((EditorButton)((Control)s).Tag); };
                 Controls.Add(btn);

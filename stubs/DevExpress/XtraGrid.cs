@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid
         readonly Panel detailHost = new Panel { Dock = DockStyle.Bottom, Height = 200, Visible = false };
         readonly Splitter splitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
         BaseView detailView;
+        DataRowView detailMaster;
 
         public GridControl()
         {
@@ -89,7 +90,8 @@ namespace DevExpress.XtraGrid
                 detailHost.Controls.Add(view.ViewControl);
                 detailView = view;
             }
-            view.Bind(master.CreateChildView(node.RelationName), "");
+            if (detailMaster != master) view.Bind(master.CreateChildView(node.RelationName), "");
+            detailMaster = master;
             if (mainView is Views.Grid.GridView gv && gv.DetailHeight > 0) detailHost.Height = gv.DetailHeight;
             detailHost.Visible = splitter.Visible = true;
             return true;

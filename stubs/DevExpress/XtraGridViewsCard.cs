@@ -164,7 +164,9 @@ namespace DevExpress.XtraGrid.Views.Card
             }
             card.Controls.Add(table);
             card.Controls.Add(title);
+            // The card grows with its fields as they are laid out (an editor is taller than a label).
             card.Height = title.Height + table.PreferredSize.Height + 4;
+            table.SizeChanged += (s, e) => card.Height = title.Height + table.Height + 4;
             card.Click += (s, e) => Focus(h);
             return card;
         }

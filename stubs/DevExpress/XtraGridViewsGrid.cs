@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -92,6 +93,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (grid.CurrentCell != null && grid.CurrentCell.RowIndex == e.RowIndex && grid.CurrentCell.ColumnIndex != e.ColumnIndex
                     && grid.Columns[e.ColumnIndex].Visible) { HideEditor(); grid.CurrentCell = grid[e.ColumnIndex, e.RowIndex]; }
                 ShowEditor();
+                // A click on a button drawn in the cell presses the editor's button there.
+                if (base.ActiveEditor is ButtonEdit be && be.GetChildAtPoint(be.PointToClient(Cursor.Position)) is Button b) b.PerformClick();
             };
             grid.DoubleClick += (s, e) => RaiseDoubleClick();
             grid.Enter += (s, e) => ViewEntered();
@@ -292,10 +295,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             // Not while the grid is still clearing or filling its rows (Mono moves the current cell on the way).
             if (binding || grid.CurrentCell == null && grid.Rows.Count > 0 || list != null && grid.Rows.Count != list.Count) return;
             int h = FocusedRowHandle;
+            // The focused master row shows its detail (a group's stations in the configuration tool).
+            if (h >= 0) ExpandMasterRow(h);
             if (h == lastFocused) return;
             int prev = lastFocused;
             lastFocused = h;
-            if (expandedRow >= 0 && h >= 0) ExpandMasterRow(h);
             RaiseFocusedRowChanged(prev, h);
         }
 
@@ -333,6 +337,24 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (ce.Handled) { e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0); e.Handled = true; return; }
                 if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = e.CellStyle.SelectionBackColor = app.BackColor;
                 if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
+            }
+            if (col.ColumnEdit?.GetType() == typeof(RepositoryItemButtonEdit))
+            {
+                // The editor's buttons show in every cell, with their captions, as the library draws them.
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+                int right = e.CellBounds.Right - 1;
+                foreach (EditorButton b in ((RepositoryItemButtonEdit)col.ColumnEdit).Buttons.Where(x => x.Visible).Reverse())
+                {
+                    string text = b.Kind == ButtonPredefines.Glyph ? b.Caption ?? "" : "";
+                    int w = Math.Max(b.Width > 0 ? b.Width : 18, TextRenderer.MeasureText(text, grid.Font).Width + 6);
+                    var r = new Rectangle(right - w, e.CellBounds.Y + 1, w, e.CellBounds.Height - 3);
+                    ControlPaint.DrawButton(e.Graphics, r, ButtonState.Normal);
+                    if (text.Length == 0 && b.Image != null) e.Graphics.DrawImage(b.Image, r.X + (r.Width - b.Image.Width) / 2, r.Y + (r.Height - b.Image.Height) / 2);
+                    TextRenderer.DrawText(e.Graphics, text, grid.Font, r, Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    right -= w;
+                }
+                e.Handled = true;
+                return;
             }
             if (col.ColumnEdit is RepositoryItemCheckEdit || e.Value is bool)
             {

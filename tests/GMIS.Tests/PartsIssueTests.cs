@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GMIS_Client;
@@ -295,7 +296,7 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void RepairReturnOfTwoLinesTypedInTheGrid_IsSavedAndReloaded()
+        public void RepairReturnOfTwoLinesTypedInTheGrid_IsSaved_AndOpensAgainFromItsHistoryCard()
         {
             Login();
             long[] a = Seed(10), b = Seed(10);
@@ -320,6 +321,18 @@ namespace GMIS.Tests
                 messages = Answering(() => Click(frm, "cmdSave_Click"));
                 Assert.All(seen, r => Assert.True(r[0] >= 0 ? r[0] < r[1] : r[1] == 0));
                 Assert.Equal(2, gv.RowCount);
+
+                // 查看历史单号: the bill's card opens with a double-click on its caption, and its 修改 button loads the bill
+                string billNo = Field<Control>(frm, "txtBillNo").Text;
+                Click(frm, "cmdAdd_Click");
+                Click(frm, "cmdQueryHistory_Click");
+                var history = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "bpHistory");
+                Func<Control, IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                TestSupport.Call(all(history.GridControl).OfType<Label>().First(l => l.Text.Contains(billNo)), "OnDoubleClick", EventArgs.Empty);
+                Control card = all(history.GridControl).First(c => c.Controls.OfType<Label>().Any(l => l.Text.Contains(billNo)));
+                all(card).OfType<Button>().First(b => b.Text == "修改(&M)").PerformClick();
+                Assert.Equal(billNo, Field<Control>(frm, "txtBillNo").Text);
             }
             Assert.Contains("配件返修退库成功!", messages);
             Assert.Equal(8d, Stock(a[0]));

@@ -30,7 +30,7 @@ namespace GMIS.Tests
 
             using (GMISServer_Client.frmMultiStationGroup frm = new GMISServer_Client.frmMultiStationGroup())
             {
-                typeof(GMISServer_Client.frmMultiStationGroup).GetMethod("RefreshData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null);
+                frm.Show();
                 DataSet ds = (DataSet)typeof(GMISServer_Client.frmMultiStationGroup).GetField("ds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
 
                 DataRow group = ds.Tables["SHARE_GROUP"].Select("SHARE_GROUP_ID=" + lnGroup)[0];
@@ -40,8 +40,20 @@ namespace GMIS.Tests
                 // Every station is listed once: under its group or under the local "未分组" row (ID 0).
                 Assert.Equal("未分组", ds.Tables["SHARE_GROUP"].Select("SHARE_GROUP_ID=0")[0]["SHARE_GROUP_NAME"]);
                 Assert.Equal(Convert.ToInt32(Scalar("SELECT COUNT(*) FROM REPAIR_STATIONS")), ds.Tables["REPAIR_STATIONS"].Rows.Count);
-                Assert.Equal(ds.Tables["SHARE_GROUP"].Rows.Count, ((DevExpress.XtraGrid.Views.Grid.GridView)typeof(GMISServer_Client.frmMultiStationGroup)
-                    .GetField("gvGroup", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).RowCount);
+                var gvGroup = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(GMISServer_Client.frmMultiStationGroup)
+                    .GetField("gvGroup", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                Assert.Equal(ds.Tables["SHARE_GROUP"].Rows.Count, gvGroup.RowCount);
+
+                // the focused group's row shows its own stations
+                var cards = (DevExpress.XtraGrid.Views.Card.CardView)typeof(GMISServer_Client.frmMultiStationGroup)
+                    .GetField("cvRepairStation", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                for (int i = 0; i < gvGroup.RowCount; i++)
+                {
+                    TestSupport.FocusRow(gvGroup.GridControl, i);
+                    Assert.Equal(gvGroup.GetDataRow(i).GetChildRows("共享分组成员").Length, cards.RowCount);
+                }
+                TestSupport.FocusRow(gvGroup.GridControl, ds.Tables["SHARE_GROUP"].Rows.IndexOf(group));
+                Assert.Equal("列表站", cards.GetDataRow(0)["REPAIR_STATION_NAME"]);
             }
         }
 
