@@ -7,7 +7,7 @@ namespace GMIS_Client
     /// 主窗口的功能入口: 导航按钮调用的 41 个 barButtonItemN_ItemClick (按编号顺序), 以及菜单项。
     /// 目标窗口在程序中时, 处理方法以 MDI 子窗口打开它 (同名窗口只打开一个), 例如
     ///     ShowMdiChild(() => new Forms.ixnedor.frmAccessoryStockIn());
-    /// 目标窗口尚未加入程序的, 方法体为空, 注释写明目标与带来它的 issue; 各模块加入窗口时在此填写一行。
+    /// 客户端中没有对应窗口的功能, 方法体为空。
     /// </summary>
     public partial class GMIS_Client_Main_Form
     {
@@ -20,7 +20,8 @@ namespace GMIS_Client
         /// <summary>在厂车辆 (YW_ZCCLCX / CJ_WXXMCX)</summary>
         public void barButtonItem2_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // 车辆报修窗口下方列出在修的维修单、其项目与完工时间
+            ShowMdiChild(() => new Forms.almevio.FrmYWBaoXiu());
         }
 
         /// <summary>材料报价 (YW_CLBJ)</summary>
@@ -32,25 +33,26 @@ namespace GMIS_Client
         /// <summary>工时报价 (YW_GSBJ)</summary>
         public void barButtonItem5_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>完工时间 (CJ_DJWXXMWGSJ)</summary>
         public void barButtonItem6_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // 车辆报修窗口下方列出在修的维修单、其项目与完工时间
+            ShowMdiChild(() => new Forms.almevio.FrmYWBaoXiu());
         }
 
         /// <summary>项目查询 (CJ_WXXMCX)</summary>
         public void barButtonItem7_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>车辆历史 (bx_carHistory)</summary>
         public void barButtonItem8_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>领料审核 (KF_WXLLSH)</summary>
@@ -80,37 +82,37 @@ namespace GMIS_Client
         /// <summary>库存查询 (KF_PJKCCX)</summary>
         public void barButtonItem23_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>工具入库 (GJ_GJRK)</summary>
         public void barButtonItem24_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>借出登记 (GJ_GJJCDJ)</summary>
         public void barButtonItem25_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>工具退还 (GJ_GJGH)</summary>
         public void barButtonItem26_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>工具报损 (GJ_GJBS)</summary>
         public void barButtonItem27_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>工具库存查询 (GJ_KCCX)</summary>
         public void barButtonItem28_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>结算打单 (JS_WXJSDD)</summary>
@@ -128,13 +130,13 @@ namespace GMIS_Client
         /// <summary>结算历史查询 (JS_WXJSTJ)</summary>
         public void barButtonItem31_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>会员资料管理 (HY_HYZLGL)</summary>
         public void barButtonItem38_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>新增会员 (HY_HYZLGL)</summary>
@@ -158,7 +160,7 @@ namespace GMIS_Client
         /// <summary>单位收付款登记 (CW_DWSFKDJ)</summary>
         public void barButtonItem48_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>配件损溢审核 (CW_PJSYBGSH)</summary>
@@ -170,25 +172,25 @@ namespace GMIS_Client
         /// <summary>工具报损审核 (CW_GJBSSH)</summary>
         public void barButtonItem50_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>日常开支登记 (CW_RCKZDJGL)</summary>
         public void barButtonItem51_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>往来账查询 (CW_DWWLZCX)</summary>
         public void barButtonItem52_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>工人工时统计 (BB_GSTJ)</summary>
         public void barButtonItem53_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>车辆维修统计 (YW_CLWXTJ)</summary>
@@ -200,7 +202,7 @@ namespace GMIS_Client
         /// <summary>客户价值统计 (BB_KFJZPH)</summary>
         public void barButtonItem62_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>业务汇总统计 (BB_YYSJTJ)</summary>
@@ -212,25 +214,25 @@ namespace GMIS_Client
         /// <summary>库存统计 (KF_PJKCCX)</summary>
         public void barButtonItem71_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>利润比分析 (BB_LRBFX)</summary>
         public void barButtonItem76_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>收支明细账目 (BB_DWSZTJ)</summary>
         public void barButtonItem84_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>业务数据曲线 (BB_YWSJQXT)</summary>
         public void barButtonItem89_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>配件金额曲线 (BB_PJJEQXT)</summary>
@@ -242,13 +244,13 @@ namespace GMIS_Client
         /// <summary>客户满意度统计与分析 (BB_KFMYTJFX)</summary>
         public void barButtonItem92_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>回访统计与分析 (BB_HFTJFX)</summary>
         public void barButtonItem93_ItemClick(object sender, EventArgs e)
         {
-            // no target yet: no file of the first commit holds this screen and no issue names it
+            // the client has no screen for this item
         }
 
         /// <summary>出门单 (frmSingleVehicleReceive 的出门单按钮)</summary>
@@ -394,7 +396,7 @@ namespace GMIS_Client
         /// <summary>车辆登记</summary>
         private void mnuJBXX_ADD_Click(object sender, EventArgs e)
         {
-            ShowMdiChild(() => new Forms.almevio.TWO_MAINTENANCE.JBXX_ADD());
+            ShowMdiChild(() => new Forms.almevio.TWO_MAINTENANCE.JBXX_ADD { Sate = "1" });
         }
 
         /// <summary>二级维护录入</summary>
@@ -419,12 +421,6 @@ namespace GMIS_Client
         private void mnuFakeDatum_Click(object sender, EventArgs e)
         {
             ShowMdiChild(() => new Forms.almevio.Query.Fake_Datum());
-        }
-
-        /// <summary>车型等级</summary>
-        private void mnuModelGrade_Click(object sender, EventArgs e)
-        {
-            using (Forms.almevio.Query.MODEL_Grade frm = new Forms.almevio.Query.MODEL_Grade()) frm.ShowDialog(this);
         }
 
         #endregion

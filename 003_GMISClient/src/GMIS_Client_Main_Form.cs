@@ -80,7 +80,6 @@ namespace GMIS_Client
             AddMenuItem("统计查询(&Q)", "单车日报表", "BB_DCRBB", mnuOneCar_Click);
             AddMenuItem("统计查询(&Q)", "内部领用统计", "BB_PJNBLYTJ", mnuAccessoryNeiBuTatol_Click);
             AddMenuItem("统计查询(&Q)", "添加材料工时统计", "BB_XZCLTJ", mnuFakeDatum_Click);
-            AddMenuItem("统计查询(&Q)", "车型等级", "", mnuModelGrade_Click);
         }
 
         #region 导航

@@ -75,6 +75,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         string findFilterText;
         // Criteria text set by reflection (Misc.cs, frmFalseWxjs.5.cs) and applied by ApplyColumnsFilterEx.
         internal string extraFilter;
+        // The filter the bound list had of its own (a DataView's RowFilter), which the grid's filters narrow.
+        IBindingListView filteredList;
+        string sourceFilter;
 
         public GridView()
         {
@@ -466,6 +469,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (ors.Any()) parts.Add("(" + string.Join(" OR ", ors) + ")");
             }
             if (!(Manager?.List is IBindingListView list) || !list.SupportsFiltering) return;
+            if (list != filteredList) { filteredList = list; sourceFilter = list.Filter; }
+            if (!string.IsNullOrEmpty(sourceFilter)) parts.Insert(0, "(" + sourceFilter + ")");
             string filter = string.Join(" AND ", parts);
             try { if ((list.Filter ?? "") != filter) list.Filter = filter.Length == 0 ? null : filter; }
             catch (Exception ex) when (ex is EvaluateException || ex is SyntaxErrorException || ex is ArgumentException) { }

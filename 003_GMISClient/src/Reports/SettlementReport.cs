@@ -136,7 +136,7 @@ namespace GMIS_Client.Reports
             Label(footer, string.Format("工时费:{0:F2}", HeadMoney("RSBDI_MANHOUR_MONEY")), 0, 6, q);
             Label(footer, string.Format("材料费:{0:F2}", HeadMoney("RSBDI_ACCESSORY_MONEY")), q, 6, q);
             Label(footer, string.Format("管理费:{0:F2}", HeadMoney("RSBDI_A_MAN_MONEY")), 2 * q, 6, q);
-            Label(footer, string.Format("外协费:{0:F2}", HeadMoney("RSBDI_HELP_MONEY")), 3 * q, 6, q);
+            Label(footer, string.Format("施救费:{0:F2}", HeadMoney("RSBDI_HELP_MONEY")), 3 * q, 6, q);
             Label(footer, string.Format("总金额:{0:F2}", HeadMoney("TOTAL_MONEY")), 0, 28, q);
             Label(footer, Head("TOTAL_PREFERENCE"), q, 28, q);
             Label(footer, string.Format("应收合计:{0:F2}", HeadMoney("TOTAL_RECEIVABLE_MONEY")), 2 * q, 28, 2 * q, 22, 10f, true);

@@ -654,135 +654,142 @@ namespace GMIS_Client.Reports
             this.xrTable6.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable6.Font = new System.Drawing.Font("Times New Roman", 11.25F);
             // xrTableRow8
-            this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell43, this.MANHOUR_MONEY, this.MANHOUR_PREFERENCE, this.MANHOUR_PREFERENCE_RATE, this.xrTableCell47, this.TOTAL_MONEY, this.xrTableCell14 });
+            this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell43, this.MANHOUR_MONEY, this.xrTableCell14, this.MANHOUR_PREFERENCE, this.xrTableCell47, this.TOTAL_MONEY, this.MANHOUR_PREFERENCE_RATE });
             this.xrTableRow8.Name = "xrTableRow8";
             this.xrTableRow8.Size = new System.Drawing.Size(733, 20);
             this.xrTableRow8.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell43
             this.xrTableCell43.Name = "xrTableCell43";
-            this.xrTableCell43.Size = new System.Drawing.Size(82, 20);
+            this.xrTableCell43.Size = new System.Drawing.Size(80, 20);
             this.xrTableCell43.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell43.Text = "工时费:";
             this.xrTableCell43.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MANHOUR_MONEY
             this.MANHOUR_MONEY.Name = "MANHOUR_MONEY";
-            this.MANHOUR_MONEY.Size = new System.Drawing.Size(113, 20);
+            this.MANHOUR_MONEY.Size = new System.Drawing.Size(110, 20);
             this.MANHOUR_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.MANHOUR_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrTableCell14
+            this.xrTableCell14.Name = "xrTableCell14";
+            this.xrTableCell14.Size = new System.Drawing.Size(80, 20);
+            this.xrTableCell14.Borders = DevExpress.XtraPrinting.BorderSide.Top;
+            this.xrTableCell14.Text = "工时优惠:";
+            this.xrTableCell14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MANHOUR_PREFERENCE
             this.MANHOUR_PREFERENCE.Name = "MANHOUR_PREFERENCE";
-            this.MANHOUR_PREFERENCE.Size = new System.Drawing.Size(142, 20);
+            this.MANHOUR_PREFERENCE.Size = new System.Drawing.Size(110, 20);
             this.MANHOUR_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.MANHOUR_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // MANHOUR_PREFERENCE_RATE
-            this.MANHOUR_PREFERENCE_RATE.Name = "MANHOUR_PREFERENCE_RATE";
-            this.MANHOUR_PREFERENCE_RATE.Size = new System.Drawing.Size(98, 20);
-            this.MANHOUR_PREFERENCE_RATE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell47
             this.xrTableCell47.Name = "xrTableCell47";
-            this.xrTableCell47.Size = new System.Drawing.Size(102, 20);
-            this.xrTableCell47.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
+            this.xrTableCell47.Size = new System.Drawing.Size(90, 20);
+            this.xrTableCell47.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell47.Text = "总修车费:";
             this.xrTableCell47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_MONEY
             this.TOTAL_MONEY.Name = "TOTAL_MONEY";
-            this.TOTAL_MONEY.Size = new System.Drawing.Size(113, 20);
+            this.TOTAL_MONEY.Size = new System.Drawing.Size(110, 20);
             this.TOTAL_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.TOTAL_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // xrTableCell14
-            this.xrTableCell14.Name = "xrTableCell14";
-            this.xrTableCell14.Size = new System.Drawing.Size(83, 20);
-            this.xrTableCell14.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right)));
-            this.xrTableCell14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // MANHOUR_PREFERENCE_RATE
+            this.MANHOUR_PREFERENCE_RATE.Name = "MANHOUR_PREFERENCE_RATE";
+            this.MANHOUR_PREFERENCE_RATE.Size = new System.Drawing.Size(153, 20);
+            this.MANHOUR_PREFERENCE_RATE.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right)));
+            this.MANHOUR_PREFERENCE_RATE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow9
-            this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell44, this.ACCESSORY_MONEY, this.ACCESSORY2_MONEY, this.ACCESSORY_MAN_PREFERENCE, this.TOTAL_PREFERENCE, this.xrTableCell16 });
+            this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell44, this.ACCESSORY_MONEY, this.xrTableCell16, this.ACCESSORY_PREFERENCE, this.xrTableCell30, this.ACCESSORY2_MONEY, this.ACCESSORY_MAN_PREFERENCE });
             this.xrTableRow9.Name = "xrTableRow9";
             this.xrTableRow9.Size = new System.Drawing.Size(733, 20);
             this.xrTableRow9.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell44
             this.xrTableCell44.Name = "xrTableCell44";
-            this.xrTableCell44.Size = new System.Drawing.Size(79, 20);
+            this.xrTableCell44.Size = new System.Drawing.Size(80, 20);
             this.xrTableCell44.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell44.Text = "材料费:";
             this.xrTableCell44.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MONEY
             this.ACCESSORY_MONEY.Name = "ACCESSORY_MONEY";
-            this.ACCESSORY_MONEY.Size = new System.Drawing.Size(108, 20);
-            this.ACCESSORY_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Right;
+            this.ACCESSORY_MONEY.Size = new System.Drawing.Size(110, 20);
+            this.ACCESSORY_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.ACCESSORY_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrTableCell16
+            this.xrTableCell16.Name = "xrTableCell16";
+            this.xrTableCell16.Size = new System.Drawing.Size(80, 20);
+            this.xrTableCell16.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrTableCell16.Text = "材料优惠:";
+            this.xrTableCell16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // ACCESSORY_PREFERENCE
+            this.ACCESSORY_PREFERENCE.Name = "ACCESSORY_PREFERENCE";
+            this.ACCESSORY_PREFERENCE.Size = new System.Drawing.Size(110, 20);
+            this.ACCESSORY_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.ACCESSORY_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrTableCell30
+            this.xrTableCell30.Name = "xrTableCell30";
+            this.xrTableCell30.Size = new System.Drawing.Size(90, 20);
+            this.xrTableCell30.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.xrTableCell30.Text = "辅料费:";
+            this.xrTableCell30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY2_MONEY
             this.ACCESSORY2_MONEY.Name = "ACCESSORY2_MONEY";
-            this.ACCESSORY2_MONEY.Size = new System.Drawing.Size(79, 20);
+            this.ACCESSORY2_MONEY.Size = new System.Drawing.Size(110, 20);
+            this.ACCESSORY2_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.ACCESSORY2_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MAN_PREFERENCE
             this.ACCESSORY_MAN_PREFERENCE.Name = "ACCESSORY_MAN_PREFERENCE";
-            this.ACCESSORY_MAN_PREFERENCE.Size = new System.Drawing.Size(136, 20);
+            this.ACCESSORY_MAN_PREFERENCE.Size = new System.Drawing.Size(153, 20);
             this.ACCESSORY_MAN_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.ACCESSORY_MAN_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // TOTAL_PREFERENCE
-            this.TOTAL_PREFERENCE.Name = "TOTAL_PREFERENCE";
-            this.TOTAL_PREFERENCE.Size = new System.Drawing.Size(205, 20);
-            this.TOTAL_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Left;
-            this.TOTAL_PREFERENCE.Multiline = true;
-            this.TOTAL_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.TOTAL_PREFERENCE.WordWrap = false;
-            // xrTableCell16
-            this.xrTableCell16.Name = "xrTableCell16";
-            this.xrTableCell16.Size = new System.Drawing.Size(126, 20);
-            this.xrTableCell16.Borders = DevExpress.XtraPrinting.BorderSide.Right;
-            this.xrTableCell16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow10
-            this.xrTableRow10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell18, this.ACCESSORY_MAN_MONEY, this.MAN_PREFERENCE, this.xrTableCell30, this.ACCESSORY_PREFERENCE, this.xrTableCell33, this.TOTAL_RECEIVABLE_MONEY, this.xrTableCell35, this.xrTableCell36 });
+            this.xrTableRow10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell18, this.ACCESSORY_MAN_MONEY, this.xrTableCell35, this.MAN_PREFERENCE, this.xrTableCell33, this.TOTAL_RECEIVABLE_MONEY, this.xrTableCell36, this.TOTAL_PREFERENCE });
             this.xrTableRow10.Name = "xrTableRow10";
             this.xrTableRow10.Size = new System.Drawing.Size(733, 20);
             this.xrTableRow10.Font = new System.Drawing.Font("Times New Roman", 9F);
             // xrTableCell18
             this.xrTableCell18.Name = "xrTableCell18";
-            this.xrTableCell18.Size = new System.Drawing.Size(66, 20);
+            this.xrTableCell18.Size = new System.Drawing.Size(80, 20);
             this.xrTableCell18.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.xrTableCell18.Text = "管理费:";
             this.xrTableCell18.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MAN_MONEY
             this.ACCESSORY_MAN_MONEY.Name = "ACCESSORY_MAN_MONEY";
-            this.ACCESSORY_MAN_MONEY.Size = new System.Drawing.Size(90, 20);
+            this.ACCESSORY_MAN_MONEY.Size = new System.Drawing.Size(110, 20);
             this.ACCESSORY_MAN_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.ACCESSORY_MAN_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrTableCell35
+            this.xrTableCell35.Name = "xrTableCell35";
+            this.xrTableCell35.Size = new System.Drawing.Size(80, 20);
+            this.xrTableCell35.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xrTableCell35.Text = "管理优惠:";
+            this.xrTableCell35.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // MAN_PREFERENCE
             this.MAN_PREFERENCE.Name = "MAN_PREFERENCE";
-            this.MAN_PREFERENCE.Size = new System.Drawing.Size(79, 20);
+            this.MAN_PREFERENCE.Size = new System.Drawing.Size(110, 20);
+            this.MAN_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.MAN_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // xrTableCell30
-            this.xrTableCell30.Name = "xrTableCell30";
-            this.xrTableCell30.Size = new System.Drawing.Size(65, 20);
-            this.xrTableCell30.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrTableCell30.Text = "施救费:";
-            this.xrTableCell30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // ACCESSORY_PREFERENCE
-            this.ACCESSORY_PREFERENCE.Name = "ACCESSORY_PREFERENCE";
-            this.ACCESSORY_PREFERENCE.Size = new System.Drawing.Size(114, 20);
-            this.ACCESSORY_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.ACCESSORY_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell33
             this.xrTableCell33.Name = "xrTableCell33";
-            this.xrTableCell33.Size = new System.Drawing.Size(82, 20);
-            this.xrTableCell33.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTableCell33.Size = new System.Drawing.Size(90, 20);
+            this.xrTableCell33.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell33.Text = "应收金额:";
             this.xrTableCell33.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_RECEIVABLE_MONEY
             this.TOTAL_RECEIVABLE_MONEY.Name = "TOTAL_RECEIVABLE_MONEY";
-            this.TOTAL_RECEIVABLE_MONEY.Size = new System.Drawing.Size(90, 20);
+            this.TOTAL_RECEIVABLE_MONEY.Size = new System.Drawing.Size(110, 20);
             this.TOTAL_RECEIVABLE_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.TOTAL_RECEIVABLE_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // xrTableCell35
-            this.xrTableCell35.Name = "xrTableCell35";
-            this.xrTableCell35.Size = new System.Drawing.Size(41, 20);
-            this.xrTableCell35.Borders = DevExpress.XtraPrinting.BorderSide.Left;
-            this.xrTableCell35.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell36
             this.xrTableCell36.Name = "xrTableCell36";
-            this.xrTableCell36.Size = new System.Drawing.Size(106, 20);
-            this.xrTableCell36.Borders = DevExpress.XtraPrinting.BorderSide.Right;
+            this.xrTableCell36.Size = new System.Drawing.Size(73, 20);
+            this.xrTableCell36.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xrTableCell36.Text = "总优惠费:";
             this.xrTableCell36.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // TOTAL_PREFERENCE
+            this.TOTAL_PREFERENCE.Name = "TOTAL_PREFERENCE";
+            this.TOTAL_PREFERENCE.Size = new System.Drawing.Size(80, 20);
+            this.TOTAL_PREFERENCE.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.TOTAL_PREFERENCE.Multiline = true;
+            this.TOTAL_PREFERENCE.WordWrap = false;
+            this.TOTAL_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow15
             this.xrTableRow15.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell34, this.lblDXJE, this.xrTableCell42, this.lblPayStyleName, this.lblPayStyleName1 });
             this.xrTableRow15.Name = "xrTableRow15";

@@ -44,6 +44,7 @@ namespace GMIS_Client.Reports
             this.xrTableCell8 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell3 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell32 = new DevExpress.XtraReports.UI.XRTableCell();
             this.ReportHeader1 = new DevExpress.XtraReports.UI.ReportHeaderBand();
             this.xrTable3 = new DevExpress.XtraReports.UI.XRTable();
             this.xrTableRow5 = new DevExpress.XtraReports.UI.XRTableRow();
@@ -331,7 +332,7 @@ namespace GMIS_Client.Reports
             this.xrTableCell17.Name = "xrTableCell17";
             this.xrTableCell17.Size = new System.Drawing.Size(84, 25);
             this.xrTableCell17.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom) | DevExpress.XtraPrinting.BorderSide.Left)));
-            this.xrTableCell17.Text = "付款方式:";
+            this.xrTableCell17.Text = "购车日期:";
             this.xrTableCell17.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // BUY_CAR_DATE
             this.BUY_CAR_DATE.Name = "BUY_CAR_DATE";
@@ -401,36 +402,42 @@ namespace GMIS_Client.Reports
             this.xrTable2.Font = new System.Drawing.Font("Times New Roman", 10.5F);
             this.xrTable2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow4
-            this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell1, this.xrTableCell2, this.xrTableCell8, this.xrTableCell3, this.xrTableCell12 });
+            this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell1, this.xrTableCell2, this.xrTableCell8, this.xrTableCell3, this.xrTableCell32, this.xrTableCell12 });
             this.xrTableRow4.Name = "xrTableRow4";
             this.xrTableRow4.Size = new System.Drawing.Size(733, 25);
             // xrTableCell1
             this.xrTableCell1.Name = "xrTableCell1";
-            this.xrTableCell1.Size = new System.Drawing.Size(46, 25);
+            this.xrTableCell1.Size = new System.Drawing.Size(42, 25);
             this.xrTableCell1.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell1.Text = "序号";
             this.xrTableCell1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell2
             this.xrTableCell2.Name = "xrTableCell2";
-            this.xrTableCell2.Size = new System.Drawing.Size(324, 25);
+            this.xrTableCell2.Size = new System.Drawing.Size(294, 25);
             this.xrTableCell2.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell2.Text = "维修工作内容";
             this.xrTableCell2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell8
             this.xrTableCell8.Name = "xrTableCell8";
-            this.xrTableCell8.Size = new System.Drawing.Size(200, 25);
+            this.xrTableCell8.Size = new System.Drawing.Size(182, 25);
             this.xrTableCell8.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell8.Text = "工种";
             this.xrTableCell8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell3
             this.xrTableCell3.Name = "xrTableCell3";
-            this.xrTableCell3.Size = new System.Drawing.Size(108, 25);
+            this.xrTableCell3.Size = new System.Drawing.Size(97, 25);
             this.xrTableCell3.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.xrTableCell3.Text = "工时费";
             this.xrTableCell3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrTableCell32: the caption over REPAIR_TYPE_NAME
+            this.xrTableCell32.Name = "xrTableCell32";
+            this.xrTableCell32.Size = new System.Drawing.Size(67, 25);
+            this.xrTableCell32.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTableCell32.Text = "性质";
+            this.xrTableCell32.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableCell12
             this.xrTableCell12.Name = "xrTableCell12";
-            this.xrTableCell12.Size = new System.Drawing.Size(55, 25);
+            this.xrTableCell12.Size = new System.Drawing.Size(51, 25);
             this.xrTableCell12.Text = "主修人";
             this.xrTableCell12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ReportFooter1
@@ -642,7 +649,7 @@ namespace GMIS_Client.Reports
             // xrTableCell40
             this.xrTableCell40.Name = "xrTableCell40";
             this.xrTableCell40.Size = new System.Drawing.Size(73, 25);
-            this.xrTableCell40.Text = "税　　费:";
+            this.xrTableCell40.Text = "施救费:";
             this.xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // HELP_MONEY
             this.HELP_MONEY.Name = "HELP_MONEY";
@@ -930,5 +937,7 @@ namespace GMIS_Client.Reports
             this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
             this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptWxjs_BeforePrint);
         }
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell32;
     }
 }

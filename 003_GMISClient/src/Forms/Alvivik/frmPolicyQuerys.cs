@@ -25,6 +25,8 @@ namespace GMIS_Client.Forms.Alvivik
             bar.Items.Add(new ToolStripLabel("车牌号/保险单号:"));
             ToolStripControlHost host = new ToolStripControlHost(txtFilter);
             host.Width = 160;
+            // Mono sizes a hosted text box to its text, so an empty one gets no width.
+            txtFilter.MinimumSize = new System.Drawing.Size(160, 0);
             bar.Items.Add(host);
             bar.Items.Add("查询", null, (s, e) => Query());
             bar.Items.Add("修改保单", null, (s, e) => OpenSelected());

@@ -237,9 +237,9 @@ namespace GMIS_Client.Forms.Alvivik
             this.textBoxX3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textBoxX3.Multiline = true;
             this.radioButton1.Location = new System.Drawing.Point(350, 70);
-            this.radioButton1.AutoSize = true;
+            this.radioButton1.Size = new System.Drawing.Size(50, 21);
             this.radioButton2.Location = new System.Drawing.Point(410, 70);
-            this.radioButton2.AutoSize = true;
+            this.radioButton2.Size = new System.Drawing.Size(50, 21);
             this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gvDetailItem.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;

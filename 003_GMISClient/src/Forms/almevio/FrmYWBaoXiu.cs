@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraEditors.Repository;
 using GMIS_Client.Classes.BL.almevio;
 
 namespace GMIS_Client.Forms.almevio
@@ -12,7 +13,7 @@ namespace GMIS_Client.Forms.almevio
     /// <summary>
     /// 车辆报修 (业务报修): 登记一辆车的报修, 即维修单 (REPAIR_BARGAIN, 状态 0 = 在修) 及其报修项目 (REPORT_REPAIR_ITEM);
     /// 配件领用 (frmAccessoryUse) 与维修结算 (frmWxjs) 随后在它们的维修单列表中找到这张单。
-    /// 车辆按车牌号从本站车辆中选择, 没有的车辆、单位、联系人可在此新增 (VEHICLE_Add, Unit_Add, LINKMAN_Add)。
+    /// 车辆按车牌号从本站车辆中选择, 没有的车辆、单位、联系人可在此新增, 所选车辆及其单位、联系人可在此修改 (VEHICLE_Add, Unit_Add, LINKMAN_Add)。
     /// 下方列出在修的维修单及其项目, 可调整完工时间 (frmRepairRCTime, frmRepairItemRCTime) 和导出。
     /// 救援报修 (frmRescueReady) 打开本窗口时给出 _RescueGuid 和 _VehicleNumberPlate。
     /// </summary>
@@ -22,13 +23,14 @@ namespace GMIS_Client.Forms.almevio
         private Label lblPlate, lblOwner, lblRepairType, lblProperty, lblRepairTime, lblOverTime, lblMiles, lblPhone, lblRemark, lblItems;
         private ComboBox cbPlate;
         private Label lblVehicleInfo;
-        private Button btnNewVehicle, btnNewUnit, btnNewLinkman;
+        private Button btnNewVehicle, btnNewUnit, btnNewLinkman, btnEditVehicle, btnEditUnit, btnEditLinkman;
         private ComboBox cbRepairType, cbProperty;
         private DateTimePicker dtRepairTime, dtOverTime;
         private NumericUpDown nudMiles;
         private TextBox txtPhone, txtRemark;
-        private DataGridView dgvItems;
-        private DataGridViewComboBoxColumn colWorkCategory;
+        private GridControl gcRepairItems;
+        private GridView gvRepairItems;
+        private RepositoryItemLookUpEdit lueWorkCategory;
         private Button btnSave, btnClear;
         private Panel panOrders;
         private Label lblOrders;
@@ -43,6 +45,7 @@ namespace GMIS_Client.Forms.almevio
         private DataSet m_dsInRepair;
         private long m_VehicleId;
         private long m_OwnerCompanyId;
+        private long m_LinkmanId;
         private string m_RescueGuid = "";
 
         /// <summary>救援单的 GUID: 由救援报修转来的维修单记下它。</summary>
@@ -73,12 +76,13 @@ namespace GMIS_Client.Forms.almevio
             this.lblRemark = new Label(); this.lblItems = new Label(); this.lblVehicleInfo = new Label();
             this.cbPlate = new ComboBox();
             this.btnNewVehicle = new Button(); this.btnNewUnit = new Button(); this.btnNewLinkman = new Button();
+            this.btnEditVehicle = new Button(); this.btnEditUnit = new Button(); this.btnEditLinkman = new Button();
             this.cbRepairType = new ComboBox(); this.cbProperty = new ComboBox();
             this.dtRepairTime = new DateTimePicker(); this.dtOverTime = new DateTimePicker();
             this.nudMiles = new NumericUpDown();
             this.txtPhone = new TextBox(); this.txtRemark = new TextBox();
-            this.dgvItems = new DataGridView();
-            this.colWorkCategory = new DataGridViewComboBoxColumn();
+            this.gcRepairItems = new GridControl(); this.gvRepairItems = new GridView();
+            this.lueWorkCategory = new RepositoryItemLookUpEdit();
             this.btnSave = new Button(); this.btnClear = new Button();
             this.panOrders = new Panel();
             this.lblOrders = new Label();
@@ -101,6 +105,13 @@ namespace GMIS_Client.Forms.almevio
             this.btnNewUnit.Click += new EventHandler(this.btnNewUnit_Click);
             this.btnNewLinkman.Text = "新联系人"; this.btnNewLinkman.Name = "btnNewLinkman"; this.btnNewLinkman.SetBounds(385, 9, 75, 23);
             this.btnNewLinkman.Click += new EventHandler(this.btnNewLinkman_Click);
+            // 修改所选车辆及其单位、联系人: 与新增用同一窗口, 以修改方式 (Sate "2") 打开
+            this.btnEditVehicle.Text = "修改车辆"; this.btnEditVehicle.Name = "btnEditVehicle"; this.btnEditVehicle.SetBounds(470, 9, 70, 23);
+            this.btnEditVehicle.Click += new EventHandler(this.btnNewVehicle_Click);
+            this.btnEditUnit.Text = "修改单位"; this.btnEditUnit.Name = "btnEditUnit"; this.btnEditUnit.SetBounds(545, 9, 70, 23);
+            this.btnEditUnit.Click += new EventHandler(this.btnNewUnit_Click);
+            this.btnEditLinkman.Text = "修改联系人"; this.btnEditLinkman.Name = "btnEditLinkman"; this.btnEditLinkman.SetBounds(620, 9, 80, 23);
+            this.btnEditLinkman.Click += new EventHandler(this.btnNewLinkman_Click);
             Place(this.lblOwner, "车辆信息", 10, 42, 60);
             this.lblVehicleInfo.Name = "lblVehicleInfo";
             this.lblVehicleInfo.SetBounds(75, 42, 600, 20);
@@ -124,24 +135,29 @@ namespace GMIS_Client.Forms.almevio
             Place(this.lblRemark, "报修说明", 10, 132, 60);
             this.txtRemark.Name = "txtRemark"; this.txtRemark.SetBounds(75, 130, 600, 21);
             Place(this.lblItems, "报修项目", 10, 160, 60);
-            this.dgvItems.Name = "dgvItems";
-            this.dgvItems.SetBounds(75, 160, 600, 130);
-            this.dgvItems.AutoGenerateColumns = false;
-            this.dgvItems.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "维修项目", DataPropertyName = "REPORT_REPAIR_ITEM_NAME", Width = 220 });
-            this.colWorkCategory.HeaderText = "工种";
-            this.colWorkCategory.DataPropertyName = "WORK_CATEGORY_ID";
-            this.colWorkCategory.Width = 120;
-            this.dgvItems.Columns.Add(this.colWorkCategory);
-            this.dgvItems.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "工时", DataPropertyName = "REPORT_REPAIR_ITEM_MANHOUR", Width = 80 });
-            this.dgvItems.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "工时费", DataPropertyName = "REPORT_REPAIR_ITEM_HOUR_CHARGE", Width = 100 });
+            // 报修项目: 如配件领用的明细, 在末行按下方向键添加一行, Delete 键删除当前行。
+            this.gcRepairItems.Name = "gcRepairItems";
+            this.gcRepairItems.SetBounds(75, 160, 600, 130);
+            this.gcRepairItems.MainView = this.gvRepairItems;
+            this.gcRepairItems.RepositoryItems.Add(this.lueWorkCategory);
+            this.gcRepairItems.KeyDown += new KeyEventHandler(this.gcRepairItems_KeyDown);
+            this.gvRepairItems.GridControl = this.gcRepairItems;
+            this.gvRepairItems.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+            this.gvRepairItems.OptionsView.ShowGroupPanel = false;
+            AddColumns(this.gvRepairItems, new string[,] { { "维修项目", "REPORT_REPAIR_ITEM_NAME" }, { "工种", "WORK_CATEGORY_ID" },
+                { "工时", "REPORT_REPAIR_ITEM_MANHOUR" }, { "工时费", "REPORT_REPAIR_ITEM_HOUR_CHARGE" } });
+            this.gvRepairItems.Columns[1].ColumnEdit = this.lueWorkCategory;
+            this.lueWorkCategory.NullText = "";
+            this.lueWorkCategory.ShowHeader = false;
             this.btnSave.Text = "保存报修"; this.btnSave.Name = "btnSave"; this.btnSave.SetBounds(75, 298, 90, 25);
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             this.btnClear.Text = "清空"; this.btnClear.Name = "btnClear"; this.btnClear.SetBounds(175, 298, 70, 25);
             this.btnClear.Click += new EventHandler(this.btnClear_Click);
             this.panIntake.Controls.AddRange(new Control[] { this.lblPlate, this.cbPlate, this.btnNewVehicle, this.btnNewUnit, this.btnNewLinkman,
+                this.btnEditVehicle, this.btnEditUnit, this.btnEditLinkman,
                 this.lblOwner, this.lblVehicleInfo, this.lblRepairType, this.cbRepairType, this.lblProperty, this.cbProperty, this.lblMiles,
                 this.nudMiles, this.lblRepairTime, this.dtRepairTime, this.lblOverTime, this.dtOverTime, this.lblPhone, this.txtPhone,
-                this.lblRemark, this.txtRemark, this.lblItems, this.dgvItems, this.btnSave, this.btnClear });
+                this.lblRemark, this.txtRemark, this.lblItems, this.gcRepairItems, this.btnSave, this.btnClear });
 
             // 在修的维修单
             this.panOrders.Dock = DockStyle.Top;
@@ -226,13 +242,13 @@ namespace GMIS_Client.Forms.almevio
             cbProperty.DataSource = dtProperty;
             SelectDefault(cbProperty, dtProperty, GMISConfig.GetSysConfigValue(SystemConfigType.默认维修性质));
 
-            colWorkCategory.DataSource = YW_BX.GongZhong_bd_select();
-            colWorkCategory.DisplayMember = "WORK_CATEGORY_NAME";
-            colWorkCategory.ValueMember = "WORK_CATEGORY_ID";
+            lueWorkCategory.DataSource = YW_BX.GongZhong_bd_select();
+            lueWorkCategory.DisplayMember = "WORK_CATEGORY_NAME";
+            lueWorkCategory.ValueMember = "WORK_CATEGORY_ID";
 
             ClearIntake();
             LoadInRepair();
-            if (plate != "") FindVehicle();
+            FindVehicle();
         }
 
         private static void SelectDefault(ComboBox cb, DataTable dt, object configValue)
@@ -259,7 +275,7 @@ namespace GMIS_Client.Forms.almevio
             m_dtItems.Columns.Add("WORK_CATEGORY_ID", typeof(long));
             m_dtItems.Columns.Add("REPORT_REPAIR_ITEM_MANHOUR", typeof(double));
             m_dtItems.Columns.Add("REPORT_REPAIR_ITEM_HOUR_CHARGE", typeof(decimal));
-            dgvItems.DataSource = m_dtItems;
+            gcRepairItems.DataSource = m_dtItems;
             dtRepairTime.Value = DateTime.Now;
             dtOverTime.Value = DateTime.Now.AddDays(1);
             nudMiles.Value = 0;
@@ -292,6 +308,8 @@ namespace GMIS_Client.Forms.almevio
         {
             m_VehicleId = 0;
             m_OwnerCompanyId = 0;
+            m_LinkmanId = 0;
+            btnEditVehicle.Enabled = btnEditUnit.Enabled = btnEditLinkman.Enabled = false;
             lblVehicleInfo.Text = "";
             if (m_dtVehicles == null || cbPlate.Text.Trim() == "") return;
             foreach (DataRow dr in m_dtVehicles.Rows)
@@ -300,6 +318,10 @@ namespace GMIS_Client.Forms.almevio
                 {
                     m_VehicleId = Convert.ToInt64(dr["VEHICLE_ID"]);
                     m_OwnerCompanyId = dr["OWNER_COMPANY_ID"] is DBNull ? 0 : Convert.ToInt64(dr["OWNER_COMPANY_ID"]);
+                    m_LinkmanId = dr["LINKMAN_ID"] is DBNull ? 0 : Convert.ToInt64(dr["LINKMAN_ID"]);
+                    btnEditVehicle.Enabled = true;
+                    btnEditUnit.Enabled = m_OwnerCompanyId > 0;
+                    btnEditLinkman.Enabled = m_LinkmanId > 0;
                     lblVehicleInfo.Text = "车型: " + dr["VEHICLE_MODEL_NAME"] + "    单位: " + dr["COMPANY_NAME"] + "    联系人: " + dr["LINKMAN_NAME"];
                     txtPhone.Text = dr["LINKMAN_PHONE"].ToString();
                     return;
@@ -311,31 +333,37 @@ namespace GMIS_Client.Forms.almevio
         private void btnNewVehicle_Click(object sender, EventArgs e)
         {
             Unit_information.VEHICLE_Add frm = new Unit_information.VEHICLE_Add();
-            frm.Sate = "1";
-            frm.CorpNO = m_OwnerCompanyId > 0 ? m_OwnerCompanyId.ToString() : "";
+            frm.Sate = sender == btnEditVehicle ? "2" : "1";
+            // 修改时 CorpNO 是车辆的键, 新增时是预选的单位
+            frm.CorpNO = sender == btnEditVehicle ? m_VehicleId.ToString() : m_OwnerCompanyId > 0 ? m_OwnerCompanyId.ToString() : "";
             // The form grows and shrinks to its docked panels; Mono's layout sizes that to one pixel wide, so it keeps
             // its designed size here.
             frm.AutoSize = false;
             frm.ShowDialog(this);
-            string plate = cbPlate.Text;
-            LoadVehicles();
-            cbPlate.Text = plate;
-            FindVehicle();
+            RefreshVehicle();
         }
 
         private void btnNewUnit_Click(object sender, EventArgs e)
         {
             Unit_information.Unit_Add frm = new Unit_information.Unit_Add();
-            frm.Sate = "1";
+            frm.Sate = sender == btnEditUnit ? "2" : "1";
+            frm.CorpNO = m_OwnerCompanyId.ToString();
             frm.ShowDialog(this);
+            RefreshVehicle();
         }
 
         private void btnNewLinkman_Click(object sender, EventArgs e)
         {
             Unit_information.LINKMAN_Add frm = new Unit_information.LINKMAN_Add();
-            frm.Sate = "1";
+            frm.Sate = sender == btnEditLinkman ? "2" : "1";
             frm.CorpNO = m_OwnerCompanyId > 0 ? m_OwnerCompanyId.ToString() : "";
+            frm.CorpNO1 = m_LinkmanId.ToString();
             frm.ShowDialog(this);
+            RefreshVehicle();
+        }
+
+        private void RefreshVehicle()
+        {
             string plate = cbPlate.Text;
             LoadVehicles();
             cbPlate.Text = plate;
@@ -346,7 +374,7 @@ namespace GMIS_Client.Forms.almevio
         #region 保存报修
         private void btnSave_Click(object sender, EventArgs e)
         {
-            dgvItems.EndEdit();
+            gvRepairItems.UpdateCurrentRow();
             if (m_VehicleId <= 0)
             {
                 MsgBox.Show("请选择已登记的车辆, 或先登记新车辆！", "信息提示");
@@ -400,6 +428,15 @@ namespace GMIS_Client.Forms.almevio
             m_RescueGuid = "";
             ClearIntake();
             LoadInRepair();
+        }
+
+        private void gcRepairItems_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Delete) return;
+            gvRepairItems.UpdateCurrentRow();
+            DataRow dr = gvRepairItems.GetDataRow(gvRepairItems.FocusedRowHandle);
+            if (dr != null)
+                dr.Delete();
         }
 
         private void btnClear_Click(object sender, EventArgs e)
