@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using GMIS_Client;
 using GMIS_Client.Classes;
@@ -169,19 +170,69 @@ namespace GMIS.Tests
             AddVehicle(AddCompany(Unique("单位")), plate);
 
             var frm = new GMIS_Client.Forms.almevio.FrmYWBaoXiu();
-            Click(frm, "FrmYWBaoXiu_Load");
-            Assert.Contains("请选择已登记的车辆, 或先登记新车辆！", Answering(() => Click(frm, "btnSave_Click")));
+            frm.Show();
+            Button save = Field<Button>(frm, "btnSave");
+            Assert.Contains("请选择已登记的车辆, 或先登记新车辆！", Answering(() => save.PerformClick()));
             frm._VehicleNumberPlate = plate;
-            Field<DataTable>(frm, "m_dtItems").Rows.Add("更换机油", DBNull.Value, 1.0, 30m);
-            List<string> msgs = Answering(() => Click(frm, "btnSave_Click"));
+            // item lines typed in the grid with their 工种: Down at the last line adds one, Delete removes the focused one
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvRepairItems");
+            object workCategory = Scalar("SELECT MIN(WORK_CATEGORY_ID) FROM WORK_CATEGORY WHERE REPAIR_STATION_ID = @p0", station);
+            foreach (string name in new[] { "更换机油", "多余的项目" })
+            {
+                Press(gv.GridControl, Keys.Down);
+                gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[0], name);
+                gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[1], workCategory);
+                gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[3], 30m);
+            }
+            Press(gv.GridControl, Keys.Delete);
+            List<string> msgs = Answering(() => save.PerformClick());
             Assert.StartsWith("报修成功！", msgs[0]);
+            frm.Close();
 
             DataSet inRepair = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", station);
             DataRow order = inRepair.Tables[0].Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0];
-            Assert.Equal("更换机油", inRepair.Tables[1].Select("REPAIR_ID = " + order["REPAIR_ID"])[0]["REPORT_REPAIR_ITEM_NAME"]);
+            DataRow item = inRepair.Tables[1].Select("REPAIR_ID = " + order["REPAIR_ID"]).Single();
+            Assert.Equal("更换机油", item["REPORT_REPAIR_ITEM_NAME"]);
+            Assert.Equal(Convert.ToInt64(workCategory), Convert.ToInt64(Scalar("SELECT WORK_CATEGORY_ID FROM REPORT_REPAIR_ITEM WHERE REPAIR_ID = @p0", order["REPAIR_ID"])));
             // parts issue lists the orders in repair (REPAIR_STATUS = 0); settlement takes them once their parts are audited
             Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station).Select("REPAIR_STATUS = 0 AND REPAIR_ID = " + order["REPAIR_ID"]));
             Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station, 1, null, null, 0, 0L).Select("REPAIR_ID = " + order["REPAIR_ID"]));
+        }
+
+        [Fact]
+        public void RepairIntake_EditsTheChosenVehiclesCompanyContactAndVehicle()
+        {
+            long station = Login();
+            string plate = Unique("京D");
+            long company = AddCompany(Unique("单位"));
+            AddVehicle(company, plate);
+            object linkman = GLOBAL.s_CurrentDBA.ExecuteQueryTable("VEHICLE_INFO_GetList", station).Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0]["LINKMAN_ID"];
+            // LINKMAN_Add's 修改 reads the contact's 重要程度, which the default contact COMPANY_ADD makes is stored without
+            Scalar("UPDATE LINKMAN SET LINKMAN_LEVEL = 0 WHERE LINKMAN_ID = @p0", linkman);
+
+            var frm = new GMIS_Client.Forms.almevio.FrmYWBaoXiu();
+            frm.Show();
+            frm._VehicleNumberPlate = plate;
+            var edited = new HashSet<Form>();
+            var said = new List<string>();
+            foreach (string[] edit in new[] { new[] { "btnEditUnit", "textBoxX_phone", "010-7654321" },
+                new[] { "btnEditLinkman", "textBox_phone", "13911112222" }, new[] { "btnEditVehicle", "textBox_ENGINE_NUM", "EN-D1" } })
+                said.AddRange(TestSupport.Answering(() => Field<Button>(frm, edit[0]).PerformClick(), dlg =>
+                {
+                    if (dlg is MsgBox) return DialogResult.OK;
+                    // the dialog opens on the chosen record; its save closes it
+                    if (edited.Add(dlg))
+                    {
+                        Field<TextBox>(dlg, edit[1]).Text = edit[2];
+                        dlg.BeginInvoke(new Action(() => Click(dlg, "buttonX1_Click")));
+                    }
+                    return DialogResult.None;
+                }));
+            frm.Close();
+            Assert.Equal(new[] { "修改成功！", "修改成功！", "修改成功！" }, said);
+            Assert.Equal("010-7654321", Scalar("SELECT COMPANY_PHONE FROM COMPANY WHERE COMPANY_ID = @p0", company));
+            Assert.Equal("13911112222", Scalar("SELECT LINKMAN_PHONE FROM LINKMAN WHERE LINKMAN_ID = @p0", linkman));
+            Assert.Equal("EN-D1", Scalar("SELECT VEHICLE_ENGINE_NUM FROM VEHICLE_INFO WHERE VEHICLE_NUMBER_PLATE = @p0", plate));
         }
 
         [Fact]

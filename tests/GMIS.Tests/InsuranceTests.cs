@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GMIS_Client;
@@ -54,6 +55,17 @@ namespace GMIS.Tests
             DataRow saved = list.Select("POLICY_NO = '" + billNo + "'")[0];
             Assert.Equal(vehicleId, Convert.ToInt64(saved["VEHICLE_ID"]));
             Assert.Equal(1234.5m, Convert.ToDecimal(saved["POLICY_MONEY"]));
+
+            // 历史保单 lists it; the filter box shows in its toolbar and narrows the list to the typed number
+            var history = new GMIS_Client.Forms.Alvivik.frmPolicyQuerys();
+            history.Show();
+            TextBox filter = Field<TextBox>(history, "txtFilter");
+            Assert.True(filter.Visible && filter.Width > 50);
+            filter.Text = billNo;
+            ((ToolStrip)filter.Parent).Items.Cast<ToolStripItem>().First(i => i.Text == "查询").PerformClick();
+            var found = Field<DevExpress.XtraGrid.Views.Grid.GridView>(history, "gvPolicy");
+            Assert.Equal(new object[] { 1, billNo }, new[] { found.RowCount, found.GetDataRow(0)["POLICY_NO"] });
+            history.Close();
 
             var rpt = new GMIS_Client.Reports.rptPolicy();
             rpt.SetParameter(saved["POLICY_ID"]);
@@ -196,7 +208,10 @@ namespace GMIS.Tests
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyCompanyList").Text = Unique("BD");
             foreach (string box in new[] { "textBoxX4", "textBoxX2", "textBoxX3" })
                 Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, box).Text = Unique("T");
-            Field<RadioButton>(frm, "radioButton1").Checked = true;
+            // 否 (not the first scene) lies beside 是, so a click on it reaches it
+            RadioButton yes = Field<RadioButton>(frm, "radioButton1"), no = Field<RadioButton>(frm, "radioButton2");
+            Assert.False(yes.Bounds.IntersectsWith(no.Bounds));
+            no.PerformClick();
             DataTable parts = Field<DataTable>(frm, "m_dtsuopeicailiao"), labour = Field<DataTable>(frm, "m_dtsuopeixiangmu");
             frm.Show();
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
@@ -222,6 +237,7 @@ namespace GMIS.Tests
             DataRow bill = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT CCB_NUMBER, CCB_MONEY FROM INSURANCE_COUNTERCLAIM_BILL WHERE CCB_ID = " + id, CommandType.Text).Rows[0];
             Assert.Equal(billNo, bill["CCB_NUMBER"]);
             Assert.Equal(500m, Convert.ToDecimal(bill["CCB_MONEY"]));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT IS_PRIMARY_SCENE FROM INSURANCE_COUNTERCLAIM_BILL WHERE CCB_ID = @p0", id)));
             Assert.Equal(2, GLOBAL.s_CurrentDBA.ExecuteQueryTable("spQuerysuopeicailiao", id).Rows.Count);
             // a line being edited when 新建 clears the tables is dropped with them: the next claim's lines commit
             gv.SetRowCellValue(0, gv.Columns[1], 5);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
@@ -166,6 +167,33 @@ namespace GMIS.Tests
             XtraReport rpt = Build("rptWxjs", 1);
             Preview(rpt);
             Assert.Equal("车辆维修结算单(普通维修)", Ctl(rpt, "lblCaption").Text);
+        }
+
+        [Fact]
+        public void Styles_two_six_and_seven_print_each_value_under_its_own_caption()
+        {
+            Login();
+            SeedOrder();
+            // a value's caption is the cell before it in its row; an item line's value sits under the header cell at its place
+            Func<XtraReport, string, string> captionOf = (rpt, cell) =>
+            {
+                XRControl c = Ctl(rpt, cell);
+                XRTableCellCollection cells = ((XRTableRow)c.Parent).Cells;
+                return cells[cells.IndexOf(c) - 1].Text;
+            };
+            Func<XRControl, int> left = c => ((XRTableRow)c.Parent).Cells.TakeWhile(x => x != c).Sum(x => x.Width);
+            XtraReport seven = Build("rptWxjs7"), six = Build("rptWxjs6"), two = Build("rptWxjsLine");
+            foreach (XtraReport rpt in new[] { seven, six, two })
+                Preview(rpt);
+            Assert.Equal(new[] { "工时优惠:", "材料优惠:", "管理优惠:", "辅料费:", "总修车费:", "应收金额:" },
+                new[] { "MANHOUR_PREFERENCE", "ACCESSORY_PREFERENCE", "MAN_PREFERENCE", "ACCESSORY2_MONEY", "TOTAL_MONEY", "TOTAL_RECEIVABLE_MONEY" }
+                    .Select(c => captionOf(seven, c)));
+            Assert.Equal("admin", Ctl(six, "lblRepairStationFax").Text);
+            Assert.Equal(new[] { "操作员:", "辅料费:" }, new[] { "lblRepairStationFax", "ACCESSORY_MAN_PREFERENCE_RATE" }.Select(c => captionOf(six, c)));
+            Assert.Equal(new[] { "施救费:", "购车日期:" }, new[] { "HELP_MONEY", "BUY_CAR_DATE" }.Select(c => captionOf(two, c)));
+            XRControl type = Ctl(two, "REPAIR_TYPE_NAME");
+            XRControl over = ((XRTableRow)Ctl(two, "xrTableRow4")).Cells.Single(h => left(h) == left(type));
+            Assert.Equal(new object[] { "性质", type.Width }, new object[] { over.Text, over.Width });
         }
 
         [Fact]

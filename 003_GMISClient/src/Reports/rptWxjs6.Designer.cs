@@ -725,11 +725,13 @@ namespace GMIS_Client.Reports
             // ACCESSORY2_MONEY
             this.ACCESSORY2_MONEY.Name = "ACCESSORY2_MONEY";
             this.ACCESSORY2_MONEY.Size = new System.Drawing.Size(82, 20);
+            this.ACCESSORY2_MONEY.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.ACCESSORY2_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MAN_PREFERENCE
             this.ACCESSORY_MAN_PREFERENCE.Name = "ACCESSORY_MAN_PREFERENCE";
             this.ACCESSORY_MAN_PREFERENCE.Size = new System.Drawing.Size(142, 20);
-            this.ACCESSORY_MAN_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Right;
+            this.ACCESSORY_MAN_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.ACCESSORY_MAN_PREFERENCE.Text = "辅料费:";
             this.ACCESSORY_MAN_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // ACCESSORY_MAN_PREFERENCE_RATE
             this.ACCESSORY_MAN_PREFERENCE_RATE.Name = "ACCESSORY_MAN_PREFERENCE_RATE";
