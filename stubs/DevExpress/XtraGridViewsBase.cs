@@ -239,7 +239,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!Equals(value, editStartValue) && !(value == null && editStartValue is DBNull))
             {
                 editStartValue = value;
-                SetRowCellValue(editRow, editColumn, value);
+                // Text the column's type can't hold (letters in a number column) is refused, as the real grid refuses it.
+                try { SetRowCellValue(editRow, editColumn, value); }
+                catch (ArgumentException) { MessageBox.Show("无效的值", "错误"); }
             }
         }
 

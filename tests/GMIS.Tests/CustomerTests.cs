@@ -185,6 +185,10 @@ namespace GMIS.Tests
                 gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[3], 30m);
             }
             Press(gv.GridControl, Keys.Delete);
+            // letters typed as the 工时 are refused, the line keeps its number
+            gv.FocusedColumn = gv.Columns[2];
+            Call(InnerGrid(gv.GridControl), "OnKeyPress", new KeyPressEventArgs('x'));
+            Answering(() => Press(gv.GridControl, Keys.Enter));
             List<string> msgs = Answering(() => save.PerformClick());
             Assert.StartsWith("报修成功！", msgs[0]);
             frm.Close();
