@@ -501,6 +501,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
 
+            // A click takes the focus into the grid, as on the real control (Mono's grid leaves it where it was).
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                Focus();
+                base.OnMouseDown(e);
+            }
+
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 if ((keyData & Keys.Modifiers) == 0 && view.HandleKey(keyData)) return true;
