@@ -433,9 +433,10 @@ BEGIN
 END;;
 
 DROP PROCEDURE IF EXISTS sp_Select_NotUse_ACCESSORY_STOCK2;;
--- frmNotUseAccessory_Stock_Query's advanced query: storage, bin, part code, part name, model, amount condition, days.
-CREATE PROCEDURE sp_Select_NotUse_ACCESSORY_STOCK2(IN p_STORAGE_NAME VARCHAR(100), IN p_POSITION VARCHAR(100), IN p_CODE VARCHAR(100),
-  IN p_NAME VARCHAR(100), IN p_MODEL VARCHAR(100), IN p_AMOUNT_FILTER VARCHAR(100), IN p_DAYS INT)
+-- frmNotUseAccessory_Stock_Query's advanced query, in the order it sends its boxes (textBoxX1 beside 车型, textBoxX2
+-- beside 仓位, text2 beside 配件名称, text1 beside 配件编码): storage, model, bin, part name, part code, amount condition, days.
+CREATE PROCEDURE sp_Select_NotUse_ACCESSORY_STOCK2(IN p_STORAGE_NAME VARCHAR(100), IN p_MODEL VARCHAR(100), IN p_POSITION VARCHAR(100),
+  IN p_NAME VARCHAR(100), IN p_CODE VARCHAR(100), IN p_AMOUNT_FILTER VARCHAR(100), IN p_DAYS INT)
 BEGIN
   CALL spNotUseStock(NULL, p_STORAGE_NAME, p_POSITION, p_CODE, p_NAME, p_MODEL, p_AMOUNT_FILTER, p_DAYS);
 END;;

@@ -133,6 +133,7 @@ namespace GMIS.Tests
             string name = Unique("部门");
             Field<Control>(frm, "txtDepartmentName").Text = name;
             TreeView tree = Field<TreeView>(frm, "treeView1");
+            Assert.Equal("在厂车辆", tree.Nodes.Find("YW_ZCCLCX", true)[0].Text);
             tree.Nodes.Find("XT_XTSZ", true)[0].Checked = true;
             tree.Nodes.Find("XT_BMYG", true)[0].Checked = true;
             Answering(() => Click(frm, "cmdOK_Click"));

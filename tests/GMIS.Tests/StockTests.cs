@@ -337,13 +337,13 @@ namespace GMIS.Tests
             // not listed when it came in within the days asked for
             Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_Select_NotUse_ACCESSORY_STOCK", "", 30).Select("ACCESSORY_ENTITY_NAME_ID = " + part));
 
-            // the advanced query: its part code box and the amount condition 大于零 as the form sends it
+            // the advanced query: its 配件编码 box and the amount condition 大于零 as the form sends them
             using (var query = new GMIS_Client.Forms.HC.frmNotUseAccessory_Stock_Query())
             {
                 query.Show();
                 Field<DevComponents.DotNetBar.ExpandablePanel>(query, "exPanQuery").Expanded = true;
                 Field<NumericUpDown>(query, "nud_Days").Value = 0;
-                Field<Control>(query, "textBoxX2").Text = Convert.ToString(Scalar("SELECT ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_ENTITY_NAME WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part));
+                Field<Control>(query, "text1").Text = Convert.ToString(Scalar("SELECT ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_ENTITY_NAME WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part));
                 Assert.Equal(part, ((DataRowView)Assert.Single(Field<BindingSource>(query, "bsVehicleModel_PJ_Stock").List))["ACCESSORY_ENTITY_NAME_ID"]);
             }
 
