@@ -211,8 +211,6 @@ namespace GMIS.Tests
             long company = AddCompany(Unique("单位"));
             AddVehicle(company, plate);
             object linkman = GLOBAL.s_CurrentDBA.ExecuteQueryTable("VEHICLE_INFO_GetList", station).Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0]["LINKMAN_ID"];
-            // LINKMAN_Add's 修改 reads the contact's 重要程度, which the default contact COMPANY_ADD makes is stored without
-            Scalar("UPDATE LINKMAN SET LINKMAN_LEVEL = 0 WHERE LINKMAN_ID = @p0", linkman);
 
             var frm = new GMIS_Client.Forms.almevio.FrmYWBaoXiu();
             frm.Show();
