@@ -227,6 +227,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 HideEditor();
                 dirtyRow = null;
             }
+            // After a deletion the row now in the focused place is the focused row (and shows its own detail).
+            if (e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.Reset) CheckFocusedRow();
         }
 
         // Mono caches a BindingSource's list for a member and keeps the stale one after the BindingSource
@@ -297,6 +299,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             // Not while the grid is still clearing or filling its rows (Mono moves the current cell on the way).
             if (binding || grid.CurrentCell == null && grid.Rows.Count > 0 || list != null && grid.Rows.Count != list.Count) return;
+            // The focused row is the one shown selected (Mono keeps an old selection after it rebinds).
+            if (grid.CurrentRow != null && !grid.CurrentRow.Selected) { grid.ClearSelection(); grid.CurrentRow.Selected = true; }
             int h = FocusedRowHandle;
             // The focused master row shows its detail (a group's stations in the configuration tool).
             if (h >= 0) ExpandMasterRow(h);

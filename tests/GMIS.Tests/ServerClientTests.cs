@@ -27,6 +27,7 @@ namespace GMIS.Tests
             clsShareGroup sg = GMISServer_Client.GLOBAL.s_clsServerObject.ShareGroup;
             long lnGroup = sg.AddOrUpdateShareGroupInfo(true, 0, "列表分组", false, true, false, false, "");
             long lnStation = sg.AddOrUpdateRepairStationInfo(true, lnGroup, 0, "L01", "列表站", "", "", "", "", "", "", "", "", "", "", 1);
+            long lnEmpty = sg.AddOrUpdateShareGroupInfo(true, 0, "空分组", false, true, false, false, "");
 
             using (GMISServer_Client.frmMultiStationGroup frm = new GMISServer_Client.frmMultiStationGroup())
             {
@@ -54,6 +55,12 @@ namespace GMIS.Tests
                 }
                 TestSupport.FocusRow(gvGroup.GridControl, ds.Tables["SHARE_GROUP"].Rows.IndexOf(group));
                 Assert.Equal("列表站", cards.GetDataRow(0)["REPAIR_STATION_NAME"]);
+
+                // 删除分组 on an empty group: the row that takes its place shows its own stations
+                TestSupport.FocusRow(gvGroup.GridControl, ds.Tables["SHARE_GROUP"].Rows.IndexOf(ds.Tables["SHARE_GROUP"].Select("SHARE_GROUP_ID=" + lnEmpty)[0]));
+                TestSupport.Answering(() => TestSupport.Click(frm, "cmdDeleteGroup_Click"), f => System.Windows.Forms.DialogResult.Yes);
+                Assert.Empty(ds.Tables["SHARE_GROUP"].Select("SHARE_GROUP_ID=" + lnEmpty));
+                Assert.Equal(gvGroup.GetDataRow(gvGroup.FocusedRowHandle).GetChildRows("共享分组成员").Length, cards.RowCount);
             }
         }
 
