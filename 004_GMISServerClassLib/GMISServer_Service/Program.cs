@@ -67,6 +67,8 @@ namespace GMISServer_Service
             remind.StopRemind();
             remoting.StopRemoting();
             Console.WriteLine("GMISServer stopped.");
+            // 上传任务的线程是前台线程,停止时若仍在间隔休眠(m_UpLoadInterval分钟)会让进程留下:停止后结束进程
+            Environment.Exit(0);
         }
 
         /// <summary>

@@ -1,7 +1,10 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Text;
 using System.Threading;
 using GMISServer_ClassLib;
 using Xunit;
@@ -59,14 +62,28 @@ namespace GMIS.Tests
             Assert.False(DataSource().ParseString("inst;GMIS_DATA;GMIS_DATA_TEST;GMIS_LOGIN"));
         }
 
+        static GMISServer_Service.clsRemoting s_Remoting;
+
+        /// <summary>
+        /// Publishes the server object on tcp://127.0.0.1:16070/GMISServer (the tcp channel registers once per process;
+        /// later calls start it listening again); the caller stops it with s_Remoting.StopRemoting().
+        /// </summary>
+        static void Publish()
+        {
+            GMISServerObject.s_DataSource = DataSource();
+            if (s_Remoting == null)
+            {
+                s_Remoting = new GMISServer_Service.clsRemoting(16070);
+            }
+            Assert.True(s_Remoting.StartRemoting(16070));
+        }
+
         [Fact]
         public void Remoting_GetMessge_ReturnsProcedureRows()
         {
-            GMISServerObject.s_DataSource = DataSource();
-            GMISServer_Service.clsRemoting remoting = new GMISServer_Service.clsRemoting(16070);
+            Publish();
             try
             {
-                Assert.True(remoting.IsReady);
                 GMISServerObject proxy = (GMISServerObject)Activator.GetObject(typeof(GMISServerObject), "tcp://127.0.0.1:16070/GMISServer");
                 DataSet ds = proxy.GetMessge("GLOBAL_PARAMETERS_GetModel", "no such parameter");
                 Assert.Equal(0, ds.Tables[0].Rows.Count);
@@ -76,8 +93,84 @@ namespace GMIS.Tests
             }
             finally
             {
-                remoting.StopRemoting();
+                s_Remoting.StopRemoting();
             }
+        }
+
+        [Fact]
+        public void FileChooser_ListsTheServerFoldersBakFiles_AndGivesTheChosenOnesPath()
+        {
+            string strDir = Path.Combine(Path.GetTempPath(), TestSupport.Unique("bak"));
+            Directory.CreateDirectory(strDir);
+            File.WriteAllText(Path.Combine(strDir, "GMIS_DATA_20261201.bak"), "");
+            File.WriteAllText(Path.Combine(strDir, "GMIS_DATA.mdf"), "");
+            Publish();
+            try
+            {
+                // As 数据备份与恢复 > 恢复 opens it (frmBackupRecovery.buttonXSelectPath_Click), on the test port.
+                using (GMIS_Client.Forms.Base.frmFileChooser frm = new GMIS_Client.Forms.Base.frmFileChooser("127.0.0.1", "16070", strDir, "*.bak"))
+                {
+                    System.Windows.Forms.ListBox lbc = TestSupport.Field<System.Windows.Forms.ListBox>(frm, "lbcRestoreFiles");
+                    Assert.Equal(new object[] { "GMIS_DATA_20261201.bak" }, lbc.Items.Cast<object>());
+                    lbc.SelectedIndex = 0;
+                    TestSupport.Click(frm, "slbOK_Click");
+                    Assert.Equal(strDir + "\\GMIS_DATA_20261201.bak", frm.CurrentPath);
+                }
+            }
+            finally
+            {
+                s_Remoting.StopRemoting();
+            }
+        }
+
+        [Fact]
+        public void ServerProgram_CtrlC_StopsItAndEndsItsProcess()
+        {
+            // The built program in a folder of its own whose config names the test port; run in a terminal (script),
+            // as Mono's console takes Ctrl+C only from a tty.
+            string strBin = AppDomain.CurrentDomain.BaseDirectory, strDir = Path.Combine(Path.GetTempPath(), TestSupport.Unique("server"));
+            Directory.CreateDirectory(strDir);
+            foreach (string strFile in Directory.GetFiles(strBin, "*.dll"))
+            {
+                File.Copy(strFile, Path.Combine(strDir, Path.GetFileName(strFile)));
+            }
+            File.Copy(Path.Combine(strBin, "GMISServer_Service.exe"), Path.Combine(strDir, "GMISServer_Service.exe"));
+            File.WriteAllText(Path.Combine(strDir, "GMISServer_Service.exe.config"),
+                File.ReadAllText(Path.Combine(strBin, "GMISServer_Service.exe.config")).Replace("\"6070\"", "\"16070\""));
+            if (!File.Exists("/GMISConf/GMISConf.xml"))
+            {
+                Directory.CreateDirectory("/GMISConf");
+                File.Copy(Path.Combine(strBin, "GMISConf.xml"), "/GMISConf/GMISConf.xml");
+            }
+
+            ProcessStartInfo psi = new ProcessStartInfo("script", "-qfc \"mono GMISServer_Service.exe\" /dev/null")
+            {
+                WorkingDirectory = strDir, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
+            };
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            StringBuilder sbOutput = new StringBuilder();
+            using (Process p = Process.Start(psi))
+            {
+                p.OutputDataReceived += delegate (object sender, DataReceivedEventArgs e) { lock (sbOutput) sbOutput.AppendLine(e.Data); };
+                p.BeginOutputReadLine();
+                try
+                {
+                    Assert.True(WaitFor(() => { lock (sbOutput) return sbOutput.ToString().Contains("GMISServer started"); }, 30));
+                    // The upload worker goes into its interval sleep (60 minutes) once the registration worker has
+                    // stored the MAC and the vendor's service proves out of reach.
+                    Assert.True(WaitFor(() => Scalar(false, "SELECT PARAMETER_VALUE FROM GLOBAL_PARAMETERS WHERE PARAMETER_NAME='MAC地址'") != null, 20));
+                    Thread.Sleep(6000);
+                    p.StandardInput.Write("\x03");
+                    p.StandardInput.Flush();
+                    Assert.True(p.WaitForExit(90000));
+                }
+                finally
+                {
+                    if (!p.HasExited) p.Kill();
+                }
+            }
+            Directory.Delete(strDir, true);
+            Assert.Contains("GMISServer stopped.", sbOutput.ToString());
         }
 
         [Fact]
