@@ -27,7 +27,7 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void VehicleRegistrationFromTheMenu_IsStored_AndTheMenuOffersNoModelGrade()
+        public void VehicleRegistrationFromTheMenu_IsStored_ListedWithItsModelName_AndTheMenuOffersNoModelGrade()
         {
             GMIS_Client_Main_Form main = Open();
             Assert.DoesNotContain(Menu(main, "统计查询(&Q)"), i => i.Text == "车型等级");
@@ -38,8 +38,15 @@ namespace GMIS.Tests
             foreach (string box in boxes)
                 Field<DevComponents.DotNetBar.Controls.TextBoxX>(add, box).Text = box == "textBoxX3" ? plate : "1";
             Field<DevExpress.XtraEditors.DateEdit>(add, "conDate_REPAIR_TIME").DateTime = DateTime.Today.AddDays(10);
+            Field<DevExpress.XtraEditors.GridLookUpEdit>(add, "look_chexing").EditValue = 1L;   // 通用车型
             Assert.Contains("保存成功！", Answering(() => Field<ToolStripButton>(add, "toolStripButton_add").PerformClick()));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM TWO_BASIC WHERE VEHICLE_NUMBER_PLATE = @p0", plate)));
+            // 车辆信息管理 lists it with its model's name under 车型
+            Menu(main, "保险与二级维护(&B)").First(i => i.Text == "车辆信息管理").PerformClick();
+            Form list = main.MdiChildren.Single(f => f is GMIS_Client.Forms.almevio.TWO_MAINTENANCE.JBXX);
+            DataGridView grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(list, "gridControl_BX"));
+            int model = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "VEHICLE_MODEL_ID").Index;
+            Assert.Equal("通用车型", grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells.Cast<DataGridViewCell>().Any(c => plate.Equals(c.Value))).Cells[model].FormattedValue);
             main.Dispose();
         }
 
