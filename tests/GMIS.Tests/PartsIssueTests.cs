@@ -368,6 +368,25 @@ namespace GMIS.Tests
                 Assert.Equal(1, Field<DataGridView>(frm, "grdList").Rows.Count);
             }
         }
+
+        [Fact]
+        public void RepairReturnOrderDropDown_OffersOnlySettledOrders()
+        {
+            Login();
+            long unsettled = Seed(10)[1], settled = Seed(10)[1];
+            Scalar("UPDATE REPAIR_BARGAIN SET REPAIR_STATUS = 2 WHERE REPAIR_ID = @p0", settled);
+            Scalar("INSERT INTO REPAIR_SETTLEMENT_BILL (REPAIR_ID, REPAIR_STATION_ID) VALUES (@p0, 1)", settled);
+            using (var frm = new GMIS_Client.Forms.HC.frmRepairReturn())
+            {
+                frm.Show();
+                var orders = Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList");
+                orders.ShowPopup();
+                var view = orders.Properties.View;
+                var offered = Enumerable.Range(0, view.RowCount).Select(i => (long)((DataRowView)view.GetRow(i))["REPAIR_ID"]).ToList();
+                Assert.Contains(settled, offered);
+                Assert.DoesNotContain(unsettled, offered);
+            }
+        }
     }
 
 }
