@@ -3,6 +3,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# the forms' own font metrics: AR PL UMing as the default sans-serif (fonts.conf)
+export FONTCONFIG_FILE="$PWD/fonts.conf"
 bash database/load.sh
 dotnet build GMIS.slnx -c Release -nologo -v q
 if [ -z "${DISPLAY:-}" ]; then

@@ -209,13 +209,15 @@ namespace GMIS.Tests
             Scalar("CALL spTixing_Write('保养提醒', @p0, @p1)", plate, plate + " 保养到期");
             var frm = new GMIS_Client.Forms.frmMessageReminding();
             frm.Show();
-            // the send box opens when the button reads 发送 (Mono's font metrics can make the first click close it)
-            while (Field<Control>(frm, "btRefresh").Text != "发送") Click(frm, "gb_Send_Click");
-            Field<RichTextBox>(frm, "rtb_Send").Text = "hello";
+            // one click on 发送消息 opens it (its designed 15 px height, kept by test.sh's fonts.conf)
+            Call(Field<GroupBox>(frm, "gb_Send"), "OnClick", EventArgs.Empty);
+            string hello = Unique("hello");
+            Field<RichTextBox>(frm, "rtb_Send").Text = hello;
             Click(frm, "btRefresh_Click");
             string text = Field<RichTextBox>(frm, "rtbMessages").Text;
             Assert.Contains(plate, text);
-            Assert.Contains("admin：hello", text);
+            Assert.Contains("admin：" + hello, text);
+            Assert.Equal("内部聊天", Scalar("SELECT MESSAGE_TYPE FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_DETAIL = @p0", hello));
             frm.Dispose();
         }
     }
