@@ -297,8 +297,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void CheckFocusedRow()
         {
-            // Not while the grid is still clearing or filling its rows (Mono moves the current cell on the way).
-            if (binding || grid.CurrentCell == null && grid.Rows.Count > 0 || list != null && grid.Rows.Count != list.Count) return;
+            // Not while the grid is still clearing or filling its rows (Mono moves the current cell on the way,
+            // and a reset list reaches the handlers before the grid has rebuilt its rows): only once they are the list's.
+            if (binding || grid.CurrentCell == null && grid.Rows.Count > 0 || list != null && !RowsInPlace()) return;
             // The focused row is the one shown selected (Mono keeps an old selection after it rebinds).
             if (grid.CurrentRow != null && !grid.CurrentRow.Selected) { grid.ClearSelection(); grid.CurrentRow.Selected = true; }
             int h = FocusedRowHandle;
@@ -309,6 +310,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             lastFocused = h;
             RaiseFocusedRowChanged(prev, h);
         }
+
+        bool RowsInPlace() => grid.Rows.Count == list.Count && grid.Rows.Cast<DataGridViewRow>().All(r => r.DataBoundItem == list[r.Index]);
 
         void GridCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
