@@ -508,10 +508,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
 
-            // A click takes the focus into the grid, as on the real control (Mono's grid leaves it where it was).
+            // A click takes the focus into the grid, as on the real control (Mono's grid leaves it where it was);
+            // a click on a row's header focuses that row (Mono selects it without moving the current cell).
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 Focus();
+                HitTestInfo hit = HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0) view.FocusedRowHandle = hit.RowIndex;
                 base.OnMouseDown(e);
             }
 

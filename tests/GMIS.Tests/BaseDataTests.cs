@@ -65,7 +65,9 @@ namespace GMIS.Tests
             Answering(() => { gv.SetRowCellValue(handle, System.Linq.Enumerable.First(gv.Columns, c => c.FieldName == "WORK_CATEGORY_NAME"), name + "改"); gv.UpdateCurrentRow(); });
             Assert.Equal(1L, Convert.ToInt64(Scalar(count, name + "改")));
 
-            // delete: the Delete key pressed in the grid on the focused row, confirmed
+            // delete: a click on the row's header while another row is focused, then the Delete key, confirmed
+            FocusRow(gv.GridControl, handle == 0 ? 1 : 0);
+            ClickRowHeader(gv.GridControl, handle);
             Answering(() => Press(gv.GridControl, Keys.Delete));
             Assert.Equal(0L, Convert.ToInt64(Scalar(count, name + "改")));
             frm.Dispose();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -208,6 +209,27 @@ namespace GMIS.Tests
                 "SELECT rp.RECEIVABLE_MONEY FROM RECEIVABLES_AND_PAYABLE_BILL rp JOIN RETURNED_ACCESSORY r ON r.RETURN_BILL_ID = rp.RP_BILL_ID WHERE rp.RP_TYPE = '5' AND r.STOCK_ID = @p0", stockId)));
             // a bill some of whose parts went back to the supplier can no longer be deleted
             Assert.Equal(0, GLOBAL.s_CurrentDBA.ExecuteNonQuery("STORING_ACCESSORY_BILL_Delete", bill));
+        }
+
+        [Fact]
+        public void StockAlarm_RowHeaderClickThenDelete_DeletesTheClickedRow()
+        {
+            Login();
+            long kept = NewPart(), deleted = NewPart();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("STOCK_ALARM_ADD", new ReturnValue(), 1L, kept, 1f, 9f);
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("STOCK_ALARM_ADD", new ReturnValue(), 1L, deleted, 1f, 9f);
+            using (var frm = new frmStockAlarm())
+            {
+                frm.Show();
+                GridView gv = Field<GridView>(frm, "gvStockAlarm");
+                Func<long, int> row = part => Enumerable.Range(0, gv.RowCount).First(i => (long)gv.GetDataRow(i)["ACCESSORY_ENTITY_NAME_ID"] == part);
+                FocusRow(gv.GridControl, row(kept));
+                ClickRowHeader(gv.GridControl, row(deleted));
+                Answering(() => Press(gv.GridControl, Keys.Delete));
+            }
+            const string count = "SELECT COUNT(*) FROM STOCK_ALARM WHERE ACCESSORY_ENTITY_NAME_ID = @p0";
+            Assert.Equal(0L, Convert.ToInt64(Scalar(count, deleted)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar(count, kept)));
         }
 
         [Fact]

@@ -53,6 +53,17 @@ namespace GMIS.Tests
         /// <summary>A key pressed in the grid of a grid control.</summary>
         internal static void Press(DevExpress.XtraGrid.GridControl control, Keys key) { Call(InnerGrid(control), "OnKeyDown", new KeyEventArgs(key)); }
 
+        /// <summary>A click on a row's header in the grid of a grid control (scrolled into view first).</summary>
+        internal static void ClickRowHeader(DevExpress.XtraGrid.GridControl control, int row)
+        {
+            DataGridView grid = InnerGrid(control);
+            grid.FirstDisplayedScrollingRowIndex = row;
+            System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(-1, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            Call(grid, "OnMouseDown", e);
+            Call(grid, "OnMouseUp", e);
+        }
+
         /// <summary>The user moves to another row of a grid control (a click or an arrow key).</summary>
         internal static void FocusRow(DevExpress.XtraGrid.GridControl control, int row)
         {
