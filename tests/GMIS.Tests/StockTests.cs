@@ -245,6 +245,28 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void ANewStockAlarmRowGetsItsStatusAtOnce_AndIsSaved()
+        {
+            Login();
+            long part = NewPart();
+            string no;
+            StockIn(part, 3, 6m, out no);
+            using (var frm = new frmStockAlarm())
+            {
+                Answering(() => frm.Show());
+                GridView gv = Field<GridView>(frm, "gvStockAlarm");
+                Click(frm, "cmdAdd_Click");
+                gv.SetRowCellValue(gv.FocusedRowHandle, Field<GridColumn>(frm, "gcAccessoryCode"), part);
+                gv.SetRowCellValue(gv.FocusedRowHandle, Field<GridColumn>(frm, "gcLowerLimit"), 5f);
+                gv.SetRowCellValue(gv.FocusedRowHandle, Field<GridColumn>(frm, "gcUpperLimit"), 20f);
+                // lower 5, upper 20, stock 3
+                Assert.Equal("库存低于报警下限", gv.GetDataRow(gv.FocusedRowHandle)["STATUS_NAME"]);
+                Answering(() => gv.UpdateCurrentRow());   // the row is left
+            }
+            Assert.Equal(5d, Convert.ToDouble(Scalar("SELECT ACCESSORY_LOWER_LIMIT FROM STOCK_ALARM WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part)));
+        }
+
+        [Fact]
         public void StockInImportsTheBuyPlanSummedPerPart()
         {
             Login();

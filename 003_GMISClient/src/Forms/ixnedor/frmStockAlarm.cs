@@ -363,6 +363,7 @@ namespace GMIS_Client.Forms.ixnedor
                         dataRow["ACCESSORY_ORG_NO"] = row2["ACCESSORY_ORG_NO"];
                         dataRow["VEHICLE_MODEL_NAMES"] = row2["VEHICLE_MODEL_NAMES"];
                         dataRow["VEHICLE_MODEL_PY_NAMES"] = row2["VEHICLE_MODEL_PY_NAMES"];
+                        dataRow["STOCK_AMOUNT"] = row2["STOCK_AMOUNT"];
                         break;
                     }
                 }
