@@ -245,7 +245,7 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void ANewStockAlarmRowGetsItsStatusAtOnce_AndIsSaved()
+        public void ANewStockAlarmRowGetsItsStatusAtOnce_IsSaved_AndReopensWithTheFormsText()
         {
             Login();
             long part = NewPart();
@@ -264,6 +264,11 @@ namespace GMIS.Tests
                 Answering(() => gv.UpdateCurrentRow());   // the row is left
             }
             Assert.Equal(5d, Convert.ToDouble(Scalar("SELECT ACCESSORY_LOWER_LIMIT FROM STOCK_ALARM WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part)));
+            using (var frm = new frmStockAlarm())
+            {
+                Answering(() => frm.Show());
+                Assert.Equal("库存低于报警下限", Field<DataTable>(frm, "m_dtAllStockAlarmData").Select("ACCESSORY_ENTITY_NAME_ID = " + part)[0]["STATUS_NAME"]);
+            }
         }
 
         [Fact]
