@@ -115,18 +115,20 @@ BEGIN
   END IF;
 END $$
 
--- Vehicle due dates within the next 7 days: maintenance, insurance, annual inspection (a year after the last), overhaul.
+-- Vehicle due dates from today to the set number of days ahead (保养提醒/保险提醒/年审提醒/大修提醒: days before the due
+-- date): maintenance, insurance, annual inspection (a year after the last), overhaul.
 DROP PROCEDURE IF EXISTS spTixing_Vehicle $$
 CREATE PROCEDURE spTixing_Vehicle(IN KIND INT)
 BEGIN
   DECLARE done INT DEFAULT 0;
   DECLARE vPlate VARCHAR(50);
   DECLARE vDue DATETIME;
+  DECLARE vDays INT DEFAULT COALESCE(fnTixingSetting(CASE KIND WHEN 1 THEN '保养提醒' WHEN 2 THEN '保险提醒' WHEN 3 THEN '年审提醒' ELSE '大修提醒' END), 0);
   DECLARE cur CURSOR FOR
     SELECT VEHICLE_NUMBER_PLATE, CASE KIND WHEN 1 THEN VEHICLE_NEXT_MAINTAIN_DATE WHEN 2 THEN VEHICLE_INSURANCE_DUE
       WHEN 3 THEN DATE_ADD(VEHICLE_PREVIOUS_ANNUAL_VERYFICATION, INTERVAL 1 YEAR) ELSE VEHICLE_HEAVY_REPAIR_DUE END AS DUE
     FROM VEHICLE_INFO
-    HAVING DUE IS NOT NULL AND DUE >= CURDATE() AND DUE < DATE_ADD(CURDATE(), INTERVAL 8 DAY);
+    HAVING DUE IS NOT NULL AND DUE >= CURDATE() AND DUE < DATE_ADD(CURDATE(), INTERVAL vDays + 1 DAY);
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
   OPEN cur;
   l: LOOP

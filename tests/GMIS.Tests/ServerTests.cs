@@ -225,6 +225,39 @@ namespace GMIS.Tests
             }
         }
 
+        static int Reminders(string type, string plate)
+        {
+            return Convert.ToInt32(Scalar(true, "SELECT COUNT(*) FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_TYPE='" + type + "' AND MESSAGE_CAR_PLATE='" + plate + "'"));
+        }
+
+        /// <summary>Runs the server's reminder worker until <paramref name="plate"/> has a reminder of <paramref name="type"/>.</summary>
+        static void RemindUntil(string type, string plate)
+        {
+            clsRemind remind = new clsRemind(DataSource());
+            remind.StartRemind();
+            try
+            {
+                Assert.True(WaitFor(() => Reminders(type, plate) == 1, 20), type);
+            }
+            finally
+            {
+                remind.StopRemind();
+            }
+        }
+
+        [Fact]
+        public void Remind_VehicleDueDatesWithinTheirKindsSetting()
+        {
+            // seeded settings: 保险提醒 15 days before, 保养提醒 7
+            string a = TestSupport.Unique("测"), b = TestSupport.Unique("测");
+            Server().ExecuteQuery(true, "DELETE FROM SYSTEMMESSAGE_BILL; " +
+                "INSERT INTO VEHICLE_INFO(VEHICLE_NUMBER_PLATE,VEHICLE_INSURANCE_DUE,VEHICLE_NEXT_MAINTAIN_DATE) VALUES" +
+                "('" + a + "', CURDATE() + INTERVAL 12 DAY, CURDATE() + INTERVAL 9 DAY), ('" + b + "', CURDATE() + INTERVAL 16 DAY, NULL)");
+            RemindUntil("保险提醒", a);
+            Assert.Equal(0, Reminders("保险提醒", b));
+            Assert.Equal(0, Reminders("保养提醒", a));
+        }
+
         [Fact]
         public void Register_FirstRunRecordsRegistration_LicenceServerRefused()
         {
