@@ -270,12 +270,24 @@ BEGIN
   CALL spTixing_Rows('流失提醒');
 END $$
 
+-- Booked visits (车辆登记's 预定来厂日期, kept in TWO_BASIC.INSURANCE_MATURITY_DATE) from the set number of hours before the
+-- booked date (预约提醒) to the end of that day.
+DROP PROCEDURE IF EXISTS spTixingYuyue $$
+CREATE PROCEDURE spTixingYuyue()
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE tmp_tixing AS
+    SELECT T.VEHICLE_NUMBER_PLATE AS PLATE, CONCAT(COALESCE(T.COMPANY_NAME, ''), '的车辆', T.VEHICLE_NUMBER_PLATE, '预约时间',
+      DATE_FORMAT(T.INSURANCE_MATURITY_DATE, '%Y-%m-%d'), '将到') AS TEXT
+    FROM TWO_BASIC T
+    WHERE T.INSURANCE_MATURITY_DATE >= CURDATE()
+      AND T.INSURANCE_MATURITY_DATE <= NOW() + INTERVAL COALESCE(fnTixingSetting('预约提醒'), 0) HOUR;
+  CALL spTixing_Rows('预约提醒');
+END $$
+
 -- Employees have no birthday in the schema (EMPLOYEE_DATA): spTixingShengriEmployee writes nothing. No table records
--- tools lent out (spTixingGongju), and spTixingYuyue has no rule yet: they write nothing either.
+-- tools lent out (spTixingGongju): it writes nothing either.
 DROP PROCEDURE IF EXISTS spTixingShengriEmployee $$
 CREATE PROCEDURE spTixingShengriEmployee() BEGIN END $$
-DROP PROCEDURE IF EXISTS spTixingYuyue $$
-CREATE PROCEDURE spTixingYuyue() BEGIN END $$
 DROP PROCEDURE IF EXISTS spTixingGongju $$
 CREATE PROCEDURE spTixingGongju() BEGIN END $$
 

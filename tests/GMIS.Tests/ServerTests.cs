@@ -259,6 +259,21 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Remind_BookedVisitsWithinTheHoursSet()
+        {
+            // 预约提醒 30 hours before the booked date (车辆登记's 预定来厂日期, kept in INSURANCE_MATURITY_DATE)
+            string a = TestSupport.Unique("测"), b = TestSupport.Unique("测");
+            Server().ExecuteQuery(true, "DELETE FROM SYSTEMMESSAGE_BILL; " +
+                "UPDATE SYSTEM_PARAMETERS SET PARAMETER_VALUE='30|2|[单位名称]的车辆[车牌号]预约时间[到期时间]将到。|1|1' WHERE PARAMETER_NAME='预约提醒'; " +
+                "INSERT INTO TWO_BASIC(VEHICLE_NUMBER_PLATE,COMPANY_NAME,INSURANCE_MATURITY_DATE,REPAIR_STATION_ID) VALUES" +
+                "('" + a + "', '张三运输公司', CURDATE() + INTERVAL 1 DAY, 1), ('" + b + "', '张三运输公司', CURDATE() + INTERVAL 3 DAY, 1)");
+            RemindUntil("预约提醒", a);
+            Assert.Equal(0, Reminders("预约提醒", b));
+            Assert.Equal("张三运输公司的车辆" + a + "预约时间" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + "将到",
+                Scalar(true, "SELECT MESSAGE_DETAIL FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_CAR_PLATE='" + a + "'"));
+        }
+
+        [Fact]
         public void Register_FirstRunRecordsRegistration_LicenceServerRefused()
         {
             IWebProxy proxy = WebRequest.DefaultWebProxy;
