@@ -115,18 +115,20 @@ BEGIN
   END IF;
 END $$
 
--- Vehicle due dates within the next 7 days: maintenance, insurance, annual inspection (a year after the last), overhaul.
+-- Vehicle due dates from today to the set number of days ahead (保养提醒/保险提醒/年审提醒/大修提醒: days before the due
+-- date): maintenance, insurance, annual inspection (a year after the last), overhaul.
 DROP PROCEDURE IF EXISTS spTixing_Vehicle $$
 CREATE PROCEDURE spTixing_Vehicle(IN KIND INT)
 BEGIN
   DECLARE done INT DEFAULT 0;
   DECLARE vPlate VARCHAR(50);
   DECLARE vDue DATETIME;
+  DECLARE vDays INT DEFAULT COALESCE(fnTixingSetting(CASE KIND WHEN 1 THEN '保养提醒' WHEN 2 THEN '保险提醒' WHEN 3 THEN '年审提醒' ELSE '大修提醒' END), 0);
   DECLARE cur CURSOR FOR
     SELECT VEHICLE_NUMBER_PLATE, CASE KIND WHEN 1 THEN VEHICLE_NEXT_MAINTAIN_DATE WHEN 2 THEN VEHICLE_INSURANCE_DUE
       WHEN 3 THEN DATE_ADD(VEHICLE_PREVIOUS_ANNUAL_VERYFICATION, INTERVAL 1 YEAR) ELSE VEHICLE_HEAVY_REPAIR_DUE END AS DUE
     FROM VEHICLE_INFO
-    HAVING DUE IS NOT NULL AND DUE >= CURDATE() AND DUE < DATE_ADD(CURDATE(), INTERVAL 8 DAY);
+    HAVING DUE IS NOT NULL AND DUE >= CURDATE() AND DUE < DATE_ADD(CURDATE(), INTERVAL vDays + 1 DAY);
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
   OPEN cur;
   l: LOOP
@@ -268,12 +270,24 @@ BEGIN
   CALL spTixing_Rows('流失提醒');
 END $$
 
+-- Booked visits (车辆登记's 预定来厂日期, kept in TWO_BASIC.INSURANCE_MATURITY_DATE) from the set number of hours before the
+-- booked date (预约提醒) to the end of that day.
+DROP PROCEDURE IF EXISTS spTixingYuyue $$
+CREATE PROCEDURE spTixingYuyue()
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE tmp_tixing AS
+    SELECT T.VEHICLE_NUMBER_PLATE AS PLATE, CONCAT(COALESCE(T.COMPANY_NAME, ''), '的车辆', T.VEHICLE_NUMBER_PLATE, '预约时间',
+      DATE_FORMAT(T.INSURANCE_MATURITY_DATE, '%Y-%m-%d'), '将到') AS TEXT
+    FROM TWO_BASIC T
+    WHERE T.INSURANCE_MATURITY_DATE >= CURDATE()
+      AND T.INSURANCE_MATURITY_DATE <= NOW() + INTERVAL COALESCE(fnTixingSetting('预约提醒'), 0) HOUR;
+  CALL spTixing_Rows('预约提醒');
+END $$
+
 -- Employees have no birthday in the schema (EMPLOYEE_DATA): spTixingShengriEmployee writes nothing. No table records
--- tools lent out (spTixingGongju), and spTixingYuyue has no rule yet: they write nothing either.
+-- tools lent out (spTixingGongju): it writes nothing either.
 DROP PROCEDURE IF EXISTS spTixingShengriEmployee $$
 CREATE PROCEDURE spTixingShengriEmployee() BEGIN END $$
-DROP PROCEDURE IF EXISTS spTixingYuyue $$
-CREATE PROCEDURE spTixingYuyue() BEGIN END $$
 DROP PROCEDURE IF EXISTS spTixingGongju $$
 CREATE PROCEDURE spTixingGongju() BEGIN END $$
 

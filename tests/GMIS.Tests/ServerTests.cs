@@ -225,6 +225,54 @@ namespace GMIS.Tests
             }
         }
 
+        static int Reminders(string type, string plate)
+        {
+            return Convert.ToInt32(Scalar(true, "SELECT COUNT(*) FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_TYPE='" + type + "' AND MESSAGE_CAR_PLATE='" + plate + "'"));
+        }
+
+        /// <summary>Runs the server's reminder worker until <paramref name="plate"/> has a reminder of <paramref name="type"/>.</summary>
+        static void RemindUntil(string type, string plate)
+        {
+            clsRemind remind = new clsRemind(DataSource());
+            remind.StartRemind();
+            try
+            {
+                Assert.True(WaitFor(() => Reminders(type, plate) == 1, 20), type);
+            }
+            finally
+            {
+                remind.StopRemind();
+            }
+        }
+
+        [Fact]
+        public void Remind_VehicleDueDatesWithinTheirKindsSetting()
+        {
+            // seeded settings: 保险提醒 15 days before, 保养提醒 7
+            string a = TestSupport.Unique("测"), b = TestSupport.Unique("测");
+            Server().ExecuteQuery(true, "DELETE FROM SYSTEMMESSAGE_BILL; " +
+                "INSERT INTO VEHICLE_INFO(VEHICLE_NUMBER_PLATE,VEHICLE_INSURANCE_DUE,VEHICLE_NEXT_MAINTAIN_DATE) VALUES" +
+                "('" + a + "', CURDATE() + INTERVAL 12 DAY, CURDATE() + INTERVAL 9 DAY), ('" + b + "', CURDATE() + INTERVAL 16 DAY, NULL)");
+            RemindUntil("保险提醒", a);
+            Assert.Equal(0, Reminders("保险提醒", b));
+            Assert.Equal(0, Reminders("保养提醒", a));
+        }
+
+        [Fact]
+        public void Remind_BookedVisitsWithinTheHoursSet()
+        {
+            // 预约提醒 30 hours before the booked date (车辆登记's 预定来厂日期, kept in INSURANCE_MATURITY_DATE)
+            string a = TestSupport.Unique("测"), b = TestSupport.Unique("测");
+            Server().ExecuteQuery(true, "DELETE FROM SYSTEMMESSAGE_BILL; " +
+                "UPDATE SYSTEM_PARAMETERS SET PARAMETER_VALUE='30|2|[单位名称]的车辆[车牌号]预约时间[到期时间]将到。|1|1' WHERE PARAMETER_NAME='预约提醒'; " +
+                "INSERT INTO TWO_BASIC(VEHICLE_NUMBER_PLATE,COMPANY_NAME,INSURANCE_MATURITY_DATE,REPAIR_STATION_ID) VALUES" +
+                "('" + a + "', '张三运输公司', CURDATE() + INTERVAL 1 DAY, 1), ('" + b + "', '张三运输公司', CURDATE() + INTERVAL 3 DAY, 1)");
+            RemindUntil("预约提醒", a);
+            Assert.Equal(0, Reminders("预约提醒", b));
+            Assert.Equal("张三运输公司的车辆" + a + "预约时间" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + "将到",
+                Scalar(true, "SELECT MESSAGE_DETAIL FROM SYSTEMMESSAGE_BILL WHERE MESSAGE_CAR_PLATE='" + a + "'"));
+        }
+
         [Fact]
         public void Register_FirstRunRecordsRegistration_LicenceServerRefused()
         {
