@@ -269,9 +269,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!UpdateCurrentRow()) return;
             CurrencyManager cm = Manager;
             if (cm == null) return;
-            cm.AddNew();
+            // The focus goes to the new-item row once the row is there (not to the new row's index on the way).
+            addingRow = true;
+            try { cm.AddNew(); } finally { addingRow = false; }
             dirtyRow = cm.Current as DataRowView;
             RefreshRows();
+            FocusedRowMoved();
         }
 
         public bool UpdateCurrentRow()
@@ -297,6 +300,8 @@ namespace DevExpress.XtraGrid.Views.Base
             int handle = drv.IsNew ? GridControl.NewItemRowHandle : RowHandleOf(drv);
             var ve = new ValidateRowEventArgs(handle, drv);
             ValidateRow?.Invoke(this, ve);
+            // A row the handler cancelled (CancelUpdateCurrentRow) is neither ended nor reported.
+            if (dirtyRow != drv) return true;
             if (!ve.Valid)
             {
                 var ie = new InvalidRowExceptionEventArgs(handle, drv, ve.ErrorText);
@@ -306,14 +311,21 @@ namespace DevExpress.XtraGrid.Views.Base
                     MessageBox.Show(ie.ErrorText + "\r\n是否要更正值?", "错误");
                 return false;
             }
+            bool added = drv.IsNew;
             dirtyRow = null;
             drv.EndEdit();
             RefreshRows();
             RowUpdated?.Invoke(this, new RowObjectEventArgs(RowHandleOf(drv), drv));
+            // A posted new row leaves the new-item row: its own handle is the focused one (FocusedRowChanged).
+            if (added) FocusedRowMoved();
             return true;
         }
 
-        // Ends the edit of the row being edited when another row is to take the focus; false keeps it on that row.
+        internal bool addingRow;
+        // The view raises FocusedRowChanged when its focused row handle is no longer the one it last reported.
+        internal virtual void FocusedRowMoved() { }
+
+        // Ends the edit of the row being edited when another row or control is to take the focus; false keeps it on that row.
         internal bool LeaveRow(object nextRow)
         {
             CloseEditor();

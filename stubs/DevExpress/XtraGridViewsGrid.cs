@@ -85,7 +85,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             panel.Controls.Add(grid);
             panel.Controls.Add(filterStrip);
             OptionsView = new GridOptionsView(ColumnsChanged);
-            grid.CurrentCellChanged += (s, e) => CheckFocusedRow();
+            grid.CurrentCellChanged += (s, e) => { if (!addingRow) CheckFocusedRow(); };
             grid.CellFormatting += GridCellFormatting;
             grid.CellPainting += GridCellPainting;
             // A FocusedRowChanged handler may move the focused column (e.g. to the first one); as in DevExpress,
@@ -243,6 +243,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 member = "";
             }
         }
+
+        internal override void FocusedRowMoved() { CheckFocusedRow(); }
 
         protected override void RefreshRows()
         {
@@ -501,8 +503,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             // updated) before another row takes the focus, and an invalid row keeps it.
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
+                // The editor is closed while its cell is still the focused one (the form's checks read FocusedColumn).
+                if (columnIndex != CurrentCellAddress.X || rowIndex != CurrentCellAddress.Y) view.CloseEditor();
                 if (rowIndex >= 0 && rowIndex < Rows.Count && rowIndex != CurrentCellAddress.Y && !view.LeaveRow(Rows[rowIndex].DataBoundItem)) return false;
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+
+            // The row being edited is also ended when the focus leaves the grid for another control: once the focus
+            // is there (an editor closed while it still has the focus would take it back to the grid).
+            protected override void OnLeave(EventArgs e)
+            {
+                base.OnLeave(e);
+                if (IsHandleCreated) BeginInvoke((Action)(() => { if (!IsDisposed && !ContainsFocus) view.LeaveRow(null); }));
             }
 
             // A click takes the focus into the grid, as on the real control (Mono's grid leaves it where it was).
