@@ -69,6 +69,15 @@ namespace GMIS.Tests
             Answering(() => Press(gv.GridControl, Keys.Delete));
             Assert.Equal(0L, Convert.ToInt64(Scalar(count, name + "改")));
             frm.Dispose();
+
+            // 维修类别: 添加, another row clicked with nothing typed, 取消 on 你必须输入…: the new row is dropped
+            frm = OpenPage("cmdRepairType");
+            gv = Field<GridView>(frm, "Repair_Type_View");
+            int rows = gv.RowCount;
+            List<string> cancelled = TestSupport.Answering(() => { Click(frm, "cmdAdd_Click"); FocusRow(gv.GridControl, 0); }, f => DialogResult.Cancel);
+            Assert.Contains(cancelled, m => m.StartsWith("你必须输入维修类别名称"));
+            Assert.Equal(rows, gv.RowCount);
+            frm.Dispose();
         }
 
         [Fact]

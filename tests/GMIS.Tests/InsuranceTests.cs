@@ -45,8 +45,15 @@ namespace GMIS.Tests
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyCompanyList").EditValue = 1L;
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyOwnerList").EditValue = 0L;
             Field<DevExpress.XtraEditors.SpinEdit>(frm, "seTravelMileage").EditValue = 1200;
-            DataTable items = (DataTable)Field<BindingSource>(frm, "bsDetailData").DataSource;
-            items.Rows.Add(null, null, "车辆损失险", 1, 100000, 1234.5m, "");
+            // the item typed as the grid's last line, then the 备注 box clicked: the focus leaving the grid ends the line
+            frm.Show();
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetailItem");
+            InnerGrid(gv.GridControl).Focus();
+            Press(gv.GridControl, Keys.Down);
+            object[] line = { "车辆损失险", 1, 100000, 1234.5m };
+            for (int i = 0; i < line.Length; i++) gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[i], line[i]);
+            Field<Control>(frm, "txtRemark").Focus();
+            Application.DoEvents();
             string billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
             msgs = Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
             Assert.Contains("保存成功", msgs);
@@ -212,24 +219,24 @@ namespace GMIS.Tests
             RadioButton yes = Field<RadioButton>(frm, "radioButton1"), no = Field<RadioButton>(frm, "radioButton2");
             Assert.False(yes.Bounds.IntersectsWith(no.Bounds));
             no.PerformClick();
-            DataTable parts = Field<DataTable>(frm, "m_dtsuopeicailiao"), labour = Field<DataTable>(frm, "m_dtsuopeixiangmu");
+            DataTable parts = Field<DataTable>(frm, "m_dtsuopeicailiao");
             frm.Show();
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
-            // part lines typed in the grid (name, amount, price): one Down at the last line adds one line; moving to
-            // another line commits it
-            Action<object[]> typeLine = line =>
+            // part lines typed in the grid (name, amount, price): one Down at the last line adds one line; then a labour
+            // line typed in its grid and the 备注 box clicked: each line is ended as the focus leaves its grid
+            Action<DevExpress.XtraGrid.Views.Grid.GridView, object[]> typeLine = (view, line) =>
             {
-                Press(gv.GridControl, Keys.Down);
-                for (int i = 0; i < line.Length; i++) gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[i], line[i]);
+                InnerGrid(view.GridControl).Focus();
+                Application.DoEvents();
+                Press(view.GridControl, Keys.Down);
+                for (int i = 0; i < line.Length; i++) view.SetRowCellValue(view.FocusedRowHandle, view.Columns[i], line[i]);
             };
-            typeLine(new object[] { "机油", 2, 100m });
-            typeLine(new object[] { Unique("件"), 1, 100m });
-            FocusRow(gv.GridControl, 0);
+            typeLine(gv, new object[] { "机油", 2, 100m });
+            typeLine(gv, new object[] { Unique("件"), 1, 100m });
+            typeLine(Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetailItem"), new object[] { "喷漆", "机修", 1, 200m });
+            Field<Control>(frm, "textBoxX1").Focus();
+            Application.DoEvents();
             Assert.Equal(2, gv.RowCount);
-            DataRow item = labour.NewRow();
-            item["CCBR_ITEM_NAME"] = "喷漆"; item["WORK_CATEGORY_ID"] = 1001; item["CCBR_ITEM_MANHOUR"] = 1; item["CCBR_ITEM_MANHOUR_MONEY"] = 200m;
-            labour.Rows.Add(item);
-            Call(frm, "countAccept", parts, labour);
             string billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
             Assert.Contains("保存成功", Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty)));
 
@@ -242,7 +249,7 @@ namespace GMIS.Tests
             // a line being edited when 新建 clears the tables is dropped with them: the next claim's lines commit
             gv.SetRowCellValue(0, gv.Columns[1], 5);
             Click(frm, "cmdAdd_Click");
-            typeLine(new object[] { "机油", 1, 100m });
+            typeLine(gv, new object[] { "机油", 1, 100m });
             Press(gv.GridControl, Keys.Down);
             Assert.Equal(1, parts.Rows.Count);
             Assert.Equal("喷漆", GLOBAL.s_CurrentDBA.ExecuteQueryTable("spRepairItem", id, station).Rows[0]["CCBR_ITEM_NAME"]);
@@ -271,16 +278,20 @@ namespace GMIS.Tests
             Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "tb_InsuranceNumber").Text = policyNo;
             Field<DevExpress.XtraEditors.DateEdit>(frm, "de_InsuranceEndDate").DateTime = DateTime.Today.AddYears(1);
             Field<DevExpress.XtraEditors.SpinEdit>(frm, "se_TrafficInsurance").Value = 950;
-            DataTable items = Field<DataTable>(frm, "dtInsuranceDetail");
-            DataRow r = items.NewRow();
-            r["ID_ID"] = 1001; r["ID_Name"] = "车辆损失险"; r["ID_FloatMoneyRate"] = 1; r["ID_InsuranceMoney"] = 100000; r["ID_Money"] = 1500; r["ID_NotDeductible"] = 0;
-            items.Rows.Add(r);
+            // two lines typed in the grid, 保存 pressed straight after the last fee: the totals count both
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gv_InsuranceItemDetail");
+            foreach (object[] line in new[] { new object[] { "车辆损失险", 700 }, new object[] { "第三者责任险", 1100 } })
+            {
+                Press(gv.GridControl, Keys.Down);
+                gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Name"), line[0]);
+                gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Money"), line[1]);
+            }
             Assert.Contains("登记成功!", Answering(() => Call(frm, "toolStripButton_add_Click", save, EventArgs.Empty)));
 
             string no = Field<string>(frm, "RegistNumber");
-            DataRow slip = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT IS_ID, IS_InsuranceNumber, IS_TrafficInsurance FROM TB_INSURANCESLIP WHERE IS_RegistNumber = '" + no + "'", CommandType.Text).Rows[0];
+            DataRow slip = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT IS_ID, IS_InsuranceNumber, IS_TrafficInsurance, IS_BusinessInsuranceTotal, IS_InsuranceTotal, IS_RealMoney FROM TB_INSURANCESLIP WHERE IS_RegistNumber = '" + no + "'", CommandType.Text).Rows[0];
             Assert.Equal(policyNo, slip["IS_InsuranceNumber"]);
-            Assert.Equal(950m, Convert.ToDecimal(slip["IS_TrafficInsurance"]));
+            Assert.Equal(new[] { 950m, 1800m, 2750m, 2750m }, new[] { "IS_TrafficInsurance", "IS_BusinessInsuranceTotal", "IS_InsuranceTotal", "IS_RealMoney" }.Select(c => Convert.ToDecimal(slip[c])));
             Assert.Equal("车辆损失险", GLOBAL.s_CurrentDBA.ExecuteScalar("SELECT ID_Name FROM TB_INSURANCEITEMDETAIL WHERE IS_ID = " + slip["IS_ID"], CommandType.Text));
             var rpt = new GMIS_Client.Reports.rptInsuranceSlip1();
             rpt.SetParameter(no);
