@@ -719,11 +719,14 @@ namespace DevExpress.XtraEditors
             Properties.RaiseEditValueChanging(this, new ChangingEventArgs(EditValue, base.Text));
             base.OnUserText();
         }
-        // The ProcessNewValue handlers add the typed value to the view's table: the view is connected to the list first.
+        // The ProcessNewValue handlers add the typed value to the view's table: the view is connected to the list
+        // first, and let go again while the drop-down is closed.
         protected override void CommitText()
         {
-            if (userTyped && Properties.View.DataSource != Properties.DataSource) Properties.View.Bind(Properties.DataSource, "");
+            bool join = userTyped && Properties.View.DataSource != Properties.DataSource;
+            if (join) Properties.View.Bind(Properties.DataSource, "");
             base.CommitText();
+            if (join && !IsPopupOpen) Properties.View.Bind(null, "");
         }
         protected override void AcceptPopup()
         {
@@ -736,9 +739,11 @@ namespace DevExpress.XtraEditors
             GridView view = Properties.View;
             if (view.RowCount > 0) view.FocusedRowHandle = Math.Max(0, Math.Min(view.RowCount - 1, view.FocusedRowHandle + delta));
         }
+        // The closed drop-down lets go of the list (before the grid leaves it): a hidden grid still bound kept its
+        // current row when the form reloaded a shorter list, and Mono's DataGridView threw moving to that row.
         protected override void ReleasePopupControl(Control popup)
         {
-            if (grid != null && grid.Parent == popup) popup.Controls.Remove(grid);
+            if (grid != null && grid.Parent == popup) { grid.DataSource = null; popup.Controls.Remove(grid); }
             base.ReleasePopupControl(popup);
         }
         protected override void Dispose(bool disposing)

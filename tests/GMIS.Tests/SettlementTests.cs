@@ -104,6 +104,27 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Settling_an_order_picked_low_in_the_drop_down_and_reloading_the_shorter_list_keeps_the_form()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Scalar("UPDATE REPAIR_BARGAIN SET REPAIR_TIME = '1000-01-01' WHERE REPAIR_ID = @p0", repairId);   // the last row of the list
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmWxjs", 0);
+            Answering(() => frm.Show());
+            var orders = Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList");
+            orders.ShowPopup();
+            var view = orders.Properties.View;
+            view.FocusedRowHandle = view.RowCount - 1;
+            Assert.Equal(repairId, view.GetDataRow(view.FocusedRowHandle)["REPAIR_ID"]);
+            Answering(() => { orders.ClosePopup(); Application.DoEvents(); });
+            // the save reloads the settled orders; 修改结算信息 cleared reloads the unsettled ones, one fewer
+            Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
+            Field<CheckBox>(frm, "chkModifySettlement").Checked = false;
+            Assert.Equal(2, Status(repairId));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Member_payment_without_a_member_card_is_refused_and_nothing_is_saved()
         {
             Login();
