@@ -1,8 +1,8 @@
 // Stand-in for DevExpress XtraReports.UI: report, bands and XR controls with their data bindings. It is a
 // plain band printer, not a report engine: CreateDocument lays the bands out on pages (report header,
 // the detail band once per row of the data member, detail report bands per row of their member,
-// report footer; page header/footer on every page), then each page is drawn with GDI+ through a
-// System.Drawing.Printing.PrintDocument, so that PrintPreviewDialog shows it and Print prints it.
+// report footer; page header/footer on every page), then each page is drawn with GDI+ on an image that the
+// preview shows and Print sends through a System.Drawing.Printing.PrintDocument to the default printer.
 // Units are 1/100 inch, as PageWidth/PageHeight/Margins/Location are.
 using System;
 using System.Collections.Generic;
@@ -556,20 +556,23 @@ namespace DevExpress.XtraReports.UI
             if (pf != null && pf.RaiseBeforePrint()) pf.Draw(g, left, PageHeight - Margins.Bottom - pf.Height, ctx);
         }
 
-        // Graphics units are 1/100 inch: the printer's Display unit, or pixels of a 100 dpi bitmap.
-        Bitmap RenderPage(int index)
+        // Graphics units are 1/100 inch: pixels of a 100 dpi bitmap, scaled for a finer one.
+        Bitmap RenderPage(int index, int dpi = 100)
         {
-            var bmp = new Bitmap(PageWidth, PageHeight);
-            bmp.SetResolution(100, 100);
+            var bmp = new Bitmap(PageWidth * dpi / 100, PageHeight * dpi / 100);
+            bmp.SetResolution(dpi, dpi);
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
+                g.ScaleTransform(dpi / 100f, dpi / 100f);
                 DrawPage(g, index);
             }
             return bmp;
         }
 
-        // Sends the pages to the system's printing.
+        // Sends the pages to the system's printing (the default printer), each as its 300 dpi image: Mono's
+        // printer graphics place text at other positions than lines and clip it away in a layout rectangle.
+        // With no printer installed the user is told so, as a report tool does when it can't print.
         public void Print()
         {
             CreateDocument();
@@ -579,10 +582,11 @@ namespace DevExpress.XtraReports.UI
             int next = 0;
             doc.PrintPage += (s, e) =>
             {
-                if (pages.Count > 0) DrawPage(e.Graphics, next++);
+                if (pages.Count > 0) using (Bitmap b = RenderPage(next++, 300)) e.Graphics.DrawImage(b, 0, 0, PageWidth, PageHeight);
                 e.HasMorePages = next < pages.Count;
             };
-            doc.Print();
+            try { doc.Print(); }
+            catch (InvalidPrinterException) { DevExpress.XtraEditors.XtraMessageBox.Show("没有可用的打印机，无法打印。", "打印"); }
         }
 
         // Preview: the page images one under another, with a button that prints.
