@@ -275,12 +275,17 @@ namespace GMIS.Tests
             DataRow r = items.NewRow();
             r["ID_ID"] = 1001; r["ID_Name"] = "车辆损失险"; r["ID_FloatMoneyRate"] = 1; r["ID_InsuranceMoney"] = 100000; r["ID_Money"] = 1500; r["ID_NotDeductible"] = 0;
             items.Rows.Add(r);
+            // 本店投保 否, clicked on its caption where the form shows it
+            frm.Show();
+            RadioButton localNo = Field<RadioButton>(frm, "rb_No");
+            Call(localNo.Parent.GetChildAtPoint(new System.Drawing.Point(localNo.Left + 22, localNo.Top + 10)), "OnClick", EventArgs.Empty);
             Assert.Contains("登记成功!", Answering(() => Call(frm, "toolStripButton_add_Click", save, EventArgs.Empty)));
 
             string no = Field<string>(frm, "RegistNumber");
-            DataRow slip = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT IS_ID, IS_InsuranceNumber, IS_TrafficInsurance FROM TB_INSURANCESLIP WHERE IS_RegistNumber = '" + no + "'", CommandType.Text).Rows[0];
+            DataRow slip = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT IS_ID, IS_InsuranceNumber, IS_TrafficInsurance, IS_IsLocalBuy FROM TB_INSURANCESLIP WHERE IS_RegistNumber = '" + no + "'", CommandType.Text).Rows[0];
             Assert.Equal(policyNo, slip["IS_InsuranceNumber"]);
             Assert.Equal(950m, Convert.ToDecimal(slip["IS_TrafficInsurance"]));
+            Assert.Equal("0", slip["IS_IsLocalBuy"].ToString());
             Assert.Equal("车辆损失险", GLOBAL.s_CurrentDBA.ExecuteScalar("SELECT ID_Name FROM TB_INSURANCEITEMDETAIL WHERE IS_ID = " + slip["IS_ID"], CommandType.Text));
             var rpt = new GMIS_Client.Reports.rptInsuranceSlip1();
             rpt.SetParameter(no);

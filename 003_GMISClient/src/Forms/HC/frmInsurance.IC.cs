@@ -150,9 +150,9 @@ namespace GMIS_Client.Forms.Hc
             this.ck_Modify.Location = new System.Drawing.Point(862, 18);
             this.ck_Modify.AutoSize = true;
             this.rb_Yes.Location = new System.Drawing.Point(110, 170);
-            this.rb_Yes.AutoSize = true;
+            this.rb_Yes.Size = new System.Drawing.Size(50, 21);
             this.rb_No.Location = new System.Drawing.Point(170, 170);
-            this.rb_No.AutoSize = true;
+            this.rb_No.Size = new System.Drawing.Size(50, 21);
             this.labelX18.Text = "本店投保";
             this.labelX18.Location = new System.Drawing.Point(8, 170);
             this.labelX18.Size = new System.Drawing.Size(90, 21);
