@@ -170,7 +170,7 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void Styles_two_six_and_seven_print_each_value_under_its_own_caption()
+        public void Styles_two_five_six_and_seven_print_each_value_under_its_own_caption()
         {
             Login();
             SeedOrder();
@@ -182,8 +182,8 @@ namespace GMIS.Tests
                 return cells[cells.IndexOf(c) - 1].Text;
             };
             Func<XRControl, int> left = c => ((XRTableRow)c.Parent).Cells.TakeWhile(x => x != c).Sum(x => x.Width);
-            XtraReport seven = Build("rptWxjs7"), six = Build("rptWxjs6"), two = Build("rptWxjsLine");
-            foreach (XtraReport rpt in new[] { seven, six, two })
+            XtraReport seven = Build("rptWxjs7"), six = Build("rptWxjs6"), two = Build("rptWxjsLine"), five = Build("rptWxjsWithTax");
+            foreach (XtraReport rpt in new[] { seven, six, two, five })
                 Preview(rpt);
             Assert.Equal(new[] { "工时优惠:", "材料优惠:", "管理优惠:", "辅料费:", "总修车费:", "应收金额:" },
                 new[] { "MANHOUR_PREFERENCE", "ACCESSORY_PREFERENCE", "MAN_PREFERENCE", "ACCESSORY2_MONEY", "TOTAL_MONEY", "TOTAL_RECEIVABLE_MONEY" }
@@ -191,6 +191,7 @@ namespace GMIS.Tests
             Assert.Equal("admin", Ctl(six, "lblRepairStationFax").Text);
             Assert.Equal(new[] { "操作员:", "辅料费:" }, new[] { "lblRepairStationFax", "ACCESSORY_MAN_PREFERENCE_RATE" }.Select(c => captionOf(six, c)));
             Assert.Equal(new[] { "施救费:", "购车日期:" }, new[] { "HELP_MONEY", "BUY_CAR_DATE" }.Select(c => captionOf(two, c)));
+            Assert.Equal(new[] { "总优惠费:", "20.00" }, new[] { captionOf(five, "TOTAL_PREFERENCE"), Ctl(five, "TOTAL_PREFERENCE").Text });
             XRControl type = Ctl(two, "REPAIR_TYPE_NAME");
             XRControl over = ((XRTableRow)Ctl(two, "xrTableRow4")).Cells.Single(h => left(h) == left(type));
             Assert.Equal(new object[] { "性质", type.Width }, new object[] { over.Text, over.Width });

@@ -90,6 +90,8 @@ namespace GMIS.Tests
             // labour 150 - 10% = 135, parts 160 - 5% = 152: the owner owes 287 of 310
             Assert.Equal("总共修车金额:￥310.00", Field<Control>(frm, "txtTotalMoney").Text);
             Assert.Equal("车主应付金额:￥287.00", Field<Control>(frm, "txtTotalReceivable").Text);
+            // the rescue money's column keeps the first commit's name
+            Assert.Equal("施救费", Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gridColumn9").Caption);
 
             Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
             Assert.Equal(2, Status(repairId));

@@ -91,6 +91,7 @@ namespace GMIS_Client.Reports
             this.xrTableCell47 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell44 = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrTableCell46 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCellPreference = new DevExpress.XtraReports.UI.XRTableCell();
             this.TOTAL_PREFERENCE = new DevExpress.XtraReports.UI.XRTableCell();
             this.xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
             this.TOTAL_MONEY = new DevExpress.XtraReports.UI.XRTableCell();
@@ -693,7 +694,7 @@ namespace GMIS_Client.Reports
             this.xrTableCell14.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right)));
             this.xrTableCell14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // xrTableRow9
-            this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell44, this.ACCESSORY_MONEY, this.xrTableCell46, this.ACCESSORY2_MONEY, this.TOTAL_PREFERENCE, this.xrTableCell13, this.xrTableCell16 });
+            this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrTableCell44, this.ACCESSORY_MONEY, this.xrTableCell46, this.ACCESSORY2_MONEY, this.xrTableCellPreference, this.TOTAL_PREFERENCE, this.xrTableCell13, this.xrTableCell16 });
             this.xrTableRow9.Name = "xrTableRow9";
             this.xrTableRow9.Size = new System.Drawing.Size(733, 20);
             this.xrTableRow9.Font = new System.Drawing.Font("Times New Roman", 9F);
@@ -718,10 +719,15 @@ namespace GMIS_Client.Reports
             this.ACCESSORY2_MONEY.Name = "ACCESSORY2_MONEY";
             this.ACCESSORY2_MONEY.Size = new System.Drawing.Size(80, 20);
             this.ACCESSORY2_MONEY.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // xrTableCellPreference: SetParameter prints the total discount as a bare number, taken from the "总优惠费:" text it makes; the caption cell names it so
+            this.xrTableCellPreference.Name = "xrTableCellPreference";
+            this.xrTableCellPreference.Size = new System.Drawing.Size(99, 20);
+            this.xrTableCellPreference.Borders = DevExpress.XtraPrinting.BorderSide.Left;
+            this.xrTableCellPreference.Text = "总优惠费:";
+            this.xrTableCellPreference.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // TOTAL_PREFERENCE
             this.TOTAL_PREFERENCE.Name = "TOTAL_PREFERENCE";
-            this.TOTAL_PREFERENCE.Size = new System.Drawing.Size(208, 20);
-            this.TOTAL_PREFERENCE.Borders = DevExpress.XtraPrinting.BorderSide.Left;
+            this.TOTAL_PREFERENCE.Size = new System.Drawing.Size(109, 20);
             this.TOTAL_PREFERENCE.Multiline = true;
             this.TOTAL_PREFERENCE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.TOTAL_PREFERENCE.WordWrap = false;
@@ -1004,5 +1010,7 @@ namespace GMIS_Client.Reports
             this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
             this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptWxjs_BeforePrint);
         }
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCellPreference;
     }
 }
