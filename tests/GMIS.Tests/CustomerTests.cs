@@ -174,13 +174,18 @@ namespace GMIS.Tests
             Button save = Field<Button>(frm, "btnSave");
             Assert.Contains("请选择已登记的车辆, 或先登记新车辆！", Answering(() => save.PerformClick()));
             frm._VehicleNumberPlate = plate;
-            // item lines typed in the grid with their 工种: Down at the last line adds one, Delete removes the focused one
+            // item lines typed in the grid with their 工种: Down at the last line adds one, Delete removes the focused one;
+            // a name not in the common items is typed into the name's editor
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvRepairItems");
             object workCategory = Scalar("SELECT MIN(WORK_CATEGORY_ID) FROM WORK_CATEGORY WHERE REPAIR_STATION_ID = @p0", station);
-            foreach (string name in new[] { "更换机油", "多余的项目" })
+            string newName = Unique("新项目");
+            foreach (string name in new[] { newName, "多余的项目" })
             {
                 Press(gv.GridControl, Keys.Down);
-                gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[0], name);
+                gv.FocusedColumn = gv.Columns[0];
+                gv.ShowEditor();
+                ((DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor).SelectedText = name;
+                gv.CloseEditor();
                 gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[1], workCategory);
                 gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[3], 30m);
             }
@@ -196,8 +201,11 @@ namespace GMIS.Tests
             DataSet inRepair = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", station);
             DataRow order = inRepair.Tables[0].Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0];
             DataRow item = inRepair.Tables[1].Select("REPAIR_ID = " + order["REPAIR_ID"]).Single();
-            Assert.Equal("更换机油", item["REPORT_REPAIR_ITEM_NAME"]);
+            Assert.Equal(newName, item["REPORT_REPAIR_ITEM_NAME"]);
             Assert.Equal(Convert.ToInt64(workCategory), Convert.ToInt64(Scalar("SELECT WORK_CATEGORY_ID FROM REPORT_REPAIR_ITEM WHERE REPAIR_ID = @p0", order["REPAIR_ID"])));
+            // the new name joins the common items settlement's name column looks up; the worker's pay is 0, as settlement keeps it
+            Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMMON_REPAIR_ITEM_LIST_GetList1", station).Select("REPAIR_ITEM_NAME = '" + newName + "'"));
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT WORKER_MANHOUR_MONEY FROM REPORT_REPAIR_ITEM WHERE REPAIR_ID = @p0", order["REPAIR_ID"])));
             // parts issue lists the orders in repair (REPAIR_STATUS = 0); settlement takes them once their parts are audited
             Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station).Select("REPAIR_STATUS = 0 AND REPAIR_ID = " + order["REPAIR_ID"]));
             Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station, 1, null, null, 0, 0L).Select("REPAIR_ID = " + order["REPAIR_ID"]));

@@ -31,6 +31,8 @@ namespace GMIS_Client.Forms.almevio
         private GridControl gcRepairItems;
         private GridView gvRepairItems;
         private RepositoryItemLookUpEdit lueWorkCategory;
+        private RepositoryItemGridLookUpEdit lueRepairItemName;
+        private GridView gvRepairItemNames;
         private Button btnSave, btnClear;
         private Panel panOrders;
         private Label lblOrders;
@@ -42,6 +44,7 @@ namespace GMIS_Client.Forms.almevio
 
         private DataTable m_dtVehicles;
         private DataTable m_dtItems;
+        private DataTable m_dtStandardRepairItems;
         private DataSet m_dsInRepair;
         private long m_VehicleId;
         private long m_OwnerCompanyId;
@@ -83,6 +86,7 @@ namespace GMIS_Client.Forms.almevio
             this.txtPhone = new TextBox(); this.txtRemark = new TextBox();
             this.gcRepairItems = new GridControl(); this.gvRepairItems = new GridView();
             this.lueWorkCategory = new RepositoryItemLookUpEdit();
+            this.lueRepairItemName = new RepositoryItemGridLookUpEdit(); this.gvRepairItemNames = new GridView();
             this.btnSave = new Button(); this.btnClear = new Button();
             this.panOrders = new Panel();
             this.lblOrders = new Label();
@@ -140,6 +144,7 @@ namespace GMIS_Client.Forms.almevio
             this.gcRepairItems.SetBounds(75, 160, 600, 130);
             this.gcRepairItems.MainView = this.gvRepairItems;
             this.gcRepairItems.RepositoryItems.Add(this.lueWorkCategory);
+            this.gcRepairItems.RepositoryItems.Add(this.lueRepairItemName);
             this.gcRepairItems.KeyDown += new KeyEventHandler(this.gcRepairItems_KeyDown);
             this.gvRepairItems.GridControl = this.gcRepairItems;
             this.gvRepairItems.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
@@ -149,6 +154,17 @@ namespace GMIS_Client.Forms.almevio
             this.gvRepairItems.Columns[1].ColumnEdit = this.lueWorkCategory;
             this.lueWorkCategory.NullText = "";
             this.lueWorkCategory.ShowHeader = false;
+            // 维修项目: 如维修结算, 从常用维修项目中选择或键入新的名称, 新名称在保存时加入常用维修项目
+            this.gvRepairItems.Columns[0].ColumnEdit = this.lueRepairItemName;
+            this.lueRepairItemName.DisplayMember = "REPAIR_ITEM_NAME";
+            this.lueRepairItemName.ValueMember = "REPAIR_ITEM_NAME";
+            this.lueRepairItemName.NullText = "";
+            this.lueRepairItemName.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.lueRepairItemName.View = this.gvRepairItemNames;
+            this.lueRepairItemName.ProcessNewValue += new DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler(this.lueRepairItemName_ProcessNewValue);
+            this.gvRepairItemNames.OptionsView.ShowGroupPanel = false;
+            AddColumns(this.gvRepairItemNames, new string[,] { { "维修项目名称", "REPAIR_ITEM_NAME" }, { "工时", "REPAIR_ITEM_MAN_HOUR" },
+                { "工时费", "REPAIR_ITEM_MANHOUR_MONEY" } });
             this.btnSave.Text = "保存报修"; this.btnSave.Name = "btnSave"; this.btnSave.SetBounds(75, 298, 90, 25);
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             this.btnClear.Text = "清空"; this.btnClear.Name = "btnClear"; this.btnClear.SetBounds(175, 298, 70, 25);
@@ -245,6 +261,9 @@ namespace GMIS_Client.Forms.almevio
             lueWorkCategory.DataSource = YW_BX.GongZhong_bd_select();
             lueWorkCategory.DisplayMember = "WORK_CATEGORY_NAME";
             lueWorkCategory.ValueMember = "WORK_CATEGORY_ID";
+
+            m_dtStandardRepairItems = GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMMON_REPAIR_ITEM_LIST_GetList1", GLOBAL.s_CurrentUserSession.RepairStationID);
+            lueRepairItemName.DataSource = m_dtStandardRepairItems;
 
             ClearIntake();
             LoadInRepair();
@@ -414,7 +433,7 @@ namespace GMIS_Client.Forms.almevio
                 object charge = dr["REPORT_REPAIR_ITEM_HOUR_CHARGE"] is DBNull ? (object)0m : dr["REPORT_REPAIR_ITEM_HOUR_CHARGE"];
                 int? retItem = tdba.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", rvItem, rvRepairId.LongValue, cbRepairType.SelectedValue,
                     dr["WORK_CATEGORY_ID"], dr["REPORT_REPAIR_ITEM_NAME"].ToString().Trim(),
-                    dr["REPORT_REPAIR_ITEM_MANHOUR"] is DBNull ? (object)0d : dr["REPORT_REPAIR_ITEM_MANHOUR"], charge, charge,
+                    dr["REPORT_REPAIR_ITEM_MANHOUR"] is DBNull ? (object)0d : dr["REPORT_REPAIR_ITEM_MANHOUR"], charge, 0m,
                     DBNull.Value, false, 0);
                 if (retItem == null || retItem <= 0)
                 {
@@ -422,12 +441,37 @@ namespace GMIS_Client.Forms.almevio
                     MsgBox.Show("报修项目 " + dr["REPORT_REPAIR_ITEM_NAME"] + " 保存失败！", "提示信息");
                     return;
                 }
+                // 新键入的项目名称, 如维修结算, 加入常用维修项目
+                foreach (DataRow drStandard in m_dtStandardRepairItems.Rows)
+                {
+                    if (drStandard.RowState != DataRowState.Added || !dr["REPORT_REPAIR_ITEM_NAME"].Equals(drStandard["REPAIR_ITEM_NAME"]))
+                        continue;
+                    object objExists = tdba.ExecuteScalar("COMMON_REPAIR_ITEM_LIST_Exists", GLOBAL.s_CurrentUserSession.RepairStationID,
+                        drStandard["REPAIR_ITEM_ID"], drStandard["REPAIR_ITEM_NAME"]);
+                    if (objExists != null && Convert.ToInt32(objExists) == 0)
+                        tdba.ExecuteNonQuery("COMMON_REPAIR_ITEM_LIST_ADD", new ReturnValue(), GLOBAL.s_CurrentUserSession.RepairStationID,
+                            dr["WORK_CATEGORY_ID"], drStandard["REPAIR_ITEM_NAME"],
+                            dr["REPORT_REPAIR_ITEM_MANHOUR"] is DBNull ? (object)0d : dr["REPORT_REPAIR_ITEM_MANHOUR"], charge, "");
+                    break;
+                }
             }
             tdba.CommitTransaction();
+            m_dtStandardRepairItems.AcceptChanges();
             MsgBox.Show("报修成功！报修单号：" + repairNumber, "提示信息");
             m_RescueGuid = "";
             ClearIntake();
             LoadInRepair();
+        }
+
+        /// <summary>键入的维修项目名称不在常用维修项目中时, 加入列表 (保存时再存入常用维修项目)。</summary>
+        private void lueRepairItemName_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
+        {
+            DataRow row = m_dtStandardRepairItems.NewRow();
+            row["REPAIR_ITEM_NAME"] = e.DisplayValue;
+            row["REPAIR_ITEM_ID"] = 0;
+            row["WORK_CATEGORY_ID"] = 0;
+            m_dtStandardRepairItems.Rows.Add(row);
+            e.Handled = true;
         }
 
         private void gcRepairItems_KeyDown(object sender, KeyEventArgs e)
