@@ -278,6 +278,10 @@ namespace GMIS.Tests
             Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "tb_InsuranceNumber").Text = policyNo;
             Field<DevExpress.XtraEditors.DateEdit>(frm, "de_InsuranceEndDate").DateTime = DateTime.Today.AddYears(1);
             Field<DevExpress.XtraEditors.SpinEdit>(frm, "se_TrafficInsurance").Value = 950;
+            // 本店投保 否, clicked on its caption where the form shows it
+            frm.Show();
+            RadioButton localNo = Field<RadioButton>(frm, "rb_No");
+            Call(localNo.Parent.GetChildAtPoint(new System.Drawing.Point(localNo.Left + 22, localNo.Top + 10)), "OnClick", EventArgs.Empty);
             // two lines typed in the grid, 保存 pressed straight after the last fee: the totals count both
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gv_InsuranceItemDetail");
             foreach (object[] line in new[] { new object[] { "车辆损失险", 700 }, new object[] { "第三者责任险", 1100 } })
@@ -289,9 +293,10 @@ namespace GMIS.Tests
             Assert.Contains("登记成功!", Answering(() => Call(frm, "toolStripButton_add_Click", save, EventArgs.Empty)));
 
             string no = Field<string>(frm, "RegistNumber");
-            DataRow slip = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT IS_ID, IS_InsuranceNumber, IS_TrafficInsurance, IS_BusinessInsuranceTotal, IS_InsuranceTotal, IS_RealMoney FROM TB_INSURANCESLIP WHERE IS_RegistNumber = '" + no + "'", CommandType.Text).Rows[0];
+            DataRow slip = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT IS_ID, IS_InsuranceNumber, IS_TrafficInsurance, IS_BusinessInsuranceTotal, IS_InsuranceTotal, IS_RealMoney, IS_IsLocalBuy FROM TB_INSURANCESLIP WHERE IS_RegistNumber = '" + no + "'", CommandType.Text).Rows[0];
             Assert.Equal(policyNo, slip["IS_InsuranceNumber"]);
             Assert.Equal(new[] { 950m, 1800m, 2750m, 2750m }, new[] { "IS_TrafficInsurance", "IS_BusinessInsuranceTotal", "IS_InsuranceTotal", "IS_RealMoney" }.Select(c => Convert.ToDecimal(slip[c])));
+            Assert.Equal("0", slip["IS_IsLocalBuy"].ToString());
             Assert.Equal("车辆损失险", GLOBAL.s_CurrentDBA.ExecuteScalar("SELECT ID_Name FROM TB_INSURANCEITEMDETAIL WHERE IS_ID = " + slip["IS_ID"], CommandType.Text));
             var rpt = new GMIS_Client.Reports.rptInsuranceSlip1();
             rpt.SetParameter(no);
