@@ -260,6 +260,20 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Insurance_APlateTypedThatIsNotOnFileJoinsThePlateList()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.Hc.frmInsurance();
+            Answering(() => frm.Show());
+            string plate = Unique("苏N");
+            var plates = Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lue_PlateNumber");
+            plates.SelectedText = plate;   // typed, then the box is left
+            plates.DoValidate();
+            Assert.Single(Field<DataTable>(frm, "dtVehiclePlateNumber").Select("VEHICLE_NUMBER_PLATE = '" + plate + "'"));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void InsuranceJob_IsRecordedWithItsItemAndPrints()
         {
             Login();
