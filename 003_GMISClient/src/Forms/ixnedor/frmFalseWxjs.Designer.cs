@@ -371,7 +371,7 @@ namespace GMIS_Client.Forms.ixnedor
             Col(this.gridColumn8, "gridColumn8", "工时优惠", "RSBDI_MANHOUR_PREFERENCE", 6, 80);
             Money(this.gridColumn8);
             this.gridColumn8.ColumnEdit = this.cbGsyf;
-            Col(this.gridColumn9, "gridColumn9", "外协费", "RSBDI_HELP_MONEY", 7, 70);
+            Col(this.gridColumn9, "gridColumn9", "施救费", "RSBDI_HELP_MONEY", 7, 70);
             Money(this.gridColumn9);
             Col(this.gridColumn10, "gridColumn10", "优惠合计", "TOTAL_PREFERENCE", 8, 80);
             Money(this.gridColumn10); ReadOnlyCol(this.gridColumn10);
