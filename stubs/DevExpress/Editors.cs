@@ -164,11 +164,13 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             foreach (Control c in Controls.OfType<Button>().ToArray()) { Controls.Remove(c); c.Dispose(); }
+            // With its text editor hidden the editor is its buttons: the first takes the room the others leave.
+            bool fill = Properties.TextEditStyle == TextEditStyles.HideTextEditor;
             foreach (EditorButton b in ShownButtons.Where(x => x.Visible))
             {
                 var btn = new EditorButtonControl
                 {
-                    Dock = b.IsLeft ? DockStyle.Left : DockStyle.Right, Width = b.Width > 0 ? b.Width : 18, TabStop = false, Cursor = Cursors.Default,
+                    Dock = fill ? DockStyle.Fill : b.IsLeft ? DockStyle.Left : DockStyle.Right, Width = b.Width > 0 ? b.Width : 18, TabStop = false, Cursor = Cursors.Default,
                     FlatStyle = FlatStyle.Popup, Enabled = b.Enabled, Image = b.Image, Tag = b, Padding = Padding.Empty,
                     Text = b.Kind != ButtonPredefines.Glyph ? "" : b.Caption ?? "", Kind = b.Kind, TextImageRelation = TextImageRelation.ImageBeforeText,
                 };
@@ -177,6 +179,7 @@ namespace DevExpress.XtraEditors
                 // A read-only editor keeps its buttons working (a read-only path box with a browse button).
                 btn.Click += (s, e) => { if (Enabled) OnEditorButtonClick((EditorButton)((Control)s).Tag); };
                 Controls.Add(btn);
+                fill = false;
             }
         }
 

@@ -256,7 +256,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int ri = rowHandle == GridControl.NewItemRowHandle ? RowHandleOf(dirtyRow) : rowHandle;
             DataGridViewColumn dc = DgvColumn(column);
             if (ri < 0 || dc == null) return Rectangle.Empty;
-            return grid.GetCellDisplayRectangle(dc.Index, ri, false);
+            return grid.Pinned.Contains(dc) ? grid.PinnedBounds(dc, ri) : grid.GetCellDisplayRectangle(dc.Index, ri, false);
         }
 
         DataGridViewColumn DgvColumn(GridColumn column) => grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
@@ -292,6 +292,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 dc.DisplayIndex = i++;
             }
             foreach (GridColumn c in ordered) DgvColumn(c).Frozen = c.Fixed == FixedStyle.Left;
+            grid.Pinned = ordered.Where(c => c.Fixed == FixedStyle.Right).Select(DgvColumn).ToList();
             BuildFilterStrip();
         }
 
@@ -348,15 +349,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = e.CellStyle.SelectionBackColor = app.BackColor;
                 if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
             }
-            if (col.ColumnEdit?.GetType() == typeof(RepositoryItemButtonEdit))
+            if (col.ColumnEdit is RepositoryItemButtonEdit item && item.GetType() == typeof(RepositoryItemButtonEdit))
             {
-                // The editor's buttons show in every cell, with their captions, as the library draws them.
+                // The editor's buttons show in every cell, with their captions, as the library draws them
+                // (the first one over the rest of the cell when the column hides the text editor).
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
                 int right = e.CellBounds.Right - 1;
-                foreach (EditorButton b in ((RepositoryItemButtonEdit)col.ColumnEdit).Buttons.Where(x => x.Visible).Reverse())
+                EditorButton[] shown = item.Buttons.Where(x => x.Visible).ToArray();
+                foreach (EditorButton b in shown.Reverse())
                 {
                     string text = b.Kind == ButtonPredefines.Glyph ? b.Caption ?? "" : "";
                     int w = Math.Max(b.Width > 0 ? b.Width : 18, TextRenderer.MeasureText(text, grid.Font).Width + 6);
+                    if (b == shown[0] && item.TextEditStyle == TextEditStyles.HideTextEditor) w = right - e.CellBounds.X;
                     var r = new Rectangle(right - w, e.CellBounds.Y + 1, w, e.CellBounds.Height - 3);
                     ControlPaint.DrawButton(e.Graphics, r, ButtonState.Normal);
                     if (text.Length == 0 && b.Image != null) e.Graphics.DrawImage(b.Image, r.X + (r.Width - b.Image.Width) / 2, r.Y + (r.Height - b.Image.Height) / 2);
@@ -437,7 +441,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (var p in filterEdits)
             {
                 DataGridViewColumn dc = DgvColumn(p.Key);
-                Rectangle r = dc == null || !dc.Visible ? Rectangle.Empty : grid.GetColumnDisplayRectangle(dc.Index, false);
+                Rectangle r = dc == null || !dc.Visible ? Rectangle.Empty : grid.Pinned.Contains(dc) ? grid.PinnedBounds(dc, -1) : grid.GetColumnDisplayRectangle(dc.Index, false);
                 p.Value.Visible = r.Width > 0 && p.Key.OptionsFilter.AllowAutoFilter;
                 p.Value.SetBounds(r.X, 0, r.Width, filterStrip.Height);
             }
@@ -508,11 +512,75 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
 
+            // Right-pinned columns: laid out last, they stay at the right edge whatever the horizontal scroll, as
+            // the real grid's fixed columns do. Mono's grid can freeze columns only at the left: the grid blanks
+            // them where it puts them and draws them again at its right edge, where clicks and editors reach them.
+            internal List<DataGridViewColumn> Pinned = new List<DataGridViewColumn>();
+
+            // Where a pinned column's cell (its header for row -1) shows at the right edge.
+            internal Rectangle PinnedBounds(DataGridViewColumn column, int row)
+            {
+                int x = ClientSize.Width - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0);
+                for (int i = Pinned.Count - 1; i >= 0 && Pinned[i] != column; i--) x -= Pinned[i].Width;
+                Rectangle r = row >= 0 ? GetRowDisplayRectangle(row, false) : new Rectangle(0, 0, 0, ColumnHeadersVisible ? ColumnHeadersHeight : 0);
+                return new Rectangle(x - column.Width, r.Y, column.Width, r.Height);
+            }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                foreach (DataGridViewColumn dc in Pinned.Where(c => c.Visible))
+                {
+                    Rectangle shown = GetColumnDisplayRectangle(dc.Index, false);
+                    using (var b = new SolidBrush(BackgroundColor)) e.Graphics.FillRectangle(b, shown);
+                }
+                foreach (DataGridViewColumn dc in Pinned.Where(c => c.Visible))
+                    foreach (int row in new[] { -1 }.Concat(ShownRows()))
+                    {
+                        Rectangle r = PinnedBounds(dc, row);
+                        if (r.Height == 0) continue;
+                        DataGridViewCell cell = row < 0 ? dc.HeaderCell : Rows[row].Cells[dc.Index];
+                        var pe = new DataGridViewCellPaintingEventArgs(this, e.Graphics, r, r, row, dc.Index, row < 0 ? cell.State : cell.InheritedState,
+                            row < 0 ? dc.HeaderText : cell.Value, row < 0 ? dc.HeaderText : cell.FormattedValue, "", cell.InheritedStyle,
+                            row < 0 ? AdvancedColumnHeadersBorderStyle : AdvancedCellBorderStyle, DataGridViewPaintParts.All);
+                        OnCellPainting(pe);
+                        if (!pe.Handled) pe.Paint(r, DataGridViewPaintParts.All);
+                    }
+            }
+
+            IEnumerable<int> ShownRows()
+            {
+                bool seen = false;
+                for (int i = 0; i < Rows.Count; i++)
+                {
+                    if (GetRowDisplayRectangle(i, false).Height > 0) { seen = true; yield return i; }
+                    else if (seen) yield break;
+                }
+            }
+
+            // A click on a pinned cell focuses it (without scrolling to where the grid laid the column out).
+            bool ClickPinned(MouseEventArgs e)
+            {
+                DataGridViewColumn dc = Pinned.FirstOrDefault(c => c.Visible && PinnedBounds(c, -1).Left <= e.X && e.X < PinnedBounds(c, -1).Right);
+                if (dc == null) return false;
+                int row = ShownRows().Where(i => PinnedBounds(dc, i).Contains(e.Location)).DefaultIfEmpty(-1).First();
+                if (row < 0) return true;
+                if (CurrentCellAddress != new Point(dc.Index, row))
+                {
+                    if (!SetCurrentCellAddressCore(dc.Index, row, true, false, true)) return true;
+                    ClearSelection();
+                    Rows[row].Selected = true;
+                }
+                OnCellClick(new DataGridViewCellEventArgs(dc.Index, row));
+                return true;
+            }
+
             // A click takes the focus into the grid, as on the real control (Mono's grid leaves it where it was);
             // a click on a row's header focuses that row (Mono selects it without moving the current cell).
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 Focus();
+                if (ClickPinned(e)) return;
                 HitTestInfo hit = HitTest(e.X, e.Y);
                 if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0) view.FocusedRowHandle = hit.RowIndex;
                 base.OnMouseDown(e);

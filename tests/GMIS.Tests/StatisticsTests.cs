@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using GMIS_Client;
@@ -32,7 +33,7 @@ INSERT INTO ACCESSORY_STOCK (REPAIR_STATION_ID, VEHICLE_MODEL_ID, STORAGE_ID, ST
 INSERT INTO STORING_ACCESSORY_BILL (REPAIR_STATION_ID, STORING_DATE, STORING_MONEY, STORING_NO) VALUES (1, @d, 1000.00, 'RK-T'); SET @st = LAST_INSERT_ID();
 INSERT INTO STORED_ACCESSORY (STORING_ID, STORED_ACCESSORY_AMOUNT, STORED_ACCESSORY_PRICE, VEHICLE_MODEL_ID) VALUES (@st, 100, 10.00, 1);
 INSERT INTO VEHICLE_INFO (REPAIR_STATION_ID, VEHICLE_NUMBER_PLATE, VEHICLE_MODEL_ID) VALUES (1, @p1, 1); SET @veh = LAST_INSERT_ID();
-INSERT INTO REPAIR_BARGAIN (REPAIR_STATION_ID, REPAIR_NUMBER, REPAIR_TIME, VEHICLE_ID, VEHICLE_MODEL_ID, REPAIR_STATUS, OPERATOR) VALUES (1, @p1, @d, @veh, 1, 2, 1); SET @rep = LAST_INSERT_ID();
+INSERT INTO REPAIR_BARGAIN (REPAIR_STATION_ID, REPAIR_NUMBER, REPAIR_TIME, VEHICLE_ID, VEHICLE_MODEL_ID, REPAIR_STATUS, OPERATOR, OWNER_COMPANY_ID) VALUES (1, @p1, @d, @veh, 1, 2, 1, 1001); SET @rep = LAST_INSERT_ID();
 INSERT INTO REPAIR_ACCESSORY_USED_BILL (REPAIR_ID, REPAIR_STATION_ID, USED_TIME) VALUES (@rep, 1, @d); SET @ub = LAST_INSERT_ID();
 INSERT INTO REPAIR_USED_ACCESSORY_DETAIL (USED_ID, STOCK_ID, USED_ITEM_AMOUNT, USED_ITEM_PRICE, RUSED_AMOUNT, VEHICLE_MODEL_ID) VALUES (@ub, @lot, 3, 25.00, 1, 1); SET @ud = LAST_INSERT_ID();
 INSERT INTO RETURN_USED_ACCESSORY_BILL (REPAIR_ID, REPAIR_STATION_ID, RUSED_BILL_TIME) VALUES (@rep, 1, @d); SET @rb = LAST_INSERT_ID();
@@ -227,6 +228,8 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
         {
             DateTime day = DayWithBills();
             var frm = new Fake_Datum();
+            frm.Show();
+            frm.Location = new System.Drawing.Point(0, 0);     // on screen, where the pointer can reach its right edge
             Field<DateEdit>(frm, "conDate_Start").EditValue = day;
             Field<DateEdit>(frm, "dateTime_end").EditValue = day;
             Field<System.Windows.Forms.ComboBox>(frm, "comboBox1").SelectedIndex = 1;     // 结算日期
@@ -237,10 +240,21 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Equal("虚增工时金额：40.00元", Text(frm, "labelX8"));
             Assert.Equal("总金额：52.50元", Text(frm, "labelX7"));
 
+            // 查看结算, pinned at the grid's right edge however far it is scrolled, opens the settlement of the row's order
+            var grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_BX"));
+            var r = grid.GetRowDisplayRectangle(0, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, grid.ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 10, r.Y + r.Height / 2, 0);
+            Cursor.Position = grid.PointToScreen(click.Location);
+            Call(grid, "OnMouseDown", click);
+            var settlement = Assert.Single(Application.OpenForms.OfType<GMIS_Client.Forms.ixnedor.frmWxjs>());
+            Assert.Equal(Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView_BX").GetDataRow(0)["REPAIR_ID"], Field<BaseEdit>(settlement, "lueRepairNoList").EditValue);
+            settlement.Close();
+
             Field<Control>(frm, "textBoxX2").Text = "喷漆";                                // 项目名称: no such labour added
             Call(frm, "Query");
             Assert.Equal("虚增工时金额：0.00元", Text(frm, "labelX8"));
             Assert.Equal("虚增材料金额：12.50元", Text(frm, "labelX10"));
+            frm.Close();
         }
 
         [Fact]
