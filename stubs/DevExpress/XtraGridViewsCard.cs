@@ -46,6 +46,7 @@ namespace DevExpress.XtraGrid.Views.Card
         readonly HashSet<int> collapsed = new HashSet<int>();
         IList list;
         int focused = GridControl.InvalidRowHandle;
+        bool editing;
 
         public CardView()
         {
@@ -110,7 +111,12 @@ namespace DevExpress.XtraGrid.Views.Card
 
         void ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.ItemChanged) return;
+            // A row changed in place shows its current values on its card (a card's own editor shows them already).
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+            {
+                if (!editing && e.NewIndex >= 0 && e.NewIndex < panel.Controls.Count) ShowRow(e.NewIndex);
+                return;
+            }
             if (focused >= RowCount) focused = RowCount - 1;
             Build();
         }
@@ -135,6 +141,16 @@ namespace DevExpress.XtraGrid.Views.Card
             GridColumn[] cols = OrderedVisibleColumns();
             for (int h = 0; h < RowCount; h++) panel.Controls.Add(MakeCard(h, cols));
             panel.ResumeLayout();
+        }
+
+        void ShowRow(int h)
+        {
+            Control old = panel.Controls[h], card = MakeCard(h, OrderedVisibleColumns());
+            panel.Controls.Add(card);
+            panel.Controls.SetChildIndex(card, h);
+            panel.Controls.Remove(old);
+            // The old card goes once the event that changed the row (a click on the card's own button) has returned.
+            if (panel.IsHandleCreated) panel.BeginInvoke((Action)old.Dispose); else old.Dispose();
         }
 
         Control MakeCard(int h, GridColumn[] cols)
@@ -192,7 +208,12 @@ namespace DevExpress.XtraGrid.Views.Card
             bool canEdit = EditableCore && col.CanEdit && !col.OptionsColumn.ReadOnly;
             if (!canEdit && editor is TextBoxBase tb) tb.ReadOnly = true;
             editor.Enter += (s, e) => { ViewEntered(); Focus(h); FocusedColumn = col; };
-            editor.EditValueChanged += (s, e) => { if (canEdit) SetRowCellValue(h, col, editor.EditValue); };
+            editor.EditValueChanged += (s, e) =>
+            {
+                if (!canEdit) return;
+                editing = true;
+                try { SetRowCellValue(h, col, editor.EditValue); } finally { editing = false; }
+            };
             return editor;
         }
     }

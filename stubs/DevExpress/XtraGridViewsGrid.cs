@@ -584,6 +584,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 HitTestInfo hit = HitTest(e.X, e.Y);
                 if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0) view.FocusedRowHandle = hit.RowIndex;
                 base.OnMouseDown(e);
+                // Mono selects the clicked row after the click's handlers have run: where they reloaded the list
+                // (增加站点) the focus is elsewhere by then, and the focused row is the one shown selected.
+                if (CurrentRow != null && (SelectedRows.Count != 1 || !CurrentRow.Selected)) { ClearSelection(); CurrentRow.Selected = true; }
             }
 
             protected override bool ProcessDialogKey(Keys keyData)

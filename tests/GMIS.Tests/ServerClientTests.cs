@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using GMISServer_ClassLib;
 using Xunit;
 
@@ -25,6 +28,7 @@ namespace GMIS.Tests
             GMISServer_Client.GLOBAL.s_clsServerObject = Server();
             GMISServer_Client.GLOBAL.s_blIsTestDb = true;
             clsShareGroup sg = GMISServer_Client.GLOBAL.s_clsServerObject.ShareGroup;
+            sg.AddOrUpdateShareGroupInfo(true, 0, "前分组", false, true, false, false, "");     // 列表分组 is not the first group
             long lnGroup = sg.AddOrUpdateShareGroupInfo(true, 0, "列表分组", false, true, false, false, "");
             long lnStation = sg.AddOrUpdateRepairStationInfo(true, lnGroup, 0, "L01", "列表站", "", "", "", "", "", "", "", "", "", "", 1);
             long lnEmpty = sg.AddOrUpdateShareGroupInfo(true, 0, "空分组", false, true, false, false, "");
@@ -61,7 +65,46 @@ namespace GMIS.Tests
                 TestSupport.Answering(() => TestSupport.Click(frm, "cmdDeleteGroup_Click"), f => System.Windows.Forms.DialogResult.Yes);
                 Assert.Empty(ds.Tables["SHARE_GROUP"].Select("SHARE_GROUP_ID=" + lnEmpty));
                 Assert.Equal(gvGroup.GetDataRow(gvGroup.FocusedRowHandle).GetChildRows("共享分组成员").Length, cards.RowCount);
+
+                // 增加站点 on a group other than the first: the list reloads; the highlighted group is the focused one
+                // and the cards are its stations
+                var grid = TestSupport.InnerGrid(gvGroup.GridControl);
+                int row = ds.Tables["SHARE_GROUP"].Rows.IndexOf(ds.Tables["SHARE_GROUP"].Select("SHARE_GROUP_ID=" + lnGroup)[0]);
+                Assert.True(row > 0);
+                var cell = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "操作").Index, row, false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.Right - TextRenderer.MeasureText("修改分组信息", grid.Font).Width - 12, cell.Y + cell.Height / 2, 0);
+                Cursor.Position = grid.PointToScreen(click.Location);      // over 增加站点, left of 修改分组信息
+                TestSupport.Answering(() => TestSupport.Call(grid, "OnMouseDown", click), f => Fill(f, "加站", Guid.NewGuid().ToString("N").Substring(0, 6)));
+                ds = (DataSet)typeof(GMISServer_Client.frmMultiStationGroup).GetField("ds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                Assert.Equal(2, ds.Tables["SHARE_GROUP"].Select("SHARE_GROUP_ID=" + lnGroup)[0].GetChildRows("共享分组成员").Length);
+                Assert.Equal(gvGroup.FocusedRowHandle, grid.SelectedRows.Cast<DataGridViewRow>().Single().Index);
+                Assert.Equal(gvGroup.GetDataRow(gvGroup.FocusedRowHandle).GetChildRows("共享分组成员").Length, cards.RowCount);
+
+                // 修改信息 on a station's card (a click focuses its button): the card shows the new name at once
+                TestSupport.FocusRow(gvGroup.GridControl, ds.Tables["SHARE_GROUP"].Rows.IndexOf(ds.Tables["SHARE_GROUP"].Select("SHARE_GROUP_ID=" + lnGroup)[0]));
+                Func<Control> firstCard = () => All(cards.GridControl).OfType<FlowLayoutPanel>().Single().Controls[0];
+                Button button = All(firstCard()).OfType<Button>().Single();
+                TestSupport.Answering(() => { button.Focus(); button.PerformClick(); }, f => Fill(f, "改名站"));
+                Assert.Equal("改名站", Scalar("SELECT REPAIR_STATION_NAME FROM REPAIR_STATIONS WHERE REPAIR_STATION_ID=" + cards.GetDataRow(0)["REPAIR_STATION_ID"]));
+                Assert.Contains(All(firstCard()), c => c is Label && c.Text == "改名站");
             }
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        // The station dialog filled in (the name; a new station's number and administrator) and confirmed.
+        static DialogResult Fill(Form f, string name, string no = null)
+        {
+            var fields = TestSupport.Field<DevExpress.XtraEditors.TextEdit[]>(f, "m_txtFields");
+            fields[1].EditValue = name;
+            if (no != null)
+            {
+                fields[0].EditValue = no;
+                TestSupport.Field<DevExpress.XtraEditors.TextEdit>(f, "txtAdminName").Text = "adm" + no;
+                TestSupport.Field<DevExpress.XtraEditors.TextEdit>(f, "txtAdminPassword").Text = "pw";
+            }
+            TestSupport.Click(f, "cmdOK_Click");
+            return DialogResult.None;
         }
 
         static object Scalar(string strSql)
