@@ -506,8 +506,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             // updated) before another row takes the focus, and an invalid row keeps it.
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
-                // The editor is closed while its cell is still the focused one (the form's checks read FocusedColumn).
-                if (columnIndex != CurrentCellAddress.X || rowIndex != CurrentCellAddress.Y) view.CloseEditor();
+                // The editor is closed while its cell is still the focused one (the form's checks read FocusedColumn);
+                // not when the rows go (the grid cleared or disposed), where the editor is dropped.
+                if (columnIndex >= 0 && rowIndex >= 0 && (columnIndex != CurrentCellAddress.X || rowIndex != CurrentCellAddress.Y)) view.CloseEditor();
                 if (rowIndex >= 0 && rowIndex < Rows.Count && rowIndex != CurrentCellAddress.Y && !view.LeaveRow(Rows[rowIndex].DataBoundItem)) return false;
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
