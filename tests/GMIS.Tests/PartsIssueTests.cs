@@ -340,6 +340,42 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void RepairReturnLinePickedInTheCellsListThenQuantityTyped_IsSaved()
+        {
+            Login();
+            long[] a = Seed(10);
+            long item = Issue(a, 1f);
+            List<string> messages;
+            using (var frm = new GMIS_Client.Forms.HC.frmRepairReturn())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = a[1];
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueUser").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+                var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetail");
+                DataGridView grid = InnerGrid(gv.GridControl);
+                Press(gv.GridControl, Keys.Down);
+                // the part picked in the cell's drop-down, then the quantity cell clicked and 1 typed
+                gv.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcAccessoryCode");
+                gv.ShowEditor();
+                var pick = (DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor;
+                pick.ShowPopup();
+                var list = pick.Properties.View;
+                list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(i => (long)((DataRowView)list.GetRow(i))["USED_ITEM_ID"] == item);
+                pick.ClosePopup();
+                int amount = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == Field<object>(frm, "gcAmount")).Index;
+                grid.CurrentCell = grid[amount, grid.CurrentCell.RowIndex];
+                TestSupport.Call(grid, "OnKeyPress", new KeyPressEventArgs('1'));
+                messages = Answering(() => Click(frm, "cmdSave_Click"));
+                // the form then goes with a cell's editor open: the editor goes with it, unposted
+                Click(frm, "cmdAdd_Click");
+                Press(gv.GridControl, Keys.Down);
+                gv.ShowEditor();
+            }
+            Assert.Contains("配件返修退库成功!", messages);
+            Assert.Equal(1d, Convert.ToDouble(Scalar("SELECT RUSED_AMOUNT FROM RETURN_REPAIR_ACCESSORY_DETAIL WHERE USED_ITEM_ID = @p0", item)));
+        }
+
+        [Fact]
         public void IssueBill_PrintsTheBillsLines()
         {
             Login();
