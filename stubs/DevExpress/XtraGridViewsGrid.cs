@@ -354,13 +354,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (col.ColumnEdit is RepositoryItemButtonEdit item && item.GetType() == typeof(RepositoryItemButtonEdit))
             {
                 // The editor's buttons show in every cell, with their captions, as the library draws them
-                // (the first one over the rest of the cell when the column hides the text editor).
+                // (the first one over the rest of the cell when the column hides the text editor; an ellipsis shows its dots).
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
                 int right = e.CellBounds.Right - 1;
                 EditorButton[] shown = item.Buttons.Where(x => x.Visible).ToArray();
                 foreach (EditorButton b in shown.Reverse())
                 {
-                    string text = b.Kind == ButtonPredefines.Glyph ? b.Caption ?? "" : "";
+                    string text = b.Kind == ButtonPredefines.Glyph ? b.Caption ?? "" : b.Kind == ButtonPredefines.Ellipsis && b.Image == null ? "..." : "";
                     int w = Math.Max(b.Width > 0 ? b.Width : 18, TextRenderer.MeasureText(text, grid.Font).Width + 6);
                     if (b == shown[0] && item.TextEditStyle == TextEditStyles.HideTextEditor) w = right - e.CellBounds.X;
                     var r = new Rectangle(right - w, e.CellBounds.Y + 1, w, e.CellBounds.Height - 3);
