@@ -431,9 +431,9 @@ namespace GMIS_Client.Forms.almevio
                     continue;
                 ReturnValue rvItem = new ReturnValue();
                 object charge = dr["REPORT_REPAIR_ITEM_HOUR_CHARGE"] is DBNull ? (object)0m : dr["REPORT_REPAIR_ITEM_HOUR_CHARGE"];
+                object manhour = dr["REPORT_REPAIR_ITEM_MANHOUR"] is DBNull ? (object)0d : dr["REPORT_REPAIR_ITEM_MANHOUR"];
                 int? retItem = tdba.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", rvItem, rvRepairId.LongValue, cbRepairType.SelectedValue,
-                    dr["WORK_CATEGORY_ID"], dr["REPORT_REPAIR_ITEM_NAME"].ToString().Trim(),
-                    dr["REPORT_REPAIR_ITEM_MANHOUR"] is DBNull ? (object)0d : dr["REPORT_REPAIR_ITEM_MANHOUR"], charge, 0m,
+                    dr["WORK_CATEGORY_ID"], dr["REPORT_REPAIR_ITEM_NAME"].ToString().Trim(), manhour, charge, 0m,
                     DBNull.Value, false, 0);
                 if (retItem == null || retItem <= 0)
                 {
@@ -450,8 +450,7 @@ namespace GMIS_Client.Forms.almevio
                         drStandard["REPAIR_ITEM_ID"], drStandard["REPAIR_ITEM_NAME"]);
                     if (objExists != null && Convert.ToInt32(objExists) == 0)
                         tdba.ExecuteNonQuery("COMMON_REPAIR_ITEM_LIST_ADD", new ReturnValue(), GLOBAL.s_CurrentUserSession.RepairStationID,
-                            dr["WORK_CATEGORY_ID"], drStandard["REPAIR_ITEM_NAME"],
-                            dr["REPORT_REPAIR_ITEM_MANHOUR"] is DBNull ? (object)0d : dr["REPORT_REPAIR_ITEM_MANHOUR"], charge, "");
+                            dr["WORK_CATEGORY_ID"], drStandard["REPAIR_ITEM_NAME"], manhour, charge, "");
                     break;
                 }
             }
