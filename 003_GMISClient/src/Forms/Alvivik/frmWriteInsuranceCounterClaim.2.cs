@@ -431,6 +431,12 @@ namespace GMIS_Client.Forms.Alvivik
         /// </summary>
         private void cmdSave_Click(object sender, EventArgs e)
         {
+            // 保存 takes no focus: the open cell edits and the focused rows of the parts and labour
+            // grids are committed first, so the lines typed last reach the tables before they are read.
+            gridView1.CloseEditor();
+            gridView1.UpdateCurrentRow();
+            gvDetailItem.CloseEditor();
+            gvDetailItem.UpdateCurrentRow();
             //数据检查
             bool isPass = CheckForm();
             if (!isPass)

@@ -314,6 +314,10 @@ namespace GMIS_Client.Forms.Alvivik
         /// <param name="e"></param>
         private void cmdSave_Click(object sender, EventArgs e)
         {
+            // 保存 takes no focus: the open cell edit and the focused row are committed first, so
+            // the line typed last reaches the items table before it is read.
+            gvDetailItem.CloseEditor();
+            gvDetailItem.UpdateCurrentRow();
             if (!CheckForm()) return;
             // A new transactional connection is created on each save and kept in tdba for the save
             // steps to share.
