@@ -890,7 +890,7 @@ namespace GMIS_Client.Forms.almevio.Query
             this.gridColumn12.VisibleIndex = 0x11;
             this.gridColumn12.Width = 0x4e;
             this.gridColumn19.Caption = "报修时间";
-            this.gridColumn19.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.gridColumn19.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.gridColumn19.DisplayFormat.FormatType = FormatType.DateTime;
             this.gridColumn19.FieldName = "REPAIR_TIME";
             this.gridColumn19.Name = "gridColumn19";
@@ -899,7 +899,7 @@ namespace GMIS_Client.Forms.almevio.Query
             this.gridColumn19.VisibleIndex = 1;
             this.gridColumn19.Width = 0x7f;
             this.gridColumn22.Caption = "结算时间";
-            this.gridColumn22.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.gridColumn22.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.gridColumn22.DisplayFormat.FormatType = FormatType.DateTime;
             this.gridColumn22.FieldName = "RSB_SETTLEMENT_TIME";
             this.gridColumn22.Name = "gridColumn22";
