@@ -455,7 +455,9 @@ namespace GMIS_Client.Forms.almevio
                 }
             }
             tdba.CommitTransaction();
-            m_dtStandardRepairItems.AcceptChanges();
+            // 存入常用维修项目的键入名称成为普通行, 未用到的留待以后保存
+            foreach (DataRow drTyped in m_dtStandardRepairItems.Select("", "", DataViewRowState.Added))
+                if (ItemNamed(drTyped["REPAIR_ITEM_NAME"])) drTyped.AcceptChanges();
             MsgBox.Show("报修成功！报修单号：" + repairNumber, "提示信息");
             m_RescueGuid = "";
             ClearIntake();
@@ -465,12 +467,23 @@ namespace GMIS_Client.Forms.almevio
         /// <summary>键入的维修项目名称不在常用维修项目中时, 加入列表 (保存时再存入常用维修项目)。</summary>
         private void lueRepairItemName_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
         {
+            // 如维修结算, 先删除以前键入而没有项目用到的名称
+            foreach (DataRow drTyped in m_dtStandardRepairItems.Select("", "", DataViewRowState.Added))
+                if (!ItemNamed(drTyped["REPAIR_ITEM_NAME"])) drTyped.Delete();
             DataRow row = m_dtStandardRepairItems.NewRow();
             row["REPAIR_ITEM_NAME"] = e.DisplayValue;
             row["REPAIR_ITEM_ID"] = 0;
             row["WORK_CATEGORY_ID"] = 0;
             m_dtStandardRepairItems.Rows.Add(row);
             e.Handled = true;
+        }
+
+        /// <summary>报修项目中是否有用到该名称的行。</summary>
+        private bool ItemNamed(object name)
+        {
+            foreach (DataRow dr in m_dtItems.Rows)
+                if (dr["REPORT_REPAIR_ITEM_NAME"].Equals(name)) return true;
+            return false;
         }
 
         private void gcRepairItems_KeyDown(object sender, KeyEventArgs e)
