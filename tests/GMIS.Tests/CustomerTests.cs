@@ -178,8 +178,8 @@ namespace GMIS.Tests
             // a name not in the common items is typed into the name's editor
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvRepairItems");
             object workCategory = Scalar("SELECT MIN(WORK_CATEGORY_ID) FROM WORK_CATEGORY WHERE REPAIR_STATION_ID = @p0", station);
-            string newName = Unique("新项目");
-            foreach (string name in new[] { newName, "多余的项目" })
+            string newName = Unique("新项目"), removed = Unique("删去的项目");
+            foreach (string name in new[] { newName, removed })
             {
                 Press(gv.GridControl, Keys.Down);
                 gv.FocusedColumn = gv.Columns[0];
@@ -196,7 +196,6 @@ namespace GMIS.Tests
             Answering(() => Press(gv.GridControl, Keys.Enter));
             List<string> msgs = Answering(() => save.PerformClick());
             Assert.StartsWith("报修成功！", msgs[0]);
-            frm.Close();
 
             DataSet inRepair = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("REPAIR_BARGAIN_GetInRepair", station);
             DataRow order = inRepair.Tables[0].Select("VEHICLE_NUMBER_PLATE = '" + plate + "'")[0];
@@ -209,6 +208,15 @@ namespace GMIS.Tests
             // parts issue lists the orders in repair (REPAIR_STATUS = 0); settlement takes them once their parts are audited
             Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station).Select("REPAIR_STATUS = 0 AND REPAIR_ID = " + order["REPAIR_ID"]));
             Assert.Empty(GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_BARGAIN_GetList", station, 1, null, null, 0, 0L).Select("REPAIR_ID = " + order["REPAIR_ID"]));
+
+            // the next intake on the form picks the name typed in the removed line: stored, it joins the common items too
+            Press(gv.GridControl, Keys.Down);
+            gv.FocusedColumn = gv.Columns[0];
+            gv.ShowEditor();
+            ((DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor).SelectedText = removed;
+            Assert.StartsWith("报修成功！", Answering(() => save.PerformClick())[0]);
+            frm.Close();
+            Assert.Single(GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMMON_REPAIR_ITEM_LIST_GetList1", station).Select("REPAIR_ITEM_NAME = '" + removed + "'"));
         }
 
         [Fact]

@@ -45,23 +45,30 @@ namespace GMIS.Tests
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyCompanyList").EditValue = 1L;
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyOwnerList").EditValue = 0L;
             Field<DevExpress.XtraEditors.SpinEdit>(frm, "seTravelMileage").EditValue = 1200;
-            // the item typed as the grid's last line, then the 备注 box clicked: the focus leaving the grid ends the line
+            // the item typed as the grid's last line, its fee in the cell's editor, then 保存 (a toolbar button: it takes no focus) at once
             frm.Show();
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetailItem");
             InnerGrid(gv.GridControl).Focus();
             Press(gv.GridControl, Keys.Down);
-            object[] line = { "车辆损失险", 1, 100000, 1234.5m };
+            object[] line = { "车辆损失险", 1, 100000 };
             for (int i = 0; i < line.Length; i++) gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[i], line[i]);
-            Field<Control>(frm, "txtRemark").Focus();
-            Application.DoEvents();
+            TypeCell(gv, 3, "1234.5");
             string billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
-            msgs = Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
+            msgs = Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick());
             Assert.Contains("保存成功", msgs);
 
             DataTable list = GLOBAL.s_CurrentDBA.ExecuteQueryTable("POLICY_GetList", station);
             DataRow saved = list.Select("POLICY_NO = '" + billNo + "'")[0];
             Assert.Equal(vehicleId, Convert.ToInt64(saved["VEHICLE_ID"]));
             Assert.Equal(1234.5m, Convert.ToDecimal(saved["POLICY_MONEY"]));
+            // 修改保单 (as 历史保单 opens it): the fee changed in its editor, then 保存 at once
+            var edit = new GMIS_Client.Forms.Alvivik.frmWritePolicy();
+            edit.BindBianji(saved["POLICY_ID"]);
+            edit.Show();
+            TypeCell(Field<DevExpress.XtraGrid.Views.Grid.GridView>(edit, "gvDetailItem"), 3, "1200");
+            Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(edit, "cmdSave").PerformClick()));
+            Assert.Equal(1200m, Convert.ToDecimal(Scalar("SELECT POLICY_ITEM_MONEY FROM POLICY_ITEMS WHERE POLICY_ID = @p0", saved["POLICY_ID"])));
+            edit.Close();
 
             // 历史保单 lists it; the filter box shows in its toolbar and narrows the list to the typed number
             var history = new GMIS_Client.Forms.Alvivik.frmPolicyQuerys();
@@ -222,8 +229,8 @@ namespace GMIS.Tests
             DataTable parts = Field<DataTable>(frm, "m_dtsuopeicailiao");
             frm.Show();
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
-            // part lines typed in the grid (name, amount, price): one Down at the last line adds one line; then a labour
-            // line typed in its grid and the 备注 box clicked: each line is ended as the focus leaves its grid
+            // a labour line typed in its grid (ended as the focus leaves it), then part lines (name, amount, price): one Down
+            // at the last line adds one line; the last price typed in the cell's editor and 保存 (a toolbar button) clicked at once
             Action<DevExpress.XtraGrid.Views.Grid.GridView, object[]> typeLine = (view, line) =>
             {
                 InnerGrid(view.GridControl).Focus();
@@ -231,14 +238,13 @@ namespace GMIS.Tests
                 Press(view.GridControl, Keys.Down);
                 for (int i = 0; i < line.Length; i++) view.SetRowCellValue(view.FocusedRowHandle, view.Columns[i], line[i]);
             };
-            typeLine(gv, new object[] { "机油", 2, 100m });
-            typeLine(gv, new object[] { Unique("件"), 1, 100m });
             typeLine(Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetailItem"), new object[] { "喷漆", "机修", 1, 200m });
-            Field<Control>(frm, "textBoxX1").Focus();
-            Application.DoEvents();
-            Assert.Equal(2, gv.RowCount);
+            typeLine(gv, new object[] { "机油", 2, 100m });
+            typeLine(gv, new object[] { Unique("件"), 1 });
+            TypeCell(gv, 2, "100");
             string billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
-            Assert.Contains("保存成功", Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty)));
+            Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick()));
+            Assert.Equal(2, gv.RowCount);
 
             long id = Field<long>(frm, "m_suopeidanID");
             DataRow bill = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT CCB_NUMBER, CCB_MONEY FROM INSURANCE_COUNTERCLAIM_BILL WHERE CCB_ID = " + id, CommandType.Text).Rows[0];

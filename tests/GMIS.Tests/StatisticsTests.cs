@@ -70,7 +70,7 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             using (var cmd = connection.CreateCommand())
             {
                 cmd.CommandText = Bills;
-                cmd.Parameters.AddWithValue("@p0", day.AddHours(10));
+                cmd.Parameters.AddWithValue("@p0", day.AddHours(14.5));   // taken and settled at 14:30
                 cmd.Parameters.AddWithValue("@p1", "T17-" + Guid.NewGuid().ToString("N").Substring(0, 8));
                 cmd.ExecuteNonQuery();
             }
@@ -161,6 +161,10 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Equal("15.00元", Text(frm, "labelX18"));   // 总优惠
             Assert.Equal("150.00元", Text(frm, "labelX9"));   // 总已收
             Assert.Equal("10.00元", Text(frm, "labelX15"));   // 总余额
+            // 报修时间 and 结算时间 show the afternoon in 24 hours
+            DataGridView grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_BX"));
+            foreach (string field in new[] { "REPAIR_TIME", "RSB_SETTLEMENT_TIME" })
+                Assert.Equal(day.ToString("yyyy-MM-dd") + " 14:30", grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, 0].FormattedValue);
 
             // the two-balance report lays out the same rows with their totals
             var rpt = new GMIS_Client.Reports.KufangTongji.rptTwoBalance();

@@ -53,6 +53,14 @@ namespace GMIS.Tests
         /// <summary>A key pressed in the grid of a grid control.</summary>
         internal static void Press(DevExpress.XtraGrid.GridControl control, Keys key) { Call(InnerGrid(control), "OnKeyDown", new KeyEventArgs(key)); }
 
+        /// <summary>A cell of the focused row typed as a user types it: the first key opens the cell's editor, which takes the rest (left open).</summary>
+        internal static void TypeCell(DevExpress.XtraGrid.Views.Grid.GridView view, int column, string text)
+        {
+            view.FocusedColumn = view.Columns[column];
+            Call(InnerGrid(view.GridControl), "OnKeyPress", new KeyPressEventArgs(text[0]));
+            ((TextBox)view.ActiveEditor).SelectedText = text.Substring(1);
+        }
+
         /// <summary>A click on a row's header in the grid of a grid control (scrolled into view first).</summary>
         internal static void ClickRowHeader(DevExpress.XtraGrid.GridControl control, int row)
         {
