@@ -82,7 +82,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnViewOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
+        bool editable = true;
+        // The grid view shows its new-item row only while it is editable.
+        internal Action EditableChanged;
+        public bool Editable { get => editable; set { editable = value; EditableChanged?.Invoke(); } }
     }
 
     public class ColumnViewOptionsSelection

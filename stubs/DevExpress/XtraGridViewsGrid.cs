@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraGrid.Views.Grid.GridView: drives a DataGridView (rows = row handles,
-// columns from GridColumn), with an auto-filter strip of TextEdits above it, in-place editors from the
+// columns from GridColumn), with an auto-filter strip of TextEdits above it, the new-item row below it, in-place editors from the
 // columns' repository items, custom-draw events raised from the DataGridView's painting, and the
 // non-public extraFilter/ApplyColumnsFilterEx pair that lookups reach by reflection.
 using System;
@@ -54,7 +54,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowPreview { get; set; }
         public bool ShowPreviewRowLines { get; set; } = true;
-        public NewItemRowPosition NewItemRowPosition { get; set; }
+        NewItemRowPosition newItemRowPosition;
+        public NewItemRowPosition NewItemRowPosition { get => newItemRowPosition; set { newItemRowPosition = value; changed(); } }
         public bool ShowAutoFilterRow { get => showAutoFilterRow; set { showAutoFilterRow = value; changed(); } }
         public bool ShowColumnHeaders { get => showColumnHeaders; set { showColumnHeaders = value; changed(); } }
         public bool ColumnAutoWidth { get => columnAutoWidth; set { columnAutoWidth = value; changed(); } }
@@ -65,6 +66,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly Panel panel = new Panel();
         readonly Panel filterStrip = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
         readonly GridHost grid;
+        readonly NewItemRow newItemRow;
         readonly Dictionary<GridColumn, TextEdit> filterEdits = new Dictionary<GridColumn, TextEdit>();
         readonly Dictionary<GridColumn, string> filterValues = new Dictionary<GridColumn, string>();
         TextEdit focusedFilter;
@@ -84,7 +86,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid = new GridHost(this);
             panel.Controls.Add(grid);
             panel.Controls.Add(filterStrip);
+            newItemRow = new NewItemRow(this);
+            panel.Controls.Add(newItemRow);
             OptionsView = new GridOptionsView(ColumnsChanged);
+            OptionsBehavior.EditableChanged = ShowNewItemRow;
             grid.CurrentCellChanged += (s, e) => { if (!addingRow) CheckFocusedRow(); };
             grid.CellFormatting += GridCellFormatting;
             grid.CellPainting += GridCellPainting;
@@ -296,6 +301,70 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (GridColumn c in ordered) DgvColumn(c).Frozen = c.Fixed == FixedStyle.Left;
             grid.Pinned = ordered.Where(c => c.Fixed == FixedStyle.Right).Select(DgvColumn).ToList();
             BuildFilterStrip();
+            ShowNewItemRow();
+        }
+
+        // The new-item row: an empty row under the rows at the view's bottom, showing NewItemRowText, while the
+        // view is editable; a click in it starts a line (as Down on the last row does) and edits the clicked cell.
+        void ShowNewItemRow()
+        {
+            newItemRow.Height = grid.RowTemplate.Height + GridBorder;
+            newItemRow.Visible = OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom && EditableCore;
+        }
+
+        // Where a column shows across the grid (a pinned one at the right edge).
+        Rectangle ColumnBounds(DataGridViewColumn dc) => grid.Pinned.Contains(dc) ? grid.PinnedBounds(dc, -1) : grid.GetColumnDisplayRectangle(dc.Index, false);
+        // The grid's border, which the new-item row continues round itself.
+        int GridBorder => grid.BorderStyle == System.Windows.Forms.BorderStyle.None ? 0 : grid.BorderStyle == System.Windows.Forms.BorderStyle.FixedSingle ? 1 : 2;
+
+        void PaintNewItemRow(Graphics g)
+        {
+            int b = GridBorder, h = grid.RowTemplate.Height - 1, left = b + (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0);
+            using (var pen = new Pen(grid.GridColor))
+            {
+                if (left > b)
+                {
+                    g.FillRectangle(SystemBrushes.Control, b, 0, left - b, h + 1);
+                    g.DrawLine(pen, left - 1, 0, left - 1, h);
+                }
+                if (string.IsNullOrEmpty(NewItemRowText))
+                    foreach (DataGridViewColumn dc in grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible))
+                    {
+                        Rectangle r = ColumnBounds(dc);
+                        if (r.Width > 0) g.DrawLine(pen, r.Right - 1, 0, r.Right - 1, h);
+                    }
+                if (b == 0) g.DrawLine(pen, 0, h, newItemRow.Width, h);
+            }
+            if (b > 0) g.DrawRectangle(SystemPens.WindowFrame, 0, -1, newItemRow.Width - 1, newItemRow.Height);
+            TextRenderer.DrawText(g, NewItemRowText, grid.Font, new Rectangle(left, 0, newItemRow.Width - left - b, h), SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
+        void ClickNewItemRow(int x)
+        {
+            DataGridViewColumn dc = grid.Pinned.Concat(grid.Columns.Cast<DataGridViewColumn>())
+                .FirstOrDefault(c => c.Visible && ColumnBounds(c).Left <= x && x < ColumnBounds(c).Right);
+            grid.Focus();
+            AddNewRow();
+            if (dirtyRow == null || !dirtyRow.IsNew) return;
+            if (dc?.Tag is GridColumn col) FocusedColumn = col;
+            grid.PerformLayout();   // the columns take their widths with the row (the editor goes over the cell)
+            ShowEditor();
+        }
+
+        class NewItemRow : Control
+        {
+            readonly GridView view;
+            public NewItemRow(GridView view)
+            {
+                this.view = view;
+                Dock = DockStyle.Bottom;
+                Visible = false;
+                DoubleBuffered = true;
+                BackColor = SystemColors.Window;
+            }
+            protected override void OnPaint(PaintEventArgs e) { view.PaintNewItemRow(e.Graphics); }
+            protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); view.ClickNewItemRow(e.X); }
         }
 
         void CheckFocusedRow()
@@ -542,6 +611,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             protected override void OnPaint(PaintEventArgs e)
             {
                 base.OnPaint(e);
+                // The new-item row follows the columns as they scroll and resize.
+                view.newItemRow.Invalidate();
                 foreach (DataGridViewColumn dc in Pinned.Where(c => c.Visible))
                 {
                     Rectangle shown = GetColumnDisplayRectangle(dc.Index, false);

@@ -70,6 +70,37 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void IssueLineStartedByAClickOnTheNewItemRow_IsSaved()
+        {
+            Login();
+            long[] seed = Seed(10);
+            List<string> messages;
+            using (frmAccessoryUse frm = new frmAccessoryUse())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueUser").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
+                var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetail");
+                DataGridView grid = InnerGrid(gv.GridControl);
+                Func<string, int> column = name => grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == Field<object>(frm, name)).Index;
+                // an empty bill: a click on the empty row under the lines, in 配件编码, starts a line and edits that cell
+                System.Drawing.Rectangle code = grid.GetColumnDisplayRectangle(column("gcAccessoryCode"), false);
+                Control newItemRow = grid.Parent.GetChildAtPoint(new System.Drawing.Point(code.X + 5, grid.Parent.Height - 5));
+                TestSupport.Call(newItemRow, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, code.X + 5, 5, 0));
+                var pick = (DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor;
+                pick.ShowPopup();
+                var list = pick.Properties.View;
+                list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(i => (long)((DataRowView)list.GetRow(i))["STOCK_ID"] == seed[0]);
+                pick.ClosePopup();
+                grid.CurrentCell = grid[column("gcAmount"), grid.CurrentCell.RowIndex];
+                TestSupport.Call(grid, "OnKeyPress", new KeyPressEventArgs('2'));
+                messages = Answering(() => Click(frm, "cmdSave_Click"));
+            }
+            Assert.Contains("配件领用成功!", messages);
+            Assert.Equal(8d, Stock(seed[0]));
+        }
+
+        [Fact]
         public void IssueWithoutIssuer_IsRefused()
         {
             Login();
