@@ -1,16 +1,16 @@
 // Stand-in for DevExpress.XtraCharts (DevExpress WinForms): a chart control that paints its series from
 // DataSource rows (ArgumentDataMember / first ValueDataMember) as side-by-side bars or areas with GDI+,
-// and prints through a print preview.
+// and previews and prints its page as the reports do (DevExpress.XtraPrinting.PagePrinting).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts.Printing;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraCharts.Printing
 {
@@ -100,25 +100,24 @@ namespace DevExpress.XtraCharts
         protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); Draw(e.Graphics, ClientRectangle); }
         protected override void OnResize(EventArgs e) { base.OnResize(e); Invalidate(); }
 
+        // One A4 page (1/100 inch), turned as the chart is, with margins of one inch; the chart is laid out on the
+        // page's printable area (Zoom keeping the control's proportions). Preview and 打印 are the reports' (PagePrinting).
         public void ShowPrintPreview(PrintSizeMode sizeMode)
         {
-            using (var doc = new PrintDocument())
-            using (var dlg = new PrintPreviewDialog { Document = doc, Width = 900, Height = 700 })
+            bool landscape = Width > Height;
+            int pageWidth = landscape ? 1169 : 827, pageHeight = landscape ? 827 : 1169;
+            Action<Graphics, int> draw = (g, index) =>
             {
-                doc.DefaultPageSettings.Landscape = true;
-                doc.PrintPage += (s, e) =>
+                var r = new Rectangle(100, 100, pageWidth - 200, pageHeight - 200);
+                if (sizeMode == PrintSizeMode.Zoom)
                 {
-                    Rectangle r = e.MarginBounds;
-                    if (sizeMode == PrintSizeMode.Zoom)
-                    {
-                        float k = Math.Min(r.Width / (float)Math.Max(Width, 1), r.Height / (float)Math.Max(Height, 1));
-                        r = new Rectangle(r.X, r.Y, (int)(Width * k), (int)(Height * k));
-                    }
-                    else if (sizeMode == PrintSizeMode.None) r.Size = Size;
-                    Draw(e.Graphics, r);
-                };
-                dlg.ShowDialog(FindForm());
-            }
+                    float k = Math.Min(r.Width / (float)Math.Max(Width, 1), r.Height / (float)Math.Max(Height, 1));
+                    r = new Rectangle(r.X, r.Y, (int)(Width * k), (int)(Height * k));
+                }
+                else if (sizeMode == PrintSizeMode.None) r.Size = Size;
+                Draw(g, r);
+            };
+            PagePrinting.ShowPreview(pageWidth, pageHeight, 1, draw, () => PagePrinting.Print(Name ?? "ChartControl", pageWidth, pageHeight, 1, draw));
         }
 
         // Points of a series: (argument text, value) per row of the data source.

@@ -556,54 +556,20 @@ namespace DevExpress.XtraReports.UI
             if (pf != null && pf.RaiseBeforePrint()) pf.Draw(g, left, PageHeight - Margins.Bottom - pf.Height, ctx);
         }
 
-        // Graphics units are 1/100 inch: pixels of a 100 dpi bitmap, scaled for a finer one.
-        Bitmap RenderPage(int index, int dpi = 100)
-        {
-            var bmp = new Bitmap(PageWidth * dpi / 100, PageHeight * dpi / 100);
-            bmp.SetResolution(dpi, dpi);
-            using (Graphics g = Graphics.FromImage(bmp))
-            {
-                g.Clear(Color.White);
-                g.ScaleTransform(dpi / 100f, dpi / 100f);
-                DrawPage(g, index);
-            }
-            return bmp;
-        }
+        Bitmap RenderPage(int index, int dpi = 100) => PagePrinting.Render(PageWidth, PageHeight, DrawPage, index, dpi);
 
-        // Sends the pages to the system's printing (the default printer), each as its 300 dpi image: Mono's
-        // printer graphics place text at other positions than lines and clip it away in a layout rectangle.
-        // With no printer installed the user is told so, as a report tool does when it can't print.
+        // Sends the pages to the default printer (PagePrinting.Print).
         public void Print()
         {
             CreateDocument();
-            var doc = new PrintDocument { DocumentName = Name ?? GetType().Name };
-            doc.DefaultPageSettings.PaperSize = new PaperSize("Custom", PageWidth, PageHeight);
-            doc.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
-            int next = 0;
-            doc.PrintPage += (s, e) =>
-            {
-                if (pages.Count > 0) using (Bitmap b = RenderPage(next++, 300)) e.Graphics.DrawImage(b, 0, 0, PageWidth, PageHeight);
-                e.HasMorePages = next < pages.Count;
-            };
-            try { doc.Print(); }
-            catch (InvalidPrinterException) { DevExpress.XtraEditors.XtraMessageBox.Show("没有可用的打印机，无法打印。", "打印"); }
+            PagePrinting.Print(Name ?? GetType().Name, PageWidth, PageHeight, pages.Count, DrawPage);
         }
 
         // Preview: the page images one under another, with a button that prints.
         public void ShowPreviewDialog()
         {
             CreateDocument();
-            using (var form = new Form { Text = "打印预览", Width = Math.Min(PageWidth + 60, 1000), Height = 750, StartPosition = FormStartPosition.CenterScreen })
-            {
-                var list = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
-                for (int i = 0; i < pages.Count; i++) list.Controls.Add(new PictureBox { Image = RenderPage(i), SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });
-                var print = new Button { Text = "打印", Dock = DockStyle.Top };
-                print.Click += (s, e) => Print();
-                form.Controls.Add(list);
-                form.Controls.Add(print);
-                form.ShowDialog();
-                foreach (PictureBox pb in list.Controls) pb.Image.Dispose();
-            }
+            PagePrinting.ShowPreview(PageWidth, PageHeight, pages.Count, DrawPage, Print);
         }
 
         // All pages, one under another, as one PNG image.

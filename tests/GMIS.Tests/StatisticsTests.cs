@@ -222,6 +222,19 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Equal(2, bars.Rows.Count);
             Assert.Equal(75m, Convert.ToDecimal(bars.Rows[0]["STORED_MONEY"]));   // 3 x 25.00
             Assert.Equal(day.ToString("yyyy年MM月"), bars.Rows[0]["YYmm"]);
+
+            // 打印 previews the chart on a landscape A4 page (1/100 inch), zoomed into the area inside its 1 inch margins
+            System.Drawing.Bitmap page = null;
+            Answering(() => Field<ToolStripButton>(frm, "toolStripButton3").PerformClick(), f =>
+            {
+                page = (System.Drawing.Bitmap)f.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>().Single().Image.Clone();
+                return DialogResult.Cancel;
+            });
+            Assert.Equal(new System.Drawing.Size(1169, 827), page.Size);
+            var chart = Field<DevExpress.XtraCharts.ChartControl>(frm, "chartControl1");
+            int width = (int)(chart.Width * Math.Min(969f / chart.Width, 627f / chart.Height));
+            int right = Enumerable.Range(0, page.Width).Last(x => Enumerable.Range(0, page.Height).Any(y => page.GetPixel(x, y).R < 250));
+            Assert.InRange(right, 100 + width - 22, 100 + width - 18);     // the grid lines end 20 inside the chart's right edge
         }
         [Fact]
         public void AddedMaterialAndLabourTotalsAreWhatSettlementAdded()
