@@ -187,6 +187,23 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Contains("30.00", Text(frm, "lb_QiTa"));             // 辅料 5 + 管理费 5 + 施救 20
             Assert.Contains("10.00", Text(frm, "lb_ZongWeiShou"));
 
+            // 打印: the list report gives each column the grid's share of the page, so that every value shows
+            GMIS_Client.Reports.rptCommonReport printed = null;
+            Answering(() => Field<ToolStripButton>(frm, "toolStripButton3").PerformClick(),
+                f => { printed = (GMIS_Client.Reports.rptCommonReport)((GMIS_Client.Forms.Base.BaseReport)f).Report; return DialogResult.Cancel; });
+            DataRow line = ((DataTable)printed.DataSource).Rows[0];
+            var cells = printed.Bands.OfType<DevExpress.XtraReports.UI.DetailBand>().Single().Controls;
+            using (var bmp = new System.Drawing.Bitmap(1, 1))
+            {
+                bmp.SetResolution(300, 300);    // as the pages are printed, in the report's 1/100 inch
+                using (var g = System.Drawing.Graphics.FromImage(bmp))
+                {
+                    g.ScaleTransform(3f, 3f);
+                    for (int i = 0; i < cells.Count; i++)
+                        Assert.True(g.MeasureString((string)line[i], cells[i].Font).Width + 4 <= cells[i].Width, (string)line[i]);
+                }
+            }
+
             Field<System.Windows.Forms.ComboBox>(frm, "cb_PayStyle").SelectedIndex = 2;  // 支票: the order was paid in cash
             Call(frm, "Query");
             Assert.Equal("台 次： 0", Text(frm, "lblSum"));

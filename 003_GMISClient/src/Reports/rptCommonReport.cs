@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -73,19 +74,40 @@ namespace GMIS_Client.Reports
             }
             DataSource = data;
 
-            int cellWidth = width / columns.Length;
-            var header = new PageHeaderBand { Height = 80 };
+            // The columns in the grid's proportions across the page, the text as large (9 pt at most) as lets
+            // each column's caption and values show in it.
+            int[] left = new int[columns.Length + 1];
+            int gridWidth = 0;
+            for (int i = 0; i < columns.Length; i++)
+                gridWidth += columns[i].Width;
+            float scale = width / (float)Math.Max(gridWidth, 1), fontSize = 9f;
+            for (int i = 0, sum = 0; i < columns.Length; i++)
+                left[i + 1] = (int)((sum += columns[i].Width) * scale);
+            using (Bitmap bmp = new Bitmap(1, 1))
+            {
+                bmp.SetResolution(300, 300);    // measured as the pages are printed: 300 dpi, units of 1/100 inch
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.ScaleTransform(3f, 3f);
+                    for (int i = 0; i < columns.Length; i++)
+                        fontSize = Math.Min(fontSize, (float)Math.Floor(90f * (left[i + 1] - left[i] - 4) / Math.Max(Widest(g, data, columns, i, 9f), 1f)) / 10f);
+                    while (fontSize > 1f && Enumerable.Range(0, columns.Length).Any(i => Widest(g, data, columns, i, fontSize) > left[i + 1] - left[i] - 4))
+                        fontSize -= 0.1f;
+                }
+            }
+            int lineHeight = (int)Math.Ceiling(LineHeight * fontSize / 9f);
+            var header = new PageHeaderBand { Height = 58 + lineHeight };
             header.Controls.AddRange(new XRControl[] {
                 new XRLabel { Text = CaptionX ?? Name ?? "", Location = new Point(0, 0), Size = new Size(width, 30),
                     Font = new Font("宋体", 14f, FontStyle.Bold), TextAlignment = TextAlignment.MiddleCenter },
                 new XRLabel { Text = QueryCondition ?? "", Location = new Point(0, 32), Size = new Size(width, 22) } });
-            var detail = new DetailBand { Height = LineHeight };
+            var detail = new DetailBand { Height = lineHeight };
             for (int i = 0; i < columns.Length; i++)
             {
-                header.Controls.AddRange(new XRControl[] { new XRLabel { Text = columns[i].Caption, Location = new Point(i * cellWidth, 56),
-                    Size = new Size(cellWidth, LineHeight), Borders = BorderSide.All, Font = new Font("宋体", 9f, FontStyle.Bold),
+                header.Controls.AddRange(new XRControl[] { new XRLabel { Text = columns[i].Caption, Location = new Point(left[i], 56),
+                    Size = new Size(left[i + 1] - left[i], lineHeight), Borders = BorderSide.All, Font = new Font("宋体", fontSize, FontStyle.Bold),
                     TextAlignment = TextAlignment.MiddleCenter } });
-                var cell = new XRLabel { Location = new Point(i * cellWidth, 0), Size = new Size(cellWidth, LineHeight),
+                var cell = new XRLabel { Location = new Point(left[i], 0), Size = new Size(left[i + 1] - left[i], lineHeight), Font = new Font("宋体", fontSize),
                     Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom, WordWrap = false, TextAlignment = TextAlignment.MiddleLeft };
                 cell.DataBindings.Add("Text", data, "C" + i);
                 detail.Controls.AddRange(new XRControl[] { cell });
@@ -96,6 +118,19 @@ namespace GMIS_Client.Reports
                 new XRPageInfo { Format = "第 {0} 页 / 共 {1} 页", Location = new Point(width / 2, 4), Size = new Size(width / 2, 22),
                     TextAlignment = TextAlignment.MiddleRight } });
             Bands.AddRange(new Band[] { header, detail, footer });
+        }
+
+        /// <summary>Width of the widest of column i's caption (bold) and values at the font size given.</summary>
+        private static float Widest(Graphics g, DataTable data, GridColumn[] columns, int i, float size)
+        {
+            using (Font font = new Font("宋体", size))
+            using (Font bold = new Font("宋体", size, FontStyle.Bold))
+            {
+                float widest = g.MeasureString(columns[i].Caption, bold).Width;
+                foreach (DataRow line in data.Rows)
+                    widest = Math.Max(widest, g.MeasureString((string)line[i], font).Width);
+                return widest;
+            }
         }
     }
 }
