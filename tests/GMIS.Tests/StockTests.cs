@@ -394,6 +394,13 @@ namespace GMIS.Tests
                 Field<NumericUpDown>(query, "nud_Days").Value = 0;
                 Field<Control>(query, "text1").Text = Convert.ToString(Scalar("SELECT ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_ENTITY_NAME WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part));
                 Assert.Equal(part, ((DataRowView)Assert.Single(Field<BindingSource>(query, "bsVehicleModel_PJ_Stock").List))["ACCESSORY_ENTITY_NAME_ID"]);
+
+                // 日志: the part's in/out lines, each column as wide as its contents
+                DataGridView history = null;
+                TestSupport.Answering(() => Call(query, "C_RIzHI_ButtonClick", null, null), f => { history = Field<DataGridView>(f, "grdHistory"); return DialogResult.Cancel; });
+                Assert.Equal(no, history.Rows[0].Cells["单号"].Value);
+                foreach (DataGridViewCell c in history.Rows[0].Cells)
+                    Assert.True(TextRenderer.MeasureText(Convert.ToString(c.FormattedValue), history.Font).Width <= c.OwningColumn.Width, c.OwningColumn.Name);
             }
 
             var rpt = new GMIS_Client.Reports.PeijianReport.rptAccessoryStockIns();

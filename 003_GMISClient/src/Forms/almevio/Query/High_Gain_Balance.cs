@@ -38,6 +38,8 @@ namespace GMIS_Client.Forms.almevio.Query
                 long id;
                 if (!long.TryParse(sesson_No, out id)) return;
                 grdHistory.DataSource = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetAccessoryInOutHistory", GLOBAL.s_CurrentUserSession.RepairStationID, id);
+                // Mono's grid doesn't apply AutoSizeColumnsMode to the columns of a data source bound here: sized once the rows are in.
+                grdHistory.AutoResizeColumns();
             };
         }
     }
