@@ -191,6 +191,23 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Contains("30.00", Text(frm, "lb_QiTa"));             // 辅料 5 + 管理费 5 + 施救 20
             Assert.Contains("10.00", Text(frm, "lb_ZongWeiShou"));
 
+            // 打印: the list report gives each column the grid's share of the page, so that every value shows
+            GMIS_Client.Reports.rptCommonReport printed = null;
+            Answering(() => Field<ToolStripButton>(frm, "toolStripButton3").PerformClick(),
+                f => { printed = (GMIS_Client.Reports.rptCommonReport)((GMIS_Client.Forms.Base.BaseReport)f).Report; return DialogResult.Cancel; });
+            DataRow line = ((DataTable)printed.DataSource).Rows[0];
+            var cells = printed.Bands.OfType<DevExpress.XtraReports.UI.DetailBand>().Single().Controls;
+            using (var bmp = new System.Drawing.Bitmap(1, 1))
+            {
+                bmp.SetResolution(300, 300);    // as the pages are printed, in the report's 1/100 inch
+                using (var g = System.Drawing.Graphics.FromImage(bmp))
+                {
+                    g.ScaleTransform(3f, 3f);
+                    for (int i = 0; i < cells.Count; i++)
+                        Assert.True(g.MeasureString((string)line[i], cells[i].Font).Width + 4 <= cells[i].Width, (string)line[i]);
+                }
+            }
+
             Field<System.Windows.Forms.ComboBox>(frm, "cb_PayStyle").SelectedIndex = 2;  // 支票: the order was paid in cash
             Call(frm, "Query");
             Assert.Equal("台 次： 0", Text(frm, "lblSum"));
@@ -226,6 +243,19 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Equal(2, bars.Rows.Count);
             Assert.Equal(75m, Convert.ToDecimal(bars.Rows[0]["STORED_MONEY"]));   // 3 x 25.00
             Assert.Equal(day.ToString("yyyy年MM月"), bars.Rows[0]["YYmm"]);
+
+            // 打印 previews the chart on a landscape A4 page (1/100 inch), zoomed into the area inside its 1 inch margins
+            System.Drawing.Bitmap page = null;
+            Answering(() => Field<ToolStripButton>(frm, "toolStripButton3").PerformClick(), f =>
+            {
+                page = (System.Drawing.Bitmap)f.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>().Single().Image.Clone();
+                return DialogResult.Cancel;
+            });
+            Assert.Equal(new System.Drawing.Size(1169, 827), page.Size);
+            var chart = Field<DevExpress.XtraCharts.ChartControl>(frm, "chartControl1");
+            int width = (int)(chart.Width * Math.Min(969f / chart.Width, 627f / chart.Height));
+            int right = Enumerable.Range(0, page.Width).Last(x => Enumerable.Range(0, page.Height).Any(y => page.GetPixel(x, y).R < 250));
+            Assert.InRange(right, 100 + width - 22, 100 + width - 18);     // the grid lines end 20 inside the chart's right edge
         }
         [Fact]
         public void AddedMaterialAndLabourTotalsAreWhatSettlementAdded()
