@@ -107,16 +107,25 @@ END $$
 DROP PROCEDURE IF EXISTS spTixing_Write $$
 CREATE PROCEDURE spTixing_Write(IN MESSAGE_TYPE VARCHAR(50), IN MESSAGE_CAR_PLATE VARCHAR(50), IN MESSAGE_DETAIL VARCHAR(500))
 BEGIN
+  CALL spTixing_WriteSince(MESSAGE_TYPE, MESSAGE_CAR_PLATE, MESSAGE_DETAIL, CURDATE());
+END $$
+
+-- The same, unless it was already written since p_SINCE (a due date's reminders: since the start of the window that
+-- reminds of it, so once per due date whatever the rounds).
+DROP PROCEDURE IF EXISTS spTixing_WriteSince $$
+CREATE PROCEDURE spTixing_WriteSince(IN MESSAGE_TYPE VARCHAR(50), IN MESSAGE_CAR_PLATE VARCHAR(50), IN MESSAGE_DETAIL VARCHAR(500),
+  IN p_SINCE DATETIME)
+BEGIN
   IF NOT EXISTS (SELECT 1 FROM SYSTEMMESSAGE_BILL M WHERE M.MESSAGE_TYPE = MESSAGE_TYPE
       AND COALESCE(M.MESSAGE_CAR_PLATE, '') = COALESCE(MESSAGE_CAR_PLATE, '') AND M.MESSAGE_DETAIL = MESSAGE_DETAIL
-      AND M.MESSAGE_TIME >= CURDATE()) THEN
+      AND M.MESSAGE_TIME >= p_SINCE) THEN
     INSERT INTO SYSTEMMESSAGE_BILL(MESSAGE_CAR_PLATE, MESSAGE_TYPE, MESSAGE_DETAIL, MESSAGE_BUILDER, MESSAGE_TIME, REPAIR_STATION_ID)
     VALUES (MESSAGE_CAR_PLATE, MESSAGE_TYPE, MESSAGE_DETAIL, '系统', NOW(), (SELECT MIN(REPAIR_STATION_ID) FROM REPAIR_STATIONS));
   END IF;
 END $$
 
--- Vehicle due dates from today to the set number of days ahead (保养提醒/保险提醒/年审提醒/大修提醒: days before the due
--- date): maintenance, insurance, annual inspection (a year after the last), overhaul.
+-- Vehicle due dates from the set days before to the set days after (保养提醒/保险提醒/年审提醒/大修提醒: "到期前 N 天到过期后
+-- M 天"), once each: maintenance, insurance, annual inspection (a year after the last), overhaul.
 DROP PROCEDURE IF EXISTS spTixing_Vehicle $$
 CREATE PROCEDURE spTixing_Vehicle(IN KIND INT)
 BEGIN
@@ -124,18 +133,20 @@ BEGIN
   DECLARE vPlate VARCHAR(50);
   DECLARE vDue DATETIME;
   DECLARE vDays INT DEFAULT COALESCE(fnTixingSetting(CASE KIND WHEN 1 THEN '保养提醒' WHEN 2 THEN '保险提醒' WHEN 3 THEN '年审提醒' ELSE '大修提醒' END), 0);
+  DECLARE vAfter INT DEFAULT COALESCE(fnTixingSettingAfter(CASE KIND WHEN 1 THEN '保养提醒' WHEN 2 THEN '保险提醒' WHEN 3 THEN '年审提醒' ELSE '大修提醒' END), 0);
   DECLARE cur CURSOR FOR
     SELECT VEHICLE_NUMBER_PLATE, CASE KIND WHEN 1 THEN VEHICLE_NEXT_MAINTAIN_DATE WHEN 2 THEN VEHICLE_INSURANCE_DUE
       WHEN 3 THEN DATE_ADD(VEHICLE_PREVIOUS_ANNUAL_VERYFICATION, INTERVAL 1 YEAR) ELSE VEHICLE_HEAVY_REPAIR_DUE END AS DUE
     FROM VEHICLE_INFO
-    HAVING DUE IS NOT NULL AND DUE >= CURDATE() AND DUE < DATE_ADD(CURDATE(), INTERVAL vDays + 1 DAY);
+    HAVING DUE IS NOT NULL AND DUE >= DATE_SUB(CURDATE(), INTERVAL vAfter DAY) AND DUE < DATE_ADD(CURDATE(), INTERVAL vDays + 1 DAY);
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
   OPEN cur;
   l: LOOP
     FETCH cur INTO vPlate, vDue;
     IF done = 1 THEN LEAVE l; END IF;
-    CALL spTixing_Write(CASE KIND WHEN 1 THEN '保养提醒' WHEN 2 THEN '保险提醒' WHEN 3 THEN '年审提醒' ELSE '大修提醒' END,
-      vPlate, CONCAT(vPlate, CASE KIND WHEN 1 THEN ' 保养' WHEN 2 THEN ' 保险' WHEN 3 THEN ' 年审' ELSE ' 大修' END, '到期日: ', DATE_FORMAT(vDue, '%Y-%m-%d')));
+    CALL spTixing_WriteSince(CASE KIND WHEN 1 THEN '保养提醒' WHEN 2 THEN '保险提醒' WHEN 3 THEN '年审提醒' ELSE '大修提醒' END,
+      vPlate, CONCAT(vPlate, CASE KIND WHEN 1 THEN ' 保养' WHEN 2 THEN ' 保险' WHEN 3 THEN ' 年审' ELSE ' 大修' END, '到期日: ', DATE_FORMAT(vDue, '%Y-%m-%d')),
+      DATE_SUB(DATE(vDue), INTERVAL vDays DAY));
   END LOOP;
   CLOSE cur;
 END $$
@@ -189,9 +200,17 @@ BEGIN
     WHERE P.PARAMETER_NAME = p_NAME ORDER BY P.REPAIR_STATION_ID LIMIT 1);
 END $$
 
--- Writes each (plate, text) row of tmp_tixing as a reminder of the type p_TYPE.
+-- Its second number: the days (hours) after the due date that the reminder still reminds ("...到过期后 M 天之内有效").
+DROP FUNCTION IF EXISTS fnTixingSettingAfter $$
+CREATE FUNCTION fnTixingSettingAfter(p_NAME VARCHAR(50)) RETURNS DECIMAL(18,2) READS SQL DATA
+BEGIN
+  RETURN (SELECT CAST(SUBSTRING_INDEX(SUBSTRING_INDEX(P.PARAMETER_VALUE, '|', 2), '|', -1) AS DECIMAL(18,2)) FROM SYSTEM_PARAMETERS P
+    WHERE P.PARAMETER_NAME = p_NAME ORDER BY P.REPAIR_STATION_ID LIMIT 1);
+END $$
+
+-- Writes each (plate, text) row of tmp_tixing as a reminder of the type p_TYPE, unless written since p_SINCE.
 DROP PROCEDURE IF EXISTS spTixing_Rows $$
-CREATE PROCEDURE spTixing_Rows(IN p_TYPE VARCHAR(50))
+CREATE PROCEDURE spTixing_Rows(IN p_TYPE VARCHAR(50), IN p_SINCE DATETIME)
 BEGIN
   DECLARE done INT DEFAULT 0;
   DECLARE vPlate VARCHAR(50);
@@ -202,7 +221,7 @@ BEGIN
   l: LOOP
     FETCH cur INTO vPlate, vText;
     IF done = 1 THEN LEAVE l; END IF;
-    CALL spTixing_Write(p_TYPE, vPlate, vText);
+    CALL spTixing_WriteSince(p_TYPE, vPlate, vText, p_SINCE);
   END LOOP;
   CLOSE cur;
   DROP TEMPORARY TABLE tmp_tixing;
@@ -218,7 +237,7 @@ BEGIN
     WHERE R.RP_TYPE NOT IN ('1', '4')
     GROUP BY C.COMPANY_ID, C.COMPANY_NAME
     HAVING SUM(R.RECEIVABLE_MONEY - COALESCE(R.RECEIVED_MONEY, 0) - COALESCE(R.OMIT_MONEY, 0)) > 0;
-  CALL spTixing_Rows('单位欠款提醒');
+  CALL spTixing_Rows('单位欠款提醒', CURDATE());
 END $$
 
 -- Orders with a completion time that are not settled yet: the vehicle waits to be handed over.
@@ -230,7 +249,7 @@ BEGIN
       DATE_FORMAT(B.REPAIR_COMPLETED_TIME, '%Y-%m-%d %H:%i'), '完工，报修单号', B.REPAIR_NUMBER) AS TEXT
     FROM REPAIR_BARGAIN B JOIN VEHICLE_INFO V ON V.VEHICLE_ID = B.VEHICLE_ID LEFT JOIN COMPANY C ON C.COMPANY_ID = B.OWNER_COMPANY_ID
     WHERE B.REPAIR_COMPLETED_TIME IS NOT NULL AND B.REPAIR_STATUS < 2;
-  CALL spTixing_Rows('交车提醒');
+  CALL spTixing_Rows('交车提醒', CURDATE());
 END $$
 
 -- Orders settled the set number of days ago (回访提醒: days after settlement).
@@ -243,7 +262,7 @@ BEGIN
     FROM REPAIR_SETTLEMENT_BILL S JOIN REPAIR_BARGAIN B ON B.REPAIR_ID = S.REPAIR_ID JOIN VEHICLE_INFO V ON V.VEHICLE_ID = B.VEHICLE_ID
       LEFT JOIN COMPANY C ON C.COMPANY_ID = B.OWNER_COMPANY_ID
     WHERE DATE(S.RSB_SETTLEMENT_TIME) = CURDATE() - INTERVAL COALESCE(fnTixingSetting('回访提醒'), 0) DAY;
-  CALL spTixing_Rows('回访提醒');
+  CALL spTixing_Rows('回访提醒', CURDATE());
 END $$
 
 -- Member cards whose prepaid balance is below the set amount (预存费提醒).
@@ -254,7 +273,7 @@ BEGIN
     SELECT CAST(NULL AS CHAR(50)) AS PLATE, CONCAT('会员', M.RMEMBER_NO, '的预存费用', COALESCE(M.RMEMBER_PRESTORE_MONEY, 0), '低于',
       fnTixingSetting('预存费提醒')) AS TEXT
     FROM REPAIR_MEMBER M WHERE COALESCE(M.RMEMBER_PRESTORE_MONEY, 0) < fnTixingSetting('预存费提醒');
-  CALL spTixing_Rows('预存费提醒');
+  CALL spTixing_Rows('预存费提醒', CURDATE());
 END $$
 
 -- Vehicles whose last repair order is older than the set number of days (流失提醒).
@@ -267,11 +286,11 @@ BEGIN
     FROM VEHICLE_INFO V JOIN REPAIR_BARGAIN B ON B.VEHICLE_ID = V.VEHICLE_ID LEFT JOIN COMPANY C ON C.COMPANY_ID = V.OWNER_COMPANY_ID
     GROUP BY V.VEHICLE_ID, V.VEHICLE_NUMBER_PLATE, C.COMPANY_NAME
     HAVING DATEDIFF(CURDATE(), MAX(B.REPAIR_TIME)) > fnTixingSetting('流失提醒');
-  CALL spTixing_Rows('流失提醒');
+  CALL spTixing_Rows('流失提醒', CURDATE());
 END $$
 
--- Booked visits (车辆登记's 预定来厂日期, kept in TWO_BASIC.INSURANCE_MATURITY_DATE) from the set number of hours before the
--- booked date (预约提醒) to the end of that day.
+-- Booked visits (车辆登记's 预定来厂日期, kept in TWO_BASIC.INSURANCE_MATURITY_DATE) from the set hours before the booked
+-- time to the set hours after it (预约提醒: "预约到期前 N 小时到过期后 M 小时"), once each.
 DROP PROCEDURE IF EXISTS spTixingYuyue $$
 CREATE PROCEDURE spTixingYuyue()
 BEGIN
@@ -279,9 +298,9 @@ BEGIN
     SELECT T.VEHICLE_NUMBER_PLATE AS PLATE, CONCAT(COALESCE(T.COMPANY_NAME, ''), '的车辆', T.VEHICLE_NUMBER_PLATE, '预约时间',
       DATE_FORMAT(T.INSURANCE_MATURITY_DATE, '%Y-%m-%d'), '将到') AS TEXT
     FROM TWO_BASIC T
-    WHERE T.INSURANCE_MATURITY_DATE >= CURDATE()
+    WHERE T.INSURANCE_MATURITY_DATE >= NOW() - INTERVAL COALESCE(fnTixingSettingAfter('预约提醒'), 0) HOUR
       AND T.INSURANCE_MATURITY_DATE <= NOW() + INTERVAL COALESCE(fnTixingSetting('预约提醒'), 0) HOUR;
-  CALL spTixing_Rows('预约提醒');
+  CALL spTixing_Rows('预约提醒', NOW() - INTERVAL (COALESCE(fnTixingSetting('预约提醒'), 0) + COALESCE(fnTixingSettingAfter('预约提醒'), 0)) HOUR);
 END $$
 
 -- Employees have no birthday in the schema (EMPLOYEE_DATA): spTixingShengriEmployee writes nothing. No table records

@@ -637,8 +637,10 @@ namespace DevExpress.XtraEditors
             int width = 2;
             foreach (LookUpColumnInfo c in cols)
             {
-                // The widths share the drop-down's width among the columns.
-                var col = new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, HeaderText = c.Caption, Width = c.Width > 0 ? c.Width : 100, SortMode = DataGridViewColumnSortMode.NotSortable, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill };
+                // The widths share the drop-down's width among the columns; a column is at least as wide as its widest
+                // text, so whole values show (the rescue forms' bill numbers in their 20-wide columns).
+                int text = rows == null ? 0 : rows.Cast<object>().Select(r => TextRenderer.MeasureText(Convert.ToString(LookUpData.GetField(r, c.FieldName)), Font).Width + 8).DefaultIfEmpty(0).Max();
+                var col = new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, HeaderText = c.Caption, Width = Math.Max(c.Width > 0 ? c.Width : 100, text), SortMode = DataGridViewColumnSortMode.NotSortable, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill };
                 col.FillWeight = col.Width;
                 if (c.Format.FormatType != FormatType.None) col.DefaultCellStyle.Format = c.Format.FormatString;
                 if (c.Alignment == HorzAlignment.Far) col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;

@@ -185,8 +185,22 @@ namespace GMIS.Tests
             for (int i = 0; i < texts.GetLength(0); i++)
                 Field<DevComponents.DotNetBar.Controls.TextBoxX>(add, texts[i, 0]).Text = texts[i, 1];
             Field<DevExpress.XtraEditors.DateEdit>(add, "conDate_REPAIR_TIME").DateTime = DateTime.Today.AddDays(10);
+            Field<DevExpress.XtraEditors.DateEdit>(add, "dateEdit1").DateTime = DateTime.Today.AddDays(5);
             Assert.Contains("保存成功！", Answering(() => Call(add, "toolStripButton_add_Click", add, EventArgs.Empty)));
             DataRow basic = GLOBAL.s_CurrentDBA.ExecuteQueryTable("TWO_BASIC_GISLIST", plate, "预定来厂日期", "", "").Rows[0];
+            // 车辆信息管理 from the day before the booked day: 预定来厂日期 lists the vehicle, 保险到期 (before it) doesn't
+            var list = new GMIS_Client.Forms.almevio.TWO_MAINTENANCE.JBXX();
+            Field<DevComponents.DotNetBar.Controls.TextBoxX>(list, "txtQueryBuyPlan").Text = plate;
+            Field<DevExpress.XtraEditors.DateEdit>(list, "conDate_Start").DateTime = DateTime.Today.AddDays(9);
+            Field<DevExpress.XtraEditors.DateEdit>(list, "dateTime_end").DateTime = DateTime.Today.AddDays(11);
+            var rows = new List<int>();
+            foreach (int field in new[] { 0, 1 })
+            {
+                Field<DevComponents.DotNetBar.Controls.ComboBoxEx>(list, "comboBoxEx2").SelectedIndex = field;
+                Call(list, "Start");
+                rows.Add(Field<DataTable>(list, "BARGAIN_LISHI").Rows.Count);
+            }
+            Assert.Equal(new[] { 1, 0 }, rows);
 
             var m = new GMIS_Client.Forms.almevio.TWO_MAINTENANCE.MAINTENANCE_IN { Sate = "3", CorpNO = basic["BASIC_ID"].ToString() };
             Assert.Contains("请输入检验员!", Answering(() => Call(m, "Save")));
@@ -359,6 +373,13 @@ namespace GMIS.Tests
             var frm = new GMIS_Client.Forms.HC.frmRescueCompleted();
             Assert.NotEqual(IntPtr.Zero, frm.Handle);
             Call(frm, "frmRescueCompletedcs_Load", frm, EventArgs.Empty);
+            // the drop-down shows each call's whole number and its step
+            var bills = Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lue_RescueBillNum");
+            bills.ShowPopup();
+            var popup = (DataGridView)bills.PopupWindow;
+            Assert.True(popup.Columns[0].Width >= TextRenderer.MeasureText((string)popup.Rows[0].Cells[0].FormattedValue, popup.Font).Width);
+            Assert.Equal("救援出车", popup.Rows[0].Cells[1].FormattedValue);
+            bills.ClosePopup();
             Assert.Contains("请选择救援登记单!", Answering(() => Call(frm, "tsb_Save_Click", frm, EventArgs.Empty)));
             // choosing the call fills the form (tow "无", oil "空", fees from the call)
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lue_RescueBillNum").EditValue = guid;

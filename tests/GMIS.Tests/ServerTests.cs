@@ -248,13 +248,19 @@ namespace GMIS.Tests
         [Fact]
         public void Remind_VehicleDueDatesWithinTheirKindsSetting()
         {
-            // seeded settings: 保险提醒 15 days before, 保养提醒 7
-            string a = TestSupport.Unique("测"), b = TestSupport.Unique("测");
+            // seeded settings: 保险提醒 15 days before to 7 after, 保养提醒 7 before; e was reminded of its due date 4 days ago
+            string a = TestSupport.Unique("测"), b = TestSupport.Unique("测"), c = TestSupport.Unique("测"), d = TestSupport.Unique("测"), e = TestSupport.Unique("测");
             Server().ExecuteQuery(true, "DELETE FROM SYSTEMMESSAGE_BILL; " +
                 "INSERT INTO VEHICLE_INFO(VEHICLE_NUMBER_PLATE,VEHICLE_INSURANCE_DUE,VEHICLE_NEXT_MAINTAIN_DATE) VALUES" +
-                "('" + a + "', CURDATE() + INTERVAL 12 DAY, CURDATE() + INTERVAL 9 DAY), ('" + b + "', CURDATE() + INTERVAL 16 DAY, NULL)");
+                "('" + a + "', CURDATE() + INTERVAL 12 DAY, CURDATE() + INTERVAL 9 DAY), ('" + b + "', CURDATE() + INTERVAL 16 DAY, NULL), " +
+                "('" + c + "', CURDATE() - INTERVAL 3 DAY, NULL), ('" + d + "', CURDATE() - INTERVAL 8 DAY, NULL), ('" + e + "', CURDATE() - INTERVAL 2 DAY, NULL); " +
+                "INSERT INTO SYSTEMMESSAGE_BILL(MESSAGE_CAR_PLATE, MESSAGE_TYPE, MESSAGE_DETAIL, MESSAGE_TIME, REPAIR_STATION_ID) VALUES('" + e + "', '保险提醒', " +
+                "CONCAT('" + e + " 保险到期日: ', DATE_FORMAT(CURDATE() - INTERVAL 2 DAY, '%Y-%m-%d')), NOW() - INTERVAL 4 DAY, 1)");
             RemindUntil("保险提醒", a);
+            RemindUntil("保险提醒", c);
             Assert.Equal(0, Reminders("保险提醒", b));
+            Assert.Equal(0, Reminders("保险提醒", d));
+            Assert.Equal(1, Reminders("保险提醒", e));
             Assert.Equal(0, Reminders("保养提醒", a));
         }
 

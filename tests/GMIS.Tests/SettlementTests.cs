@@ -127,6 +127,19 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Hours_of_a_line_show_as_entered_after_saving_and_reopening()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            // 车辆报修 saves its line's hours from a double column
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", new ReturnValue(), repairId, 1L, 1001L, "调整气门", 1.83d, 55m, 0m, 1L, false, 0m);
+            Settle(repairId);
+            Form frm = OpenSettlement(repairId);
+            Assert.Equal(1.83d, Field<DataTable>(frm, "m_dtRepairtItems").Select("REPORT_REPAIR_ITEM_NAME = '调整气门'")[0]["REPORT_REPAIR_ITEM_MANHOUR"]);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Member_payment_without_a_member_card_is_refused_and_nothing_is_saved()
         {
             Login();
