@@ -247,7 +247,8 @@ namespace DevExpress.XtraEditors
             popupControl.Size = new Size(Math.Max(popupControl.Width, Math.Max(Width, min.Width)), Math.Max(popupControl.Height, min.Height));
             Properties.RaisePopup(this);
             if (dropDown == null) dropDown = new PopupDropDown(this) { AutoClose = true, Padding = Padding.Empty };
-            host = new ToolStripControlHost(popupControl) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = popupControl.Size };
+            // The control keeps the font it was sized with: the drop-down's own (a larger menu font) overflowed the calendar.
+            host = new ToolStripControlHost(popupControl) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = popupControl.Size, Font = popupControl.Font };
             dropDown.Items.Add(host);
             dropDown.Show(this, new Point(0, Height));
             dropDown.ReleaseKeyboard();
@@ -343,7 +344,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEditorButtonClick(EditorButton button)
         {
-            if (button.Kind != ButtonPredefines.Combo) { base.OnEditorButtonClick(button); return; }
+            if (button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.Down) { base.OnEditorButtonClick(button); return; }
             if (IsPopupOpen) ClosePopup(false); else { Focus(); ShowPopup(); }
         }
 
@@ -805,13 +806,19 @@ namespace DevExpress.XtraEditors
             Properties.Appearance.ApplyTo(this);
             SuspendLayout();
             foreach (Control c in Controls.OfType<RadioButton>().ToArray()) { Controls.Remove(c); c.Dispose(); }
-            int n = Properties.Items.Count, cols = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, n), rowsCount = (n + cols - 1) / Math.Max(cols, 1);
+            // Columns 0: as many rows of 20 px as fit the height, the items spread over the columns that takes.
+            int n = Properties.Items.Count, fit = Math.Max(1, (ClientSize.Height - 4) / 20);
+            int cols = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, (n + fit - 1) / fit), rowsCount = (n + cols - 1) / Math.Max(cols, 1);
+            // Mono's radio wraps its caption by TextRenderer's measure, padding the real editor's radios don't take: each
+            // radio reaches that far into the next column's, which lies over it, so that a caption that fits its column shows.
+            int pad = TextRenderer.MeasureText("0", Font).Width - TextRenderer.MeasureText("0", Font, Size.Empty, TextFormatFlags.NoPadding).Width;
             for (int i = 0; i < n; i++)
             {
                 int w = Math.Max(1, (ClientSize.Width - 4) / cols), h = Math.Max(20, (ClientSize.Height - 4) / Math.Max(rowsCount, 1));
-                var rb = new RadioButton { Text = Properties.Items[i].Description, Tag = i, AutoSize = false, Bounds = new Rectangle(2 + i % cols * w, 2 + i / cols * h, w, Math.Min(h, 24)) };
+                var rb = new RadioButton { Text = Properties.Items[i].Description, Tag = i, AutoSize = false, Bounds = new Rectangle(2 + i % cols * w, 2 + i / cols * h, w + pad, Math.Min(h, 24)) };
                 rb.CheckedChanged += (s, e) => { var r = (RadioButton)s; if (!building && r.Checked) SelectedIndex = (int)r.Tag; };
                 Controls.Add(rb);
+                rb.BringToFront();
             }
             ResumeLayout();
             Check();

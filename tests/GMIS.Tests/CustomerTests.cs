@@ -86,6 +86,28 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Company_ArrowsOfRegionAndTerms_OpenTheirLists_AndTheChosenTermAsksForTheCycle()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.almevio.Unit_information.Unit_Add { Sate = "1" };
+            Answering(() => frm.Show());
+            // the designer gives both a Down button, as the real editor opens its list with
+            var region = Field<DevExpress.XtraEditors.LookUpEdit>(frm, "comboBox_DiQu");
+            MouseClick(region.Controls.OfType<Button>().Single());
+            Assert.True(region.IsPopupOpen);
+            MouseClick(region.Controls.OfType<Button>().Single());
+            Assert.False(region.IsPopupOpen);
+            var terms = Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit_JSTJ");
+            MouseClick(terms.Controls.OfType<Button>().Single());
+            var list = (DataGridView)terms.PopupWindow;
+            int row = list.Rows.Cast<DataGridViewRow>().First(r => "阶段结算".Equals(r.Cells[0].Value)).Index;
+            Call(list, "OnCellClick", new DataGridViewCellEventArgs(0, row));
+            Assert.Equal((byte)1, terms.EditValue);
+            Assert.True(Field<Control>(frm, "calcEdit_ZQ").Enabled);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Contact_CompanyDropDown_SharesItsWidthAmongItsColumns()
         {
             Login();

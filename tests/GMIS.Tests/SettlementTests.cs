@@ -158,6 +158,29 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Leaving_the_receipt_opened_by_the_settlements_receive_button_closes_it()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Form frm = OpenSettlement(repairId);
+            Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
+            Form receipt = null;
+            int ticks = 0;
+            // the receipt sets its own DialogResult (Cancel) when it is made; a click on 离开 closes it all the same
+            TestSupport.Answering(() => Call(frm, "cmdReceiveMoney_Click", frm, EventArgs.Empty), f =>
+            {
+                if (f is MsgBox) return DialogResult.OK;
+                receipt = f;
+                if (ticks++ > 0) return DialogResult.Abort;
+                MouseClick(Field<Button>(f, "cmdCancel"));
+                return DialogResult.None;
+            });
+            Assert.Equal(1, ticks);
+            Assert.Equal(DialogResult.Cancel, receipt.DialogResult);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Receiving_payment_shows_what_is_still_owed_and_the_last_payment_closes_the_order()
         {
             Login();

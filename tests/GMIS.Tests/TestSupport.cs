@@ -64,6 +64,14 @@ namespace GMIS.Tests
             Call(grid, "OnMouseUp", e);
         }
 
+        /// <summary>A left click of the mouse in the middle of a control (a button, an editor's arrow), as its window gets it.</summary>
+        internal static void MouseClick(Control c)
+        {
+            IntPtr at = (IntPtr)((c.Height / 2 << 16) | c.Width / 2);
+            foreach (Message m in new[] { Message.Create(c.Handle, 0x201, (IntPtr)1, at), Message.Create(c.Handle, 0x202, IntPtr.Zero, at) })
+                Call(c, "WndProc", m);
+        }
+
         /// <summary>The user moves to another row of a grid control (a click or an arrow key).</summary>
         internal static void FocusRow(DevExpress.XtraGrid.GridControl control, int row)
         {

@@ -21,16 +21,17 @@ namespace DevComponents.DotNetBar
 
         public bool ThemeAware { get; set; }
 
-        // The Click handlers run before the form takes the button's DialogResult (Mono closes a modal form
-        // as soon as its DialogResult is set, so the handlers would otherwise run after FormClosing); a result
-        // that a handler set itself stands, as it does over the button's own in .NET.
+        // As in .NET, a button with a DialogResult hands it to its form whatever the form held before, and a result
+        // that a Click handler set itself stands. The handlers run before the form takes it (Mono closes a modal
+        // form as soon as its DialogResult is set, so they would otherwise run after FormClosing).
         protected override void OnClick(System.EventArgs e)
         {
             DialogResult result = DialogResult;
+            Form form = FindForm();
+            if (form != null && result != DialogResult.None) form.DialogResult = DialogResult.None;
             DialogResult = DialogResult.None;
             try { base.OnClick(e); }
             finally { DialogResult = result; }
-            Form form = FindForm();
             if (form != null && result != DialogResult.None && form.DialogResult == DialogResult.None) form.DialogResult = result;
         }
 

@@ -55,10 +55,16 @@ namespace DevComponents.DotNetBar
                 r.X += Image.Width + 4;
                 r.Width -= Image.Width + 4;
             }
+            // DrawString puts right-aligned text flush with the rectangle's edge and clips its last character's overhang
+            // there ("80.0C"): the text keeps the right half of the padding that GetPreferredSize measures (TextRenderer
+            // pads both ends) and may overhang into it.
+            bool far = textAlignment == StringAlignment.Far;
+            if (far) r.Width -= (TextRenderer.MeasureText(PlainText, Font).Width - TextRenderer.MeasureText(PlainText, Font, Size.Empty, TextFormatFlags.NoPadding).Width) / 2;
             using (var sf = new StringFormat { Alignment = textAlignment, LineAlignment = textLineAlignment })
             using (var b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
             {
                 if (!wordWrap) sf.FormatFlags |= StringFormatFlags.NoWrap;
+                if (far) sf.FormatFlags |= StringFormatFlags.NoClip;
                 sf.HotkeyPrefix = UseMnemonic ? System.Drawing.Text.HotkeyPrefix.Show : System.Drawing.Text.HotkeyPrefix.None;
                 e.Graphics.DrawString(PlainText, Font, b, r, sf);
             }

@@ -71,6 +71,16 @@ namespace DevComponents.DotNetBar
             }
         }
 
+        // A panel closed in its designer opens to its ExpandedBounds: the form's font scaling (which moves and sizes
+        // the panel's controls) sizes that too.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            Rectangle b = ExpandedBounds;
+            if (!expanded) ExpandedBounds = new Rectangle((int)Math.Round(b.X * factor.Width), (int)Math.Round(b.Y * factor.Height),
+                (int)Math.Round(b.Width * factor.Width), (int)Math.Round(b.Height * factor.Height));
+            base.ScaleControl(factor, specified);
+        }
+
         public override Rectangle DisplayRectangle
         {
             get
