@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraGrid.Views.Grid.GridView: drives a DataGridView (rows = row handles,
-// columns from GridColumn), with an auto-filter strip of TextEdits above it, the new-item row below it, in-place editors from the
+// columns from GridColumn), with an auto-filter strip of TextEdits above it, the new-item row below it or under its headers, in-place editors from the
 // columns' repository items, custom-draw events raised from the DataGridView's painting, and the
 // non-public extraFilter/ApplyColumnsFilterEx pair that lookups reach by reflection.
 using System;
@@ -67,6 +67,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly Panel filterStrip = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
         readonly GridHost grid;
         readonly NewItemRow newItemRow;
+        int topBand;
         readonly Dictionary<GridColumn, TextEdit> filterEdits = new Dictionary<GridColumn, TextEdit>();
         readonly Dictionary<GridColumn, string> filterValues = new Dictionary<GridColumn, string>();
         TextEdit focusedFilter;
@@ -109,7 +110,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.Scroll += (s, e) => { HideEditor(); LayoutFilterStrip(); };
             grid.ColumnWidthChanged += (s, e) => LayoutFilterStrip();
             grid.DataError += (s, e) => e.ThrowException = false;
-            grid.Resize += (s, e) => LayoutFilterStrip();
+            grid.Resize += (s, e) => { LayoutFilterStrip(); ShowNewItemRow(); };
         }
 
         internal override Control ViewControl => panel;
@@ -304,12 +305,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             ShowNewItemRow();
         }
 
-        // The new-item row: an empty row under the rows at the view's bottom, showing NewItemRowText, while the
-        // view is editable; a click in it starts a line (as Down on the last row does) and edits the clicked cell.
+        // The new-item row: an empty row under the rows at the view's bottom, or under the column headers at its top,
+        // showing NewItemRowText, while the view is editable; a click in it starts a line (as Down on the last row
+        // does) and edits the clicked cell. At the top it takes a band the headers grow by, over the rows.
         void ShowNewItemRow()
         {
             newItemRow.Height = grid.RowTemplate.Height + GridBorder;
-            newItemRow.Visible = OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom && EditableCore;
+            NewItemRowPosition at = EditableCore ? OptionsView.NewItemRowPosition : NewItemRowPosition.None;
+            newItemRow.Visible = at == NewItemRowPosition.Bottom || at == NewItemRowPosition.Top && grid.ColumnHeadersVisible;
+            int band = at == NewItemRowPosition.Top && newItemRow.Visible ? newItemRow.Height : 0;
+            grid.ColumnHeadersHeight += band - topBand;
+            topBand = band;
+            Control parent = band > 0 ? grid : (Control)panel;
+            if (newItemRow.Parent != parent) parent.Controls.Add(newItemRow);
+            if (band == 0) { newItemRow.Dock = DockStyle.Bottom; return; }
+            newItemRow.SetBounds(0, grid.ColumnHeadersHeight - band, grid.Width, band);
         }
 
         // Where a column shows across the grid (a pinned one at the right edge).
@@ -394,6 +404,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void GridCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            if (e.RowIndex < 0 && topBand > 0)
+            {
+                // The headers keep their height above the top new-item row.
+                var r = new Rectangle(e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width, e.CellBounds.Height - topBand);
+                new DataGridViewCellPaintingEventArgs(grid, e.Graphics, e.ClipBounds, r, -1, e.ColumnIndex, e.State, e.Value, e.FormattedValue,
+                    e.ErrorText, e.CellStyle, e.AdvancedBorderStyle, e.PaintParts).Paint(Rectangle.Intersect(e.ClipBounds, r), e.PaintParts);
+                e.Handled = true;
+            }
             if (e.RowIndex < 0) return;
             if (e.ColumnIndex < 0)
             {

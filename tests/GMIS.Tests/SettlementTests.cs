@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GMIS_Client;
@@ -123,6 +124,31 @@ namespace GMIS.Tests
             Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
             Field<CheckBox>(frm, "chkModifySettlement").Checked = false;
             Assert.Equal(2, Status(repairId));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void A_part_started_by_a_click_on_the_new_item_row_under_the_headers_is_settled()
+        {
+            Login();
+            long repairId = NewCompletedOrder();
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmWxjs", 0);
+            Answering(() => frm.Show());
+            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId);
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvUsedAccessory");
+            DataGridView grid = InnerGrid(gv.GridControl);
+            // the empty row between the headers and the lines: a click in 配件编码 starts a line and edits that cell
+            int x = grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == gv.Columns[0]).Index, false).X + 5;
+            Call(grid.GetChildAtPoint(new System.Drawing.Point(x, grid.ColumnHeadersHeight - 5)), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
+            var pick = (DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor;
+            pick.ShowPopup();
+            var list = pick.Properties.View;
+            list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(i => list.GetDataRow(i)["ACCESSORY_ENTITY_NAME_ID"].Equals(1001L));
+            pick.ClosePopup();
+            TypeCell(gv, 3, "3");
+            Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
+            // parts (160 + 3 x 80) - 5% = 380, labour 135
+            Assert.Equal(515m, Sum(Owed(repairId), "RECEIVABLE_MONEY"));
             frm.Dispose();
         }
 
