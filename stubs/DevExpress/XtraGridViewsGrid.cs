@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraGrid.Views.Grid.GridView: drives a DataGridView (rows = row handles,
-// columns from GridColumn), with an auto-filter strip of TextEdits above it, the new-item row below it or under its headers, in-place editors from the
+// columns from GridColumn), with an auto-filter strip of TextEdits above it, the new-item row under its rows or its headers, in-place editors from the
 // columns' repository items, custom-draw events raised from the DataGridView's painting, and the
 // non-public extraFilter/ApplyColumnsFilterEx pair that lookups reach by reflection.
 using System;
@@ -222,6 +222,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (list != null) list.ListChanged += ListChanged;
             ApplyFilter();
             CheckFocusedRow();
+            ShowNewItemRow();
         }
 
         void ListChanged(object sender, ListChangedEventArgs e)
@@ -235,6 +236,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             // After a deletion the row now in the focused place is the focused row (and shows its own detail).
             if (e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.Reset) CheckFocusedRow();
+            ShowNewItemRow();
         }
 
         // Mono caches a BindingSource's list for a member and keeps the stale one after the BindingSource
@@ -256,6 +258,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             // Mono's DataView reports a committed new row as added a second time: the grid drops the extra row.
             while (list != null && grid.Rows.Count > list.Count) grid.Rows.RemoveAt(grid.Rows.Count - 1);
+            ShowNewItemRow();
             grid.Invalidate();
         }
 
@@ -305,9 +308,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             ShowNewItemRow();
         }
 
-        // The new-item row: an empty row under the rows at the view's bottom, or under the column headers at its top,
-        // showing NewItemRowText, while the view is editable; a click in it starts a line (as Down on the last row
-        // does) and edits the clicked cell. At the top it takes a band the headers grow by, over the rows.
+        // The new-item row: an empty row right under the last row (at the view's bottom once the rows fill it), or under
+        // the column headers at its top, showing NewItemRowText, while the view is editable; a click in it starts a line
+        // (as Down on the last row does) and edits the clicked cell. At the top it takes a band the headers grow by, over
+        // the rows. (Under the last row, as the library draws it, it stays in sight where a form's footer panel covers
+        // the grid's lower edge: 内部领用.)
         void ShowNewItemRow()
         {
             newItemRow.Height = grid.RowTemplate.Height + GridBorder;
@@ -316,10 +321,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             int band = at == NewItemRowPosition.Top && newItemRow.Visible ? newItemRow.Height : 0;
             grid.ColumnHeadersHeight += band - topBand;
             topBand = band;
-            Control parent = band > 0 ? grid : (Control)panel;
+            int below = at == NewItemRowPosition.Bottom ? UnderLastRow() : -1;
+            Control parent = band > 0 || below >= 0 ? grid : (Control)panel;
             if (newItemRow.Parent != parent) parent.Controls.Add(newItemRow);
-            if (band == 0) { newItemRow.Dock = DockStyle.Bottom; return; }
-            newItemRow.SetBounds(0, grid.ColumnHeadersHeight - band, grid.Width, band);
+            if (band == 0 && below < 0) { newItemRow.Dock = DockStyle.Bottom; return; }
+            newItemRow.Dock = DockStyle.None;
+            newItemRow.SetBounds(0, band > 0 ? grid.ColumnHeadersHeight - band : below, grid.Width, newItemRow.Height);
+        }
+
+        // Where the last row ends in the grid, if the new-item row fits under it above the grid's lower edge (else -1).
+        int UnderLastRow()
+        {
+            int y = GridBorder + (grid.ColumnHeadersVisible ? grid.ColumnHeadersHeight : 0);
+            int end = grid.Height + (newItemRow.Parent == panel && newItemRow.Visible ? newItemRow.Height : 0) - GridBorder - grid.HScrollHeight;
+            foreach (DataGridViewRow r in grid.Rows)
+                if (r.Visible && (y += r.Height) > end) return -1;
+            return y + newItemRow.Height <= end ? y : -1;
         }
 
         // Where a column shows across the grid (a pinned one at the right edge).
@@ -616,6 +633,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             // the real grid's fixed columns do. Mono's grid can freeze columns only at the left: the grid blanks
             // them where it puts them and draws them again at its right edge, where clicks and editors reach them.
             internal List<DataGridViewColumn> Pinned = new List<DataGridViewColumn>();
+
+            internal int HScrollHeight => HorizontalScrollBar.Visible ? HorizontalScrollBar.Height : 0;
 
             // Where a pinned column's cell (its header for row -1) shows at the right edge.
             internal Rectangle PinnedBounds(DataGridViewColumn column, int row)

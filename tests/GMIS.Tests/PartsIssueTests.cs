@@ -85,7 +85,7 @@ namespace GMIS.Tests
                 Func<string, int> column = name => grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == Field<object>(frm, name)).Index;
                 // an empty bill: a click on the empty row under the lines, in 配件编码, starts a line and edits that cell
                 System.Drawing.Rectangle code = grid.GetColumnDisplayRectangle(column("gcAccessoryCode"), false);
-                Control newItemRow = grid.Parent.GetChildAtPoint(new System.Drawing.Point(code.X + 5, grid.Parent.Height - 5));
+                Control newItemRow = grid.GetChildAtPoint(new System.Drawing.Point(code.X + 5, grid.ColumnHeadersHeight + 5));
                 TestSupport.Call(newItemRow, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, code.X + 5, 5, 0));
                 var pick = (DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor;
                 pick.ShowPopup();
@@ -186,6 +186,35 @@ namespace GMIS.Tests
             long returnId = Call("REPAIR_ACCESSORY_NB_RETURN_BILL_ADD", "NBT-T", 1L, 1L, DateTime.Now, 1L, "");
             Call("REPAIR_ACCESSORY_NB_RETURN_DETAIL_ADD", returnId, itemId, seed[0], 2f, "");
             Assert.Equal(7d, Stock(seed[0]));
+        }
+
+        [Fact]
+        public void InternalUse_LineStartedInTheNewItemRowOverTheFooter_CodeTyped_IsSaved()
+        {
+            Login();
+            long[] seed = Seed(10);
+            object code = Scalar("SELECT e.ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_STOCK s JOIN ACCESSORY_ENTITY_NAME e ON e.ACCESSORY_ENTITY_NAME_ID = s.ACCESSORY_ENTITY_NAME_ID WHERE s.STOCK_ID = @p0", seed[0]);
+            List<string> messages;
+            string billNo;
+            using (var frm = new AccessoryLingYong())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueUser").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+                billNo = Field<TextBox>(frm, "txtBillNo").Text;
+                var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetail");
+                DataGridView grid = InnerGrid(gv.GridControl);
+                // the form's footer panel lies over the grid's lower edge: the new-item row shows under the (no) lines;
+                // a click in it, in 配件编码, starts a line whose code is typed, Enter taking it; then 领用数量, and 保存 at once
+                Control newItemRow = grid.GetChildAtPoint(new System.Drawing.Point(40, grid.ColumnHeadersHeight + 5));
+                TestSupport.Call(newItemRow, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, 5, 0));
+                ((TextBox)gv.ActiveEditor).SelectedText = code.ToString();
+                Press(gv.GridControl, Keys.Enter);
+                TypeCell(gv, 8, "3");
+                messages = Answering(() => Click(frm, "toolStripButton_add_Click"));
+            }
+            Assert.Contains("登记成功！", messages);
+            Assert.Equal(7d, Stock(seed[0]));
+            Assert.Equal(3d, Convert.ToDouble(Scalar("SELECT d.USED_ITEM_AMOUNT FROM REPAIR_ACCESSORY_NB_DETAIL d JOIN REPAIR_ACCESSORY_NB_BILL b ON b.USED_ID = d.USED_ID WHERE b.USED_BILL_NO = @p0 AND d.STOCK_ID = @p1", billNo, seed[0])));
         }
 
         [Fact]
