@@ -244,12 +244,13 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             Assert.Equal(75m, Convert.ToDecimal(bars.Rows[0]["STORED_MONEY"]));   // 3 x 25.00
             Assert.Equal(day.ToString("yyyy年MM月"), bars.Rows[0]["YYmm"]);
 
-            // 打印 previews the chart on a landscape A4 page (1/100 inch), zoomed into the area inside its 1 inch margins
+            // 打印 previews the chart on a landscape A4 page (1/100 inch), zoomed into the area inside its 1 inch margins; 关闭 closes it
             System.Drawing.Bitmap page = null;
             Answering(() => Field<ToolStripButton>(frm, "toolStripButton3").PerformClick(), f =>
             {
                 page = (System.Drawing.Bitmap)f.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>().Single().Image.Clone();
-                return DialogResult.Cancel;
+                f.Controls.OfType<Button>().Single(b => b.Text == "关闭").PerformClick();
+                return DialogResult.None;
             });
             Assert.Equal(new System.Drawing.Size(1169, 827), page.Size);
             var chart = Field<DevExpress.XtraCharts.ChartControl>(frm, "chartControl1");
