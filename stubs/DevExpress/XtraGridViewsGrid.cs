@@ -547,7 +547,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (var p in filterEdits)
             {
                 DataGridViewColumn dc = DgvColumn(p.Key);
-                Rectangle r = dc == null || !dc.Visible ? Rectangle.Empty : grid.Pinned.Contains(dc) ? grid.PinnedBounds(dc, -1) : grid.GetColumnDisplayRectangle(dc.Index, false);
+                Rectangle r = dc == null || !dc.Visible ? Rectangle.Empty : ColumnBounds(dc);
                 p.Value.Visible = r.Width > 0 && p.Key.OptionsFilter.AllowAutoFilter;
                 p.Value.SetBounds(r.X, 0, r.Width, filterStrip.Height);
             }

@@ -565,7 +565,7 @@ namespace DevExpress.XtraReports.UI
             PagePrinting.Print(Name ?? GetType().Name, PageWidth, PageHeight, pages.Count, DrawPage);
         }
 
-        // Preview: the page images one under another, with a button that prints.
+        // Preview of the pages, with 打印 and 关闭 (PagePrinting.ShowPreview).
         public void ShowPreviewDialog()
         {
             CreateDocument();
