@@ -168,6 +168,7 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get => caption; set { caption = value; OnPropertiesChanged(); } }
         public StyleIndeterminate NullStyle { get; set; }
         public override string GetDisplayText(object value) => value is bool b ? (b ? "√" : "") : base.GetDisplayText(value);
+        internal static bool IsChecked(object v) => v is bool b ? b : v != null && !(v is DBNull) && v.ToString() != "0" && !"false".Equals(v.ToString(), StringComparison.OrdinalIgnoreCase);
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem

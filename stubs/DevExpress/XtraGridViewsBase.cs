@@ -179,8 +179,11 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
-        // In-place editing: the column's repository item makes the editor, which is laid over the cell.
-        public void ShowEditor()
+        public void ShowEditor() { ShowEditor(false); }
+
+        // In-place editing: the column's repository item makes the editor, which is laid over the cell. A tick box
+        // (a check column, a bool value) has no editor here: a click on it ticks or unticks the cell, as the in-place check box does.
+        internal void ShowEditor(bool click)
         {
             GridColumn col = FocusedColumn;
             int row = FocusedRowHandle;
@@ -189,12 +192,14 @@ namespace DevExpress.XtraGrid.Views.Base
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) return;
-            RepositoryItem item = col.ColumnEdit ?? new RepositoryItemTextEdit();
+            object value = GetRowCellValue(row, col);
+            RepositoryItem item = col.ColumnEdit ?? (value is bool ? new RepositoryItemCheckEdit() : new RepositoryItemTextEdit());
+            if (item is RepositoryItemCheckEdit) { if (click && !col.OptionsColumn.ReadOnly) SetRowCellValue(row, col, !RepositoryItemCheckEdit.IsChecked(value)); return; }
             BaseEdit editor = item.CreateEditor();
             if (editor == null) return;
             editColumn = col;
             editRow = row;
-            editStartValue = GetRowCellValue(row, col);
+            editStartValue = value;
             editor.EditValue = editStartValue;
             if (col.OptionsColumn.ReadOnly && editor is TextBoxBase tb) tb.ReadOnly = true;
             editor.Bounds = GetCellBounds(row, col);

@@ -101,7 +101,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
                 if (grid.CurrentCell != null && grid.CurrentCell.RowIndex == e.RowIndex && grid.CurrentCell.ColumnIndex != e.ColumnIndex
                     && grid.Columns[e.ColumnIndex].Visible) { HideEditor(); grid.CurrentCell = grid[e.ColumnIndex, e.RowIndex]; }
-                ShowEditor();
+                ShowEditor(true);
                 // A click on a button drawn in the cell presses the editor's button there.
                 if (base.ActiveEditor is ButtonEdit be && be.GetChildAtPoint(be.PointToClient(Cursor.Position)) is Button b) b.PerformClick();
             };
@@ -479,8 +479,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (col.ColumnEdit is RepositoryItemCheckEdit || e.Value is bool)
             {
                 e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
-                object v = GetRowCellValue(e.RowIndex, col);
-                bool on = v is bool b ? b : v != null && !(v is DBNull) && v.ToString() != "0" && !"false".Equals(v.ToString(), StringComparison.OrdinalIgnoreCase);
+                bool on = RepositoryItemCheckEdit.IsChecked(GetRowCellValue(e.RowIndex, col));
                 var r = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
                 ControlPaint.DrawCheckBox(e.Graphics, r, on ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
                 e.Handled = true;

@@ -181,6 +181,34 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void VehicleList_TheTickedVehiclesAlone_AreSentTheGroupMessage()
+        {
+            long station = Login();
+            string prefix = Unique("浙B");
+            for (int i = 0; i < 3; i++)
+                GLOBAL.s_CurrentDBA.ExecuteNonQuery("TWO_BASIC_ADD", new ReturnValue(), station, prefix + i, "", "", "", "运输公司", "EQ1090", "9000", "4000", "5000",
+                    "李四", "1390000000" + i, "", "", "", GLOBAL.s_CurrentUserSession.UserID, DateTime.Now, "");
+            var list = new GMIS_Client.Forms.almevio.TWO_MAINTENANCE.JBXX();
+            list.Show();
+            Field<DevComponents.DotNetBar.Controls.TextBoxX>(list, "txtQueryBuyPlan").Text = prefix;
+            Call(list, "Start");
+            DataTable rows = Field<DataTable>(list, "BARGAIN_LISHI");
+            // a click on the IsTrue tick box (pinned at the grid's right edge) of the first and the last vehicle
+            DataGridView grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(list, "gridControl_BX"));
+            DataGridViewColumn isTrue = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == Field<object>(list, "gridColumn33"));
+            foreach (int row in new[] { 0, 2 })
+            {
+                var r = (System.Drawing.Rectangle)Call(grid, "PinnedBounds", isTrue, row);
+                Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+            }
+            string phones = null;
+            TestSupport.Answering(() => Call(list, "toolStripButton8_Click", list, EventArgs.Empty),
+                f => { phones = (f as GMIS_Client.Forms.almevio.INFOR.Note)?.CorpPHONE; return DialogResult.Cancel; });
+            Assert.Equal(rows.Rows[0]["LINKMAN_PHONE"] + "," + rows.Rows[2]["LINKMAN_PHONE"], phones);
+            list.Dispose();
+        }
+
+        [Fact]
         public void TwoLevelMaintenance_VehicleAddedThenMaintainedAndFormsPrinted()
         {
             long station = Login();
