@@ -83,6 +83,22 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void EmptyStartingView_AClickUnderItsHeader_DoesNothing()
+        {
+            Login();
+            var frm = new frmBaseDataMaintain();
+            frm.Show();
+            // no list picked: a click in the empty view, where a new-item row would be, reaches whatever is there
+            DataGridView grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(frm, "dgvContent"));
+            var at = new System.Drawing.Point(40, grid.ColumnHeadersHeight + 5);
+            Control hit = grid.GetChildAtPoint(at, GetChildAtPointSkip.Invisible) ?? grid;
+            System.Drawing.Point p = hit.PointToClient(grid.PointToScreen(at));
+            Call(hit, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+            Assert.Equal(0, grid.Rows.Count);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Search_FindsEveryListsRowsByPinyin_AndATypedInPartNameGetsItsUnit()
         {
             Login();
