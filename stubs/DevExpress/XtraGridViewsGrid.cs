@@ -101,7 +101,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
                 if (grid.CurrentCell != null && grid.CurrentCell.RowIndex == e.RowIndex && grid.CurrentCell.ColumnIndex != e.ColumnIndex
                     && grid.Columns[e.ColumnIndex].Visible) { HideEditor(); grid.CurrentCell = grid[e.ColumnIndex, e.RowIndex]; }
-                ShowEditor();
+                ShowEditor(true);
                 // A click on a button drawn in the cell presses the editor's button there.
                 if (base.ActiveEditor is ButtonEdit be && be.GetChildAtPoint(be.PointToClient(Cursor.Position)) is Button b) b.PerformClick();
             };
@@ -312,11 +312,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         // the column headers at its top, showing NewItemRowText, while the view is editable; a click in it starts a line
         // (as Down on the last row does) and edits the clicked cell. At the top it takes a band the headers grow by, over
         // the rows. (Under the last row, as the library draws it, it stays in sight where a form's footer panel covers
-        // the grid's lower edge: 内部领用.)
+        // the grid's lower edge: 内部领用.) A view with no column to type in (基础数据维护's empty starting view) shows none.
         void ShowNewItemRow()
         {
             newItemRow.Height = grid.RowTemplate.Height + GridBorder;
-            NewItemRowPosition at = EditableCore ? OptionsView.NewItemRowPosition : NewItemRowPosition.None;
+            NewItemRowPosition at = EditableCore && OrderedVisibleColumns().Length > 0 ? OptionsView.NewItemRowPosition : NewItemRowPosition.None;
             newItemRow.Visible = at == NewItemRowPosition.Bottom || at == NewItemRowPosition.Top && grid.ColumnHeadersVisible;
             int band = at == NewItemRowPosition.Top && newItemRow.Visible ? newItemRow.Height : 0;
             grid.ColumnHeadersHeight += band - topBand;
@@ -479,8 +479,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (col.ColumnEdit is RepositoryItemCheckEdit || e.Value is bool)
             {
                 e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
-                object v = GetRowCellValue(e.RowIndex, col);
-                bool on = v is bool b ? b : v != null && !(v is DBNull) && v.ToString() != "0" && !"false".Equals(v.ToString(), StringComparison.OrdinalIgnoreCase);
+                bool on = RepositoryItemCheckEdit.IsChecked(GetRowCellValue(e.RowIndex, col));
                 var r = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
                 ControlPaint.DrawCheckBox(e.Graphics, r, on ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
                 e.Handled = true;
