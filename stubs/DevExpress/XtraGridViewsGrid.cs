@@ -621,6 +621,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
 
+            // A header click sorts: the editor is closed (posted) first, while its column is still the focused one
+            // (Mono's sort resets the current cell before the editor would close).
+            public override void Sort(DataGridViewColumn dataGridViewColumn, ListSortDirection direction)
+            {
+                view.CloseEditor();
+                base.Sort(dataGridViewColumn, direction);
+            }
+
             // The row being edited is also ended when the focus leaves the grid for another control: once the focus
             // is there (an editor closed while it still has the focus would take it back to the grid).
             protected override void OnLeave(EventArgs e)

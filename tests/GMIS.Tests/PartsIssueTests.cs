@@ -46,6 +46,23 @@ namespace GMIS.Tests
             return rv.LongValue;
         }
 
+        /// <summary>Shows the issue form with a line of 2 of the seeded part at 35, its issuer and repair order chosen; returns the line.</summary>
+        static DataRow IssueLine(frmAccessoryUse frm, long[] seed)
+        {
+            frm.Show();
+            DataTable detail = Field<DataTable>(frm, "m_dtDetail");
+            DataRow row = detail.NewRow();
+            row["STOCK_ID"] = seed[0];
+            row["USED_ITEM_AMOUNT"] = 2f;
+            row["USED_ITEM_PRICE"] = 35m;
+            row["WithoutTaxPrice"] = 35m;
+            row["REPAIR_TYPE_ID"] = 1L;
+            detail.Rows.Add(row);
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueUser").EditValue = GLOBAL.s_CurrentUserSession.UserID;
+            Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
+            return row;
+        }
+
         [Fact]
         public void IssueToRepairOrder_StockFallsAndOrderCostRises_ThroughTheForm()
         {
@@ -53,16 +70,7 @@ namespace GMIS.Tests
             long[] seed = Seed(10);
             using (frmAccessoryUse frm = new frmAccessoryUse())
             {
-                frm.Show();
-                DataTable detail = Field<DataTable>(frm, "m_dtDetail");
-                DataRow row = detail.NewRow();
-                row["STOCK_ID"] = seed[0];
-                row["USED_ITEM_AMOUNT"] = 2f;
-                row["USED_ITEM_PRICE"] = 35m;
-                row["REPAIR_TYPE_ID"] = 1L;
-                detail.Rows.Add(row);
-                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueUser").EditValue = GLOBAL.s_CurrentUserSession.UserID;
-                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
+                IssueLine(frm, seed);
                 Answering(() => Click(frm, "cmdSave_Click"));
             }
             Assert.Equal(8d, Stock(seed[0]));
@@ -98,6 +106,31 @@ namespace GMIS.Tests
             }
             Assert.Contains("配件领用成功!", messages);
             Assert.Equal(8d, Stock(seed[0]));
+        }
+
+        [Fact]
+        public void IssueAmountTyped_ThenAHeaderClicked_KeepsItsAmount_AndIsSaved()
+        {
+            Login();
+            long[] seed = Seed(10);
+            using (frmAccessoryUse frm = new frmAccessoryUse())
+            {
+                DataRow row = IssueLine(frm, seed);
+                var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetail");
+                DataGridView grid = InnerGrid(gv.GridControl);
+                Func<string, int> column = name => grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == Field<object>(frm, name)).Index;
+                grid.CurrentCell = grid[column("gcAmount"), 0];
+                TypeCell(gv, gv.Columns.ToList().IndexOf(Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcAmount")), "3");
+                // a click on the 金额 header while the amount's editor is open: the editor is posted before the grid sorts
+                System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(column("gcTotalMoney"), -1, false);
+                var e = new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0);
+                TestSupport.Call(grid, "OnMouseDown", e);
+                TestSupport.Call(grid, "OnMouseUp", e);
+                TestSupport.Call(grid, "OnMouseClick", e);
+                Assert.Equal(3f, row["USED_ITEM_AMOUNT"]);
+                Answering(() => Click(frm, "cmdSave_Click"));
+            }
+            Assert.Equal(7d, Stock(seed[0]));
         }
 
         [Fact]
