@@ -72,6 +72,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly Dictionary<GridColumn, string> filterValues = new Dictionary<GridColumn, string>();
         TextEdit focusedFilter;
         IBindingList list;
+        CurrencyManager listManager;
         bool settingFilter, binding;
         int lastFocused = GridControl.InvalidRowHandle;
         int expandedRow = GridControl.InvalidRowHandle;
@@ -220,6 +221,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (list != null) list.ListChanged -= ListChanged;
             list = ListBindingHelper.GetList(source, member) as IBindingList;
             if (list != null) list.ListChanged += ListChanged;
+            if (listManager != null) listManager.MetaDataChanged -= ListReplaced;
+            listManager = Manager;
+            if (listManager != null) listManager.MetaDataChanged += ListReplaced;
             ApplyFilter();
             CheckFocusedRow();
             ShowNewItemRow();
@@ -237,6 +241,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             // After a deletion the row now in the focused place is the focused row (and shows its own detail).
             if (e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.Reset) CheckFocusedRow();
             ShowNewItemRow();
+        }
+
+        // A binding source given another list (死货查询 narrowed under its second row): Mono's grid builds the new list's rows
+        // at the manager's old position, past a shorter list's end. As the real grid does, the focused row is brought into
+        // the new list's range first (the manager catches up with its list); a new line left pending goes with the old list.
+        void ListReplaced(object sender, EventArgs e)
+        {
+            var cm = (CurrencyManager)sender;
+            if (dirtyRow != null && dirtyRow.IsNew && !cm.List.Contains(dirtyRow)) dirtyRow = null;
+            if (cm.Position >= cm.Count) cm.Refresh();
         }
 
         // Mono caches a BindingSource's list for a member and keeps the stale one after the BindingSource

@@ -409,5 +409,27 @@ namespace GMIS.Tests
             Assert.Equal(1, printed.Rows.Count);
             Assert.Equal(21d, Convert.ToDouble(printed.Rows[0]["TOTAL_MONEY"]));
         }
+
+        [Fact]
+        public void PartsNotMoved_NarrowedUnderTheSecondRow_ShowTheRowLeftAndItsTotals()
+        {
+            Login();
+            long part = NewPart();
+            StockIn(part, 3, 7m, out _);
+            StockIn(NewPart(), 1, 5m, out _);
+            using (var query = new GMIS_Client.Forms.HC.frmNotUseAccessory_Stock_Query())
+            {
+                query.Show();
+                Field<NumericUpDown>(query, "nud_Days").Value = 0;
+                var grid = Field<DevExpress.XtraGrid.GridControl>(query, "grdBuyDetail");
+                FocusRow(grid, 1);
+                // the list is narrowed to one part while its second row is focused; the footer counts that part, and a click on it is taken
+                Field<Control>(query, "txtQueryBuyPlan").Text = Convert.ToString(Scalar("SELECT ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_ENTITY_NAME WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part));
+                Assert.Equal("记录数:1条", Field<Control>(query, "lblSum").Text);
+                Assert.Equal("库存进价金额:21.00元", Field<Control>(query, "labelX3").Text);
+                ClickRowHeader(grid, 0);
+                Assert.Equal(part, Field<GridView>(query, "gvBuyDetail").GetDataRow(0)["ACCESSORY_ENTITY_NAME_ID"]);
+            }
+        }
     }
 }
