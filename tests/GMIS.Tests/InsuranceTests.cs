@@ -88,6 +88,33 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Policy_ItemNameNotInTheList_IsSavedAndJoinsTheList()
+        {
+            long station = Login();
+            long vehicleId = AddVehicle(station, Unique("苏G"));
+            var frm = new GMIS_Client.Forms.Alvivik.frmWritePolicy();
+            frm.Show();
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueVehicleList").EditValue = vehicleId;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyCompanyList").EditValue = 1L;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyOwnerList").EditValue = 0L;
+            // a new name typed in the line's 保险项目 editor, the cell left, the amounts typed, then 保存 at once
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetailItem");
+            InnerGrid(gv.GridControl).Focus();
+            Press(gv.GridControl, Keys.Down);
+            string name = Unique("新险种");
+            gv.FocusedColumn = gv.Columns[0];
+            gv.ShowEditor();
+            ((DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor).SelectedText = name;
+            gv.CloseEditor();
+            TypeCell(gv, 2, "50000");
+            TypeCell(gv, 3, "300");
+            Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick()));
+            frm.Close();
+            Assert.Equal(300m, Convert.ToDecimal(Scalar("SELECT POLICY_ITEM_MONEY FROM POLICY_ITEMS WHERE POLICY_ITEM_NAME = @p0", name)));
+            Assert.Equal(300m, Convert.ToDecimal(Scalar("SELECT INSURANCE_ITEM_MONEY FROM STANDARD_INSURANCE_ITEMS WHERE INSURANCE_ITEM_NAME = @p0", name)));
+        }
+
+        [Fact]
         public void Policy_StartNotBeforeEnd_IsRefused()
         {
             long station = Login();

@@ -279,7 +279,7 @@ namespace GMIS_Client.Forms.Alvivik
             newRow["INSURANCE_ITEM_MONEY"] = 0;
             newRow["INSURANCE_REMARK"] = "临时记录";
             dt_baoxianxiangmus.Rows.Add(newRow);
-
+            e.Handled = true;
         }
 
         /// <summary>
