@@ -68,6 +68,8 @@ namespace GMIS.Tests
             TypeCell(Field<DevExpress.XtraGrid.Views.Grid.GridView>(edit, "gvDetailItem"), 3, "1200");
             Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(edit, "cmdSave").PerformClick()));
             Assert.Equal(1200m, Convert.ToDecimal(Scalar("SELECT POLICY_ITEM_MONEY FROM POLICY_ITEMS WHERE POLICY_ID = @p0", saved["POLICY_ID"])));
+            // its 保险费合计 counts the edited policy's lines
+            Assert.Equal("1200元 1条", Field<DevComponents.DotNetBar.LabelX>(edit, "labelX22").Text + " " + Field<DevComponents.DotNetBar.LabelX>(edit, "labelX15").Text);
             edit.Close();
 
             // 历史保单 lists it; the filter box shows in its toolbar and narrows the list to the typed number

@@ -195,7 +195,7 @@ namespace GMIS_Client.Forms.Alvivik
             // list and reselects its default contact.
             this.luePolicyOwnerList.EditValue = row["LINKMAN_ID"];
 
-            this.bsDetailData.DataSource = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spBindPolicyitemByPolicy",
+            this.bsDetailData.DataSource = dt_baoxianxiangmu = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spBindPolicyitemByPolicy",
                 new object[] { row["POLICY_ID"] });
 
             DataTable dt = this.bsDetailData.DataSource as DataTable;
