@@ -360,11 +360,11 @@ namespace GMIS_Client.Forms.Alvivik
                 if (gengxinzhuangtai == 1)
                     LogCommon.LogCommonAdd("保险单号：" + this.txtBillNo.Text +
                         "车牌号：" + this.lueVehicleList.Text +
-                      "创建时间：" + DateTime.Now.ToString("yyyy-MM-dd hh:mm"), DateTime.Now, "添加(保险单)", LogTypeBLL.保险管理);
+                      "创建时间：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm"), DateTime.Now, "添加(保险单)", LogTypeBLL.保险管理);
                 else if (gengxinzhuangtai == 2)
                     LogCommon.LogCommonAdd("保险单号：" + this.txtBillNo.Text +
                         "车牌号：" + this.lueVehicleList.Text +
-                      "修改时间：" + DateTime.Now.ToString("yyyy-MM-dd hh:mm"), DateTime.Now, "修改(保险单)", LogTypeBLL.保险管理);
+                      "修改时间：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm"), DateTime.Now, "修改(保险单)", LogTypeBLL.保险管理);
                 MsgBox.Show("保存成功", "兴德汽修管理软件");
                 // The insurer list is rebound after saving, so a typed-in insurer with id 0 is
                 // replaced by its stored row.

@@ -103,7 +103,7 @@ namespace GMIS_Client.Forms.Hc
             // gridColumn27
             // 
             this.gridColumn27.Caption = "报修时间";
-            this.gridColumn27.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.gridColumn27.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.gridColumn27.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn27.FieldName = "REPAIR_TIME";
             this.gridColumn27.Name = "gridColumn27";

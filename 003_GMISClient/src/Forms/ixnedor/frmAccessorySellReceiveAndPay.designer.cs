@@ -202,7 +202,7 @@ namespace GMIS_Client.Forms.ixnedor
             // gridColumn25
             // 
             this.gridColumn25.Caption = "操作时间";
-            this.gridColumn25.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.gridColumn25.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.gridColumn25.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn25.Name = "gridColumn25";
             this.gridColumn25.OptionsColumn.AllowEdit = false;

@@ -1075,7 +1075,7 @@ namespace GMIS_Client.Forms.ixnedor
             this.gcCompany.Width = 241;
 
             this.gridColumn25.Caption = "报修时间";
-            this.gridColumn25.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.gridColumn25.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.gridColumn25.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn25.FieldName = "REPAIR_TIME";
             this.gridColumn25.Name = "gridColumn25";
