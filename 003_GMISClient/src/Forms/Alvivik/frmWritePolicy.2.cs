@@ -195,7 +195,7 @@ namespace GMIS_Client.Forms.Alvivik
             // list and reselects its default contact.
             this.luePolicyOwnerList.EditValue = row["LINKMAN_ID"];
 
-            this.bsDetailData.DataSource = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spBindPolicyitemByPolicy",
+            this.bsDetailData.DataSource = dt_baoxianxiangmu = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spBindPolicyitemByPolicy",
                 new object[] { row["POLICY_ID"] });
 
             DataTable dt = this.bsDetailData.DataSource as DataTable;
@@ -279,7 +279,7 @@ namespace GMIS_Client.Forms.Alvivik
             newRow["INSURANCE_ITEM_MONEY"] = 0;
             newRow["INSURANCE_REMARK"] = "临时记录";
             dt_baoxianxiangmus.Rows.Add(newRow);
-
+            e.Handled = true;
         }
 
         /// <summary>
@@ -360,11 +360,11 @@ namespace GMIS_Client.Forms.Alvivik
                 if (gengxinzhuangtai == 1)
                     LogCommon.LogCommonAdd("保险单号：" + this.txtBillNo.Text +
                         "车牌号：" + this.lueVehicleList.Text +
-                      "创建时间：" + DateTime.Now.ToString("yyyy-MM-dd hh:mm"), DateTime.Now, "添加(保险单)", LogTypeBLL.保险管理);
+                      "创建时间：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm"), DateTime.Now, "添加(保险单)", LogTypeBLL.保险管理);
                 else if (gengxinzhuangtai == 2)
                     LogCommon.LogCommonAdd("保险单号：" + this.txtBillNo.Text +
                         "车牌号：" + this.lueVehicleList.Text +
-                      "修改时间：" + DateTime.Now.ToString("yyyy-MM-dd hh:mm"), DateTime.Now, "修改(保险单)", LogTypeBLL.保险管理);
+                      "修改时间：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm"), DateTime.Now, "修改(保险单)", LogTypeBLL.保险管理);
                 MsgBox.Show("保存成功", "兴德汽修管理软件");
                 // The insurer list is rebound after saving, so a typed-in insurer with id 0 is
                 // replaced by its stored row.
