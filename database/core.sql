@@ -27,8 +27,9 @@ END;;
 CREATE PROCEDURE COMMON_INPUT_DATA_GetList(IN STR_TYPE VARCHAR(100))
 BEGIN
   -- The pinyin under both names the base-data search filters use (客户来源 names it STR_NAME_PY_NAME). No STR_VALUE2:
-  -- the 车型等级 page adds that column itself (the grade as a fraction).
-  SELECT c.STR_ID, c.STR_TYPE, c.STR_NAME, c.STR_VALUE, fnPY(c.STR_NAME) AS STR_PY_NAME, fnPY(c.STR_NAME) AS STR_NAME_PY_NAME
+  -- the 车型等级 page adds that column itself (the grade as a fraction). STR_VALUE fifth: the forms add a typed unit or
+  -- maker by position as (id, type, name, "", null).
+  SELECT c.STR_ID, c.STR_TYPE, c.STR_NAME, fnPY(c.STR_NAME) AS STR_PY_NAME, c.STR_VALUE, fnPY(c.STR_NAME) AS STR_NAME_PY_NAME
   FROM COMMON_INPUT_DATA c WHERE c.STR_TYPE = STR_TYPE ORDER BY c.STR_ID;
 END;;
 

@@ -280,6 +280,32 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Claim_LabourHoursComeBackAsTyped()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.Alvivik.frmWriteInsuranceCounterClaim();
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueVehicleList").EditValue = 1001L;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit2").EditValue = 1001L;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyCompanyList").Text = Unique("BD");
+            foreach (string box in new[] { "textBoxX4", "textBoxX2", "textBoxX3" })
+                Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, box).Text = Unique("T");
+            Field<RadioButton>(frm, "radioButton1").PerformClick();
+            frm.Show();
+            // a labour line, its hours typed last, then 保存
+            var items = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetailItem");
+            InnerGrid(items.GridControl).Focus();
+            Application.DoEvents();
+            Press(items.GridControl, Keys.Down);
+            items.SetRowCellValue(items.FocusedRowHandle, items.Columns[0], Unique("钣金"));
+            items.SetRowCellValue(items.FocusedRowHandle, items.Columns[1], "机修");
+            items.SetRowCellValue(items.FocusedRowHandle, items.Columns[3], 200m);
+            TypeCell(items, 2, "1.83");
+            Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick()));
+            Assert.Equal(1.83, GLOBAL.s_CurrentDBA.ExecuteQueryTable("spRepairItem", Field<long>(frm, "m_suopeidanID"), 1L).Rows[0]["CCBR_ITEM_MANHOUR"]);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Insurance_APlateTypedThatIsNotOnFileJoinsThePlateList()
         {
             Login();

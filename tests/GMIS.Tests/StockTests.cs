@@ -146,7 +146,7 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void ANewPartNameTypedOnALineJoinsTheNameList()
+        public void ANewPartNameAndUnitTypedOnALineJoinTheirLists()
         {
             Login();
             var frm = new frmAccessoryStockIn();
@@ -163,6 +163,13 @@ namespace GMIS.Tests
             DataRow line = lines.GetDataRow(lines.FocusedRowHandle);
             Assert.Equal(name, Field<DataTable>(frm, "m_dtStandardAccessoryList").Select("ACCESSORY_NAME_ID = " + line["ACCESSORY_NAME_ID"])[0]["ACCESSORY_NAME"]);
             Assert.Equal("件", line["ACCESSORY_UNIT_NAME"]);
+            // a new unit typed in the line's unit cell joins the unit list
+            lines.FocusedColumn = Field<GridColumn>(frm, "gcAccessoryUnit");
+            lines.ShowEditor();
+            string unit = Unique("盒");
+            ((LookUpEdit)lines.ActiveEditor).SelectedText = unit;
+            lines.CloseEditor();
+            Assert.Equal(unit, line["ACCESSORY_UNIT_NAME"]);
             frm.Dispose();
         }
 
