@@ -300,8 +300,14 @@ namespace GMIS.Tests
             items.SetRowCellValue(items.FocusedRowHandle, items.Columns[1], "机修");
             items.SetRowCellValue(items.FocusedRowHandle, items.Columns[3], 200m);
             TypeCell(items, 2, "1.83");
+            string billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
             Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick()));
-            Assert.Equal(1.83, GLOBAL.s_CurrentDBA.ExecuteQueryTable("spRepairItem", Field<long>(frm, "m_suopeidanID"), 1L).Rows[0]["CCBR_ITEM_MANHOUR"]);
+            // the claim's card in the history list opened (a double-click on its caption), its 编辑 clicked
+            Control cards = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "gvHistoryList").GridControl;
+            Call(AllControls(cards).OfType<Label>().First(l => l.Text.EndsWith(billNo)), "OnDoubleClick", EventArgs.Empty);
+            AllControls(cards).OfType<Button>().First(b => b.Text == "编辑").PerformClick();
+            Assert.Equal(billNo, Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text);
+            Assert.Equal(1.83, items.GetDataRow(0)["CCBR_ITEM_MANHOUR"]);
             frm.Dispose();
         }
 

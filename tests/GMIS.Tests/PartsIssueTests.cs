@@ -387,11 +387,9 @@ namespace GMIS.Tests
                 Click(frm, "cmdAdd_Click");
                 Click(frm, "cmdQueryHistory_Click");
                 var history = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "bpHistory");
-                Func<Control, IEnumerable<Control>> all = null;
-                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-                TestSupport.Call(all(history.GridControl).OfType<Label>().First(l => l.Text.Contains(billNo)), "OnDoubleClick", EventArgs.Empty);
-                Control card = all(history.GridControl).First(c => c.Controls.OfType<Label>().Any(l => l.Text.Contains(billNo)));
-                all(card).OfType<Button>().First(b => b.Text == "修改(&M)").PerformClick();
+                TestSupport.Call(AllControls(history.GridControl).OfType<Label>().First(l => l.Text.Contains(billNo)), "OnDoubleClick", EventArgs.Empty);
+                Control card = AllControls(history.GridControl).First(c => c.Controls.OfType<Label>().Any(l => l.Text.Contains(billNo)));
+                AllControls(card).OfType<Button>().First(b => b.Text == "修改(&M)").PerformClick();
                 Assert.Equal(billNo, Field<Control>(frm, "txtBillNo").Text);
             }
             Assert.Contains("配件返修退库成功!", messages);

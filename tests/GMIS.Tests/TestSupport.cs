@@ -80,6 +80,14 @@ namespace GMIS.Tests
                 Call(c, "WndProc", m);
         }
 
+        /// <summary>A control and all the controls inside it, at any depth.</summary>
+        internal static IEnumerable<Control> AllControls(Control c)
+        {
+            yield return c;
+            foreach (Control inner in c.Controls)
+                foreach (Control x in AllControls(inner)) yield return x;
+        }
+
         /// <summary>The user moves to another row of a grid control (a click or an arrow key).</summary>
         internal static void FocusRow(DevExpress.XtraGrid.GridControl control, int row)
         {
