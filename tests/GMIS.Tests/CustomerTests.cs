@@ -148,7 +148,7 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void Member_WithCard_IsAdded_ARepeatedCardIsRefused_AndPrepaidMoneyIsToppedUp()
+        public void Member_WithCard_IsAdded_ARepeatedCardIsRefused_PrepaidMoneyIsToppedUp_AndAPackageIsSoldByItsItemName()
         {
             long station = Login();
             long company = AddCompany(Unique("单位"));
@@ -182,6 +182,18 @@ namespace GMIS.Tests
             Assert.Contains("预存金额必须大于0！", Answering(() => Click(money, "btn_Save_Click")));
             Assert.Equal(500m, GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetModel", member["RMEMBER_ID"]).Rows[0]["RMEMBER_PRESTORE_MONEY"]);
             Assert.Equal(before + 500m, prestored());
+
+            // a package as 基础数据维护 stores it (its repair item's id) is listed and sold under the item's name
+            string item = Unique("套餐");
+            var rv = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("COMMON_REPAIR_ITEM_LIST_ADD", rv, station, 1L, item, 1m, 50m, "");
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("COMMON_INPUT_DATA_ADD", new ReturnValue(), "套餐标准服务项目", rv.LongValue.ToString(), null);
+            var sell = new GMIS_Client.Forms.almevio.MemberManage.Sell_TC();
+            Click(sell, "Sell_TC_Load");
+            Field<ComboBox>(sell, "cbMember").SelectedValue = member["RMEMBER_ID"];
+            Field<ComboBox>(sell, "cbTaocan").SelectedIndex = Field<ComboBox>(sell, "cbTaocan").FindStringExact(item);
+            Assert.Contains("套餐销售成功！", Answering(() => Click(sell, "btn_Save_Click")));
+            Assert.Equal(item, Scalar("SELECT TC_NAME FROM REPAIR_MEMBER_TC WHERE RMEMBER_ID = @p0", member["RMEMBER_ID"]));
         }
 
         [Fact]

@@ -83,10 +83,10 @@ namespace GMIS_Client.Forms.almevio.MemberManage
         private void Sell_TC_Load(object sender, EventArgs e)
         {
             MONEY_Add.BindMembers(cbMember, true);
-            DataTable dtTaocan = DBA.GetData(CommonInputType.套餐标准服务项目);
+            DataTable dtTaocan = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetMemberTaocanItems", GLOBAL.s_CurrentUserSession.RepairStationID);
             if (dtTaocan != null)
             {
-                cbTaocan.DisplayMember = "STR_NAME";
+                cbTaocan.DisplayMember = "REPAIR_ITEM_NAME";
                 cbTaocan.ValueMember = "STR_ID";
                 cbTaocan.DataSource = dtTaocan;
             }
