@@ -50,8 +50,9 @@ namespace DevExpress.XtraGrid.Views.Base
             boundMember = member ?? "";
             // A BindingSource that gets its table later rebinds the view, so the columns find their fields.
             if (source is BindingSource bs) { bs.DataSourceChanged += SourceChanged; bs.DataMemberChanged += SourceChanged; }
-            if (!initializing) OnBind();
+            if (!initializing) { OnBind(); DataSourceChanged?.Invoke(this, EventArgs.Empty); }
         }
+        public event EventHandler DataSourceChanged;
         void SourceChanged(object sender, EventArgs e) { if (!initializing) OnBind(); }
         protected abstract void OnBind();
 

@@ -144,6 +144,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
 
         public override int RowCount => grid.Rows.Count;
+
+        // Each shown column as wide as its caption or its widest cell text.
+        public void BestFitColumns()
+        {
+            foreach (GridColumn c in OrderedVisibleColumns())
+            {
+                int w = TextRenderer.MeasureText(c.Caption, grid.Font).Width;
+                for (int r = 0; r < RowCount; r++) w = Math.Max(w, TextRenderer.MeasureText(c.GetDisplayText(GetRowCellValue(r, c)), grid.Font).Width);
+                c.Width = w + 20;
+            }
+        }
         public int DataRowCount => grid.Rows.Count;
         internal override int ControllerRow => grid.CurrentCell?.RowIndex ?? -1;
         protected override object GetRowCore(int rowHandle) => grid.Rows[rowHandle].DataBoundItem;

@@ -9,11 +9,13 @@ namespace GMIS_Client.Forms.HC
 {
     internal static class RescueListGrid
     {
-        /// <summary>A grid docked to fill, with one column per (FieldName, Caption) pair.</summary>
+        /// <summary>A grid docked to fill, with one column per (FieldName, Caption) pair, each as wide as its contents once bound.</summary>
         public static GridControl Create(string[,] cols, out GridView view)
         {
             GridControl grid = new GridControl();
-            view = new GridView();
+            GridView v = view = new GridView();
+            view.OptionsView.ColumnAutoWidth = false;
+            view.DataSourceChanged += (s, e) => v.BestFitColumns();
             grid.MainView = view;
             view.GridControl = grid;
             for (int i = 0; i < cols.GetLength(0); i++)
