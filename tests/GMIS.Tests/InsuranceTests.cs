@@ -417,6 +417,12 @@ namespace GMIS.Tests
             DataRow visit = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SP_RESCUERETURNVISIT_GET", guid, "3").Rows[0];
             Assert.Equal("满意", visit["RETURNVISITDESCRIPTION"]);
             Assert.Equal(1, Convert.ToInt32(visit["ISTELPHONECLEAR"]));
+            // its printed bill says 是 / 否 as the form does
+            DevExpress.XtraReports.UI.XtraReport printed = null;
+            TestSupport.Answering(() => Click(frm, "tsb_Print_Click"), f => { printed = ((GMIS_Client.Forms.Base.BaseReport)f).Report; return DialogResult.Cancel; });
+            var texts = printed.Bands.Cast<DevExpress.XtraReports.UI.Band>().SelectMany(b => b.Controls.Cast<DevExpress.XtraReports.UI.XRControl>()).Select(c => c.Text);
+            Assert.Contains("电话清楚：是", texts);
+            Assert.Contains("及时出车：否", texts);
         }
 
         [Fact]
