@@ -339,5 +339,16 @@ namespace GMIS.Tests
             Assert.Equal(1, rpt.PrintingSystem.Pages.Count);
             frm.Dispose();
         }
+
+        [Fact]
+        public void The_gate_pass_is_not_printed_for_a_plate_without_a_settled_order()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.ixnedor.frmSingleOutPrint(Unique("京Z"));
+            var shown = new List<string>();
+            TestSupport.Answering(() => Click(frm, "cmdPrint_Click"), f => { shown.Add(f.Text); return DialogResult.Cancel; });
+            Assert.Empty(shown);
+            Assert.Equal("该车没有已结算的维修单。", Field<Label>(frm, "lblOrder").Text);
+        }
     }
 }

@@ -99,6 +99,8 @@ namespace GMIS_Client.Forms.ixnedor
                 return;
             }
             FindOrder();
+            if (m_drOrder == null)
+                return;
             GMIS_Client.Forms.Base.BaseReport br = new GMIS_Client.Forms.Base.BaseReport();
             br.Text = "出门单";
             br.Report = CreateReport();
