@@ -466,6 +466,16 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void RepairItemsView_ClosesOnEscape()
+        {
+            Login();
+            var frm = new frmRepairItemAndPreAccessory();
+            frm.Show();
+            TestSupport.Call(frm, "ProcessDialogKey", Keys.Escape);
+            Assert.True(frm.IsDisposed);
+        }
+
+        [Fact]
         public void RepairReturnOrderDropDown_OffersOnlySettledOrders()
         {
             Login();

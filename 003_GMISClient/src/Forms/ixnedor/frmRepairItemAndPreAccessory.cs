@@ -30,6 +30,10 @@ namespace GMIS_Client.Forms.ixnedor
             split.Panel2.Controls.Add(grdAccessory);
             split.Panel2.Controls.Add(new Label { Text = "已领配件", Dock = DockStyle.Top, Height = 20 });
             Controls.Add(split);
+            Button close = new Button { Text = "关闭", Dock = DockStyle.Top };
+            close.Click += (s, e) => Close();
+            Controls.Add(close);
+            CancelButton = close;
             Load += frmRepairItemAndPreAccessory_Load;
         }
 
