@@ -192,21 +192,23 @@ BEGIN
       AND M.MESSAGE_DETAIL = CONCAT('配件(', A.ACCESSORY_ENTITY_NAME_ID, ')库存 ', A.STOCK_AMOUNT, ' 低于下限 ', A.ACCESSORY_LOWER_LIMIT));
 END $$
 
--- The first number of a reminder's setting (frmSystemCfg: "days|...|template|..."): its days or amount.
-DROP FUNCTION IF EXISTS fnTixingSetting $$
-CREATE FUNCTION fnTixingSetting(p_NAME VARCHAR(50)) RETURNS DECIMAL(18,2) READS SQL DATA
+-- The p_N-th number of a reminder's setting (frmSystemCfg: "days|...|template|...").
+DROP FUNCTION IF EXISTS fnTixingSettingNumber $$
+CREATE FUNCTION fnTixingSettingNumber(p_NAME VARCHAR(50), p_N INT) RETURNS DECIMAL(18,2) READS SQL DATA
 BEGIN
-  RETURN (SELECT CAST(SUBSTRING_INDEX(P.PARAMETER_VALUE, '|', 1) AS DECIMAL(18,2)) FROM SYSTEM_PARAMETERS P
+  RETURN (SELECT CAST(SUBSTRING_INDEX(SUBSTRING_INDEX(P.PARAMETER_VALUE, '|', p_N), '|', -1) AS DECIMAL(18,2)) FROM SYSTEM_PARAMETERS P
     WHERE P.PARAMETER_NAME = p_NAME ORDER BY P.REPAIR_STATION_ID LIMIT 1);
 END $$
+
+-- Its first number: its days or amount.
+DROP FUNCTION IF EXISTS fnTixingSetting $$
+CREATE FUNCTION fnTixingSetting(p_NAME VARCHAR(50)) RETURNS DECIMAL(18,2) READS SQL DATA
+  RETURN fnTixingSettingNumber(p_NAME, 1) $$
 
 -- Its second number: the days (hours) after the due date that the reminder still reminds ("...到过期后 M 天之内有效").
 DROP FUNCTION IF EXISTS fnTixingSettingAfter $$
 CREATE FUNCTION fnTixingSettingAfter(p_NAME VARCHAR(50)) RETURNS DECIMAL(18,2) READS SQL DATA
-BEGIN
-  RETURN (SELECT CAST(SUBSTRING_INDEX(SUBSTRING_INDEX(P.PARAMETER_VALUE, '|', 2), '|', -1) AS DECIMAL(18,2)) FROM SYSTEM_PARAMETERS P
-    WHERE P.PARAMETER_NAME = p_NAME ORDER BY P.REPAIR_STATION_ID LIMIT 1);
-END $$
+  RETURN fnTixingSettingNumber(p_NAME, 2) $$
 
 -- Writes each (plate, text) row of tmp_tixing as a reminder of the type p_TYPE, unless written since p_SINCE.
 DROP PROCEDURE IF EXISTS spTixing_Rows $$
