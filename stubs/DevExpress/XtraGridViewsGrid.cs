@@ -251,7 +251,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             // After a deletion the row now in the focused place is the focused row (and shows its own detail).
             if (e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.Reset) CheckFocusedRow();
-            ShowNewItemRow();
+            // A changed value moves no row, so the new-item row stays where it is.
+            if (e.ListChangedType != ListChangedType.ItemChanged) ShowNewItemRow();
         }
 
         // A binding source given another list (死货查询 narrowed under its second row): Mono's grid builds the new list's rows
