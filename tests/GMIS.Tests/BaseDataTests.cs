@@ -82,6 +82,73 @@ namespace GMIS.Tests
             frm.Dispose();
         }
 
+        /// <summary>The model list's row named <paramref name="name"/>, and its row handle in the view.</summary>
+        static DataRow Model(frmBaseDataMaintain frm, string name, out int handle)
+        {
+            DataTable content = Field<DataTable>(frm, "m_dtContent");
+            DataRow row = content.Select("VEHICLE_MODEL_NAME = '" + name + "'")[0];
+            handle = Field<GridView>(frm, "Vehicle_Model_View").GetRowHandle(content.Rows.IndexOf(row));
+            return row;
+        }
+
+        [Fact]
+        public void VehicleModelFactor_AddedAndEditedInTheGrid_ReopensAsTyped()
+        {
+            Login();
+            string added = Unique("车型"), edited = Unique("车型");
+            frmBaseDataMaintain frm = OpenPage("cmdVehicleModel");
+            GridView gv = Field<GridView>(frm, "Vehicle_Model_View");
+            var factor = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcVehicle_Model_Level");
+            Assert.Empty(Answering(() =>
+            {
+                Click(frm, "cmdAdd_Click");
+                gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[0], added);
+                gv.SetRowCellValue(gv.FocusedRowHandle, factor, 125);
+                FocusRow(gv.GridControl, 0);
+            }));
+            Assert.Empty(AddRow(frm, "Vehicle_Model_View", edited));
+            frm.Dispose();
+
+            // reopened: the model added at 100 is edited to 80
+            frm = OpenPage("cmdVehicleModel");
+            gv = Field<GridView>(frm, "Vehicle_Model_View");
+            Model(frm, edited, out int handle);
+            gv.FocusedRowHandle = handle;
+            Assert.Empty(Answering(() => { gv.SetRowCellValue(handle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcVehicle_Model_Level"), 80); gv.UpdateCurrentRow(); }));
+            frm.Dispose();
+
+            frm = OpenPage("cmdVehicleModel");
+            Assert.Equal(125m, Model(frm, added, out handle)["VEHICLE_GRADE_VALUE"]);
+            Assert.Equal(80m, Model(frm, edited, out handle)["VEHICLE_GRADE_VALUE"]);
+            frm.Dispose();
+            // 结算打单's labour factor for the model added at 125
+            object id = Scalar("SELECT VEHICLE_MODEL_ID FROM VEHICLE_MODEL WHERE VEHICLE_MODEL_NAME = @p0", added);
+            Assert.Equal(1.25m, GLOBAL.s_CurrentDBA.ExecuteQueryTable("VEHICLE_MODEL_GetModel", id).Rows[0]["VEHICLE_GRADE"]);
+        }
+
+        [Fact]
+        public void DefaultTickedOnASecondModel_IsTheOnlyDefaultStored()
+        {
+            Login();
+            string name = Unique("车型");
+            frmBaseDataMaintain frm = OpenPage("cmdVehicleModel");
+            GridView gv = Field<GridView>(frm, "Vehicle_Model_View");
+            AddRow(frm, "Vehicle_Model_View", name);
+            // a click on the new model's 默认 tick box, then another row
+            DataGridView grid = InnerGrid(gv.GridControl);
+            Model(frm, name, out int row);
+            grid.FirstDisplayedScrollingRowIndex = row;
+            object tick = Field<object>(frm, "gcVehicle_Model_Is_Default");
+            var r = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == tick).Index, row, false);
+            Assert.Empty(Answering(() =>
+            {
+                Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+                FocusRow(gv.GridControl, row == 0 ? 1 : 0);
+            }));
+            frm.Dispose();
+            Assert.Equal(name, Scalar("SELECT GROUP_CONCAT(VEHICLE_MODEL_NAME) FROM VEHICLE_MODEL WHERE REPAIR_STATION_ID = 1 AND IS_DEFAULT = 1"));
+        }
+
         [Fact]
         public void EmptyStartingView_AClickUnderItsHeader_DoesNothing()
         {

@@ -306,6 +306,19 @@ namespace GMIS.Tests
             Assert.Equal(15m, Convert.ToDecimal(Scalar("SELECT USED_CHECK_ADMINICLE_CHARGE FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0 AND ACCESSORY_CHECKER = 1", seed[1])));
         }
 
+        [Fact]
+        public void TheSeedOrderTypedIntoApproval_ShowsItsLineWithItsLotsPrice()
+        {
+            Login();
+            using (frmCheckUsedAccessory frm = new frmCheckUsedAccessory())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").Text = "BX201612150001";
+                DataRow line = Field<DataTable>(frm, "m_dtDetail").Rows.Cast<DataRow>().Single();
+                Assert.Equal(60m, line["STORED_ACCESSORY_PRICE"]);
+            }
+        }
+
         /// <summary>领料审核 of the order through the form: approve (cmdSave) or cancel the approval (cmdCancel).</summary>
         static void Audit(long repairId, string button)
         {

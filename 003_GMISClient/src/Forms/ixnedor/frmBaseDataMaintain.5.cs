@@ -255,7 +255,7 @@ namespace GMIS_Client.Forms.ixnedor
                     // Only one vehicle type may be the default. Once the saved row is the default,
                     // every other row in the grid is cleared to match. AcceptChanges then marks
                     // those clears as unchanged, so they are not sent to the server from this
-                    // handler.
+                    // handler; the save procedure clears the stored rows.
                     if ((bool)row["IS_DEFAULT"])
                     {
                         foreach (DataRow dr in m_dtContent.Rows)
@@ -335,8 +335,8 @@ namespace GMIS_Client.Forms.ixnedor
 
                         m_dtContent.AcceptChanges();
                     }
-                    // Only one model may be the default. The clearing happens in the local grid
-                    // only, the same as for vehicle types.
+                    // Only one model may be the default. The grid is cleared here and the stored
+                    // rows by the save procedure, the same as for vehicle types.
                     if ((bool)row["IS_DEFAULT"])
                     {
                         foreach (DataRow dr in m_dtContent.Rows)
@@ -580,8 +580,8 @@ namespace GMIS_Client.Forms.ixnedor
                         m_dtContent.AcceptChanges();
                     }
 
-                    // Only one repair type may be the default. Other rows are cleared locally
-                    // only.
+                    // Only one repair type may be the default. Other rows are cleared here and
+                    // by the save procedure.
                     if ((bool)row["IS_DEFAULT"])
                     {
                         foreach (DataRow dr in m_dtContent.Rows)
@@ -620,8 +620,8 @@ namespace GMIS_Client.Forms.ixnedor
                         m_dtContent.AcceptChanges();
                     }
 
-                    // Only one repair property may be the default. Other rows are cleared locally
-                    // only.
+                    // Only one repair property may be the default. Other rows are cleared here and
+                    // by the save procedure.
                     if ((bool)row["IS_DEFAULT"])
                     {
                         foreach (DataRow dr in m_dtContent.Rows)
@@ -840,7 +840,7 @@ namespace GMIS_Client.Forms.ixnedor
                         }
                         m_dtContent.AcceptChanges();
                     }
-                    // Only one warehouse may be the default. Other rows are cleared locally only.
+                    // Only one warehouse may be the default. Other rows are cleared here and by the save procedure.
                     if ((bool)row["STORAGE_IS_DEFAULT"])
                     {
                         foreach (DataRow dr in m_dtContent.Rows)
