@@ -38,6 +38,9 @@ namespace DevExpress.XtraEditors
     {
         RepositoryItem properties; object editValue; bool settingText;
         protected bool userTyped;
+        // The user changed the value since code (or a data binding) last set it: only such a value is validated, and so
+        // written back to the editor's binding (a row given its own value again would turn Modified).
+        bool modified;
 
         public BaseEdit() { SetProperties(CreateProperties()); }
         protected virtual RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
@@ -75,7 +78,7 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
         public bool IsEditorActive => ContainsFocus;
 
-        public object EditValue { get => editValue; set => SetEditValue(ConvertValue(value), true); }
+        public object EditValue { get => editValue; set { SetEditValue(ConvertValue(value), true); modified = false; } }
         protected virtual object ConvertValue(object value) => value;
 
         internal static bool SameValue(object a, object b) => (a == null || a is DBNull) ? (b == null || b is DBNull) && (a == null) == (b == null) : a.Equals(b);
@@ -91,6 +94,7 @@ namespace DevExpress.XtraEditors
             if (updateText || !Equals(e.NewValue, value)) UpdateText();
             properties.RaiseEditValueChanged(this);
             OnEditValueChanged();
+            modified = true;
             return true;
         }
         protected virtual void OnEditValueChanged() { }
@@ -110,7 +114,7 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get => base.Text;
-            set { settingText = true; try { base.Text = value; } finally { settingText = false; } userTyped = true; CommitText(); }
+            set { settingText = true; try { base.Text = value; } finally { settingText = false; } userTyped = true; CommitText(); modified = false; }
         }
         protected override void OnTextChanged(EventArgs e)
         {
@@ -121,7 +125,7 @@ namespace DevExpress.XtraEditors
         protected virtual void CommitText() { if (userTyped) { userTyped = false; SetEditValue(base.Text, false); } }
 
         public bool DoValidate() { CommitText(); return true; }
-        protected override void OnValidating(CancelEventArgs e) { CommitText(); base.OnValidating(e); }
+        protected override void OnValidating(CancelEventArgs e) { CommitText(); if (modified) { modified = false; base.OnValidating(e); } }
         protected override void OnLeave(EventArgs e) { CommitText(); base.OnLeave(e); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this); }

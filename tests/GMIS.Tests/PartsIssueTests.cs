@@ -306,6 +306,28 @@ namespace GMIS.Tests
             Assert.Equal(15m, Convert.ToDecimal(Scalar("SELECT USED_CHECK_ADMINICLE_CHARGE FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0 AND ACCESSORY_CHECKER = 1", seed[1])));
         }
 
+        [Fact]
+        public void ApprovalAndClose_AfterARemarkTypedAndLeft_AsksNothingAndStoresTheCheckOnce()
+        {
+            Login();
+            long[] seed = Seed(10);
+            Issue(seed, 1f);
+            List<string> messages;
+            using (frmCheckUsedAccessory frm = new frmCheckUsedAccessory())
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = seed[1];
+                // a remark typed, then Tab (the box writes it to the check's row), then 审核通过并关闭
+                TextBox remark = Field<TextBox>(frm, "txtRemark");
+                remark.Focus();
+                TestSupport.Call(remark, "WndProc", Message.Create(remark.Handle, 0x102, (IntPtr)'K', IntPtr.Zero));
+                TestSupport.Call(frm, "ProcessTabKey", true);
+                messages = Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick(), f => DialogResult.Yes);
+            }
+            Assert.Equal(new[] { "维修领料审核通过!" }, messages);   // approved once, no save question on closing
+            Assert.Equal("K", Scalar("SELECT GROUP_CONCAT(USED_CHECK_REMARK) FROM USED_REPAIR_ACCESSORY_CHECK WHERE REPAIR_ID = @p0", seed[1]));
+        }
+
         /// <summary>领料审核 of the order through the form: approve (cmdSave) or cancel the approval (cmdCancel).</summary>
         static void Audit(long repairId, string button)
         {

@@ -35,6 +35,8 @@ namespace DevComponents.DotNetBar.Controls
 
         protected override void OnTextChanged(EventArgs e) { UpdateWatermark(); base.OnTextChanged(e); }
         protected override void OnBackColorChanged(EventArgs e) { UpdateWatermark(); base.OnBackColorChanged(e); }
+        // Only a text the user changed is validated, and so written back to the box's data binding.
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e) { if (Modified) { Modified = false; base.OnValidating(e); } }
 
         protected override void OnEnter(EventArgs e)
         {
