@@ -236,6 +236,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             listManager = Manager;
             if (listManager != null) listManager.MetaDataChanged += ListReplaced;
             ApplyFilter();
+            // The rebound list is sorted by the column the view is sorted by (its header keeps the arrow), as on the real grid.
+            if (grid.SortedColumn != null && grid.SortedColumn.IsDataBound)
+                grid.Sort(grid.SortedColumn, grid.SortOrder == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
             CheckFocusedRow();
             ShowNewItemRow();
         }
@@ -321,13 +324,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 dc.SortMode = c.OptionsColumn.AllowSort == DefaultBoolean.False ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
                 dc.Visible = c.Visible;
             }
-            int i = 0;
             var ordered = OrderedVisibleColumns().OrderBy(c => c.Fixed == FixedStyle.Left ? 0 : c.Fixed == FixedStyle.Right ? 2 : 1).ToList();
-            foreach (GridColumn c in ordered.Concat(Columns.Where(c => !c.Visible)))
-            {
-                DataGridViewColumn dc = DgvColumn(c);
-                dc.DisplayIndex = i++;
-            }
+            // Mono sorts its columns by DisplayIndex after each change, equal ones in no set order: each column in turn goes
+            // last (an index past the others' 0..n-1), so that they end in this order.
+            foreach (GridColumn c in ordered.Concat(Columns.Where(c => !c.Visible))) DgvColumn(c).DisplayIndex = grid.Columns.Count;
             foreach (GridColumn c in ordered) DgvColumn(c).Frozen = c.Fixed == FixedStyle.Left;
             grid.Pinned = ordered.Where(c => c.Fixed == FixedStyle.Right).Select(DgvColumn).ToList();
             BuildFilterStrip();
@@ -721,7 +721,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (row < 0) return true;
                 if (CurrentCellAddress != new Point(dc.Index, row))
                 {
+                    // Mono scrolls the new current cell into view where it laid the column out (its last place): the grid
+                    // is put back where it was scrolled (Mono applies its scroll bar's position on a resize).
+                    int scrolled = HorizontalScrollBar.Value;
                     if (!SetCurrentCellAddressCore(dc.Index, row, true, false, true)) return true;
+                    if (HorizontalScrollBar.Value != scrolled) { HorizontalScrollBar.Value = scrolled; OnResize(EventArgs.Empty); }
                     ClearSelection();
                     Rows[row].Selected = true;
                 }

@@ -293,6 +293,27 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
         }
 
         [Fact]
+        public void RepairTotalsQueriedAgainKeepTheSortOfTheClickedHeader()
+        {
+            DateTime[] days = { DayWithBills(), DayWithBills() };
+            var frm = new frmVehicleRepairTotal();
+            Answering(frm.Show);
+            Field<DateEdit>(frm, "de_Begin").EditValue = days.Min();
+            Field<DateEdit>(frm, "de_End").EditValue = days.Max();
+            Field<System.Windows.Forms.ComboBox>(frm, "cb_Cansu").SelectedIndex = 1;    // 结算日期: the rows come oldest first
+            MouseClick(Field<Control>(frm, "buttonX1"));
+            // two clicks on the 报修时间 header sort the rows newest first; 查询 again keeps that order
+            DataGridView grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_BX"));
+            var header = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == Field<object>(frm, "gridColumn75")).Index, -1, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0);
+            for (int i = 0; i < 2; i++) { Call(grid, "OnMouseDown", e); Call(grid, "OnMouseUp", e); Call(grid, "OnMouseClick", e); }
+            MouseClick(Field<Control>(frm, "buttonX1"));
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView_Car");
+            Assert.Equal(days.Max(), ((DateTime)gv.GetDataRow(0)["REPAIR_TIME"]).Date);
+            frm.Close();
+        }
+
+        [Fact]
         public void ModelGradeTakesTheCheckedGradesRateOnOpening()
         {
             Login();
