@@ -338,11 +338,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         // the column headers at its top, showing NewItemRowText, while the view is editable; a click in it starts a line
         // (as Down on the last row does) and edits the clicked cell. At the top it takes a band the headers grow by, over
         // the rows. (Under the last row, as the library draws it, it stays in sight where a form's footer panel covers
-        // the grid's lower edge: 内部领用.) A view with no column to type in (基础数据维护's empty starting view) shows none.
+        // the grid's lower edge: 内部领用.) A view with no column to type in (基础数据维护's empty starting view) shows none,
+        // and Down adds no row there.
+        NewItemRowPosition NewItemRowAt => EditableCore && OrderedVisibleColumns().Length > 0 ? OptionsView.NewItemRowPosition : NewItemRowPosition.None;
         void ShowNewItemRow()
         {
             newItemRow.Height = grid.RowTemplate.Height + GridBorder;
-            NewItemRowPosition at = EditableCore && OrderedVisibleColumns().Length > 0 ? OptionsView.NewItemRowPosition : NewItemRowPosition.None;
+            NewItemRowPosition at = NewItemRowAt;
             newItemRow.Visible = at == NewItemRowPosition.Bottom || at == NewItemRowPosition.Top && grid.ColumnHeadersVisible;
             int band = at == NewItemRowPosition.Top && newItemRow.Visible ? newItemRow.Height : 0;
             grid.ColumnHeadersHeight += band - topBand;
@@ -523,7 +525,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return true;
             }
             if (key == Keys.F2) { ShowEditor(); return true; }
-            if (key == Keys.Down && base.ActiveEditor == null && OptionsView.NewItemRowPosition != NewItemRowPosition.None && EditableCore
+            if (key == Keys.Down && base.ActiveEditor == null && NewItemRowAt != NewItemRowPosition.None
                 && (grid.CurrentCell == null || grid.CurrentCell.RowIndex == grid.Rows.Count - 1))
             {
                 AddNewRow();

@@ -99,6 +99,19 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void EmptyStartingView_Down_StartsNoLine()
+        {
+            Login();
+            var frm = new frmBaseDataMaintain();
+            frm.Show();
+            var content = Field<DevExpress.XtraGrid.GridControl>(frm, "dgvContent");
+            Press(content, Keys.Down);   // no list picked: no column to type in
+            Assert.Equal(0, InnerGrid(content).Rows.Count);
+            Assert.False(frm.IsDisposed);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Search_FindsEveryListsRowsByPinyin_AndATypedInPartNameGetsItsUnit()
         {
             Login();
