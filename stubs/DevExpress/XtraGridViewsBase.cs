@@ -100,6 +100,7 @@ namespace DevExpress.XtraGrid.Views.Base
         GridColumn editColumn;
         int editRow;
         object editStartValue;
+        string editStartText;
         protected DataRowView dirtyRow;
 
         protected ColumnView() { Columns = new GridColumnCollection(this); }
@@ -202,6 +203,7 @@ namespace DevExpress.XtraGrid.Views.Base
             editRow = row;
             editStartValue = value;
             editor.EditValue = editStartValue;
+            editStartText = editor.Text;
             if (col.OptionsColumn.ReadOnly && editor is TextBoxBase tb) tb.ReadOnly = true;
             editor.Bounds = GetCellBounds(row, col);
             editor.EditValueChanged += (s, e) => { if (s == activeEditor) RaiseCellValueChanging(editRow, editColumn, activeEditor.EditValue); };
@@ -235,6 +237,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void PostEditor()
         {
             if (activeEditor == null || editColumn.OptionsColumn.ReadOnly) return;
+            // An editor whose text the user edited is posted even where its value is the old one (a typed code the form maps to the line's id).
+            bool edited = activeEditor.Text != editStartText;
             activeEditor.DoValidate();   // text typed in a lookup or date editor becomes its value
             object value = activeEditor.EditValue;
             var ve = new BaseContainerValidateEditorEventArgs(value);
@@ -245,9 +249,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             value = ve.Value;
-            if (!Equals(value, editStartValue) && !(value == null && editStartValue is DBNull))
+            if (edited || !Equals(value, editStartValue) && !(value == null && editStartValue is DBNull))
             {
                 editStartValue = value;
+                editStartText = activeEditor.Text;
                 // Text the column's type can't hold (letters in a number column) is refused, as the real grid refuses it.
                 try { SetRowCellValue(editRow, editColumn, value); }
                 catch (ArgumentException) { MessageBox.Show("无效的值", "错误"); }

@@ -112,6 +112,26 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void MemberPackage_ATypedNewItemUnlocksItsWorkCategory_AndIsStored()
+        {
+            Login();
+            string name = Unique("套餐");
+            frmBaseDataMaintain frm = OpenPage("cmdMemberTaocanItem");
+            GridView gv = Field<GridView>(frm, "Member_TaoCan_View");
+            string category = (string)Field<DataTable>(frm, "m_dtWorkCategroy").Rows[0]["WORK_CATEGORY_NAME"];
+            Assert.Empty(Answering(() =>
+            {
+                Click(frm, "cmdAdd_Click");
+                TypeCell(gv, 0, name);   // not in the list: the typed item keeps the new line's "0"
+                TypeCell(gv, 1, category);
+                TypeCell(gv, 3, "45");
+                FocusRow(gv.GridControl, 0);
+            }));
+            Assert.Equal(45m, Convert.ToDecimal(Scalar("SELECT REPAIR_ITEM_MANHOUR_MONEY FROM COMMON_REPAIR_ITEM_LIST WHERE REPAIR_ITEM_NAME = @p0 AND WORK_CATEGORY_ID IS NOT NULL", name)));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Search_FindsEveryListsRowsByPinyin_AndATypedInPartNameGetsItsUnit()
         {
             Login();
