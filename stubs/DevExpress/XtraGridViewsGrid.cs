@@ -354,7 +354,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (newItemRow.Parent != parent) parent.Controls.Add(newItemRow);
             if (band == 0 && below < 0) { newItemRow.Dock = DockStyle.Bottom; return; }
             newItemRow.Dock = DockStyle.None;
-            newItemRow.SetBounds(0, band > 0 ? grid.ColumnHeadersHeight - band : below, grid.Width, newItemRow.Height);
+            // At the top it also covers the line at ColumnHeadersHeight, which Mono's grid takes for the headers (a click there sorted).
+            newItemRow.SetBounds(0, band > 0 ? grid.ColumnHeadersHeight - band : below, grid.Width, newItemRow.Height + (band > 0 ? 1 : 0));
         }
 
         // Where the last row ends in the grid, if the new-item row fits under it above the grid's lower edge (else -1).
@@ -404,7 +405,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (dirtyRow == null || !dirtyRow.IsNew) return;
             if (dc?.Tag is GridColumn col) FocusedColumn = col;
             grid.PerformLayout();   // the columns take their widths with the row (the editor goes over the cell)
-            ShowEditor();
+            ShowEditor(true);   // a click on a tick box ticks the new line's box too
         }
 
         class NewItemRow : Control
