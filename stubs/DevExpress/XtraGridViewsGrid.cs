@@ -338,11 +338,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         // the column headers at its top, showing NewItemRowText, while the view is editable; a click in it starts a line
         // (as Down on the last row does) and edits the clicked cell. At the top it takes a band the headers grow by, over
         // the rows. (Under the last row, as the library draws it, it stays in sight where a form's footer panel covers
-        // the grid's lower edge: 内部领用.) A view with no column to type in (基础数据维护's empty starting view) shows none.
+        // the grid's lower edge: 内部领用.) A view with no column to type in (基础数据维护's empty starting view) shows none,
+        // and Down adds no row there.
+        NewItemRowPosition NewItemRowAt => EditableCore && OrderedVisibleColumns().Length > 0 ? OptionsView.NewItemRowPosition : NewItemRowPosition.None;
         void ShowNewItemRow()
         {
             newItemRow.Height = grid.RowTemplate.Height + GridBorder;
-            NewItemRowPosition at = EditableCore && OrderedVisibleColumns().Length > 0 ? OptionsView.NewItemRowPosition : NewItemRowPosition.None;
+            NewItemRowPosition at = NewItemRowAt;
             newItemRow.Visible = at == NewItemRowPosition.Bottom || at == NewItemRowPosition.Top && grid.ColumnHeadersVisible;
             int band = at == NewItemRowPosition.Top && newItemRow.Visible ? newItemRow.Height : 0;
             grid.ColumnHeadersHeight += band - topBand;
@@ -352,7 +354,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (newItemRow.Parent != parent) parent.Controls.Add(newItemRow);
             if (band == 0 && below < 0) { newItemRow.Dock = DockStyle.Bottom; return; }
             newItemRow.Dock = DockStyle.None;
-            newItemRow.SetBounds(0, band > 0 ? grid.ColumnHeadersHeight - band : below, grid.Width, newItemRow.Height);
+            // At the top it also covers the line at ColumnHeadersHeight, which Mono's grid takes for the headers (a click there sorted).
+            newItemRow.SetBounds(0, band > 0 ? grid.ColumnHeadersHeight - band : below, grid.Width, newItemRow.Height + (band > 0 ? 1 : 0));
         }
 
         // Where the last row ends in the grid, if the new-item row fits under it above the grid's lower edge (else -1).
@@ -402,7 +405,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (dirtyRow == null || !dirtyRow.IsNew) return;
             if (dc?.Tag is GridColumn col) FocusedColumn = col;
             grid.PerformLayout();   // the columns take their widths with the row (the editor goes over the cell)
-            ShowEditor();
+            ShowEditor(true);   // a click on a tick box ticks the new line's box too
         }
 
         class NewItemRow : Control
@@ -523,7 +526,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return true;
             }
             if (key == Keys.F2) { ShowEditor(); return true; }
-            if (key == Keys.Down && base.ActiveEditor == null && OptionsView.NewItemRowPosition != NewItemRowPosition.None && EditableCore
+            if (key == Keys.Down && base.ActiveEditor == null && NewItemRowAt != NewItemRowPosition.None
                 && (grid.CurrentCell == null || grid.CurrentCell.RowIndex == grid.Rows.Count - 1))
             {
                 AddNewRow();
