@@ -194,6 +194,13 @@ namespace GMIS.Tests
             Field<ComboBox>(sell, "cbTaocan").SelectedIndex = Field<ComboBox>(sell, "cbTaocan").FindStringExact(item);
             Assert.Contains("套餐销售成功！", Answering(() => Click(sell, "btn_Save_Click")));
             Assert.Equal(item, Scalar("SELECT TC_NAME FROM REPAIR_MEMBER_TC WHERE RMEMBER_ID = @p0", member["RMEMBER_ID"]));
+            // counts typed in the 次数 box, the second lower, are the counts sold
+            foreach (string count in new[] { "3", "2" })
+            {
+                Field<NumericUpDown>(sell, "nudCount").Text = count;
+                Assert.Contains("套餐销售成功！", Answering(() => MouseClick(Field<Control>(sell, "btn_Save"))));
+            }
+            Assert.Equal("1,3,2", Scalar("SELECT GROUP_CONCAT(ITEM_COUNT ORDER BY RMEMBER_TC_ID) FROM REPAIR_MEMBER_TC WHERE RMEMBER_ID = @p0", member["RMEMBER_ID"]));
         }
 
         [Fact]

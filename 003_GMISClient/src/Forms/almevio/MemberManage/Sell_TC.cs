@@ -99,6 +99,11 @@ namespace GMIS_Client.Forms.almevio.MemberManage
                 MsgBox.Show("请选择会员卡和套餐！", "信息提示");
                 return;
             }
+            // Mono's NumericUpDown can leave a typed count out of Value (it keeps the one before): the shown
+            // text, set again, is a user edit that Value then parses and bounds, as it does on leaving the box
+            string shown = nudCount.Text;
+            nudCount.Text = "";
+            nudCount.Text = shown;
             ReturnValue rv = new ReturnValue();
             int? ret = GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPAIR_MEMBER_TC_ADD", rv, cbMember.SelectedValue, cbTaocan.SelectedValue,
                 cbTaocan.Text, (int)nudCount.Value, GLOBAL.s_CurrentUserSession.UserID, GLOBAL.s_CurrentUserSession.RepairStationID);
