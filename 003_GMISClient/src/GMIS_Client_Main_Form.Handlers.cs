@@ -142,7 +142,7 @@ namespace GMIS_Client
         /// <summary>新增会员 (HY_HYZLGL)</summary>
         public void barButtonItem39_ItemClick(object sender, EventArgs e)
         {
-            ShowMdiChild(() => new Forms.almevio.MemberManage.REPAIR_Add(1) { Sate = "1" });
+            ShowDialogChild(new Forms.almevio.MemberManage.REPAIR_Add(1) { Sate = "1" });
         }
 
         /// <summary>预存维修费 (HY_YCWXF)</summary>
@@ -154,7 +154,7 @@ namespace GMIS_Client
         /// <summary>收付款登记 (CW_DCSK)</summary>
         public void barButtonItem45_ItemClick(object sender, EventArgs e)
         {
-            ShowMdiChild(() => new Forms.ixnedor.frmSingleVehicleReceive());
+            ShowDialogChild(new Forms.ixnedor.frmSingleVehicleReceive());
         }
 
         /// <summary>单位收付款登记 (CW_DWSFKDJ)</summary>

@@ -144,6 +144,16 @@ namespace GMIS_Client
             frm.Show();
         }
 
+        /// <summary>
+        /// 以对话框打开窗口 (其按钮只设 DialogResult); 构造时已关闭 (无权限) 的不打开。
+        /// </summary>
+        private void ShowDialogChild(Form frm)
+        {
+            using (frm)
+                if (!frm.IsDisposed)
+                    frm.ShowDialog(this);
+        }
+
         private void GMIS_Client_Main_Form_MdiChildActivate(object sender, EventArgs e)
         {
             foreach (Form f in MdiChildren)
