@@ -191,7 +191,8 @@ namespace GMIS.Tests
             Assert.Equal("admin", Ctl(six, "lblRepairStationFax").Text);
             Assert.Equal(new[] { "操作员:", "辅料费:" }, new[] { "lblRepairStationFax", "ACCESSORY_MAN_PREFERENCE_RATE" }.Select(c => captionOf(six, c)));
             Assert.Equal(new[] { "施救费:", "购车日期:" }, new[] { "HELP_MONEY", "BUY_CAR_DATE" }.Select(c => captionOf(two, c)));
-            Assert.Equal(new[] { "总优惠费:", "20.00" }, new[] { captionOf(five, "TOTAL_PREFERENCE"), Ctl(five, "TOTAL_PREFERENCE").Text });
+            foreach (XtraReport rpt in new[] { five, seven })
+                Assert.Equal(new[] { "总优惠费:", "20.00" }, new[] { captionOf(rpt, "TOTAL_PREFERENCE"), Ctl(rpt, "TOTAL_PREFERENCE").Text });
             XRControl type = Ctl(two, "REPAIR_TYPE_NAME");
             XRControl over = ((XRTableRow)Ctl(two, "xrTableRow4")).Cells.Single(h => left(h) == left(type));
             Assert.Equal(new object[] { "性质", type.Width }, new object[] { over.Text, over.Width });

@@ -51,9 +51,6 @@ namespace GMIS_Client.Reports
                                     // come off the header total. For example, 1000 - 300 - 20 - 10
                                     // - 5 = 665.
                                     myDataSet.Tables[0].Rows[0]["TOTAL_MONEY"] = Convert.ToDecimal(myDataSet.Tables[0].Rows[0]["TOTAL_MONEY"]) - Convert.ToDecimal(RepaireBaseInfo["TOTAL_RECEIVABLE"]) - Convert.ToDecimal(RepaireBaseInfo["RSBDI_MANHOUR_PREFERENCE"]) - Convert.ToDecimal(RepaireBaseInfo["RSBDI_A_PREFERENCE"]) - Convert.ToDecimal(RepaireBaseInfo["RSBDI_A_MAN_PREFERENCE"]);
-                                    // Zeroed after it has been subtracted from the header, so the
-                                    // total-preference sum at the end counts an excluded order as
-                                    // 0 rather than adding its receivable back in.
                                     RepaireBaseInfo["TOTAL_RECEIVABLE"] = 0;
 
                                     myDataSet.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"] = Convert.ToDecimal(myDataSet.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"]) - (Convert.ToDecimal(RepaireBaseInfo["MANHOUR_MONEY"]) + Convert.ToDecimal(RepaireBaseInfo["RSBDI_MANHOUR_PREFERENCE"]));
@@ -704,20 +701,7 @@ namespace GMIS_Client.Reports
             //总优惠
             string strTotalPreference = "";
             decimal celTotalPreference = 0;
-
-            if (lRepair_Type_ID == 0)
-            {
-                foreach (DataRow drRepairBase in myDataSet.Tables[3].Rows)
-                {
-                    // This sum reads TOTAL_RECEIVABLE after the exclusion step has zeroed the
-                    // non-customer rows, so excluded orders add nothing. A DBNull here becomes ""
-                    // and Convert.ToDecimal throws on it.
-                    celTotalPreference += Convert.ToDecimal(drRepairBase["TOTAL_RECEIVABLE"].ToString()); ;
-                }
-
-            }
-            // The parsed preferences are added for every type id, but the receivable sum above
-            // applies only to type 0. For example, 300 + 12.50 + 10 + 5 = 327.50.
+            // the three parsed preferences, for every type id. For example, 12.50 + 10 + 5 = 27.50.
             celTotalPreference += manHourPreference + accessoryPreference + manPreference;
             TOTAL_PREFERENCE.Text = celTotalPreference.ToString("N2");
             #endregion
