@@ -122,11 +122,7 @@ namespace GMIS.Tests
                 grid.CurrentCell = grid[column("gcAmount"), 0];
                 TypeCell(gv, gv.Columns.ToList().IndexOf(Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcAmount")), "3");
                 // a click on the 金额 header while the amount's editor is open: the editor is posted before the grid sorts
-                System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(column("gcTotalMoney"), -1, false);
-                var e = new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0);
-                TestSupport.Call(grid, "OnMouseDown", e);
-                TestSupport.Call(grid, "OnMouseUp", e);
-                TestSupport.Call(grid, "OnMouseClick", e);
+                TestSupport.ClickColumnHeader(grid, Field<object>(frm, "gcTotalMoney"));
                 Assert.Equal(3f, row["USED_ITEM_AMOUNT"]);
                 Answering(() => Click(frm, "cmdSave_Click"));
             }

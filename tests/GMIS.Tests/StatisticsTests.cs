@@ -304,9 +304,7 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             MouseClick(Field<Control>(frm, "buttonX1"));
             // two clicks on the 报修时间 header sort the rows newest first; 查询 again keeps that order
             DataGridView grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_BX"));
-            var header = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == Field<object>(frm, "gridColumn75")).Index, -1, false);
-            var e = new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0);
-            for (int i = 0; i < 2; i++) { Call(grid, "OnMouseDown", e); Call(grid, "OnMouseUp", e); Call(grid, "OnMouseClick", e); }
+            for (int i = 0; i < 2; i++) ClickColumnHeader(grid, Field<object>(frm, "gridColumn75"));
             MouseClick(Field<Control>(frm, "buttonX1"));
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView_Car");
             Assert.Equal(days.Max(), ((DateTime)gv.GetDataRow(0)["REPAIR_TIME"]).Date);

@@ -72,6 +72,21 @@ namespace GMIS.Tests
             Call(grid, "OnMouseUp", e);
         }
 
+        /// <summary>A click on the header of a form's grid column (its GridColumn) in the grid of its grid control.</summary>
+        internal static void ClickColumnHeader(DataGridView grid, object column)
+        {
+            foreach (DataGridViewColumn dc in grid.Columns)
+                if (dc.Tag == column)
+                {
+                    System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(dc.Index, -1, false);
+                    var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0);
+                    Call(grid, "OnMouseDown", e);
+                    Call(grid, "OnMouseUp", e);
+                    Call(grid, "OnMouseClick", e);
+                    return;
+                }
+        }
+
         /// <summary>A left click of the mouse in the middle of a control (a button, an editor's arrow), as its window gets it.</summary>
         internal static void MouseClick(Control c)
         {
