@@ -257,7 +257,7 @@ namespace GMIS_Client
         public void barButtonItem161_ItemClick(object sender, EventArgs e)
         {
             // 出门单: the plate is typed in the dialog (the caller, 单车收款, hands none over)
-            using (Forms.ixnedor.frmSingleOutPrint frm = new Forms.ixnedor.frmSingleOutPrint("")) frm.ShowDialog(this);
+            ShowDialogChild(new Forms.ixnedor.frmSingleOutPrint(""));
         }
 
         #region 菜单: 没有导航按钮的窗口
