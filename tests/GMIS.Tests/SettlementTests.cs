@@ -166,6 +166,32 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void A_listed_item_the_customer_had_before_unpriced_is_priced_at_its_standard_fee()
+        {
+            Login();
+            long earlier = NewCompletedOrder();
+            // a listed item picked at 车辆报修 is saved without a fee
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", new ReturnValue(), earlier, 1L, 1001L, "更换刹车片", 1.5d, 0m, 0m, 1L, false, 0m);
+            Settle(earlier);
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmWxjs", 0);
+            Answering(() => frm.Show());
+            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = NewCompletedOrder());
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvRepairItems");
+            DataGridView grid = InnerGrid(gv.GridControl);
+            // a click in 维修项目名称 on the new item row starts a line; 更换刹车片 is picked in its list
+            int x = grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == gv.Columns[0]).Index, false).X + 5;
+            Call(grid.GetChildAtPoint(new System.Drawing.Point(x, grid.ColumnHeadersHeight - 5)), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
+            var pick = (DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor;
+            pick.ShowPopup();
+            var list = pick.Properties.View;
+            list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(i => list.GetDataRow(i)["REPAIR_ITEM_NAME"].Equals("更换刹车片"));
+            pick.ClosePopup();
+            // standard 45 x 通用车型's factor 1
+            Assert.Equal(45m, Convert.ToDecimal(gv.GetDataRow(gv.FocusedRowHandle)["REPORT_REPAIR_ITEM_HOUR_CHARGE"]));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Member_payment_without_a_member_card_is_refused_and_nothing_is_saved()
         {
             Login();

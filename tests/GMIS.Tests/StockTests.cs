@@ -112,6 +112,45 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void ASaleReturnIsRefundedByItsPayButton_APartThenTheRest()
+        {
+            Login();
+            string no;
+            long lot = Convert.ToInt64(Scalar("SELECT STOCK_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", StockIn(NewPart(), 4, 50m, out no)));
+            ReturnValue sale = new ReturnValue(), line = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_ADD", sale, new ReturnValue(), 1001L, 1L, 1L, Unique("XS"), DateTime.Now, 0m, 0m, 0m, "", 1L);
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_DETAIL_ADD", line, sale.LongValue, lot, 4f, 72.5m, "");
+            var frm = new frmAccessorySellReturn();
+            frm.Show();
+            Field<LookUpEdit>(frm, "lueAccessoryBuyCompany").EditValue = 1001L;
+            DataTable detail = Field<DataTable>(frm, "m_dtDetail");
+            DataRow r = detail.NewRow();
+            r["SELL_DETAIL_ID"] = line.LongValue;
+            r["SELL_RETURN_AMOUNT"] = 4f;
+            r["SELL_RETURN_PRICE"] = 72.5m;
+            detail.Rows.Add(r);
+            Answering(() => Click(frm, "cmdSave_Click"));
+            long rsell = Convert.ToInt64(Field<DataTable>(frm, "m_dtBill").Rows[0]["RSELL_ID"]);
+            // 退货付款 opens the refund on the saved return: 100 of the 290, then the 190 left
+            foreach (decimal pay in new[] { 100m, 190m })
+            {
+                int ticks = 0;
+                TestSupport.Answering(() => Field<ToolStripButton>(frm, "cmdReceiveMoney").PerformClick(), f =>
+                {
+                    if (f is MsgBox) return DialogResult.OK;
+                    if (ticks++ > 0) return DialogResult.Abort;
+                    Field<CalcEdit>(f, "txtRPMoney").EditValue = pay;
+                    MouseClick(Field<Button>(f, "cmdOK"));
+                    return DialogResult.None;
+                });
+            }
+            Assert.Equal(290m, Convert.ToDecimal(Scalar(
+                "SELECT SUM(m.PORR_MONEY) FROM RECEIVABLE_PAYABLE_MONEY_RECORD m JOIN RECEIVABLES_AND_PAYABLE_BILL rp ON rp.RP_DETAIL_ID = m.RP_DETAIL_ID WHERE rp.RP_TYPE = '4' AND rp.RP_BILL_ID = @p0 AND m.OP_TYPE = 2", rsell)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT PAY_STATUS FROM SELL_RETURN_BILL WHERE RSELL_ID = @p0", rsell)));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void APartsFirstModelIsItsOwn_AsTheStockListsReadIt()
         {
             Login();
