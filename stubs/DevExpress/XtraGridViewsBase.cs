@@ -148,7 +148,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             if (row == null || column.FieldName.Length == 0) return null;
-            PropertyDescriptor pd = TypeDescriptor.GetProperties(row)[column.FieldName];
+            PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(column.FieldName, true);   // whatever its case, as the grid binds it
             return pd?.GetValue(row);
         }
 
@@ -163,7 +163,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 drv[column.FieldName] = value ?? DBNull.Value;
                 dirtyRow = drv;
             }
-            else TypeDescriptor.GetProperties(row)[column.FieldName]?.SetValue(row, value);
+            else TypeDescriptor.GetProperties(row).Find(column.FieldName, true)?.SetValue(row, value);
             RefreshRows();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }

@@ -316,7 +316,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridViewColumn dc = DgvColumn(c);
                 if (dc == null) { dc = new DataGridViewTextBoxColumn { Tag = c }; grid.Columns.Add(dc); }
                 dc.HeaderText = c.Caption;
-                string prop = props != null && props.Find(c.FieldName, true) != null ? c.FieldName : "";
+                // The field whatever its case (ZONG_SUMMONEY for Zong_SumMoney), bound under the list's name (Mono's sort looks it up by it).
+                string prop = props?.Find(c.FieldName, true)?.Name ?? "";
                 if (dc.DataPropertyName != prop) dc.DataPropertyName = prop;
                 dc.Width = Math.Max(c.Width, 5);
                 dc.FillWeight = Math.Max(c.Width, 5);
@@ -724,16 +725,24 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (row < 0) return true;
                 if (CurrentCellAddress != new Point(dc.Index, row))
                 {
-                    // Mono scrolls the new current cell into view where it laid the column out (its last place): the grid
-                    // is put back where it was scrolled (Mono applies its scroll bar's position on a resize).
-                    int scrolled = HorizontalScrollBar.Value;
-                    if (!SetCurrentCellAddressCore(dc.Index, row, true, false, true)) return true;
-                    if (HorizontalScrollBar.Value != scrolled) { HorizontalScrollBar.Value = scrolled; OnResize(EventArgs.Empty); }
+                    if (!KeepScroll(() => SetCurrentCellAddressCore(dc.Index, row, true, false, true))) return true;
                     ClearSelection();
                     Rows[row].Selected = true;
                 }
                 OnCellClick(new DataGridViewCellEventArgs(dc.Index, row));
                 return true;
+            }
+
+            // Mono scrolls a new current cell into view where it laid the column out (a pinned column's last place): where the
+            // focus is then in a pinned column (clicked, or moved to by a key), the grid is put back where it was scrolled
+            // (Mono applies its scroll bar's position on a resize).
+            bool KeepScroll(Func<bool> move)
+            {
+                int scrolled = HorizontalScrollBar.Value;
+                bool moved = move();
+                if (CurrentCell != null && Pinned.Contains(Columns[CurrentCell.ColumnIndex]) && HorizontalScrollBar.Value != scrolled)
+                { HorizontalScrollBar.Value = scrolled; OnResize(EventArgs.Empty); }
+                return moved;
             }
 
             // A click takes the focus into the grid, as on the real control (Mono's grid leaves it where it was);
@@ -753,7 +762,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 if ((keyData & Keys.Modifiers) == 0 && view.HandleKey(keyData)) return true;
-                return base.ProcessDialogKey(keyData);
+                return KeepScroll(() => base.ProcessDialogKey(keyData));
             }
 
             protected override void OnKeyDown(KeyEventArgs e)
@@ -762,7 +771,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.GridControl?.RaiseKeyDown(e);
                 if (e.Handled) return;
                 if (e.Modifiers == 0 && view.HandleKey(e.KeyCode)) { e.Handled = true; return; }
-                base.OnKeyDown(e);
+                KeepScroll(() => { base.OnKeyDown(e); return true; });
             }
 
             protected override void OnKeyPress(KeyPressEventArgs e)

@@ -312,6 +312,33 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
         }
 
         [Fact]
+        public void RepairTotalsSortByTotalCostOnItsHeaderClick()
+        {
+            DateTime day = DayWithBills();
+            using (var cmd = GLOBAL.s_CurrentDBA.DbConnection.CreateCommand())
+            {
+                // a second order that day, settled at 15:30, without the 施救费 20.00: 160.00 against 180.00
+                cmd.CommandText = Bills + " UPDATE REPAIR_SETTLEMENT_DETAIL SET RSBDI_HELP_MONEY = 0 WHERE RSB_ID = @rsb;";
+                cmd.Parameters.AddWithValue("@p0", day.AddHours(15.5));
+                cmd.Parameters.AddWithValue("@p1", "T46-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+                cmd.ExecuteNonQuery();
+            }
+            var frm = new frmVehicleRepairTotal();
+            Answering(frm.Show);
+            Field<DateEdit>(frm, "de_Begin").EditValue = day;
+            Field<DateEdit>(frm, "de_End").EditValue = day;
+            Field<System.Windows.Forms.ComboBox>(frm, "cb_Cansu").SelectedIndex = 1;    // 结算日期: the rows come oldest first
+            MouseClick(Field<Control>(frm, "buttonX1"));
+            // a click on the 总费用 header (the form's ZONG_SUMMONEY, the list's Zong_SumMoney) sorts the cheaper order first
+            DataGridView grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_BX"));
+            ClickColumnHeader(grid, Field<object>(frm, "gridColumn2"));
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView_Car");
+            Assert.Equal(160m, Convert.ToDecimal(gv.GetDataRow(0)["Zong_SumMoney"]));
+            Assert.Equal(180m, Convert.ToDecimal(gv.GetDataRow(1)["Zong_SumMoney"]));
+            frm.Close();
+        }
+
+        [Fact]
         public void ModelGradeTakesTheCheckedGradesRateOnOpening()
         {
             Login();
