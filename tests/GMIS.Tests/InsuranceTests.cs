@@ -238,6 +238,37 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void VehicleList_DateFilter_EndsWithItsEndDay()
+        {
+            long station = Login();
+            string prefix = Unique("浙C");
+            // 预定来厂日期 and 保险到期 at midnight, as 车辆登记 stores them: the end day's vehicle, then the next day's
+            foreach (string[] d in new[] { new[] { "2026-12-22", "2027-04-17" }, new[] { "2026-12-23", "2027-04-18" } })
+                GLOBAL.s_CurrentDBA.ExecuteNonQuery("TWO_BASIC_ADD", new ReturnValue(), station, prefix + d[0].Substring(8), "", "", "", "运输公司", "EQ1090", "9000", "4000", "5000",
+                    "李四", "13900000000", d[0], d[1], "", GLOBAL.s_CurrentUserSession.UserID, DateTime.Now, "");
+            // the client runs in the Chinese culture (LANG=zh_CN.UTF-8): the form passes its end date in that culture's format
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
+            var list = new GMIS_Client.Forms.almevio.TWO_MAINTENANCE.JBXX();
+            try
+            {
+                list.Show();
+                Field<DevComponents.DotNetBar.Controls.TextBoxX>(list, "txtQueryBuyPlan").Text = prefix;
+                var listed = new List<string>();
+                foreach (object[] f in new[] { new object[] { 0, "2026-12-20", "2026-12-22" }, new object[] { 1, "2027-02-11", "2027-04-17" } })
+                {
+                    Field<DevComponents.DotNetBar.Controls.ComboBoxEx>(list, "comboBoxEx2").SelectedIndex = (int)f[0];
+                    Field<DevExpress.XtraEditors.DateEdit>(list, "conDate_Start").DateTime = DateTime.Parse((string)f[1]);
+                    Field<DevExpress.XtraEditors.DateEdit>(list, "dateTime_end").DateTime = DateTime.Parse((string)f[2]);
+                    Field<DevComponents.DotNetBar.ButtonX>(list, "buttonX1").PerformClick();
+                    listed.Add(string.Join(",", Field<DataTable>(list, "BARGAIN_LISHI").Rows.Cast<DataRow>().Select(r => r["VEHICLE_NUMBER_PLATE"])));
+                }
+                Assert.Equal(new[] { prefix + "22", prefix + "22" }, listed);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; list.Dispose(); }
+        }
+
+        [Fact]
         public void TwoLevelMaintenance_VehicleAddedThenMaintainedAndFormsPrinted()
         {
             long station = Login();
@@ -428,7 +459,7 @@ namespace GMIS.Tests
         }
 
         // A call taken with frmRescueBill and dispatched the way frmRescueReady writes it locally; returns its RESCUEGUID.
-        static string DispatchedCall()
+        static string DispatchedCall(string memo = "")
         {
             var bill = new GMIS_Client.Forms.HC.frmRescueBill();
             string plate = Unique("苏G");
@@ -437,27 +468,47 @@ namespace GMIS.Tests
             Answering(() => Call(bill, "Save"));
             string guid = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SP_RESCUEREADY_GET", "", "0").Select("VEHICLEPLATENUMBER = '" + plate + "'")[0]["RESCUEGUID"].ToString();
             GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_ADD", Guid.NewGuid().ToString(), guid, "苏E0001", GLOBAL.s_CurrentUserSession.UserID,
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm"), "出车", "", GLOBAL.s_CurrentUserSession.UserID);
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm"), "出车", memo, GLOBAL.s_CurrentUserSession.UserID);
             return guid;
         }
 
-        // The rescue forms ask the server (GetMessge, in-process here) before they write locally, on a worker thread.
+        // The rescue forms ask the server (GetMessge, in-process here) before they write locally, on a worker thread:
+        // their 保存 clicked, the save is waited for until its message boxes are answered.
         static List<string> SavingThroughServer(Form frm)
         {
             GMISServer_ClassLib.GMISServerObject.s_DataSource = ServerTests.DataSource();
             ServerObject.gmisSvrObj = new GMISServer_ClassLib.GMISServerObject();
-            return Answering(() =>
+            bool answered = false;
+            return TestSupport.Answering(() =>
             {
-                Call(frm, "tsb_Save_Click", frm, EventArgs.Empty);
+                Field<ToolStripButton>(frm, "tsb_Save").PerformClick();
                 DateTime until = DateTime.Now.AddSeconds(20);
-                while (DateTime.Now < until && !Field<CheckBox>(frm, "ck_Modify").Checked)
+                while (DateTime.Now < until && !answered)
                     Application.DoEvents();
-            });
+            }, f => (f is MsgBox) && (answered = true) ? DialogResult.OK : DialogResult.None);
         }
 
         static int RescueState(string guid)
         {
             return Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteScalar("SELECT RESCUESTATE FROM RESCUEBILL WHERE RESCUEGUID = '" + guid + "'", CommandType.Text));
+        }
+
+        [Fact]
+        public void Rescue_DispatchReopenedInModify_ShowsAndKeepsItsRemark()
+        {
+            Login();
+            string guid = DispatchedCall("出车备注");
+            var frm = new GMIS_Client.Forms.HC.frmRescueReady();
+            frm.Show();
+            // 修改 ticked, the call chosen: 备注 shows the dispatch's remark; 救援车号 changed and 保存 keeps it
+            MouseClick(Field<CheckBox>(frm, "ck_Modify"));
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lue_RescueBillNum").EditValue = guid;
+            Assert.Equal("出车备注", Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "tb_MEMO").Text);
+            Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "tb_RESCUEVEHICLEPLATENUMBER").Text = "苏E0002";
+            Assert.Contains("保存成功！", SavingThroughServer(frm));
+            DataRow stored = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELECT RESCUEVEHICLEPLATENUMBER, MEMO FROM RESCUEREADY WHERE ISDELETED = 0 AND RESCUEGUID = '" + guid + "'", CommandType.Text).Rows[0];
+            Assert.Equal(new object[] { "苏E0002", "出车备注" }, stored.ItemArray);
+            frm.Dispose();
         }
 
         [Fact]
