@@ -149,15 +149,8 @@ namespace GMIS.Tests
             Answering(() => frm.Show());
             Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId);
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvUsedAccessory");
-            DataGridView grid = InnerGrid(gv.GridControl);
             // the empty row between the headers and the lines: a click in 配件编码 starts a line and edits that cell
-            int x = grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == gv.Columns[0]).Index, false).X + 5;
-            Call(grid.GetChildAtPoint(new System.Drawing.Point(x, grid.ColumnHeadersHeight - 5)), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
-            var pick = (DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor;
-            pick.ShowPopup();
-            var list = pick.Properties.View;
-            list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(i => list.GetDataRow(i)["ACCESSORY_ENTITY_NAME_ID"].Equals(1001L));
-            pick.ClosePopup();
+            StartLineAndPick(gv, "ACCESSORY_ENTITY_NAME_ID", 1001L);
             TypeCell(gv, 3, "3");
             Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
             // parts (160 + 3 x 80) - 5% = 380, labour 135
@@ -177,18 +170,24 @@ namespace GMIS.Tests
             Answering(() => frm.Show());
             Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = NewCompletedOrder());
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvRepairItems");
-            DataGridView grid = InnerGrid(gv.GridControl);
             // a click in 维修项目名称 on the new item row starts a line; 更换刹车片 is picked in its list
+            StartLineAndPick(gv, "REPAIR_ITEM_NAME", "更换刹车片");
+            // standard 45 x 通用车型's factor 1
+            Assert.Equal(45m, Convert.ToDecimal(gv.GetDataRow(gv.FocusedRowHandle)["REPORT_REPAIR_ITEM_HOUR_CHARGE"]));
+            frm.Dispose();
+        }
+
+        // A click in the first column of the new item row (under the headers) starts a line; the row of its list whose field holds value is picked.
+        static void StartLineAndPick(DevExpress.XtraGrid.Views.Grid.GridView gv, string field, object value)
+        {
+            DataGridView grid = InnerGrid(gv.GridControl);
             int x = grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == gv.Columns[0]).Index, false).X + 5;
             Call(grid.GetChildAtPoint(new System.Drawing.Point(x, grid.ColumnHeadersHeight - 5)), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
             var pick = (DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor;
             pick.ShowPopup();
             var list = pick.Properties.View;
-            list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(i => list.GetDataRow(i)["REPAIR_ITEM_NAME"].Equals("更换刹车片"));
+            list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(i => list.GetDataRow(i)[field].Equals(value));
             pick.ClosePopup();
-            // standard 45 x 通用车型's factor 1
-            Assert.Equal(45m, Convert.ToDecimal(gv.GetDataRow(gv.FocusedRowHandle)["REPORT_REPAIR_ITEM_HOUR_CHARGE"]));
-            frm.Dispose();
         }
 
         [Fact]
