@@ -73,6 +73,15 @@ namespace GMIS.Tests
             return frm;
         }
 
+        // 结算打单 shown (its grids laid out, for clicks in them) with the order picked.
+        static Form ShowSettlement(long repairId)
+        {
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmWxjs", 0);
+            Answering(() => frm.Show());
+            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId);
+            return frm;
+        }
+
         static long Settle(long repairId)
         {
             Form frm = OpenSettlement(repairId);
@@ -145,9 +154,7 @@ namespace GMIS.Tests
         {
             Login();
             long repairId = NewCompletedOrder();
-            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmWxjs", 0);
-            Answering(() => frm.Show());
-            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = repairId);
+            Form frm = ShowSettlement(repairId);
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvUsedAccessory");
             // the empty row between the headers and the lines: a click in 配件编码 starts a line and edits that cell
             StartLineAndPick(gv, "ACCESSORY_ENTITY_NAME_ID", 1001L);
@@ -166,9 +173,7 @@ namespace GMIS.Tests
             // a listed item picked at 车辆报修 is saved without a fee
             GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", new ReturnValue(), earlier, 1L, 1001L, "更换刹车片", 1.5d, 0m, 0m, 1L, false, 0m);
             Settle(earlier);
-            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmWxjs", 0);
-            Answering(() => frm.Show());
-            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = NewCompletedOrder());
+            Form frm = ShowSettlement(NewCompletedOrder());
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvRepairItems");
             // a click in 维修项目名称 on the new item row starts a line; 更换刹车片 is picked in its list
             StartLineAndPick(gv, "REPAIR_ITEM_NAME", "更换刹车片");

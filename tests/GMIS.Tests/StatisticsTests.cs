@@ -292,16 +292,23 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
             frm.Close();
         }
 
+        /// <summary>车辆维修汇总 shown and queried by 结算日期 from one day to another (its 查询 clicked): the rows come oldest first.</summary>
+        static frmVehicleRepairTotal QueriedRepairTotals(DateTime from, DateTime to)
+        {
+            var frm = new frmVehicleRepairTotal();
+            Answering(frm.Show);
+            Field<DateEdit>(frm, "de_Begin").EditValue = from;
+            Field<DateEdit>(frm, "de_End").EditValue = to;
+            Field<System.Windows.Forms.ComboBox>(frm, "cb_Cansu").SelectedIndex = 1;    // 结算日期
+            MouseClick(Field<Control>(frm, "buttonX1"));
+            return frm;
+        }
+
         [Fact]
         public void RepairTotalsQueriedAgainKeepTheSortOfTheClickedHeader()
         {
             DateTime[] days = { DayWithBills(), DayWithBills() };
-            var frm = new frmVehicleRepairTotal();
-            Answering(frm.Show);
-            Field<DateEdit>(frm, "de_Begin").EditValue = days.Min();
-            Field<DateEdit>(frm, "de_End").EditValue = days.Max();
-            Field<System.Windows.Forms.ComboBox>(frm, "cb_Cansu").SelectedIndex = 1;    // 结算日期: the rows come oldest first
-            MouseClick(Field<Control>(frm, "buttonX1"));
+            var frm = QueriedRepairTotals(days.Min(), days.Max());
             // two clicks on the 报修时间 header sort the rows newest first; 查询 again keeps that order
             DataGridView grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_BX"));
             for (int i = 0; i < 2; i++) ClickColumnHeader(grid, Field<object>(frm, "gridColumn75"));
@@ -323,12 +330,7 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
                 cmd.Parameters.AddWithValue("@p1", "T46-" + Guid.NewGuid().ToString("N").Substring(0, 8));
                 cmd.ExecuteNonQuery();
             }
-            var frm = new frmVehicleRepairTotal();
-            Answering(frm.Show);
-            Field<DateEdit>(frm, "de_Begin").EditValue = day;
-            Field<DateEdit>(frm, "de_End").EditValue = day;
-            Field<System.Windows.Forms.ComboBox>(frm, "cb_Cansu").SelectedIndex = 1;    // 结算日期: the rows come oldest first
-            MouseClick(Field<Control>(frm, "buttonX1"));
+            var frm = QueriedRepairTotals(day, day);
             // a click on the 总费用 header (the form's ZONG_SUMMONEY, the list's Zong_SumMoney) sorts the cheaper order first
             DataGridView grid = InnerGrid(Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_BX"));
             ClickColumnHeader(grid, Field<object>(frm, "gridColumn2"));
