@@ -170,7 +170,7 @@ namespace GMIS.Tests
         {
             Login();
             long earlier = NewCompletedOrder();
-            // a listed item picked at 车辆报修 is saved without a fee
+            // an earlier line saved without a fee
             GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", new ReturnValue(), earlier, 1L, 1001L, "更换刹车片", 1.5d, 0m, 0m, 1L, false, 0m);
             Settle(earlier);
             Form frm = ShowSettlement(NewCompletedOrder());
@@ -182,12 +182,38 @@ namespace GMIS.Tests
             frm.Dispose();
         }
 
-        // A click in the first column of the new item row (under the headers) starts a line; the row of its list whose field holds value is picked.
+        [Fact]
+        public void An_item_picked_at_intake_is_stored_and_settled_at_its_listed_hours_and_fee()
+        {
+            Login();
+            var intake = new GMIS_Client.Forms.almevio.FrmYWBaoXiu();
+            intake.Show();
+            intake._VehicleNumberPlate = "京A12345";
+            // a click in 维修项目 on the new item row (under the lines) starts a line; 更换刹车片 (机修, 1.5 h, 45.00) is picked in its list
+            StartLineAndPick(Field<DevExpress.XtraGrid.Views.Grid.GridView>(intake, "gvRepairItems"), "REPAIR_ITEM_NAME", "更换刹车片");
+            Assert.StartsWith("报修成功！", Answering(() => Field<Button>(intake, "btnSave").PerformClick())[0]);
+            intake.Close();
+            long repairId = Convert.ToInt64(Scalar("SELECT MAX(REPAIR_ID) FROM REPAIR_BARGAIN"));
+            Assert.Equal("1001 1.5 45.00", Scalar("SELECT CONCAT_WS(' ', WORK_CATEGORY_ID, REPORT_REPAIR_ITEM_MANHOUR, REPORT_REPAIR_ITEM_HOUR_CHARGE) FROM REPORT_REPAIR_ITEM WHERE REPAIR_ID = @p0", repairId));
+            // 领料审核 passes the order, 结算打单 settles it: 45 - 10%
+            using (var audit = new GMIS_Client.Forms.ixnedor.frmCheckUsedAccessory())
+            {
+                audit.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(audit, "lueRepairNoList").EditValue = repairId;
+                Answering(() => Field<ToolStripButton>(audit, "cmdSave").PerformClick());
+            }
+            Form frm = ShowSettlement(repairId);
+            Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick());
+            Assert.Equal(40.5m, Sum(Owed(repairId), "RECEIVABLE_MONEY"));
+            frm.Dispose();
+        }
+
+        // A click in the first column of the new item row (under the headers, or under the lines) starts a line; the row of its list whose field holds value is picked.
         static void StartLineAndPick(DevExpress.XtraGrid.Views.Grid.GridView gv, string field, object value)
         {
             DataGridView grid = InnerGrid(gv.GridControl);
             int x = grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == gv.Columns[0]).Index, false).X + 5;
-            Call(grid.GetChildAtPoint(new System.Drawing.Point(x, grid.ColumnHeadersHeight - 5)), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
+            Call(AllControls(gv.GridControl).First(c => c.GetType().Name == "NewItemRow"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
             var pick = (DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor;
             pick.ShowPopup();
             var list = pick.Properties.View;

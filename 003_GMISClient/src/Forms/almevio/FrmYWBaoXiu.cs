@@ -146,6 +146,7 @@ namespace GMIS_Client.Forms.almevio
             this.gcRepairItems.RepositoryItems.Add(this.lueWorkCategory);
             this.gcRepairItems.RepositoryItems.Add(this.lueRepairItemName);
             this.gcRepairItems.KeyDown += new KeyEventHandler(this.gcRepairItems_KeyDown);
+            this.gvRepairItems.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvRepairItems_CellValueChanged);
             this.gvRepairItems.GridControl = this.gcRepairItems;
             this.gvRepairItems.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
             this.gvRepairItems.OptionsView.ShowGroupPanel = false;
@@ -476,6 +477,20 @@ namespace GMIS_Client.Forms.almevio
             row["WORK_CATEGORY_ID"] = 0;
             m_dtStandardRepairItems.Rows.Add(row);
             e.Handled = true;
+        }
+
+        /// <summary>如维修结算, 从常用维修项目中选择的项目带出其工种、工时和工时费; 键入的新名称 (REPAIR_ITEM_ID 0) 不带。</summary>
+        private void gvRepairItems_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            DataRow dr = gvRepairItems.GetDataRow(e.RowHandle);
+            if (dr == null || e.Column != gvRepairItems.Columns[0]) return;
+            foreach (DataRow drStandard in m_dtStandardRepairItems.Select("REPAIR_ITEM_ID > 0"))
+            {
+                if (!drStandard["REPAIR_ITEM_NAME"].Equals(e.Value)) continue;
+                dr["WORK_CATEGORY_ID"] = drStandard["WORK_CATEGORY_ID"];
+                dr["REPORT_REPAIR_ITEM_MANHOUR"] = drStandard["REPAIR_ITEM_MAN_HOUR"];
+                dr["REPORT_REPAIR_ITEM_HOUR_CHARGE"] = drStandard["REPAIR_ITEM_MANHOUR_MONEY"];
+            }
         }
 
         /// <summary>报修项目中是否有用到该名称的行。</summary>
