@@ -236,8 +236,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             listManager = Manager;
             if (listManager != null) listManager.MetaDataChanged += ListReplaced;
             ApplyFilter();
-            // The rebound list is sorted by the column the view is sorted by (its header keeps the arrow), as on the real grid.
-            if (grid.SortedColumn != null && grid.SortedColumn.IsDataBound)
+            // The rebound list is sorted by the column the view is sorted by (its header keeps the arrow), as on the real grid,
+            // where the list has that column's field.
+            if (grid.SortedColumn != null && grid.SortedColumn.DataPropertyName.Length > 0)
                 grid.Sort(grid.SortedColumn, grid.SortOrder == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
             CheckFocusedRow();
             ShowNewItemRow();
@@ -656,6 +657,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 view.CloseEditor();
                 base.Sort(dataGridViewColumn, direction);
+            }
+
+            // The record focused before a header click stays focused after the sort, as on the real grid (Mono's sort leaves the
+            // current cell on whichever record then takes its place).
+            protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+            {
+                object focused = CurrentRow?.DataBoundItem;
+                base.OnColumnHeaderMouseClick(e);
+                view.FocusedRowHandle = view.RowHandleOf(focused);
             }
 
             // The row being edited is also ended when the focus leaves the grid for another control: once the focus

@@ -199,6 +199,18 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void MemberPackageSortedByItsHeader_ThenMemberTypePicked_ShowsTheMemberTypes()
+        {
+            Login();
+            frmBaseDataMaintain frm = OpenPage("cmdMemberTaocanItem");
+            var content = Field<DevExpress.XtraGrid.GridControl>(frm, "dgvContent");
+            ClickColumnHeader(InnerGrid(content), Field<object>(frm, "gcManhourMoney1"));   // 工时费
+            Answering(() => Call(Field<object>(frm, "REPAIR_MEMBER_TYPE"), "RaiseClick"));   // 会员种类 clicked in the left panel
+            Assert.Equal(Field<DataTable>(frm, "m_dtContent").Rows.Count, InnerGrid(content).Rows.Count);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Search_FindsEveryListsRowsByPinyin_AndATypedInPartNameGetsItsUnit()
         {
             Login();
