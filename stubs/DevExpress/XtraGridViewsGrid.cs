@@ -520,6 +520,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal bool HandleKey(Keys key)
         {
             if (key == Keys.Escape && base.ActiveEditor != null) { HideEditor(); return true; }
+            // With no editor open, Esc cancels the row's edits: a new line is dropped, a changed row gets its values back.
+            if (key == Keys.Escape && dirtyRow != null) { CancelUpdateCurrentRow(); return true; }
             if (key == Keys.Enter && (base.ActiveEditor != null || OptionsNavigation.EnterMoveNextColumn))
             {
                 CloseEditor();
@@ -646,7 +648,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // The editor is closed while its cell is still the focused one (the form's checks read FocusedColumn);
                 // not when the rows go (the grid cleared or disposed), where the editor is dropped.
                 if (columnIndex >= 0 && rowIndex >= 0 && (columnIndex != CurrentCellAddress.X || rowIndex != CurrentCellAddress.Y)) view.CloseEditor();
-                if (rowIndex >= 0 && rowIndex < Rows.Count && rowIndex != CurrentCellAddress.Y && !view.LeaveRow(Rows[rowIndex].DataBoundItem)) return false;
+                // A line the form cancelled as its editor closed (CancelUpdateCurrentRow) is gone: it isn't moved to.
+                if (rowIndex >= Rows.Count) return false;
+                if (rowIndex >= 0 && rowIndex != CurrentCellAddress.Y && !view.LeaveRow(Rows[rowIndex].DataBoundItem)) return false;
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
 

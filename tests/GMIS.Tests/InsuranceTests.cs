@@ -458,6 +458,27 @@ namespace GMIS.Tests
             Assert.True(rpt.PrintingSystem.Pages.Count >= 1);
         }
 
+        [Fact]
+        public void Insurance_ItemTypedThatTheFormRefuses_ThenTab_DropsTheLine()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.Hc.frmInsurance();
+            Answering(() => frm.Show());
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gv_InsuranceItemDetail");
+            InnerGrid(gv.GridControl).Focus();
+            Press(gv.GridControl, Keys.Down);
+            gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Name"), "车辆损失险");
+            // a new line's 保险项目 typed with an item already on a line, then with one not in the list, each left with Tab
+            foreach (string[] typed in new[] { new[] { "车辆损失险", "相同项目已经存在，请重新添加!" }, new[] { Unique("无此险"), "无此保险项目，请先添加保险项目!" } })
+            {
+                Press(gv.GridControl, Keys.Down);
+                TypeCell(gv, 0, typed[0]);
+                Assert.Equal(new[] { typed[1] }, Answering(() => Call(gv.ActiveEditor, "ProcessDialogKey", Keys.Tab)));
+                Assert.Equal(1, gv.RowCount);
+            }
+            frm.Dispose();
+        }
+
         // A call taken with frmRescueBill and dispatched the way frmRescueReady writes it locally; returns its RESCUEGUID.
         static string DispatchedCall(string memo = "")
         {
