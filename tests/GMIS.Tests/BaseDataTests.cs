@@ -199,6 +199,30 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void VehicleGrade_AddedOnTheNewItemRow_ThenEdited_StaysInItsList()
+        {
+            Login();
+            frmBaseDataMaintain frm = OpenPage("cmdVehicleGrade");
+            GridView gv = Field<GridView>(frm, "Vehicle_Grade_View");
+            DataGridView grid = InnerGrid(gv.GridControl);
+            string name = Unique("等级");
+            // a click in 名称 on the new-item row under the last row, the name and 值 typed, another row clicked (saved); then 值 typed again and left
+            int under = grid.GetRowDisplayRectangle(grid.Rows.Count - 1, false).Bottom + 5;
+            Assert.Empty(Answering(() =>
+            {
+                Call(grid.GetChildAtPoint(new System.Drawing.Point(40, under)), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, 5, 0));
+                ((TextBox)gv.ActiveEditor).SelectedText = name;
+                TypeCell(gv, 1, "1.35");
+                FocusRow(gv.GridControl, 0);
+                FocusRow(gv.GridControl, grid.Rows.Count - 1);
+                TypeCell(gv, 1, "1.25");
+                FocusRow(gv.GridControl, 0);
+            }));
+            frm.Dispose();
+            Assert.Equal("车型等级 125", Scalar("SELECT CONCAT_WS(' ', STR_TYPE, STR_VALUE) FROM COMMON_INPUT_DATA WHERE STR_NAME = @p0", name));
+        }
+
+        [Fact]
         public void Search_FindsEveryListsRowsByPinyin_AndATypedInPartNameGetsItsUnit()
         {
             Login();

@@ -1,6 +1,7 @@
 // Stand-in for DevComponents DotNetBar LabelX: a WinForms Label that paints itself with an optional image on the left,
 // padding, StringAlignment-based alignment, optional word wrap and a single-line border. Text markup tags (<b>, <font ...>,
-// <br/>, ...) are left out: the text is shown plain, other '<...>' text (e.g. "<确定>") stays as it is.
+// <br/>, <p>, ...) are left out: the text is shown plain, a line broken at <br/> and around a paragraph, other '<...>'
+// text (e.g. "<确定>") stays as it is.
 using System;
 using System.Drawing;
 using System.Text.RegularExpressions;
@@ -31,8 +32,17 @@ namespace DevComponents.DotNetBar
 
         private static readonly Regex Markup = new Regex(@"<\s*/?\s*(b|i|u|font|div|span|a|strong|em)\b[^>]*>", RegexOptions.IgnoreCase);
         private static readonly Regex Break = new Regex(@"<\s*br\s*/?\s*>", RegexOptions.IgnoreCase);
+        private static readonly Regex Paragraph = new Regex(@"(<\s*/?\s*p\b[^>]*>)+", RegexOptions.IgnoreCase);
 
-        private string PlainText => Markup.Replace(Break.Replace(Text, "\n"), "");
+        // A paragraph is a line of its own: the <p>/</p> tags between two texts break the line once, those at either end not at all.
+        private string PlainText
+        {
+            get
+            {
+                string s = Markup.Replace(Break.Replace(Text, "\n"), "");
+                return Paragraph.Replace(s, m => m.Index == 0 || m.Index + m.Length == s.Length ? "" : "\n");
+            }
+        }
 
         public override Size GetPreferredSize(Size proposedSize)
         {
