@@ -91,6 +91,15 @@ namespace GMIS.Tests
             return bill.Rows.Count == 0 ? 0 : (long)bill.Rows[0]["RSB_ID"];
         }
 
+        /// <summary>A completed order with one more line (name, hours, fee), settled.</summary>
+        static long SettledOrderWith(string item, double hours, decimal fee)
+        {
+            long repairId = NewCompletedOrder();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", new ReturnValue(), repairId, 1L, 1001L, item, hours, fee, 0m, 1L, false, 0m);
+            Settle(repairId);
+            return repairId;
+        }
+
         [Fact]
         public void Settling_a_finished_order_applies_the_discounts_and_saves_what_is_owed()
         {
@@ -140,10 +149,8 @@ namespace GMIS.Tests
         public void Hours_of_a_line_show_as_entered_after_saving_and_reopening()
         {
             Login();
-            long repairId = NewCompletedOrder();
             // 车辆报修 saves its line's hours from a double column
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", new ReturnValue(), repairId, 1L, 1001L, "调整气门", 1.83d, 55m, 0m, 1L, false, 0m);
-            Settle(repairId);
+            long repairId = SettledOrderWith("调整气门", 1.83d, 55m);
             Form frm = OpenSettlement(repairId);
             Assert.Equal(1.83d, Field<DataTable>(frm, "m_dtRepairtItems").Select("REPORT_REPAIR_ITEM_NAME = '调整气门'")[0]["REPORT_REPAIR_ITEM_MANHOUR"]);
             frm.Dispose();
@@ -169,10 +176,8 @@ namespace GMIS.Tests
         public void A_listed_item_the_customer_had_before_unpriced_is_priced_at_its_standard_fee()
         {
             Login();
-            long earlier = NewCompletedOrder();
-            // an earlier line saved without a fee
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", new ReturnValue(), earlier, 1L, 1001L, "更换刹车片", 1.5d, 0m, 0m, 1L, false, 0m);
-            Settle(earlier);
+            // an earlier order's line saved without a fee
+            SettledOrderWith("更换刹车片", 1.5d, 0m);
             Form frm = ShowSettlement(NewCompletedOrder());
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvRepairItems");
             // a click in 维修项目名称 on the new item row starts a line; 更换刹车片 is picked in its list
