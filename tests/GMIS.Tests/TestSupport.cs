@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GMIS_Client;
@@ -75,16 +76,13 @@ namespace GMIS.Tests
         /// <summary>A click on the header of a form's grid column (its GridColumn) in the grid of its grid control.</summary>
         internal static void ClickColumnHeader(DataGridView grid, object column)
         {
-            foreach (DataGridViewColumn dc in grid.Columns)
-                if (dc.Tag == column)
-                {
-                    System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(dc.Index, -1, false);
-                    var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0);
-                    Call(grid, "OnMouseDown", e);
-                    Call(grid, "OnMouseUp", e);
-                    Call(grid, "OnMouseClick", e);
-                    return;
-                }
+            // a column that isn't in this grid fails the test rather than clicking nothing
+            DataGridViewColumn dc = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == column);
+            System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(dc.Index, -1, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0);
+            Call(grid, "OnMouseDown", e);
+            Call(grid, "OnMouseUp", e);
+            Call(grid, "OnMouseClick", e);
         }
 
         /// <summary>A left click of the mouse in the middle of a control (a button, an editor's arrow), as its window gets it.</summary>
