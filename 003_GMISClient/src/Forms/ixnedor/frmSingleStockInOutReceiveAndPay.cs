@@ -278,8 +278,8 @@ namespace GMIS_Client.Forms.ixnedor
                                             drDetail["ACCESSORY_NAME"].ToString().PadRight(14, '　') +
                                             drDetail["ACCESSORY_UNIT_NAME"].ToString().PadRight(5, '　') +
                                             drDetail["RETURN_ACCESSORY_AMOUNT"].ToString().PadRight(7, '　') +
-                                            string.Format("{0:N2}", drDetail["STORED_ACCESSORY_PRICE"]).PadRight(7, '　') +
-                                            (Convert.ToDouble(drDetail["RETURN_ACCESSORY_AMOUNT"]) * Convert.ToDouble(drDetail["STORED_ACCESSORY_PRICE"])).ToString();
+                                            string.Format("{0:N2}", drDetail["RETURN_ACCESSORY_PRICE"]).PadRight(7, '　') +
+                                            (Convert.ToDouble(drDetail["RETURN_ACCESSORY_AMOUNT"]) * Convert.ToDouble(drDetail["RETURN_ACCESSORY_PRICE"])).ToString();
                     }
                     MsgBox.Show(strInfo, "配件采购退货明细", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
