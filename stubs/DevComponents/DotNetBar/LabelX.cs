@@ -1,7 +1,7 @@
 // Stand-in for DevComponents DotNetBar LabelX: a WinForms Label that paints itself with an optional image on the left,
 // padding, StringAlignment-based alignment, optional word wrap and a single-line border. Text markup tags (<b>, <font ...>,
-// <br/>, <p>, ...) are left out: the text is shown plain, a line broken at <br/> and around a paragraph, other '<...>'
-// text (e.g. "<确定>") stays as it is.
+// <br/>, <p>, <h1>, ...) are left out: the text is shown plain, a line broken at <br/> and around a paragraph or heading,
+// other '<...>' text (e.g. "<确定>") stays as it is.
 using System;
 using System.Drawing;
 using System.Text.RegularExpressions;
@@ -32,9 +32,9 @@ namespace DevComponents.DotNetBar
 
         private static readonly Regex Markup = new Regex(@"<\s*/?\s*(b|i|u|font|div|span|a|strong|em)\b[^>]*>", RegexOptions.IgnoreCase);
         private static readonly Regex Break = new Regex(@"<\s*br\s*/?\s*>", RegexOptions.IgnoreCase);
-        private static readonly Regex Paragraph = new Regex(@"(<\s*/?\s*p\b[^>]*>)+", RegexOptions.IgnoreCase);
+        private static readonly Regex Paragraph = new Regex(@"(<\s*/?\s*(p|h[1-6])\b[^>]*>)+", RegexOptions.IgnoreCase);
 
-        // A paragraph is a line of its own: the <p>/</p> tags between two texts break the line once, those at either end not at all.
+        // A paragraph or heading (h1-h6) is a line of its own: its tags between two texts break the line once, those at either end not at all.
         private string PlainText
         {
             get
