@@ -102,6 +102,9 @@ namespace DevExpress.XtraGrid.Views.Base
         object editStartValue;
         string editStartText;
         protected DataRowView dirtyRow;
+        // A new line begun for the user's click or key on the new-item row, until a cell of it is set: the real grid has
+        // no row until then, so one left untouched is dropped.
+        DataRowView untouchedRow;
 
         protected ColumnView() { Columns = new GridColumnCollection(this); }
 
@@ -162,6 +165,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 drv.BeginEdit();
                 drv[column.FieldName] = value ?? DBNull.Value;
                 dirtyRow = drv;
+                untouchedRow = null;
             }
             else TypeDescriptor.GetProperties(row).Find(column.FieldName, true)?.SetValue(row, value);
             RefreshRows();
@@ -277,7 +281,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (hadFocus) Focus();
         }
 
-        public void AddNewRow()
+        public void AddNewRow() { AddNewRow(false); }
+
+        internal void AddNewRow(bool byUser)
         {
             CloseEditor();
             if (!UpdateCurrentRow()) return;
@@ -287,6 +293,7 @@ namespace DevExpress.XtraGrid.Views.Base
             addingRow = true;
             try { cm.AddNew(); } finally { addingRow = false; }
             dirtyRow = cm.Current as DataRowView;
+            untouchedRow = byUser ? dirtyRow : null;
             RefreshRows();
             FocusedRowMoved();
         }
@@ -311,6 +318,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             DataRowView drv = dirtyRow;
             if (drv == null) return true;
+            if (drv == untouchedRow) { CancelUpdateCurrentRow(); return true; }
             int handle = drv.IsNew ? GridControl.NewItemRowHandle : RowHandleOf(drv);
             var ve = new ValidateRowEventArgs(handle, drv);
             ValidateRow?.Invoke(this, ve);

@@ -403,7 +403,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataGridViewColumn dc = grid.Pinned.Concat(grid.Columns.Cast<DataGridViewColumn>())
                 .FirstOrDefault(c => c.Visible && ColumnBounds(c).Left <= x && x < ColumnBounds(c).Right);
             grid.Focus();
-            AddNewRow();
+            AddNewRow(true);
             if (dirtyRow == null || !dirtyRow.IsNew) return;
             if (dc?.Tag is GridColumn col) FocusedColumn = col;
             grid.PerformLayout();   // the columns take their widths with the row (the editor goes over the cell)
@@ -533,7 +533,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (key == Keys.Down && base.ActiveEditor == null && NewItemRowAt != NewItemRowPosition.None
                 && (grid.CurrentCell == null || grid.CurrentCell.RowIndex == grid.Rows.Count - 1))
             {
-                AddNewRow();
+                AddNewRow(true);
                 return true;
             }
             return false;
