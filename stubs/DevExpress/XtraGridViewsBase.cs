@@ -211,6 +211,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (col.OptionsColumn.ReadOnly && editor is TextBoxBase tb) tb.ReadOnly = true;
             editor.Bounds = GetCellBounds(row, col);
             editor.EditValueChanged += (s, e) => { if (s == activeEditor) RaiseCellValueChanging(editRow, editColumn, activeEditor.EditValue); };
+            // Text typed (or picked) in the cell starts the line, as on the real grid, whether or not the cell then takes it.
+            editor.TextChanged += (s, e) => { if (s == activeEditor) untouchedRow = null; };
             // A value picked in the drop-down goes into the cell at once, as in the library.
             if (editor is PopupBaseEdit popup)
             {
