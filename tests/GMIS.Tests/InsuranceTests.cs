@@ -479,6 +479,22 @@ namespace GMIS.Tests
             frm.Dispose();
         }
 
+        [Fact]
+        public void Insurance_NewItemRowClickedAndLeftUntouched_AddsNoLine()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.Hc.frmInsurance();
+            Answering(() => frm.Show());
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gv_InsuranceItemDetail");
+            // 车辆损失险 picked on the new-item row, Tab; the new-item row clicked again, nothing typed, then line 1 clicked
+            SettlementTests.StartLineAndPick(gv, "ID_Name", "车辆损失险");
+            Call(gv.ActiveEditor, "ProcessDialogKey", Keys.Tab);
+            Call(AllControls(gv.GridControl).First(c => c.GetType().Name == "NewItemRow"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, InnerGrid(gv.GridControl).RowHeadersWidth + 5, 5, 0));
+            ClickRowHeader(gv.GridControl, 0);
+            Assert.Equal(new object[] { "车辆损失险" }, Field<DataTable>(frm, "dtInsuranceDetail").Rows.Cast<DataRow>().Select(r => r["ID_Name"]));
+            frm.Dispose();
+        }
+
         // A call taken with frmRescueBill and dispatched the way frmRescueReady writes it locally; returns its RESCUEGUID.
         static string DispatchedCall(string memo = "")
         {

@@ -214,7 +214,7 @@ namespace GMIS.Tests
         }
 
         // A click in the first column of the new item row (under the headers, or under the lines) starts a line; the row of its list whose field holds value is picked.
-        static void StartLineAndPick(DevExpress.XtraGrid.Views.Grid.GridView gv, string field, object value)
+        internal static void StartLineAndPick(DevExpress.XtraGrid.Views.Grid.GridView gv, string field, object value)
         {
             DataGridView grid = InnerGrid(gv.GridControl);
             int x = grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == gv.Columns[0]).Index, false).X + 5;
