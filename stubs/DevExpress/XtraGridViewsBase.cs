@@ -102,6 +102,9 @@ namespace DevExpress.XtraGrid.Views.Base
         object editStartValue;
         string editStartText;
         protected DataRowView dirtyRow;
+        // A new line begun for the user's click or key on the new-item row, until a cell of it is set: the real grid has
+        // no row until then, so one left untouched is dropped.
+        DataRowView untouchedRow;
 
         protected ColumnView() { Columns = new GridColumnCollection(this); }
 
@@ -162,6 +165,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 drv.BeginEdit();
                 drv[column.FieldName] = value ?? DBNull.Value;
                 dirtyRow = drv;
+                untouchedRow = null;
             }
             else TypeDescriptor.GetProperties(row).Find(column.FieldName, true)?.SetValue(row, value);
             RefreshRows();
@@ -207,6 +211,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (col.OptionsColumn.ReadOnly && editor is TextBoxBase tb) tb.ReadOnly = true;
             editor.Bounds = GetCellBounds(row, col);
             editor.EditValueChanged += (s, e) => { if (s == activeEditor) RaiseCellValueChanging(editRow, editColumn, activeEditor.EditValue); };
+            // Text typed (or picked) in the cell starts the line, as on the real grid, whether or not the cell then takes it.
+            editor.TextChanged += (s, e) => { if (s == activeEditor) untouchedRow = null; };
             // A value picked in the drop-down goes into the cell at once, as in the library.
             if (editor is PopupBaseEdit popup)
             {
@@ -277,7 +283,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (hadFocus) Focus();
         }
 
-        public void AddNewRow()
+        public void AddNewRow() { AddNewRow(false); }
+
+        internal void AddNewRow(bool byUser)
         {
             CloseEditor();
             if (!UpdateCurrentRow()) return;
@@ -287,6 +295,7 @@ namespace DevExpress.XtraGrid.Views.Base
             addingRow = true;
             try { cm.AddNew(); } finally { addingRow = false; }
             dirtyRow = cm.Current as DataRowView;
+            untouchedRow = byUser ? dirtyRow : null;
             RefreshRows();
             FocusedRowMoved();
         }
@@ -311,6 +320,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             DataRowView drv = dirtyRow;
             if (drv == null) return true;
+            if (drv == untouchedRow) { CancelUpdateCurrentRow(); return true; }
             int handle = drv.IsNew ? GridControl.NewItemRowHandle : RowHandleOf(drv);
             var ve = new ValidateRowEventArgs(handle, drv);
             ValidateRow?.Invoke(this, ve);
