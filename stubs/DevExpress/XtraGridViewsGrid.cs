@@ -687,6 +687,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             internal int HScrollHeight => HorizontalScrollBar.Visible ? HorizontalScrollBar.Height : 0;
 
+            // Mono keeps the rows scrolled when they all fit again (a line dropped) and hides its scroll bar: the first row shows again.
+            protected override void OnLayout(LayoutEventArgs e)
+            {
+                base.OnLayout(e);
+                if (!VerticalScrollBar.Visible && VerticalScrollingOffset > 0) { VerticalScrollBar.Value = 0; OnResize(EventArgs.Empty); }
+            }
+
             // Where a pinned column's cell (its header for row -1) shows at the right edge.
             internal Rectangle PinnedBounds(DataGridViewColumn column, int row)
             {
