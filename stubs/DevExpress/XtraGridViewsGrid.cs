@@ -353,7 +353,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             topBand = band;
             int below = at == NewItemRowPosition.Bottom ? UnderLastRow() : -1;
             Control parent = band > 0 || below >= 0 ? grid : (Control)panel;
-            if (newItemRow.Parent != parent) parent.Controls.Add(newItemRow);
+            // Undocked first: leaving the panel's bottom grows the grid, whose Resize would place the row again on the way.
+            if (parent == grid) newItemRow.Dock = DockStyle.None;
+            // Mono leaves a moved control's window where it was until its bounds change.
+            if (newItemRow.Parent != parent) { parent.Controls.Add(newItemRow); newItemRow.Top = -newItemRow.Height; }
             if (band == 0 && below < 0) { newItemRow.Dock = DockStyle.Bottom; return; }
             newItemRow.Dock = DockStyle.None;
             // At the top it also covers the line at ColumnHeadersHeight, which Mono's grid takes for the headers (a click there sorted).
