@@ -102,8 +102,8 @@ namespace DevExpress.XtraGrid.Views.Base
         object editStartValue;
         string editStartText;
         protected DataRowView dirtyRow;
-        // A new line begun for the user's click or key on the new-item row, until a cell of it is set: the real grid has
-        // no row until then, so one left untouched is dropped.
+        // A new line begun for the user's click or key on the new-item row, until a cell of it is typed in or set: the real
+        // grid has no row until then, so one left untouched is dropped.
         DataRowView untouchedRow;
 
         protected ColumnView() { Columns = new GridColumnCollection(this); }
