@@ -694,7 +694,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             protected override void OnLayout(LayoutEventArgs e)
             {
                 base.OnLayout(e);
-                if (!VerticalScrollBar.Visible && VerticalScrollingOffset > 0) { VerticalScrollBar.Value = 0; OnResize(EventArgs.Empty); }
+                if (Visible && !VerticalScrollBar.Visible && VerticalScrollingOffset > 0) { VerticalScrollBar.Value = 0; OnResize(EventArgs.Empty); }
             }
 
             // Where a pinned column's cell (its header for row -1) shows at the right edge.
