@@ -358,7 +358,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             // Mono leaves a moved control's window where it was until its bounds change.
             if (newItemRow.Parent != parent) { parent.Controls.Add(newItemRow); newItemRow.Top = -newItemRow.Height; }
             if (band == 0 && below < 0) { newItemRow.Dock = DockStyle.Bottom; return; }
-            newItemRow.Dock = DockStyle.None;
             // At the top it also covers the line at ColumnHeadersHeight, which Mono's grid takes for the headers (a click there sorted).
             newItemRow.SetBounds(0, band > 0 ? grid.ColumnHeadersHeight - band : below, grid.Width, newItemRow.Height + (band > 0 ? 1 : 0));
         }
