@@ -489,7 +489,7 @@ namespace GMIS.Tests
             // 车辆损失险 picked on the new-item row, Tab; the new-item row clicked again, nothing typed, then line 1 clicked
             SettlementTests.StartLineAndPick(gv, "ID_Name", "车辆损失险");
             Call(gv.ActiveEditor, "ProcessDialogKey", Keys.Tab);
-            Call(AllControls(gv.GridControl).First(c => c.GetType().Name == "NewItemRow"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, InnerGrid(gv.GridControl).RowHeadersWidth + 5, 5, 0));
+            ClickNewItemRow(gv.GridControl, InnerGrid(gv.GridControl).RowHeadersWidth + 5);
             ClickRowHeader(gv.GridControl, 0);
             Assert.Equal(new object[] { "车辆损失险" }, Field<DataTable>(frm, "dtInsuranceDetail").Rows.Cast<DataRow>().Select(r => r["ID_Name"]));
             frm.Dispose();

@@ -218,7 +218,7 @@ namespace GMIS.Tests
         {
             DataGridView grid = InnerGrid(gv.GridControl);
             int x = grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == gv.Columns[0]).Index, false).X + 5;
-            Call(AllControls(gv.GridControl).First(c => c.GetType().Name == "NewItemRow"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
+            ClickNewItemRow(gv.GridControl, x);
             var pick = (DevExpress.XtraEditors.GridLookUpEdit)gv.ActiveEditor;
             pick.ShowPopup();
             var list = pick.Properties.View;

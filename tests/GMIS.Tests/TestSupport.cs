@@ -73,6 +73,12 @@ namespace GMIS.Tests
             Call(grid, "OnMouseUp", e);
         }
 
+        /// <summary>A click at x in the new-item row of a grid control, wherever the grid draws it (under the headers or under the lines).</summary>
+        internal static void ClickNewItemRow(DevExpress.XtraGrid.GridControl control, int x)
+        {
+            Call(AllControls(control).First(c => c.GetType().Name == "NewItemRow"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
+        }
+
         /// <summary>A click on the header of a form's grid column (its GridColumn) in the grid of its grid control.</summary>
         internal static void ClickColumnHeader(DataGridView grid, object column)
         {
