@@ -272,6 +272,10 @@ namespace GMIS.Tests
             var frm = new GMIS_Client.Forms.almevio.FrmYWBaoXiu();
             frm.Show();
             frm._VehicleNumberPlate = plate;
+            // 清空, then the same plate picked again from the list: the vehicle is found again
+            MouseClick(Field<Button>(frm, "btnClear"));
+            ComboBox cbPlate = Field<ComboBox>(frm, "cbPlate");
+            cbPlate.SelectedIndex = cbPlate.Items.IndexOf(plate);
             var edited = new HashSet<Form>();
             var said = new List<string>();
             foreach (string[] edit in new[] { new[] { "btnEditUnit", "textBoxX_phone", "010-7654321" },

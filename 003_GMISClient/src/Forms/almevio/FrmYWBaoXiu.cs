@@ -513,6 +513,7 @@ namespace GMIS_Client.Forms.almevio
         private void btnClear_Click(object sender, EventArgs e)
         {
             cbPlate.Text = "";
+            cbPlate.SelectedIndex = -1;
             FindVehicle();
             ClearIntake();
         }
