@@ -331,8 +331,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 var ie = new InvalidRowExceptionEventArgs(handle, drv, ve.ErrorText);
                 InvalidRowException?.Invoke(this, ie);
                 if (ie.ExceptionMode == ExceptionMode.Ignore) { CancelUpdateCurrentRow(); return true; }
-                if (ie.ExceptionMode == ExceptionMode.DisplayError)
-                    MessageBox.Show(ie.ErrorText + "\r\n是否要更正值?", "错误");
+                if (ie.ExceptionMode == ExceptionMode.DisplayError && MessageBox.Show(ie.ErrorText + "\r\n是否要更正值?", "错误",
+                    MessageBoxButtons.YesNo) == DialogResult.No) { CancelUpdateCurrentRow(); return true; }
                 return false;
             }
             bool added = drv.IsNew;

@@ -211,6 +211,28 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void MemberType_ANamelessLineLeft_ErrorAnsweredNo_IsDroppedAndNotStored()
+        {
+            Login();
+            string note = Unique("备注");
+            frmBaseDataMaintain frm = OpenPage("REPAIR_MEMBER_TYPE");
+            GridView gv = Field<GridView>(frm, "MEMBER_TYPE");
+            DataGridView grid = InnerGrid(gv.GridControl);
+            int rows = gv.RowCount;
+            // 备注 typed on the new-item row, no name, line 1 clicked: the form's 你必须输入… answered 确定, then 错误's 是否要更正值? answered 否
+            TestSupport.Answering(() =>
+            {
+                ClickNewItemRow(gv.GridControl, grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == Field<object>(frm, "gridColumn11")).Index, false).X + 5);
+                ((TextBox)gv.ActiveEditor).SelectedText = note;
+                ClickRowHeader(gv.GridControl, 0);
+            }, f => f is MsgBox ? DialogResult.OK : DialogResult.No);
+            Assert.Equal(rows, gv.RowCount);
+            Assert.Equal(0, gv.FocusedRowHandle);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM REPAIR_MEMBER_TYPE WHERE RMEMBER_REMARK = @p0", note)));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void VehicleGrade_AddedOnTheNewItemRow_ThenEdited_StaysInItsList()
         {
             Login();
