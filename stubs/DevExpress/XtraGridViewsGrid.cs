@@ -96,11 +96,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellFormatting += GridCellFormatting;
             grid.CellPainting += GridCellPainting;
             // A FocusedRowChanged handler may move the focused column (e.g. to the first one); as in DevExpress,
-            // the clicked cell still ends up focused and edited.
+            // the clicked cell still ends up focused and edited. A click on a row that the focus didn't move to
+            // (the row being edited refused to be left) acts on no cell.
             grid.CellClick += (s, e) =>
             {
-                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
-                if (grid.CurrentCell != null && grid.CurrentCell.RowIndex == e.RowIndex && grid.CurrentCell.ColumnIndex != e.ColumnIndex
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || grid.CurrentCell?.RowIndex != e.RowIndex) return;
+                if (grid.CurrentCell.ColumnIndex != e.ColumnIndex
                     && grid.Columns[e.ColumnIndex].Visible) { HideEditor(); grid.CurrentCell = grid[e.ColumnIndex, e.RowIndex]; }
                 ShowEditor(true);
                 // A click on a button drawn in the cell presses the editor's button there.

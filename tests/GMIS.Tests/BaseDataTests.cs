@@ -150,6 +150,25 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void DefaultTickedOnTheNewItemRow_StaysTickedWhenTheRowIsRefused()
+        {
+            Login();
+            string name = Unique("车型");
+            frmBaseDataMaintain frm = OpenPage("cmdVehicleModel");
+            GridView gv = Field<GridView>(frm, "Vehicle_Model_View");
+            DataGridView grid = InnerGrid(gv.GridControl);
+            object tick = Field<object>(frm, "gcVehicle_Model_Is_Default");
+            // 默认 clicked on the new-item row, then the first row's name: 你必须输入车型名称！ answered 确定
+            ClickNewItemRow(gv.GridControl, grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == tick).Index, false).X + 5);
+            var r = grid.GetCellDisplayRectangle(0, 0, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0);
+            Assert.Contains(TestSupport.Answering(() => { Call(grid, "OnMouseDown", click); Call(grid, "OnMouseUp", click); }), m => m.StartsWith("你必须输入车型名称"));
+            Assert.Empty(Answering(() => { TypeCell(gv, 0, name); FocusRow(gv.GridControl, 0); }));
+            frm.Dispose();
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT IS_DEFAULT FROM VEHICLE_MODEL WHERE VEHICLE_MODEL_NAME = @p0", name)));
+        }
+
+        [Fact]
         public void EmptyStartingView_AClickUnderItsHeader_DoesNothing()
         {
             Login();
