@@ -103,8 +103,9 @@ namespace DevExpress.XtraGrid.Views.Base
         string editStartText;
         protected DataRowView dirtyRow;
         // A new line begun for the user's click or key on the new-item row, until a cell of it is typed in or set: the real
-        // grid has no row until then, so one left untouched is dropped.
-        DataRowView untouchedRow;
+        // grid has no row until then, so one left untouched is dropped. Esc in the editor takes the typing back: a line in
+        // which no cell has been set (unsetRow) is then untouched again.
+        DataRowView untouchedRow, unsetRow;
 
         protected ColumnView() { Columns = new GridColumnCollection(this); }
 
@@ -165,7 +166,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 drv.BeginEdit();
                 drv[column.FieldName] = value ?? DBNull.Value;
                 dirtyRow = drv;
-                untouchedRow = null;
+                untouchedRow = unsetRow = null;
             }
             else TypeDescriptor.GetProperties(row).Find(column.FieldName, true)?.SetValue(row, value);
             RefreshRows();
@@ -194,7 +195,8 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn col = FocusedColumn;
             int row = FocusedRowHandle;
             if (col == null || !EditableCore || !col.CanEdit || (row < 0 && row != GridControl.NewItemRowHandle)) return;
-            if (activeEditor != null) CloseEditor();
+            CloseEditor();
+            if (activeEditor != null) return;   // its value refused, the editor stays on its cell
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) return;
@@ -237,12 +239,21 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void EditorKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Escape) { HideEditor(); e.Handled = true; }
+            if (e.KeyCode == Keys.Escape) { CancelEditor(); e.Handled = true; }
         }
 
-        internal void PostEditor()
+        // Esc in the editor: the cell keeps its value, and a line in which no cell has been set is untouched again.
+        internal void CancelEditor()
         {
-            if (activeEditor == null || editColumn.OptionsColumn.ReadOnly) return;
+            HideEditor();
+            if (unsetRow == dirtyRow) untouchedRow = unsetRow;
+        }
+
+        // Posts the editor's value to its cell; false where the value is refused (the form's ValidatingEditor says invalid,
+        // or the column's type can't hold it), as the real grid refuses it: the editor then stays open on its cell.
+        internal bool PostEditor()
+        {
+            if (activeEditor == null || editColumn.OptionsColumn.ReadOnly) return true;
             // An editor whose text the user edited is posted even where its value is the old one (a typed code the form maps to the line's id).
             bool edited = activeEditor.Text != editStartText;
             activeEditor.DoValidate();   // text typed in a lookup or date editor becomes its value
@@ -252,24 +263,25 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!ve.Valid)
             {
                 if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(ve.ErrorText);
-                return;
+                return false;
             }
             value = ve.Value;
             if (edited || !Equals(value, editStartValue) && !(value == null && editStartValue is DBNull))
             {
                 editStartValue = value;
                 editStartText = activeEditor.Text;
-                // Text the column's type can't hold (letters in a number column) is refused, as the real grid refuses it.
+                // Text the column's type can't hold (letters in a number column) is refused (and tried again on the next post).
                 try { SetRowCellValue(editRow, editColumn, value); }
-                catch (ArgumentException) { MessageBox.Show("无效的值", "错误"); }
+                catch (ArgumentException) { editStartText = null; MessageBox.Show("无效的值", "错误"); return false; }
             }
+            return true;
         }
 
+        // A refused value leaves the editor open (ActiveEditor), with the focus.
         public void CloseEditor()
         {
             if (activeEditor == null) return;
-            PostEditor();
-            HideEditor();
+            if (PostEditor()) HideEditor(); else activeEditor?.Focus();
         }
 
         public void HideEditor()
@@ -287,7 +299,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void AddNewRow(bool byUser)
         {
-            CloseEditor();
             if (!UpdateCurrentRow()) return;
             CurrencyManager cm = Manager;
             if (cm == null) return;
@@ -295,7 +306,7 @@ namespace DevExpress.XtraGrid.Views.Base
             addingRow = true;
             try { cm.AddNew(); } finally { addingRow = false; }
             dirtyRow = cm.Current as DataRowView;
-            untouchedRow = byUser ? dirtyRow : null;
+            untouchedRow = unsetRow = byUser ? dirtyRow : null;
             RefreshRows();
             FocusedRowMoved();
         }
@@ -303,7 +314,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool UpdateCurrentRow()
         {
             CloseEditor();
-            return EndRowEdit();
+            return activeEditor == null && EndRowEdit();
         }
 
         public void CancelUpdateCurrentRow()
@@ -349,11 +360,12 @@ namespace DevExpress.XtraGrid.Views.Base
         // The view raises FocusedRowChanged when its focused row handle is no longer the one it last reported.
         internal virtual void FocusedRowMoved() { }
 
-        // Ends the edit of the row being edited when another row or control is to take the focus; false keeps it on that row.
+        // Ends the edit of the row being edited when another row or control is to take the focus; false keeps it on that row
+        // (its editor's value refused, or the row invalid).
         internal bool LeaveRow(object nextRow)
         {
             CloseEditor();
-            return dirtyRow == null || nextRow == dirtyRow || EndRowEdit();
+            return activeEditor == null && (dirtyRow == null || nextRow == dirtyRow || EndRowEdit());
         }
 
         protected int RowHandleOf(object row)

@@ -406,7 +406,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 .FirstOrDefault(c => c.Visible && ColumnBounds(c).Left <= x && x < ColumnBounds(c).Right);
             grid.Focus();
             AddNewRow(true);
-            if (dirtyRow == null || !dirtyRow.IsNew) return;
+            if (base.ActiveEditor != null || dirtyRow == null || !dirtyRow.IsNew) return;   // an editor whose value is refused stays
             if (dc?.Tag is GridColumn col) FocusedColumn = col;
             grid.PerformLayout();   // the columns take their widths with the row (the editor goes over the cell)
             ShowEditor(true);   // a click on a tick box ticks the new line's box too
@@ -522,13 +522,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         // Enter/Escape while editing, Enter moving to the next column, Down past the last row adding one.
         internal bool HandleKey(Keys key)
         {
-            if (key == Keys.Escape && base.ActiveEditor != null) { HideEditor(); return true; }
+            if (key == Keys.Escape && base.ActiveEditor != null) { CancelEditor(); return true; }
             // With no editor open, Esc cancels the row's edits: a new line is dropped, a changed row gets its values back.
             if (key == Keys.Escape && dirtyRow != null) { CancelUpdateCurrentRow(); return true; }
             if (key == Keys.Enter && (base.ActiveEditor != null || OptionsNavigation.EnterMoveNextColumn))
             {
                 CloseEditor();
-                if (OptionsNavigation.EnterMoveNextColumn) MoveNextColumn();
+                if (OptionsNavigation.EnterMoveNextColumn && base.ActiveEditor == null) MoveNextColumn();
                 return true;
             }
             if (key == Keys.F2) { ShowEditor(); return true; }
@@ -650,7 +650,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 // The editor is closed while its cell is still the focused one (the form's checks read FocusedColumn);
                 // not when the rows go (the grid cleared or disposed), where the editor is dropped.
-                if (columnIndex >= 0 && rowIndex >= 0 && (columnIndex != CurrentCellAddress.X || rowIndex != CurrentCellAddress.Y)) view.CloseEditor();
+                // An editor whose value is refused stays: the focus doesn't move.
+                if (columnIndex >= 0 && rowIndex >= 0 && (columnIndex != CurrentCellAddress.X || rowIndex != CurrentCellAddress.Y))
+                { view.CloseEditor(); if (view.base_ActiveEditor != null) return false; }
                 // A line the form cancelled as its editor closed (CancelUpdateCurrentRow) is gone: it isn't moved to.
                 if (rowIndex >= Rows.Count) return false;
                 if (rowIndex >= 0 && rowIndex != CurrentCellAddress.Y && !view.LeaveRow(Rows[rowIndex].DataBoundItem)) return false;
@@ -773,7 +775,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 Focus();
-                if (ClickPinned(e)) return;
+                // The editor is closed first: one whose value is refused stays, and the click goes no further.
+                view.CloseEditor();
+                if (view.base_ActiveEditor != null || ClickPinned(e)) return;
                 HitTestInfo hit = HitTest(e.X, e.Y);
                 if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0) view.FocusedRowHandle = hit.RowIndex;
                 base.OnMouseDown(e);
