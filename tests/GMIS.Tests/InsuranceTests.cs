@@ -210,6 +210,34 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Certificate_ReworkCountRefused_KeepsItsLineOutOfTheSave()
+        {
+            long station = Login();
+            long vehicleId = AddVehicle(station, Unique("苏D"));
+            // opened as 二级维护录入's 合格证 opens it
+            var frm = new GMIS_Client.Forms.ixnedor.Certification { Sate = "1" };
+            TestSupport.Answering(() => frm.Show());
+            var unit = Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "look_unit");
+            unit.EditValue = ((DataTable)unit.Properties.DataSource).Rows[0]["COMPANY_ID"];
+            Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "look_NUMBER_PLATE").EditValue = vehicleId;
+            foreach (string box in new[] { "textBoxX7", "textBoxX6", "textBoxX5", "textBoxX1" })
+                Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, box).Text = box == "textBoxX5" ? "52000" : Unique("W");
+            // 次数 typed on the new-item row: 1, Enter; then "xx" on a second line, line 1 clicked (无效的值), then 保存
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
+            DataGridView grid = InnerGrid(gv.GridControl);
+            foreach (string count in new[] { "1", "xx" })
+            {
+                ClickNewItemRow(gv.GridControl, grid.RowHeadersWidth + 5);
+                ((TextBox)gv.ActiveEditor).SelectedText = count;
+            }
+            TestSupport.Answering(() => ClickRowHeader(gv.GridControl, 0));
+            Assert.Contains("登记成功！", TestSupport.Answering(() => Field<ToolStripButton>(frm, "toolStripButton_add").PerformClick()));
+            object id = Scalar("SELECT MAX(PETS_ID) FROM PETS_CERTIFICATION");
+            Assert.Equal("1", Scalar("SELECT GROUP_CONCAT(IFNULL(REPAIR_COUNT, 'NULL')) FROM REPAIR_PROJECT WHERE CERTIFICATION_ID = @p0", id)?.ToString());
+            frm.Dispose();
+        }
+
+        [Fact]
         public void VehicleList_TheTickedVehiclesAlone_AreSentTheGroupMessage()
         {
             long station = Login();
