@@ -260,11 +260,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object value = activeEditor.EditValue;
             var ve = new BaseContainerValidateEditorEventArgs(value);
             ValidatingEditor?.Invoke(this, ve);
-            if (!ve.Valid)
-            {
-                if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(ve.ErrorText);
-                return false;
-            }
+            if (!ve.Valid) return Refuse(ve.ErrorText, "");
             value = ve.Value;
             if (edited || !Equals(value, editStartValue) && !(value == null && editStartValue is DBNull))
             {
@@ -272,9 +268,25 @@ namespace DevExpress.XtraGrid.Views.Base
                 editStartText = activeEditor.Text;
                 // Text the column's type can't hold (letters in a number column) is refused (and tried again on the next post).
                 try { SetRowCellValue(editRow, editColumn, value); }
-                catch (ArgumentException) { editStartText = null; MessageBox.Show("无效的值", "错误"); return false; }
+                catch (ArgumentException) { editStartText = null; return Refuse("无效的值", "错误"); }
             }
             return true;
+        }
+
+        // A refusal is told once for the user's action (the form's CloseEditor then UpdateCurrentRow, its focus call after its
+        // own message): again only once the message loop is idle with the grid's form usable (no message box over it).
+        bool refusalTold;
+        bool Refuse(string text, string caption)
+        {
+            if (!refusalTold && !string.IsNullOrEmpty(text)) { refusalTold = true; Application.Idle += ForgetRefusal; MessageBox.Show(text, caption); }
+            return false;
+        }
+
+        void ForgetRefusal(object sender, EventArgs e)
+        {
+            if (EditorHost.FindForm()?.Enabled == false) return;
+            refusalTold = false;
+            Application.Idle -= ForgetRefusal;
         }
 
         // A refused value leaves the editor open (ActiveEditor), with the focus.
