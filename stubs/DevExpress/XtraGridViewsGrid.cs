@@ -660,14 +660,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
 
-            // A header click sorts: the editor is closed (posted) first, while its column is still the focused one
-            // (Mono's sort resets the current cell before the editor would close).
-            public override void Sort(DataGridViewColumn dataGridViewColumn, ListSortDirection direction)
-            {
-                view.CloseEditor();
-                base.Sort(dataGridViewColumn, direction);
-            }
-
             // The record focused before a header click stays focused after the sort, as on the real grid (Mono's sort leaves the
             // current cell on whichever record then takes its place).
             protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
@@ -776,7 +768,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 Focus();
-                // The editor is closed first: one whose value is refused stays, and the click goes no further.
+                // The editor is closed (posted) first, while its cell is still the focused one (Mono's sort for a header click
+                // resets the current cell): one whose value is refused stays, and the click goes no further.
                 view.CloseEditor();
                 if (view.base_ActiveEditor != null || ClickPinned(e)) return;
                 HitTestInfo hit = HitTest(e.X, e.Y);
