@@ -195,8 +195,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn col = FocusedColumn;
             int row = FocusedRowHandle;
             if (col == null || !EditableCore || !col.CanEdit || (row < 0 && row != GridControl.NewItemRowHandle)) return;
-            CloseEditor();
-            if (activeEditor != null) return;   // its value refused, the editor stays on its cell
+            if (!CloseEditor()) return;   // its value refused, the editor stays on its cell
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) return;
@@ -289,11 +288,11 @@ namespace DevExpress.XtraGrid.Views.Base
             Application.Idle -= ForgetRefusal;
         }
 
-        // A refused value leaves the editor open (ActiveEditor), with the focus.
-        public void CloseEditor()
+        // A refused value leaves the editor open (ActiveEditor), with the focus; true where no editor is left open.
+        public bool CloseEditor()
         {
-            if (activeEditor == null) return;
-            if (PostEditor()) HideEditor(); else activeEditor?.Focus();
+            if (activeEditor != null) { if (PostEditor()) HideEditor(); else activeEditor?.Focus(); }
+            return activeEditor == null;
         }
 
         public void HideEditor()
@@ -325,8 +324,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool UpdateCurrentRow()
         {
-            CloseEditor();
-            return activeEditor == null && EndRowEdit();
+            return CloseEditor() && EndRowEdit();
         }
 
         public void CancelUpdateCurrentRow()
@@ -376,8 +374,7 @@ namespace DevExpress.XtraGrid.Views.Base
         // (its editor's value refused, or the row invalid).
         internal bool LeaveRow(object nextRow)
         {
-            CloseEditor();
-            return activeEditor == null && (dirtyRow == null || nextRow == dirtyRow || EndRowEdit());
+            return CloseEditor() && (dirtyRow == null || nextRow == dirtyRow || EndRowEdit());
         }
 
         protected int RowHandleOf(object row)

@@ -528,8 +528,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (key == Keys.Escape && dirtyRow != null) { CancelUpdateCurrentRow(); return true; }
             if (key == Keys.Enter && (base.ActiveEditor != null || OptionsNavigation.EnterMoveNextColumn))
             {
-                CloseEditor();
-                if (OptionsNavigation.EnterMoveNextColumn && base.ActiveEditor == null) MoveNextColumn();
+                if (CloseEditor() && OptionsNavigation.EnterMoveNextColumn) MoveNextColumn();
                 return true;
             }
             if (key == Keys.F2) { ShowEditor(); return true; }
@@ -652,8 +651,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // The editor is closed while its cell is still the focused one (the form's checks read FocusedColumn);
                 // not when the rows go (the grid cleared or disposed), where the editor is dropped.
                 // An editor whose value is refused stays: the focus doesn't move.
-                if (columnIndex >= 0 && rowIndex >= 0 && (columnIndex != CurrentCellAddress.X || rowIndex != CurrentCellAddress.Y))
-                { view.CloseEditor(); if (view.base_ActiveEditor != null) return false; }
+                if (columnIndex >= 0 && rowIndex >= 0 && (columnIndex != CurrentCellAddress.X || rowIndex != CurrentCellAddress.Y)
+                    && !view.CloseEditor()) return false;
                 // A line the form cancelled as its editor closed (CancelUpdateCurrentRow) is gone: it isn't moved to.
                 if (rowIndex >= Rows.Count) return false;
                 if (rowIndex >= 0 && rowIndex != CurrentCellAddress.Y && !view.LeaveRow(Rows[rowIndex].DataBoundItem)) return false;
@@ -770,8 +769,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Focus();
                 // The editor is closed (posted) first, while its cell is still the focused one (Mono's sort for a header click
                 // resets the current cell): one whose value is refused stays, and the click goes no further.
-                view.CloseEditor();
-                if (view.base_ActiveEditor != null || ClickPinned(e)) return;
+                if (!view.CloseEditor() || ClickPinned(e)) return;
                 HitTestInfo hit = HitTest(e.X, e.Y);
                 if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0) view.FocusedRowHandle = hit.RowIndex;
                 base.OnMouseDown(e);
