@@ -274,10 +274,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // A refusal is told once for the user's action (the form's CloseEditor then UpdateCurrentRow, its focus call after its
         // own message): again only once the message loop is idle with the grid's form usable (no message box over it).
+        // One with no text (the form may have shown its own message) marks the editor with an error icon instead, until it closes.
         bool refusalTold;
+        ErrorProvider refusalMark;
         bool Refuse(string text, string caption)
         {
-            if (!refusalTold && !string.IsNullOrEmpty(text)) { refusalTold = true; Application.Idle += ForgetRefusal; MessageBox.Show(text, caption); }
+            if (string.IsNullOrEmpty(text)) (refusalMark = refusalMark ?? new ErrorProvider()).SetError(activeEditor, "无效的值");
+            else if (!refusalTold) { refusalTold = true; Application.Idle += ForgetRefusal; MessageBox.Show(text, caption); }
             return false;
         }
 
@@ -300,6 +303,7 @@ namespace DevExpress.XtraGrid.Views.Base
             BaseEdit editor = activeEditor;
             if (editor == null) return;
             activeEditor = null;
+            refusalMark?.SetError(editor, "");
             bool hadFocus = editor.ContainsFocus;
             EditorHost.Controls.Remove(editor);
             editor.Dispose();
