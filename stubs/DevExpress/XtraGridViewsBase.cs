@@ -258,7 +258,9 @@ namespace DevExpress.XtraGrid.Views.Base
             activeEditor.DoValidate();   // text typed in a lookup or date editor becomes its value
             object value = activeEditor.EditValue;
             var ve = new BaseContainerValidateEditorEventArgs(value);
-            ValidatingEditor?.Invoke(this, ve);
+            // An exception raised by the form's check (letters it converts to a number) refuses the value as the column's type check does.
+            try { ValidatingEditor?.Invoke(this, ve); }
+            catch (Exception) { return Refuse("无效的值", "错误"); }
             if (!ve.Valid) return Refuse(ve.ErrorText, "");
             value = ve.Value;
             if (edited || !Equals(value, editStartValue) && !(value == null && editStartValue is DBNull))

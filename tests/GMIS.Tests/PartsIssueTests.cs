@@ -206,6 +206,28 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void CounterSaleQuantityOfLetters_OnAPickedPart_IsRefusedAndNothingSaved()
+        {
+            Login();
+            long[] seed = Seed(10);
+            object code = Scalar("SELECT e.ACCESSORY_ENTITY_NAME_NO FROM ACCESSORY_STOCK s JOIN ACCESSORY_ENTITY_NAME e ON e.ACCESSORY_ENTITY_NAME_ID = s.ACCESSORY_ENTITY_NAME_ID WHERE s.STOCK_ID = @p0", seed[0]);
+            using (var frm = new frmAccessorySell(0))
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueAccessoryBuyCompany").EditValue = 2L;
+                var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetail");
+                // the part picked by its code typed in the new-item row's 配件编码, then "abc" in 销售数量 and 保存 at once:
+                // the form's check can't read it as a number: the value is refused, and no line is saved
+                ClickNewItemRow(gv.GridControl, InnerGrid(gv.GridControl).RowHeadersWidth + 5);
+                ((TextBox)gv.ActiveEditor).SelectedText = code.ToString();
+                Press(gv.GridControl, Keys.Enter);
+                TypeCell(gv, 9, "abc");
+                Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick());
+            }
+            Assert.Null(Scalar("SELECT SELL_DETAIL_ID FROM ACCESSORY_SELL_DETAIL WHERE STOCK_ID = @p0", seed[0]));
+        }
+
+        [Fact]
         public void InternalUseAndItsReturn_MoveStock()
         {
             Login();
