@@ -472,6 +472,8 @@ namespace DevExpress.XtraEditors
             value = d;
             return true;
         }
+        // A key the editors' numeric mask takes: a digit, a sign, the decimal separator or a control key (Backspace, Ctrl+V...).
+        public static bool Takes(char c) => char.IsControl(c) || (c >= '0' && c <= '9') || c == '+' || c == '-' || c.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
     }
 
     public class SpinEdit : ButtonEdit
@@ -482,6 +484,7 @@ namespace DevExpress.XtraEditors
 
         protected override object ConvertValue(object value) => Numeric.Convert(value);
         protected override void OnUserText() { if (Numeric.Read(base.Text, out object v)) SetEditValue(v, false); }
+        protected override void OnKeyPress(KeyPressEventArgs e) { e.Handled = !Numeric.Takes(e.KeyChar); base.OnKeyPress(e); }
         protected override void CommitText()
         {
             if (!userTyped) return;
@@ -506,6 +509,7 @@ namespace DevExpress.XtraEditors
 
         protected override object ConvertValue(object value) => Numeric.Convert(value);
         protected override void OnUserText() { if (Numeric.Read(base.Text, out object v)) SetEditValue(v, false); }
+        protected override void OnKeyPress(KeyPressEventArgs e) { e.Handled = !Numeric.Takes(e.KeyChar); base.OnKeyPress(e); }
         protected override void CommitText()
         {
             if (!userTyped) return;

@@ -508,6 +508,26 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Insurance_PremiumTypedWithALetter_TakesTheDigitsOnly()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.Hc.frmInsurance();
+            Answering(() => frm.Show());
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gv_InsuranceItemDetail");
+            InnerGrid(gv.GridControl).Focus();
+            Press(gv.GridControl, Keys.Down);
+            gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Name"), "车辆损失险");
+            // "9x8" typed in 保险费: the first key opens the editor, the others reach its window as the keyboard's do; Tab, then Down to a new line
+            gv.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Money");
+            Call(InnerGrid(gv.GridControl), "OnKeyPress", new KeyPressEventArgs('9'));
+            foreach (char c in "x8") Call(gv.ActiveEditor, "WndProc", Message.Create(gv.ActiveEditor.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+            Call(gv.ActiveEditor, "ProcessDialogKey", Keys.Tab);
+            Press(gv.GridControl, Keys.Down);
+            Assert.Equal(98m, Field<DevExpress.XtraEditors.SpinEdit>(frm, "se_BusinessInsuranceTotal").Value);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Insurance_NewItemRowClickedAndLeftUntouched_AddsNoLine()
         {
             Login();
