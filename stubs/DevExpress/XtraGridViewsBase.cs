@@ -263,6 +263,7 @@ namespace DevExpress.XtraGrid.Views.Base
             try { ValidatingEditor?.Invoke(this, ve); }
             catch (Exception) { return Refuse("无效的值", "错误"); }
             if (!ve.Valid) return Refuse(ve.ErrorText, "");
+            Unmark(activeEditor);
             value = ve.Value;
             if (edited || !Equals(value, editStartValue) && !(value == null && editStartValue is DBNull))
             {
@@ -277,7 +278,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // A refusal is told once for the user's action (the form's CloseEditor then UpdateCurrentRow, its focus call after its
         // own message): again only once the message loop is idle with the grid's form usable (no message box over it).
-        // One with no text (the form may have shown its own message) marks the editor with an error icon instead, until it closes.
+        // One with no text (the form may have shown its own message) marks the editor with an error icon instead, until its value
+        // is taken or it closes (the mark's provider goes then: Mono's keeps a hidden window in the grid for each editor it is given).
         bool refusalTold;
         ErrorProvider refusalMark;
         bool Refuse(string text, string caption)
@@ -286,6 +288,8 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (!refusalTold) { refusalTold = true; Application.Idle += ForgetRefusal; MessageBox.Show(text, caption); }
             return false;
         }
+
+        void Unmark(Control editor) { refusalMark?.SetError(editor, ""); refusalMark?.Dispose(); refusalMark = null; }
 
         void ForgetRefusal(object sender, EventArgs e)
         {
@@ -306,7 +310,7 @@ namespace DevExpress.XtraGrid.Views.Base
             BaseEdit editor = activeEditor;
             if (editor == null) return;
             activeEditor = null;
-            refusalMark?.SetError(editor, "");
+            Unmark(editor);
             bool hadFocus = editor.ContainsFocus;
             EditorHost.Controls.Remove(editor);
             editor.Dispose();
