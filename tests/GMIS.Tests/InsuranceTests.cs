@@ -489,13 +489,7 @@ namespace GMIS.Tests
         [Fact]
         public void Insurance_ItemTypedThatTheFormRefuses_ThenTab_DropsTheLine()
         {
-            Login();
-            var frm = new GMIS_Client.Forms.Hc.frmInsurance();
-            Answering(() => frm.Show());
-            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gv_InsuranceItemDetail");
-            InnerGrid(gv.GridControl).Focus();
-            Press(gv.GridControl, Keys.Down);
-            gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Name"), "车辆损失险");
+            var frm = InsuranceWithALine(out DevExpress.XtraGrid.Views.Grid.GridView gv);
             // a new line's 保险项目 typed with an item already on a line, then with one not in the list, each left with Tab
             foreach (string[] typed in new[] { new[] { "车辆损失险", "相同项目已经存在，请重新添加!" }, new[] { Unique("无此险"), "无此保险项目，请先添加保险项目!" } })
             {
@@ -510,13 +504,7 @@ namespace GMIS.Tests
         [Fact]
         public void Insurance_PremiumTypedWithALetter_TakesTheDigitsOnly()
         {
-            Login();
-            var frm = new GMIS_Client.Forms.Hc.frmInsurance();
-            Answering(() => frm.Show());
-            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gv_InsuranceItemDetail");
-            InnerGrid(gv.GridControl).Focus();
-            Press(gv.GridControl, Keys.Down);
-            gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Name"), "车辆损失险");
+            var frm = InsuranceWithALine(out DevExpress.XtraGrid.Views.Grid.GridView gv);
             // "9x8" typed in 保险费: the first key opens the editor, the others reach its window as the keyboard's do; Tab, then Down to a new line
             gv.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Money");
             Call(InnerGrid(gv.GridControl), "OnKeyPress", new KeyPressEventArgs('9'));
@@ -541,6 +529,19 @@ namespace GMIS.Tests
             ClickRowHeader(gv.GridControl, 0);
             Assert.Equal(new object[] { "车辆损失险" }, Field<DataTable>(frm, "dtInsuranceDetail").Rows.Cast<DataRow>().Select(r => r["ID_Name"]));
             frm.Dispose();
+        }
+
+        // 投保登记 shown, with a line of 车辆损失险 begun in its item grid
+        static Form InsuranceWithALine(out DevExpress.XtraGrid.Views.Grid.GridView gv)
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.Hc.frmInsurance();
+            Answering(() => frm.Show());
+            gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gv_InsuranceItemDetail");
+            InnerGrid(gv.GridControl).Focus();
+            Press(gv.GridControl, Keys.Down);
+            gv.SetRowCellValue(gv.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Name"), "车辆损失险");
+            return frm;
         }
 
         // A call taken with frmRescueBill and dispatched the way frmRescueReady writes it locally; returns its RESCUEGUID.
