@@ -125,6 +125,13 @@ namespace DevExpress.XtraEditors
         protected virtual void CommitText() { if (userTyped) { userTyped = false; SetEditValue(base.Text, false); } }
 
         public bool DoValidate() { CommitText(); return true; }
+        // A key typed by the grid into the editor it opens (the cell's first key) goes through the editor's own key handling.
+        internal void TypeKey(char c)
+        {
+            var e = new KeyPressEventArgs(c);
+            OnKeyPress(e);
+            if (!e.Handled) { SelectAll(); SelectedText = c.ToString(); }
+        }
         protected override void OnValidating(CancelEventArgs e) { CommitText(); if (modified) { modified = false; base.OnValidating(e); } }
         protected override void OnLeave(EventArgs e) { CommitText(); base.OnLeave(e); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this); }

@@ -233,8 +233,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             ShowEditor();
             // Typed like the rest of the keys (set as Text it was committed at once: a lookup turned it into a new value).
-            // A numeric editor's mask takes no letter, the first key's no more than the others.
-            if (activeEditor is TextBoxBase tb && !tb.ReadOnly && (!(activeEditor is SpinEdit || activeEditor is CalcEdit) || Numeric.Takes(c))) { tb.SelectAll(); tb.SelectedText = c.ToString(); }
+            if (activeEditor != null && !activeEditor.ReadOnly) activeEditor.TypeKey(c);
         }
 
         void EditorKeyDown(object sender, KeyEventArgs e)
