@@ -525,8 +525,8 @@ namespace GMIS_Client.Forms.ixnedor
                 case "cmdWorkCategory":
                     if (row.RowState == DataRowState.Added)
                     {
-                        // An empty rate is sent as 0. A filled rate is converted to Int32 first.
-                        ret = GLOBAL.s_CurrentDBA.ExecuteNonQuery("WORK_CATEGORY_ADD",rv,GLOBAL.s_CurrentUserSession.RepairStationID, row["WORK_CATEGORY_NAME"], row["WORK_CATEGORY_REMARK"], (row["WORK_CATEGORY_RATE"] == null || row["WORK_CATEGORY_RATE"] is DBNull) ? 0 : Convert.ToInt32(row["WORK_CATEGORY_RATE"]), row["WORK_CATEGORY_BASIC_SALARY"], row["WORK_CATEGORY_TASK_MONEY"]);
+                        // An empty rate is sent as 0. A filled rate is sent as it is, as the update does.
+                        ret = GLOBAL.s_CurrentDBA.ExecuteNonQuery("WORK_CATEGORY_ADD",rv,GLOBAL.s_CurrentUserSession.RepairStationID, row["WORK_CATEGORY_NAME"], row["WORK_CATEGORY_REMARK"], (row["WORK_CATEGORY_RATE"] == null || row["WORK_CATEGORY_RATE"] is DBNull) ? 0 : row["WORK_CATEGORY_RATE"], row["WORK_CATEGORY_BASIC_SALARY"], row["WORK_CATEGORY_TASK_MONEY"]);
                         if (ret == null || ret < 1 || rv.IsNull || rv.LongValue < 1)
                         {
                             MsgBox.Show("添加新的工种类别失败！", "错误！", MessageBoxButtons.OK, MessageBoxIcon.Stop);
