@@ -156,9 +156,9 @@ namespace GMIS_Client.Forms.ixnedor
                     if (row.RowState == DataRowState.Added)
                     {
                         // The charge grade is stored as hundredths in a byte. For example, 1.25 is
-                        // sent as 125. The cast truncates toward zero and the byte holds 0 to 255,
-                        // so grades must stay between 0 and 2.55.
-                        ret = GLOBAL.s_CurrentDBA.ExecuteNonQuery("COMMON_INPUT_DATA_ADD", rv, CommonInputType.车型等级.ToString(), row["STR_NAME"],(byte)(Convert.ToDouble(row["STR_VALUE2"])*100));
+                        // sent as 125. The hundredths are rounded to the nearest whole number before
+                        // the cast, and the byte holds 0 to 255, so grades must stay between 0 and 2.55.
+                        ret = GLOBAL.s_CurrentDBA.ExecuteNonQuery("COMMON_INPUT_DATA_ADD", rv, CommonInputType.车型等级.ToString(), row["STR_NAME"],(byte)Math.Round(Convert.ToDouble(row["STR_VALUE2"])*100));
                         if (ret == null || ret < 1 || rv.IsNull || !(rv.LongValue >= 1))
                         {
                             MsgBox.Show("添加新的车型工时收费等级失败！", "错误！", MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -174,7 +174,7 @@ namespace GMIS_Client.Forms.ixnedor
                     {
                         // Uses the same ×100 byte encoding as the add, so both paths store the
                         // grade in the same form.
-                        ret = GLOBAL.s_CurrentDBA.ExecuteNonQuery("COMMON_INPUT_DATA_Update",row["STR_ID"],row["STR_TYPE"],row["STR_NAME"],(byte)(Convert.ToDouble(row["STR_VALUE2"])*100));
+                        ret = GLOBAL.s_CurrentDBA.ExecuteNonQuery("COMMON_INPUT_DATA_Update",row["STR_ID"],row["STR_TYPE"],row["STR_NAME"],(byte)Math.Round(Convert.ToDouble(row["STR_VALUE2"])*100));
                         if (ret == null || ret < 1)
                         {
                             MsgBox.Show("更新车型工时收费等级失败！", "错误！", MessageBoxButtons.OK, MessageBoxIcon.Stop);
