@@ -276,6 +276,33 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void WorkCategoryRateAndVehicleGradeValue_TypedOnANewLine_AreStoredAsTyped()
+        {
+            Login();
+            string category = Unique("工种"), grade = Unique("等级");
+            var frm = new frmBaseDataMaintain();
+            frm.Show();
+            // a page opened by its button, 添加, the name and the value typed, the first row clicked (the line is saved)
+            void AddLine(string button, string view, string name, int column, string value)
+            {
+                GridView gv = Field<GridView>(frm, view);
+                Assert.Empty(Answering(() =>
+                {
+                    Call(Field<object>(frm, button), "RaiseClick");
+                    Field<ToolStripButton>(frm, "cmdAdd").PerformClick();
+                    TypeCell(gv, 0, name);
+                    TypeCell(gv, column, value);
+                    FocusRow(gv.GridControl, 0);
+                }));
+            }
+            AddLine("cmdWorkCategory", "Work_Category_View", category, 2, "0.25");   // 提成比例
+            AddLine("cmdVehicleGrade", "Vehicle_Grade_View", grade, 1, "0.9");   // 值
+            frm.Dispose();
+            Assert.Equal(0.25m, Scalar("SELECT WORK_CATEGORY_RATE FROM WORK_CATEGORY WHERE WORK_CATEGORY_NAME = @p0", category));
+            Assert.Equal(90, Convert.ToInt32(Scalar("SELECT STR_VALUE FROM COMMON_INPUT_DATA WHERE STR_NAME = @p0", grade)));
+        }
+
+        [Fact]
         public void Search_FindsEveryListsRowsByPinyin_AndATypedInPartNameGetsItsUnit()
         {
             Login();
