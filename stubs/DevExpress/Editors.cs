@@ -36,7 +36,7 @@ namespace DevExpress.XtraEditors
     // Base of the text editors: a TextBox with EditValue, a RepositoryItem as Properties and the item's events.
     public class BaseEdit : TextBox
     {
-        RepositoryItem properties; object editValue; bool settingText;
+        RepositoryItem properties; object editValue; bool settingText, codeText;
         protected bool userTyped;
         // The user changed the value since code (or a data binding) last set it: only such a value is validated, and so
         // written back to the editor's binding (a row given its own value again would turn Modified).
@@ -114,8 +114,10 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get => base.Text;
-            set { settingText = true; try { base.Text = value; } finally { settingText = false; } userTyped = true; CommitText(); modified = false; }
+            set { settingText = true; try { base.Text = value; } finally { settingText = false; } userTyped = codeText = true; try { CommitText(); } finally { codeText = false; } modified = false; }
         }
+        // A numeric mask ending in % ("00.00%") reads the text the user typed as a percentage; text set by code is the number itself.
+        protected bool TypedPercent => !codeText && properties is RepositoryItemTextEdit t && t.Mask.EditMask.EndsWith("%");
         protected override void OnTextChanged(EventArgs e)
         {
             if (!settingText) { userTyped = true; OnUserText(); }
@@ -470,13 +472,14 @@ namespace DevExpress.XtraEditors
             try { return System.Convert.ToDecimal(value); } catch (Exception) { return null; }
         }
         public static bool TryParse(string s, out decimal d) => decimal.TryParse(s.Trim().Replace("￥", "").Replace("¥", ""), NumberStyles.Any, CultureInfo.CurrentCulture, out d);
-        // What typed text stands for: false when it is no number, else null for a blank box or the number.
-        public static bool Read(string s, out object value)
+        // What typed text stands for: false when it is no number, else null for a blank box or the number (for a percentage
+        // a hundredth of it, with or without its % sign).
+        public static bool Read(string s, bool percent, out object value)
         {
             value = null;
             if (s.Trim() == "") return true;
-            if (!TryParse(s, out decimal d)) return false;
-            value = d;
+            if (!TryParse(percent ? s.Trim().TrimEnd('%') : s, out decimal d)) return false;
+            value = percent ? d / 100 : d;
             return true;
         }
         // A key the editors' numeric mask takes: a digit, a sign, the decimal separator or a control key (Backspace, Ctrl+V...).
@@ -490,13 +493,13 @@ namespace DevExpress.XtraEditors
         public decimal Value { get => EditValue is decimal d ? d : 0m; set => EditValue = value; }
 
         protected override object ConvertValue(object value) => Numeric.Convert(value);
-        protected override void OnUserText() { if (Numeric.Read(base.Text, out object v)) SetEditValue(v, false); }
+        protected override void OnUserText() { if (Numeric.Read(base.Text, TypedPercent, out object v)) SetEditValue(v, false); }
         protected override void OnKeyPress(KeyPressEventArgs e) { e.Handled = !Numeric.Takes(e.KeyChar); base.OnKeyPress(e); }
         protected override void CommitText()
         {
             if (!userTyped) return;
             userTyped = false;
-            if (Numeric.Read(base.Text, out object v)) SetEditValue(v is decimal d ? Properties.Clamp(d) : v, true);
+            if (Numeric.Read(base.Text, TypedPercent, out object v)) SetEditValue(v is decimal d ? Properties.Clamp(d) : v, true);
             else UpdateText();
         }
         void Spin(int dir) { if (!ReadOnly && Enabled) Value = Properties.Clamp(Value + dir * Properties.Increment); }
@@ -515,13 +518,13 @@ namespace DevExpress.XtraEditors
         public decimal Value { get => EditValue is decimal d ? d : 0m; set => EditValue = value; }
 
         protected override object ConvertValue(object value) => Numeric.Convert(value);
-        protected override void OnUserText() { if (Numeric.Read(base.Text, out object v)) SetEditValue(v, false); }
+        protected override void OnUserText() { if (Numeric.Read(base.Text, TypedPercent, out object v)) SetEditValue(v, false); }
         protected override void OnKeyPress(KeyPressEventArgs e) { e.Handled = !Numeric.Takes(e.KeyChar); base.OnKeyPress(e); }
         protected override void CommitText()
         {
             if (!userTyped) return;
             userTyped = false;
-            if (Numeric.Read(base.Text, out object v)) SetEditValue(v, true);
+            if (Numeric.Read(base.Text, TypedPercent, out object v)) SetEditValue(v, true);
             else UpdateText();
         }
     }

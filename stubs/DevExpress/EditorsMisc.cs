@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.Mask, .Popup and .ViewInfo (DevExpress WinForms): mask settings
-// (stored; the display format is what the editors apply), the grid lookup's popup window and the
-// display text of a painted editor.
+// (stored; the display format is what the editors apply, and a number typed in a SpinEdit or CalcEdit whose
+// mask ends in % is a percentage), the grid lookup's popup window and the display text of a painted editor.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Mask
