@@ -32,12 +32,13 @@ namespace GMIS.Tests
             });
         }
 
-        static long AddCompany(string name)
+        static long AddCompany(string name, Action<Form> fill = null)
         {
             var frm = new GMIS_Client.Forms.almevio.Unit_information.Unit_Add { Sate = "1" };
             Answering(() => Click(frm, "Unit_Add_Load"));
             Field<TextBox>(frm, "textBox_UNintName").Text = name;
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit_JSTJ").EditValue = (byte)0;   // 现结
+            fill?.Invoke(frm);
             List<string> msgs = Answering(() => Click(frm, "buttonX1_Click"));
             Assert.Contains("新增成功！", msgs);
             return Convert.ToInt64(GLOBAL.s_CurrentDBA.ExecuteScalar("COMPANY_NAME_Exists", GLOBAL.s_CurrentUserSession.RepairStationID, name));
@@ -64,6 +65,20 @@ namespace GMIS.Tests
             DataRow company = GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", id).Rows[0];
             Assert.Equal("010-123456", company["COMPANY_PHONE"]);
             Assert.Equal(new DateTime(2026, 12, 1), company["LAST_SETTLEMENT_TIME"]);
+        }
+
+        [Fact]
+        public void Company_RateTypedAsAPercentage_IsStoredAsItsFraction()
+        {
+            Login();
+            // "8" typed in 工时优惠率 (mask "00.00%"), the key reaching the editor's window as the keyboard's do
+            long id = AddCompany(Unique("单位"), frm =>
+            {
+                var rate = Field<DevExpress.XtraEditors.SpinEdit>(frm, "textBox_GS");
+                rate.SelectAll();
+                Call(rate, "WndProc", Message.Create(rate.Handle, 0x102, (IntPtr)'8', IntPtr.Zero));
+            });
+            Assert.Equal(0.08m, GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", id).Rows[0]["MAN_HOUR_CONCESSIONS"]);
         }
 
         [Fact]
