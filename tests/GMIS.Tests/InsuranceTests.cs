@@ -502,6 +502,21 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Insurance_ItemTypedThatIsNotInTheList_ThenLineOneClicked_DropsTheLine()
+        {
+            var frm = InsuranceWithALine(out DevExpress.XtraGrid.Views.Grid.GridView gv);
+            // a new line's 保险项目 typed with an item not in the list, then line 1's header clicked (the press as the grid's window gets it)
+            Press(gv.GridControl, Keys.Down);
+            TypeCell(gv, 0, Unique("无此险"));
+            DataGridView grid = InnerGrid(gv.GridControl);
+            System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(-1, 0, false);
+            Message press = Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)((r.Y + r.Height / 2) << 16 | r.X + r.Width / 2));
+            Assert.Equal(new[] { "无此保险项目，请先添加保险项目!" }, Answering(() => Call(grid, "WndProc", press)));
+            Assert.Equal(1, gv.RowCount);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Insurance_PremiumTypedWithALetter_TakesTheDigitsOnly()
         {
             var frm = InsuranceWithALine(out DevExpress.XtraGrid.Views.Grid.GridView gv);
