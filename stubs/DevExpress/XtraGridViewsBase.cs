@@ -100,7 +100,7 @@ namespace DevExpress.XtraGrid.Views.Base
         GridColumn editColumn;
         int editRow;
         object editStartValue;
-        string editStartText;
+        bool editTyped;
         protected DataRowView dirtyRow;
         // A new line begun for the user's click or key on the new-item row, until a cell of it is typed in or set: the real
         // grid has no row until then, so one left untouched is dropped. Esc in the editor takes the typing back: a line in
@@ -208,12 +208,13 @@ namespace DevExpress.XtraGrid.Views.Base
             editRow = row;
             editStartValue = value;
             editor.EditValue = editStartValue;
-            editStartText = editor.Text;
+            editTyped = false;
             if (col.OptionsColumn.ReadOnly && editor is TextBoxBase tb) tb.ReadOnly = true;
             editor.Bounds = GetCellBounds(row, col);
             editor.EditValueChanged += (s, e) => { if (s == activeEditor) RaiseCellValueChanging(editRow, editColumn, activeEditor.EditValue); };
-            // Text typed (or picked) in the cell starts the line, as on the real grid, whether or not the cell then takes it.
-            editor.TextChanged += (s, e) => { if (s == activeEditor) untouchedRow = null; };
+            // Text typed (or picked) in the cell starts the line, as on the real grid, whether or not the cell then takes it,
+            // and has the editor posted however it closes (the editor's own leave may first put back a name its lookup doesn't know).
+            editor.TextChanged += (s, e) => { if (s == activeEditor) { untouchedRow = null; editTyped = true; } };
             // A value picked in the drop-down goes into the cell at once, as in the library.
             if (editor is PopupBaseEdit popup)
             {
@@ -254,7 +255,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (activeEditor == null || editColumn.OptionsColumn.ReadOnly) return true;
             // An editor whose text the user edited is posted even where its value is the old one (a typed code the form maps to the line's id).
-            bool edited = activeEditor.Text != editStartText;
+            bool edited = editTyped;
             activeEditor.DoValidate();   // text typed in a lookup or date editor becomes its value
             object value = activeEditor.EditValue;
             var ve = new BaseContainerValidateEditorEventArgs(value);
@@ -267,10 +268,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (edited || !Equals(value, editStartValue) && !(value == null && editStartValue is DBNull))
             {
                 editStartValue = value;
-                editStartText = activeEditor.Text;
+                editTyped = false;
                 // Text the column's type can't hold (letters in a number column) is refused (and tried again on the next post).
                 try { SetRowCellValue(editRow, editColumn, value); }
-                catch (ArgumentException) { editStartText = null; return Refuse("无效的值", "错误"); }
+                catch (ArgumentException) { editTyped = true; return Refuse("无效的值", "错误"); }
             }
             return true;
         }

@@ -762,14 +762,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return moved;
             }
 
-            // A press posts the open editor, with the text the user typed, before Mono selects the grid (the editor's own leave
-            // would commit the text first: a lookup puts back a name it doesn't know, and nothing would be posted).
-            protected override void WndProc(ref Message m)
-            {
-                if (m.Msg == 0x201 && !view.CloseEditor()) return;   // left button down; one whose value is refused stays
-                base.WndProc(ref m);
-            }
-
             // A click takes the focus into the grid, as on the real control;
             // a click on a row's header focuses that row (Mono selects it without moving the current cell).
             protected override void OnMouseDown(MouseEventArgs e)
