@@ -117,7 +117,7 @@ namespace DevExpress.XtraEditors
             set { settingText = true; try { base.Text = value; } finally { settingText = false; } userTyped = codeText = true; try { CommitText(); } finally { codeText = false; } modified = false; }
         }
         // A numeric mask ending in % ("00.00%") reads the text the user typed as a percentage; text set by code is the number itself.
-        protected bool TypedPercent => !codeText && properties is RepositoryItemTextEdit t && t.Mask.EditMask.EndsWith("%");
+        protected bool TypedPercent => !codeText && properties is RepositoryItemTextEdit t && t.Mask.EditMask?.EndsWith("%") == true;
         protected override void OnTextChanged(EventArgs e)
         {
             if (!settingText) { userTyped = true; OnUserText(); }

@@ -276,30 +276,31 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void WorkCategoryRateAndVehicleGradeValue_TypedOnANewLine_AreStoredAsTyped()
+        public void WorkCategoryRateVehicleGradeValueAndPartPrice_TypedOnANewLine_AreStoredAsTyped()
         {
             Login();
-            string category = Unique("工种"), grade = Unique("等级");
+            string category = Unique("工种"), grade = Unique("等级"), part = Unique("PJ");
             var frm = new frmBaseDataMaintain();
             frm.Show();
-            // a page opened by its button, 添加, the name and the value typed, the first row clicked (the line is saved)
-            void AddLine(string button, string view, string name, int column, string value)
+            // a page opened by its button, 添加, its cells typed, the first row clicked (the line is saved)
+            void AddLine(string button, string view, params (int column, string value)[] cells)
             {
                 GridView gv = Field<GridView>(frm, view);
                 Assert.Empty(Answering(() =>
                 {
                     Call(Field<object>(frm, button), "RaiseClick");
                     Field<ToolStripButton>(frm, "cmdAdd").PerformClick();
-                    TypeCell(gv, 0, name);
-                    TypeCell(gv, column, value);
+                    foreach (var (column, value) in cells) TypeCell(gv, column, value);
                     FocusRow(gv.GridControl, 0);
                 }));
             }
-            AddLine("cmdWorkCategory", "Work_Category_View", category, 2, "0.25");   // 提成比例
-            AddLine("cmdVehicleGrade", "Vehicle_Grade_View", grade, 1, "0.9");   // 值
+            AddLine("cmdWorkCategory", "Work_Category_View", (0, category), (2, "0.25"));   // 提成比例
+            AddLine("cmdVehicleGrade", "Vehicle_Grade_View", (0, grade), (1, "0.9"));   // 值
+            AddLine("cmdAccessoryName", "Accessory_Name_View", (0, part), (1, "机油"), (7, "50"));   // 配件名称, 参考售价 (its editor's mask is unset)
             frm.Dispose();
             Assert.Equal(0.25m, Scalar("SELECT WORK_CATEGORY_RATE FROM WORK_CATEGORY WHERE WORK_CATEGORY_NAME = @p0", category));
             Assert.Equal(90, Convert.ToInt32(Scalar("SELECT STR_VALUE FROM COMMON_INPUT_DATA WHERE STR_NAME = @p0", grade)));
+            Assert.Equal(50m, Scalar("SELECT ACCESSORY_REFRENCE_SELL_PRICE FROM ACCESSORY_ENTITY_NAME WHERE ACCESSORY_ENTITY_NAME_NO = @p0", part));
         }
 
         [Fact]
