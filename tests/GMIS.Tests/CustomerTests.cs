@@ -76,7 +76,7 @@ namespace GMIS.Tests
             {
                 var rate = Field<DevExpress.XtraEditors.SpinEdit>(frm, "textBox_GS");
                 rate.SelectAll();
-                Call(rate, "WndProc", Message.Create(rate.Handle, 0x102, (IntPtr)'8', IntPtr.Zero));
+                TypeKeys(rate, "8");
             });
             Assert.Equal(0.08m, GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", id).Rows[0]["MAN_HOUR_CONCESSIONS"]);
         }

@@ -505,13 +505,12 @@ namespace GMIS.Tests
         public void Insurance_ItemTypedThatIsNotInTheList_ThenLineOneClicked_DropsTheLine()
         {
             var frm = InsuranceWithALine(out DevExpress.XtraGrid.Views.Grid.GridView gv);
-            // a new line's 保险项目 typed with an item not in the list, then line 1's header clicked (the press as the grid's window gets it)
+            // a new line's 保险项目 typed with an item not in the list, then line 1's header clicked (the click as the grid's window gets it)
             Press(gv.GridControl, Keys.Down);
             TypeCell(gv, 0, Unique("无此险"));
             DataGridView grid = InnerGrid(gv.GridControl);
             System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(-1, 0, false);
-            Message press = Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)((r.Y + r.Height / 2) << 16 | r.X + r.Width / 2));
-            Assert.Equal(new[] { "无此保险项目，请先添加保险项目!" }, Answering(() => Call(grid, "WndProc", press)));
+            Assert.Equal(new[] { "无此保险项目，请先添加保险项目!" }, Answering(() => MouseClick(grid, new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2))));
             Assert.Equal(1, gv.RowCount);
             frm.Dispose();
         }
@@ -523,7 +522,7 @@ namespace GMIS.Tests
             // "9x8" typed in 保险费: the first key opens the editor, the others reach its window as the keyboard's do; Tab, then Down to a new line
             gv.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "ID_Money");
             Call(InnerGrid(gv.GridControl), "OnKeyPress", new KeyPressEventArgs('9'));
-            foreach (char c in "x8") Call(gv.ActiveEditor, "WndProc", Message.Create(gv.ActiveEditor.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+            TypeKeys(gv.ActiveEditor, "x8");
             Call(gv.ActiveEditor, "ProcessDialogKey", Keys.Tab);
             Press(gv.GridControl, Keys.Down);
             Assert.Equal(98m, Field<DevExpress.XtraEditors.SpinEdit>(frm, "se_BusinessInsuranceTotal").Value);

@@ -351,7 +351,7 @@ namespace GMIS.Tests
                 // a remark typed, then Tab (the box writes it to the check's row), then 审核通过并关闭
                 TextBox remark = Field<TextBox>(frm, "txtRemark");
                 remark.Focus();
-                TestSupport.Call(remark, "WndProc", Message.Create(remark.Handle, 0x102, (IntPtr)'K', IntPtr.Zero));
+                TestSupport.TypeKeys(remark, "K");
                 TestSupport.Call(frm, "ProcessTabKey", true);
                 messages = Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick(), f => DialogResult.Yes);
             }

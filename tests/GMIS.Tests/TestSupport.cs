@@ -91,12 +91,19 @@ namespace GMIS.Tests
             Call(grid, "OnMouseClick", e);
         }
 
-        /// <summary>A left click of the mouse in the middle of a control (a button, an editor's arrow), as its window gets it.</summary>
-        internal static void MouseClick(Control c)
+        /// <summary>A left click of the mouse in the middle of a control (a button, an editor's arrow), or at a point of it, as its window gets it.</summary>
+        internal static void MouseClick(Control c, System.Drawing.Point? point = null)
         {
-            IntPtr at = (IntPtr)((c.Height / 2 << 16) | c.Width / 2);
+            System.Drawing.Point p = point ?? new System.Drawing.Point(c.Width / 2, c.Height / 2);
+            IntPtr at = (IntPtr)((p.Y << 16) | p.X);
             foreach (Message m in new[] { Message.Create(c.Handle, 0x201, (IntPtr)1, at), Message.Create(c.Handle, 0x202, IntPtr.Zero, at) })
                 Call(c, "WndProc", m);
+        }
+
+        /// <summary>Keys typed into a control, each reaching its window as the keyboard's do.</summary>
+        internal static void TypeKeys(Control c, string keys)
+        {
+            foreach (char k in keys) Call(c, "WndProc", Message.Create(c.Handle, 0x102, (IntPtr)k, IntPtr.Zero));
         }
 
         /// <summary>A control and all the controls inside it, at any depth.</summary>
