@@ -71,14 +71,14 @@ namespace GMIS.Tests
         public void Company_RateTypedAsAPercentage_IsStoredAsItsFraction()
         {
             Login();
-            // "8" typed in 工时优惠率 (mask "00.00%"), the key reaching the editor's window as the keyboard's do
+            // "8.5" typed in 工时优惠率 (mask "00.00%"), the key reaching the editor's window as the keyboard's do
             long id = AddCompany(Unique("单位"), frm =>
             {
                 var rate = Field<DevExpress.XtraEditors.SpinEdit>(frm, "textBox_GS");
                 rate.SelectAll();
-                TypeKeys(rate, "8");
+                TypeKeys(rate, "8.5");
             });
-            Assert.Equal(0.08m, GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", id).Rows[0]["MAN_HOUR_CONCESSIONS"]);
+            Assert.Equal(0.085m, GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", id).Rows[0]["MAN_HOUR_CONCESSIONS"]);
         }
 
         [Fact]
