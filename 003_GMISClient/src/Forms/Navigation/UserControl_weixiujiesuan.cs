@@ -61,16 +61,13 @@ namespace GMIS_Client.Forms.Navigation
             {
                 if (ctrl is DevComponents.DotNetBar.ButtonX || ctrl is PictureBox)
                 {
-                    // Casting to int truncates each step, so repeated resizes slowly drift
-                    // positions and sizes away from the designed layout.
-                    ctrl.Left = (int)(ctrl.Left * ratio_width);
-                    ctrl.Width = (int)(ctrl.Width * ratio_width);
-                    ctrl.Top = (int)(ctrl.Top * ratio_height);
-                    ctrl.Height = (int)(ctrl.Height * ratio_height);
+                    // Placed from the bounds it had before the first resize, so repeated resizes
+                    // do not drift away from the designed layout.
+                    DesignBounds.Scale(ctrl, orgWidth, orgHeight);
                 }
             }
-            // The baseline moves to the current size so the next resize scales from here, not from
-            // the design size.
+            // The baseline moves to the current size, so the next resize can tell whether the size
+            // changed.
             orgHeight = this.Height;
             orgWidth = this.Width;
         }
