@@ -138,7 +138,7 @@ namespace GMIS_Client.Forms.ixnedor
 
         private void enablePrint()
         {
-            if (null == tuihuoId)
+            if (null != tuihuoId)
             {
                 cmdPrint.Enabled = true;
             }
