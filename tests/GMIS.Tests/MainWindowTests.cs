@@ -64,5 +64,22 @@ namespace GMIS.Tests
             }
             main.Dispose();
         }
+
+        [Fact]
+        public void NavigationPages_WindowEdgeDraggedOutAndBack_KeepTheirLayout()
+        {
+            GMIS_Client_Main_Form main = Open();
+            main.WindowState = FormWindowState.Normal;
+            foreach (Button module in Field<Panel>(main, "panModules").Controls)
+            {
+                module.PerformClick();
+                Control page = Field<Panel>(main, "panNavHost").Controls.Cast<Control>().Single(c => c.Visible);
+                string before = string.Join(" ", page.Controls.Cast<Control>().Select(c => c.Bounds));
+                for (int step = -40; step < 40; step++)   // one pixel at a time, as a drag does, out and back
+                    main.Size += step < 0 ? new System.Drawing.Size(1, 1) : new System.Drawing.Size(-1, -1);
+                Assert.Equal(before, string.Join(" ", page.Controls.Cast<Control>().Select(c => c.Bounds)));
+            }
+            main.Dispose();
+        }
     }
 }

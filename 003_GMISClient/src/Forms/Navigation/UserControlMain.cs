@@ -523,16 +523,14 @@ namespace GMIS_Client.Forms.Navigation
         }
 
         /// <summary>
-        /// Scales each button and picture by how far the control has grown or shrunk since the last
-        /// accepted resize, not since the design size. For example, a width change from 593 to 700
-        /// gives p1 ≈ 1.18, so a button at Left 467 moves to 551. Each step truncates to int, so
-        /// repeated resizes can drift a pixel or so.
+        /// Scales each button and picture from its designed bounds to the current size, so
+        /// repeated resizes do not drift. For example, a width change from 593 to 700 gives
+        /// p1 ≈ 1.18, so a button at Left 467 moves to 551.
         /// </summary>
         private void UserControlMain_Resize(object sender, EventArgs e)
         {
-            // Sizes under 100 are ignored and orgWidth/orgHeight are left as they were, so the
-            // next accepted resize scales from the last accepted size. This also keeps a minimised
-            // or collapsed control from shrinking every child towards zero.
+            // Sizes under 100 are ignored and orgWidth/orgHeight are left as they were. This keeps
+            // a minimised or collapsed control from shrinking every child towards zero.
             if (this.Width < 100 || this.Height < 100) return;
 
             float p1 = 1.0f;
@@ -550,16 +548,11 @@ namespace GMIS_Client.Forms.Navigation
             {
                 if (c is DevComponents.DotNetBar.ButtonX || c is PictureBox)
                 {
-                    c.Left = (int)(c.Left * p1);
-                    c.Width = (int)(c.Width * p1);
-
-                    c.Top = (int)(c.Top * p2);
-                    c.Height = (int)(c.Height * p2);
+                    DesignBounds.Scale(c, orgWidth, orgHeight);
                 }
             }
 
-            // Storing the new size as the base is what makes the next factor relative to this
-            // size; without it every resize would be applied again on top of the last one.
+            // Storing the new size as the base lets the next resize tell whether the size changed.
             orgHeight = this.Height;
             orgWidth = this.Width;
         }

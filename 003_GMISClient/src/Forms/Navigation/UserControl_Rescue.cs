@@ -21,15 +21,14 @@ namespace GMIS_Client.Forms.Navigation
         void UserControl_Rescue_Resize(object sender, EventArgs e)
         {
             // Below 100 pixels in either direction the resize is ignored and the stored size is
-            // kept, so the next larger size is scaled against the last size that passed this
-            // check.
+            // kept.
             if (this.Width < 100 || this.Height < 100)
                 return;
             float newWidth = 1F;
             float newHeight = 1F;
-            // The ratio is taken against the previous accepted size, not the designer size, so
-            // each resize scales the current positions. For example, widening from 565 to 678
-            // gives 1.2, and a button at Left 312 moves to 374.
+            // The ratio is taken against the previous accepted size; the buttons are placed from
+            // their designed bounds. For example, widening from 565 to 678 gives 1.2, and a
+            // button at Left 312 moves to 374.
             // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
             if (orgWidth == 0 || orgHeight == 0) return;
             newWidth = (float)this.Width / (float)orgWidth;
@@ -42,16 +41,10 @@ namespace GMIS_Client.Forms.Navigation
                 // panel keeps its position and size.
                 if (con is DevComponents.DotNetBar.ButtonX || con is PictureBox)
                 {
-                    // Each cast truncates, so the rounding loss adds up over many small resizes
-                    // and controls can slowly drift left and shrink.
-                    con.Left = (int)(con.Left * newWidth);
-                    con.Width = (int)(con.Width * newWidth);
-                    con.Top = (int)(con.Top * newHeight);
-                    con.Height = (int)(con.Height * newHeight);
+                    DesignBounds.Scale(con, orgWidth, orgHeight);
                 }
             }
-            // Storing the new size here is what makes the next ratio relative. If this were
-            // removed, every resize would multiply again by the ratio to the designer size.
+            // Storing the new size here is what makes the next ratio relative.
             orgHeight = this.Height;
             orgWidth = this.Width;        
         }

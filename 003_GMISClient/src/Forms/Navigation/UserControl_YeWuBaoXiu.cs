@@ -54,8 +54,7 @@ namespace GMIS_Client.Forms.Navigation
 
         private void UserControl_YeWuBaoXiu_Resize(object sender, EventArgs e)
         {
-            // Very small sizes are ignored and the baseline is kept, so the next larger size
-            // scales from the last accepted one.
+            // Very small sizes are ignored and the baseline is kept.
             if (this.Width < 100 || this.Height < 100)
                 return;
             float lScaleWidth = 1, lScaleHeight = 1;
@@ -73,17 +72,13 @@ namespace GMIS_Client.Forms.Navigation
                 // place if shown again.
                 if (c is DevComponents.DotNetBar.ButtonX || c is PictureBox)
                 {
-                    // The int casts truncate toward zero.
-                    c.Left = (int)(c.Left * lScaleWidth);
-                    c.Width = (int)(c.Width * lScaleWidth);
-                    c.Top = (int)(c.Top * lScaleHeight);
-                    c.Height = (int)(c.Height * lScaleHeight);
+                    DesignBounds.Scale(c, orgWidth, orgHeight);
                 }
             }
 
-            // The new size becomes the baseline, so each resize scales from the previous size, not
-            // from the designer size. For example, at width 565 → 847 the scale is about 1.5, and
-            // a Left of 185 becomes (int)(185 × 1.499) = 277.
+            // The new size becomes the baseline the next resize compares with; the tiles scale
+            // from their designed bounds. For example, at width 565 → 847 the scale is about 1.5,
+            // and a Left of 185 becomes 277.
             orgHeight = this.Height;
             orgWidth = this.Width;
         }

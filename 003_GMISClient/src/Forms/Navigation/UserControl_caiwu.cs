@@ -44,10 +44,9 @@ namespace GMIS_Client.Forms.Navigation
         }
 
         /// <summary>
-        /// Scales children by the ratio to the size seen at the previous resize, not the original
-        /// one, because the baseline is reset at the end. For example, 583 to 700 wide gives a
-        /// ratio of about 1.2007, so Left 90 becomes 108 after int truncation. Repeated resizes add
-        /// up truncation drift.
+        /// Scales children from their designed bounds to the current size, so repeated resizes do
+        /// not drift. For example, 583 to 700 wide gives a ratio of about 1.2007, so Left 90
+        /// becomes 108.
         /// </summary>
         private void UserControl_caiwu_Resize(object sender, EventArgs e)
         {
@@ -60,21 +59,18 @@ namespace GMIS_Client.Forms.Navigation
             newx = (float)this.Width / (float)orgWidth;
             newy = (float)this.Height / (float)orgHeight;
 
-            // An unchanged size would only truncate positions again, so it is skipped.
+            // An unchanged size is skipped.
             if (Convert.ToDouble(newx) == 1 && Convert.ToDouble(newy) == 1)
                 return;
             foreach (Control co in this.Controls)
             {
                 if (co is DevComponents.DotNetBar.ButtonX || co is PictureBox)
                 {
-                    co.Left = (int)((co.Left) * newx);
-                    co.Width = (int)(co.Width * newx);
-                    co.Top = (int)(co.Top * newy);
-                    co.Height = (int)(co.Height * newy);
+                    DesignBounds.Scale(co, orgWidth, orgHeight);
                 }
             }
-            // The baseline must move to the current size, or the next resize would apply the ratio
-            // on top of already scaled positions.
+            // The baseline moves to the current size, so the next resize can tell whether the size
+            // changed.
             this.orgHeight = this.Height;
             this.orgWidth = this.Width;
         }

@@ -41,8 +41,7 @@ namespace GMIS_Client.Forms.Navigation
 
         private void UserControl_member_Resize(object sender, EventArgs e)
         {
-            // Resizes below 100 pixels are ignored and the stored size is kept, so shrinking small
-            // and growing back scales against the last size of at least 100.
+            // Resizes below 100 pixels are ignored and the stored size is kept.
             if (this.Width < 100 || this.Height < 100)
                 return;
             float wSpace = 1;
@@ -52,9 +51,8 @@ namespace GMIS_Client.Forms.Navigation
             wSpace = (float)this.Width / (float)orgWidth;
             hSpace = (float)this.Height / (float)orgHeight;
 
-            // The ratio is relative to the size at the last rescale, not the designer size, so
-            // each resize scales the current control bounds; truncation to int compounds drift
-            // over many resizes.
+            // The ratio is relative to the size at the last rescale; the buttons themselves are
+            // placed from their designed bounds, so many resizes do not drift.
             if (wSpace == 1 && hSpace == 1)
                 return;
             foreach (Control c in this.Controls)
@@ -63,14 +61,10 @@ namespace GMIS_Client.Forms.Navigation
                 // proportional layout.
                 if (c is ButtonX|| c is PictureBox)
                 {
-                    c.Left = (int)(c.Left * wSpace);
-                    c.Width = (int)(c.Width * wSpace);
-                    c.Top = (int)(c.Top * hSpace);
-                    c.Height = (int)(c.Height * hSpace);
+                    DesignBounds.Scale(c, orgWidth, orgHeight);
                 }
             }
-            // Store the new size so the next resize scales from here; skipping this would apply
-            // the full ratio again on top of already scaled controls.
+            // Store the new size so the next resize can tell whether the size changed.
             orgHeight = this.Height;
             orgWidth = this.Width;
         }

@@ -268,37 +268,30 @@ namespace GMIS_Client.Forms.Navigation
         private void UserControl_tongji_Resize(object sender, EventArgs e)
         {
             // Below 100 pixels, as when the window is minimised, scaling is skipped and the stored
-            // size is kept, so restoring scales against the last usable size rather than a tiny
-            // one.
+            // size is kept.
             if (this.Width < 100 || this.Height < 100)
                 return;//当宽度为最小化的时候
             float newf1Width = 1,newf1Height = 1;
-            // Scale factors are relative to the size at the previous resize, not the designer
-            // size. Example: growing from 559 to 838.5 wide gives a factor of 1.5, so a button at
-            // Left 390 moves to 585.
+            // Scale factors are relative to the size at the previous resize; the buttons are
+            // placed from their designed bounds. Example: growing from 559 to 838.5 wide gives a
+            // factor of 1.5, so a button at Left 390 moves to 585.
             // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
             if (orgWidth == 0 || orgHeight == 0) return;
             newf1Width = (float)this.Width / (float)orgWidth;
             newf1Height = (float)this.Height / (float)orgHeight;
-            // An unchanged size needs no relayout, which also avoids rounding drift from repeated
-            // resize events.
+            // An unchanged size needs no relayout.
             if (newf1Width == 1 && newf1Height == 1)
                 return;
             foreach (Control con in this.Controls)
             {
                 if (con is ButtonX || con is PictureBox )
                 {
-                    // Each step truncates to int, and because the base is reset after every
-                    // resize, rounding loss accumulates; shrinking and regrowing may not restore
-                    // the exact original layout.
-                    con.Left = (int)(con.Left * newf1Width);
-                    con.Width = (int)(con.Width * newf1Width);
-                    con.Top = (int)(con.Top * newf1Height);
-                    con.Height = (int)(con.Height * newf1Height);
+                    // Placed from its designed bounds, so shrinking and regrowing restores the
+                    // original layout.
+                    DesignBounds.Scale(con, orgWidth, orgHeight);
                 }
             }
-            // Storing the current size makes the next resize scale relative to this one; without
-            // it the factors would be applied against the old size and compound.
+            // Storing the current size lets the next resize tell whether the size changed.
             orgHeight = this.Height;
             orgWidth = this.Width;
         }

@@ -42,14 +42,13 @@ namespace GMIS_Client.Forms.Navigation
         private void UserControl_tool_Resize(object sender, EventArgs e)
         {
             // Below 100 pixels the resize is ignored and orgWidth/orgHeight keep their last
-            // values, so the next larger size is scaled against those.
+            // values.
             if (Width < 100 || Height < 100) return;
             float X = 1;
             float Y = 1;
-            // Scale factors are relative to the size at the previous resize, not the design size,
-            // so each pass scales positions incrementally. Example: 595 to 714 wide gives X = 1.2,
-            // a button at Left 215 moves to 258. Truncation to int on every pass lets sizes drift
-            // after repeated resizes.
+            // Scale factors are relative to the size at the previous resize; the buttons are
+            // placed from their designed bounds, so repeated resizes do not drift. Example: 595 to
+            // 714 wide gives X = 1.2, a button at Left 215 moves to 258.
             // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
             if (orgWidth == 0 || orgHeight == 0) return;
             X = (float)Width / (float)this.orgWidth;
@@ -62,16 +61,11 @@ namespace GMIS_Client.Forms.Navigation
                 // designer position.
                 if (con is DevComponents.DotNetBar.ButtonX || con is PictureBox)
                 {
-                    con.Left = (int)(con.Left * X);
-                    con.Width = (int)(con.Width * X);
-
-                    con.Top = (int)(con.Top * Y);
-                    con.Height = (int)(con.Height * Y);
+                    DesignBounds.Scale(con, orgWidth, orgHeight);
                 }
 
             }
-            // Store the current size so the next resize scales from here; without this the factors
-            // would compound against an outdated base.
+            // Store the current size so the next resize can tell whether the size changed.
             orgHeight = Height;
             orgWidth = Width;
 
