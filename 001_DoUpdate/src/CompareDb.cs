@@ -941,7 +941,7 @@ namespace DoUpdate
         /// </summary>
         public static bool CreateDefault(string strDefaultName, string strTableName, string strColName, string strDefinition, SqlConnection oldDbConnection)
         {
-            string strSql = @"ALTER TABLE [dbo].[" + strTableName + "] ADD CONSTRAINT " + strDefaultName + " DEFAULT + " + strDefinition + " FOR " + strColName;
+            string strSql = @"ALTER TABLE [dbo].[" + strTableName + "] ADD CONSTRAINT " + strDefaultName + " DEFAULT " + strDefinition + " FOR " + strColName;
             return DoSql(oldDbConnection, strSql);
         }
 
@@ -1209,8 +1209,10 @@ namespace DoUpdate
                             }
                             else
                             {
+                                // sp_help reports Length in bytes; nchar and nvarchar take two bytes a
+                                // character, as in GetDataTypeDefinition.
                                 strSql = "CREATE TYPE [dbo].[" + dr2["name"].ToString() + "] FROM " + obj3.Rows[0]["Storage_type"].ToString()
-                                + "(" + obj3.Rows[0]["Length"].ToString() + ") " + (obj3.Rows[0]["Nullable"].Equals("no") ? "NOT NULL" : "NULL");
+                                + "(" + (Convert.ToInt64(obj3.Rows[0]["Length"]) / (strTemp.StartsWith("n") ? 2 : 1)).ToString() + ") " + (obj3.Rows[0]["Nullable"].Equals("no") ? "NOT NULL" : "NULL");
                             }
                             break;
                         case "decimal":

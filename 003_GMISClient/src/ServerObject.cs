@@ -235,8 +235,9 @@ namespace GMIS_Client
             //示例化代理对象
             if (Settings.Default.GetConnectionFromServer)
             {//尝试从服务器上获取连数据库连接接字符串
-                TcpChannel tcpChannel = new TcpChannel();
-                ChannelServices.RegisterChannel(tcpChannel, false);
+                // ServerObject.Regist may already hold the process's "tcp" channel; then it serves.
+                TcpChannel tcpChannel = ChannelServices.GetChannel("tcp") == null ? new TcpChannel() : null;
+                if (tcpChannel != null) ChannelServices.RegisterChannel(tcpChannel, false);
                 try
                 {
                     GMISServer_ClassLib.GMISServerObject gmisSvrObj = (GMISServer_ClassLib.GMISServerObject)Activator.GetObject(typeof(GMISServer_ClassLib.GMISServerObject), "tcp://" + m_strHostIP + ":6070/GMISServer");
@@ -249,7 +250,7 @@ namespace GMIS_Client
                         m_strSqlUserName = configfileMan.DataSourceConf.UserName;
                         m_strSqlPassword = configfileMan.DataSourceConf.Password;
                     }
-                    ChannelServices.UnregisterChannel(tcpChannel);
+                    if (tcpChannel != null) ChannelServices.UnregisterChannel(tcpChannel);
                     gmisSvrObj = null;
                 }
                 catch (Exception e)

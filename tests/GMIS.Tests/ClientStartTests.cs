@@ -38,6 +38,22 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Dba_TakingTheConnectionFromTheServer_BuildsWhileTheTcpChannelIsHeld()
+        {
+            // The rescue forms' ServerObject.GetMessage keeps the process's "tcp" channel registered.
+            if (System.Runtime.Remoting.Channels.ChannelServices.GetChannel("tcp") == null) ServerObject.Regist();
+            GMIS_Client.Properties.Settings.Default["GetConnectionFromServer"] = true;
+            try
+            {
+                Connect();
+            }
+            finally
+            {
+                GMIS_Client.Properties.Settings.Default["GetConnectionFromServer"] = false;
+            }
+        }
+
+        [Fact]
         public void Login_RightPassword_LogsInWithStoredPermissions()
         {
             long station = Connect();
