@@ -106,8 +106,9 @@ namespace GMIS_Client
         {
             try
             {
-                m_tcpChannel = new TcpChannel();
-                ChannelServices.RegisterChannel(m_tcpChannel, false);
+                // A file chooser may already hold the process's "tcp" channel; then it serves.
+                m_tcpChannel = ChannelServices.GetChannel("tcp") == null ? new TcpChannel() : null;
+                if (m_tcpChannel != null) ChannelServices.RegisterChannel(m_tcpChannel, false);
                 gmisSvrObj = (GMISServer_ClassLib.GMISServerObject)Activator.GetObject(typeof(GMISServer_ClassLib.GMISServerObject), "tcp://" + Settings.Default.SQLHostIP + ":6070/GMISServer");
             }
             catch (Exception)
@@ -235,7 +236,7 @@ namespace GMIS_Client
             //示例化代理对象
             if (Settings.Default.GetConnectionFromServer)
             {//尝试从服务器上获取连数据库连接接字符串
-                // ServerObject.Regist may already hold the process's "tcp" channel; then it serves.
+                // ServerObject.Regist or a file chooser may already hold the process's "tcp" channel; then it serves.
                 TcpChannel tcpChannel = ChannelServices.GetChannel("tcp") == null ? new TcpChannel() : null;
                 if (tcpChannel != null) ChannelServices.RegisterChannel(tcpChannel, false);
                 try

@@ -38,10 +38,14 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void Dba_TakingTheConnectionFromTheServer_BuildsWhileTheTcpChannelIsHeld()
+        public void ServerCalls_WhileAnotherFormHoldsTheTcpChannel_StillGetTheServerObject()
         {
-            // The rescue forms' ServerObject.GetMessage keeps the process's "tcp" channel registered.
-            if (System.Runtime.Remoting.Channels.ChannelServices.GetChannel("tcp") == null) ServerObject.Regist();
+            // The file choosers register the process's "tcp" channel and keep it.
+            if (System.Runtime.Remoting.Channels.ChannelServices.GetChannel("tcp") == null)
+                System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(new System.Runtime.Remoting.Channels.Tcp.TcpChannel(), false);
+            ServerObject.gmisSvrObj = null;
+            ServerObject.Regist();
+            Assert.NotNull(ServerObject.gmisSvrObj);
             GMIS_Client.Properties.Settings.Default["GetConnectionFromServer"] = true;
             try
             {
