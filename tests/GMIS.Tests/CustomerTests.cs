@@ -68,6 +68,21 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Company_WithNoStoredCategory_IsEdited()
+        {
+            Login();
+            long id = AddCompany(Unique("单位"));
+            // a company whose categories are not in COMPANY_TYPE_LIST, as the seeded 本维修站
+            Scalar("DELETE FROM COMPANY_TYPE_LIST WHERE COMPANY_ID = @p0", id);
+            var edit = new GMIS_Client.Forms.almevio.Unit_information.Unit_Add { Sate = "2", CorpNO = id.ToString() };
+            Answering(() => Click(edit, "Unit_Add_Load"));
+            TypeKeys(Field<TextBox>(edit, "textBoxX_phone"), "010-654321");
+            Assert.Contains("修改成功！", Answering(() => MouseClick(Field<Control>(edit, "buttonX1"))));
+            Assert.Equal("010-654321", GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", id).Rows[0]["COMPANY_PHONE"]);
+            Assert.Equal("1", GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_TYPE_LIST_GetModel", id).Rows[0]["COMPANY_TYPE"].ToString());
+        }
+
+        [Fact]
         public void Company_RateTypedAsAPercentage_IsStoredAsItsFraction()
         {
             Login();

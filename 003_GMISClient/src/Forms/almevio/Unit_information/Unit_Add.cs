@@ -323,9 +323,10 @@ namespace GMIS_Client.Forms.almevio.Unit_information
                         }
                         //维修类别修改
                         //维修类别先删除
-                        int c = Convert.ToInt32(tdba.ExecuteNonQuery("COMPANY_TYPE_LIST_Delete"
-                            , company_id));
-                        if (c <= 0)
+                        // A company with no stored categories deletes no row; only null is a failure.
+                        int? c = tdba.ExecuteNonQuery("COMPANY_TYPE_LIST_Delete"
+                            , company_id);
+                        if (c == null)
                         {
                             MsgBox.Show("保存失败！", "提示信息");
                             tdba.RollbackTransaction();
