@@ -397,9 +397,12 @@ namespace GMIS_Client.Forms.almevio.Unit_information
                 try
                 {
                     #region
-                    // A fresh GUID is used on every save, so this handler always prepares a new
-                    // record, also when the form was opened on an existing one.
-                    _idXX = System.Guid.NewGuid().ToString();
+                    // A new record gets a fresh GUID. In edit mode the id the form was opened on
+                    // is kept, so the save updates that record.
+                    if (!name_Cache.Contains("车辆信息"))
+                    {
+                        _idXX = System.Guid.NewGuid().ToString();
+                    }
 
                     string[] car = lookUpEdit2.Text.Split('-');
 
@@ -472,7 +475,7 @@ namespace GMIS_Client.Forms.almevio.Unit_information
                     {
                         vEHICLE_DATA_QUERY.Tables[0].Rows[0]["PHOTO1"] = Photo;
                     }
-                    else if (vEHICLE_DATA_QUERY.Tables[0].Rows[0]["PHOTO1"] == null)
+                    else if (vEHICLE_DATA_QUERY.Tables[0].Rows[0]["PHOTO1"] is DBNull)
                     {
                         // The default image is Resources\car.png under the startup folder. If the
                         // file is missing, opening it throws into the catch.
@@ -488,7 +491,7 @@ namespace GMIS_Client.Forms.almevio.Unit_information
                     {
                         vEHICLE_DATA_QUERY.Tables[0].Rows[0]["PHOTO2"] = Photo2;
                     }
-                    else if (vEHICLE_DATA_QUERY.Tables[0].Rows[0]["PHOTO2"] == null)
+                    else if (vEHICLE_DATA_QUERY.Tables[0].Rows[0]["PHOTO2"] is DBNull)
                     {
                         string path = Application.StartupPath + "\\" + "Resources" + "\\car.png";
                         FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
@@ -502,7 +505,7 @@ namespace GMIS_Client.Forms.almevio.Unit_information
                     {
                         vEHICLE_DATA_QUERY.Tables[0].Rows[0]["PHOTO3"] = Photo3;
                     }
-                    else if (vEHICLE_DATA_QUERY.Tables[0].Rows[0]["PHOTO3"] == null)
+                    else if (vEHICLE_DATA_QUERY.Tables[0].Rows[0]["PHOTO3"] is DBNull)
                     {
                         string path = Application.StartupPath + "\\" + "Resources" + "\\car.png";
                         FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
