@@ -56,6 +56,7 @@ namespace DevExpress.XtraReports.UI
         public int Add(string propertyName, object dataSource, string dataMember) => Add(propertyName, dataSource, dataMember, null);
         public int Add(string propertyName, object dataSource, string dataMember, string formatString)
         {
+            if (Exists(b => b.PropertyName == propertyName)) throw new ArgumentException("This causes two bindings in the collection to bind to the same property.", "binding");
             Add(new XRBinding(propertyName, dataSource, dataMember, formatString));
             return Count - 1;
         }

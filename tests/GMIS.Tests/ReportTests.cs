@@ -146,6 +146,26 @@ namespace GMIS.Tests
             finally { Setting("打印已收或未收金额", "False"); }
         }
 
+        [Theory]
+        [InlineData("rptWxjs3")]
+        [InlineData("rptWxjs4")]
+        [InlineData("rptWxjs6")]
+        public void With_no_amount_given_the_deposit_row_takes_the_stored_amount_owed(string type)
+        {
+            Login();
+            SeedOrder();
+            Setting("打印已收或未收金额", "True");
+            try
+            {
+                XtraReport rpt = Build(type, 0, null, 100m);
+                Preview(rpt);
+                Assert.Equal("630.00", Ctl(rpt, "TOTAL_RECEIVABLE_MONEY").Text);
+                Assert.Equal("100.00", Ctl(rpt, "xrTableCell38").Text);
+                Assert.Equal("530.00", Ctl(rpt, "xrTableCell48").Text);
+            }
+            finally { Setting("打印已收或未收金额", "False"); }
+        }
+
         [Fact]
         public void The_tax_statement_prints_the_tax_the_receipts_recorded()
         {

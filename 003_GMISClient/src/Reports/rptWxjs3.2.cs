@@ -388,7 +388,6 @@ namespace GMIS_Client.Reports
                 }
                 else
                 {
-                    TOTAL_RECEIVABLE_MONEY.DataBindings.Add("Text", DS, "TOTAL_RECEIVABLE_MONEY", "{0:n2}");
                     xrTableCell48.Text = string.Format("{0:n2}", Convert.ToDecimal(DS.Tables[0].Rows[0]["TOTAL_RECEIVABLE_MONEY"]) - objYfje);
                 }
             }
