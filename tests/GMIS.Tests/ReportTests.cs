@@ -194,6 +194,8 @@ namespace GMIS.Tests
         {
             Login();
             SeedOrder();
+            Sql("UPDATE REPAIR_STATIONS SET REPAIR_STATION_FAX = '010-62345678' WHERE REPAIR_STATION_ID = 1");
+            Login();
             // a value's caption is the cell before it in its row; an item line's value sits under the header cell at its place
             Func<XtraReport, string, string> captionOf = (rpt, cell) =>
             {
@@ -208,8 +210,8 @@ namespace GMIS.Tests
             Assert.Equal(new[] { "工时优惠:", "材料优惠:", "管理优惠:", "辅料费:", "总修车费:", "应收金额:" },
                 new[] { "MANHOUR_PREFERENCE", "ACCESSORY_PREFERENCE", "MAN_PREFERENCE", "ACCESSORY2_MONEY", "TOTAL_MONEY", "TOTAL_RECEIVABLE_MONEY" }
                     .Select(c => captionOf(seven, c)));
-            Assert.Equal("admin", Ctl(six, "lblRepairStationFax").Text);
-            Assert.Equal(new[] { "操作员:", "辅料费:" }, new[] { "lblRepairStationFax", "ACCESSORY_MAN_PREFERENCE_RATE" }.Select(c => captionOf(six, c)));
+            Assert.Equal("010-62345678", Ctl(six, "lblRepairStationFax").Text);
+            Assert.Equal(new[] { "传真:", "辅料费:" }, new[] { "lblRepairStationFax", "ACCESSORY_MAN_PREFERENCE_RATE" }.Select(c => captionOf(six, c)));
             Assert.Equal(new[] { "施救费:", "购车日期:" }, new[] { "HELP_MONEY", "BUY_CAR_DATE" }.Select(c => captionOf(two, c)));
             foreach (XtraReport rpt in new[] { five, seven })
                 Assert.Equal(new[] { "总优惠费:", "20.00" }, new[] { captionOf(rpt, "TOTAL_PREFERENCE"), Ctl(rpt, "TOTAL_PREFERENCE").Text });

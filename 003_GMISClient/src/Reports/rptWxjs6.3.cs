@@ -28,7 +28,7 @@ namespace GMIS_Client.Reports
             this.lblTitle.Text = GLOBAL.s_CurrentUserSession.RepairStationName;
             this.lblRepairStationAccount.Text = GLOBAL.s_CurrentUserSession.RepairStationBankAccount;
             this.lblRepairStationAddress.Text = GLOBAL.s_CurrentUserSession.RepairStationAddress;
-            this.lblRepairStationFax.Text = GLOBAL.s_CurrentUserSession.UserName;
+            this.lblRepairStationFax.Text = GLOBAL.s_CurrentUserSession.RepairStationFax;
             this.lblRepairStationPhone.Text = GLOBAL.s_CurrentUserSession.RepairStationPhone;
             this.lblBankName.Text = GLOBAL.s_CurrentUserSession.RepairStationBankName;
             if (GLOBAL.s_CurrentUserSession.RepairStationLogo != null)

@@ -937,7 +937,7 @@ namespace GMIS_Client.Reports
             this.xrTableCell61.Name = "xrTableCell61";
             this.xrTableCell61.Size = new System.Drawing.Size(60, 20);
             this.xrTableCell61.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrTableCell61.Text = "操作员:";
+            this.xrTableCell61.Text = "传真:";
             this.xrTableCell61.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // lblRepairStationFax
             this.lblRepairStationFax.Name = "lblRepairStationFax";
