@@ -146,6 +146,26 @@ namespace GMIS.Tests
             finally { Setting("打印已收或未收金额", "False"); }
         }
 
+        [Theory]
+        [InlineData("rptWxjs3")]
+        [InlineData("rptWxjs4")]
+        [InlineData("rptWxjs6")]
+        public void With_no_amount_given_the_deposit_row_takes_the_stored_amount_owed(string type)
+        {
+            Login();
+            SeedOrder();
+            Setting("打印已收或未收金额", "True");
+            try
+            {
+                XtraReport rpt = Build(type, 0, null, 100m);
+                Preview(rpt);
+                Assert.Equal("630.00", Ctl(rpt, "TOTAL_RECEIVABLE_MONEY").Text);
+                Assert.Equal("100.00", Ctl(rpt, "xrTableCell38").Text);
+                Assert.Equal("530.00", Ctl(rpt, "xrTableCell48").Text);
+            }
+            finally { Setting("打印已收或未收金额", "False"); }
+        }
+
         [Fact]
         public void The_tax_statement_prints_the_tax_the_receipts_recorded()
         {
@@ -174,6 +194,8 @@ namespace GMIS.Tests
         {
             Login();
             SeedOrder();
+            Sql("UPDATE REPAIR_STATIONS SET REPAIR_STATION_FAX = '010-62345678' WHERE REPAIR_STATION_ID = 1");
+            Login();
             // a value's caption is the cell before it in its row; an item line's value sits under the header cell at its place
             Func<XtraReport, string, string> captionOf = (rpt, cell) =>
             {
@@ -188,8 +210,8 @@ namespace GMIS.Tests
             Assert.Equal(new[] { "工时优惠:", "材料优惠:", "管理优惠:", "辅料费:", "总修车费:", "应收金额:" },
                 new[] { "MANHOUR_PREFERENCE", "ACCESSORY_PREFERENCE", "MAN_PREFERENCE", "ACCESSORY2_MONEY", "TOTAL_MONEY", "TOTAL_RECEIVABLE_MONEY" }
                     .Select(c => captionOf(seven, c)));
-            Assert.Equal("admin", Ctl(six, "lblRepairStationFax").Text);
-            Assert.Equal(new[] { "操作员:", "辅料费:" }, new[] { "lblRepairStationFax", "ACCESSORY_MAN_PREFERENCE_RATE" }.Select(c => captionOf(six, c)));
+            Assert.Equal("010-62345678", Ctl(six, "lblRepairStationFax").Text);
+            Assert.Equal(new[] { "传真:", "辅料费:" }, new[] { "lblRepairStationFax", "ACCESSORY_MAN_PREFERENCE_RATE" }.Select(c => captionOf(six, c)));
             Assert.Equal(new[] { "施救费:", "购车日期:" }, new[] { "HELP_MONEY", "BUY_CAR_DATE" }.Select(c => captionOf(two, c)));
             foreach (XtraReport rpt in new[] { five, seven })
                 Assert.Equal(new[] { "总优惠费:", "20.00" }, new[] { captionOf(rpt, "TOTAL_PREFERENCE"), Ctl(rpt, "TOTAL_PREFERENCE").Text });
