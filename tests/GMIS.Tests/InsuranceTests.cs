@@ -428,6 +428,43 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Claim_PartLineDeletedInEdit_SavesTheTotalLeft()
+        {
+            Login();
+            var frm = new GMIS_Client.Forms.Alvivik.frmWriteInsuranceCounterClaim();
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueVehicleList").EditValue = 1001L;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit2").EditValue = 1001L;
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyCompanyList").Text = Unique("BD");
+            foreach (string box in new[] { "textBoxX4", "textBoxX2", "textBoxX3" })
+                Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, box).Text = Unique("T");
+            Field<RadioButton>(frm, "radioButton1").PerformClick();
+            frm.Show();
+            // two part lines (name, amount, price), each begun with Down at the last line, then 保存: 100 + 2 × 50
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
+            foreach (object[] line in new[] { new object[] { Unique("件"), 1, 100m }, new object[] { Unique("件"), 2, 50m } })
+            {
+                InnerGrid(gv.GridControl).Focus();
+                Application.DoEvents();
+                Press(gv.GridControl, Keys.Down);
+                for (int i = 0; i < line.Length; i++) gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns[i], line[i]);
+            }
+            string billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
+            Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick()));
+            // the claim's card opened, its 编辑 clicked; the first line's 删除 clicked and confirmed, then 保存
+            Control cards = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "gvHistoryList").GridControl;
+            Call(AllControls(cards).OfType<Label>().First(l => l.Text.EndsWith(billNo)), "OnDoubleClick", EventArgs.Empty);
+            AllControls(cards).OfType<Button>().First(b => b.Text == "编辑").PerformClick();
+            FocusRow(gv.GridControl, 0);
+            gv.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gridColumn15");
+            gv.ShowEditor();
+            Answering(() => MouseClick(((Control)gv.ActiveEditor).Controls.OfType<Button>().First()));
+            Assert.Equal(1, gv.RowCount);
+            Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick()));
+            Assert.Equal(100m, Convert.ToDecimal(Scalar("SELECT CCB_MONEY FROM INSURANCE_COUNTERCLAIM_BILL WHERE CCB_NUMBER = @p0", billNo)));
+            frm.Dispose();
+        }
+
+        [Fact]
         public void Insurance_APlateTypedThatIsNotOnFileJoinsThePlateList()
         {
             Login();

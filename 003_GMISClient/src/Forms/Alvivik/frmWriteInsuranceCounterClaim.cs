@@ -270,10 +270,9 @@ namespace GMIS_Client.Forms.Alvivik
             {
                 foreach (DataRow row in dtsuopeicailiao.Rows)
                 {
-                    // A cell holding DBNull is not null in C#, so it still reaches decimal.Parse.
-                    // Any value that fails to parse jumps to the catch, and only the rows summed
-                    // before it are counted.
-                    if (row["sums"] != null)
+                    // Lines deleted on the grid (kept as Deleted until the save) and empty cells
+                    // count nothing; any other value that fails to parse jumps to the catch.
+                    if (row.RowState != DataRowState.Deleted && row["sums"] != DBNull.Value)
                     {
                         suopeicailiaototal += decimal.Parse(row["sums"].ToString());
                     }
@@ -281,7 +280,7 @@ namespace GMIS_Client.Forms.Alvivik
                 this.labelX9.Text = suopeicailiaototal.ToString() + "元";
                 foreach (DataRow row in dtsuopeixiangmu.Rows)
                 {
-                    if (row["CCBR_ITEM_MANHOUR_MONEY"] != null)
+                    if (row.RowState != DataRowState.Deleted && row["CCBR_ITEM_MANHOUR_MONEY"] != DBNull.Value)
                     {
                         suopeixiangmuTotal += decimal.Parse(row["CCBR_ITEM_MANHOUR_MONEY"].ToString());
                     }
@@ -481,9 +480,11 @@ namespace GMIS_Client.Forms.Alvivik
                     // has to come from the Original version.
                     result = m_tdba.ExecuteNonQuery(@"COUNTER_CLAIM_ACCESSORY_Delete", row["COUNTERCLAIM_ACCESSORY_ID", DataRowVersion.Original]);
                 }
+                // A row whose call failed ends the save here, so the caller rolls the bill back.
+                if (!(result >= 0))
+                    return false;
             }
-            // Only the result of the last call made in the loop is checked. An earlier failed row
-            // does not change the return value, and an empty table returns true.
+            // Every call made in the loop succeeded, and an empty table returns true.
             if (result >= 0)
                 return true;
             return false;
@@ -520,9 +521,11 @@ namespace GMIS_Client.Forms.Alvivik
                     // the Current version cannot be read on a deleted row.
                     result = m_tdba.ExecuteNonQuery(@"CCB_REPAIR_ITEM_Delete", row["CCBR_ITEM_ID", DataRowVersion.Original]);
                 }
+                // As with the parts, a row whose call failed ends the save here.
+                if (!(result >= 0))
+                    return false;
             }
-            // As with the parts, only the last call's result decides the outcome, and a table with
-            // no changes returns true.
+            // A table with no changes returns true.
             if (result >= 0)
                 return true;
             return false;
