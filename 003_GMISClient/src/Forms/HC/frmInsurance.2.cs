@@ -185,7 +185,11 @@ namespace GMIS_Client.Forms.Hc
                             int iCarOwnerExist = Convert.ToInt32(dba1.ExecuteScalar("LINKMAN_Exists1", lue_CarOwner.Text, vehicle_owner_id));//判断联系人是否存在
                             if (iCarOwnerExist > 0)
                             {
-                                int ires_ss1 = Convert.ToInt32(dba1.ExecuteNonQuery("LINKMAN_Update", lue_CarOwner.EditValue,
+                                // The owner lookup's value is the name (its ValueMember is LINKMAN_NAME, and
+                                // the plate handler sets a name), so the ID is that of the first listed
+                                // contact of that name.
+                                vehicle_owner = Convert.ToInt64(dtLinkMan.Select("LINKMAN_NAME = '" + lue_CarOwner.Text.Replace("'", "''") + "'")[0]["LINKMAN_ID"]);
+                                int ires_ss1 = Convert.ToInt32(dba1.ExecuteNonQuery("LINKMAN_Update", vehicle_owner,
                                     lue_CarOwner.Text, true, DBNull.Value, "", DBNull.Value, tb_ContactPhone.Text, "", "", "msn", critical_level));
 
                                 if (ires_ss1 <= 0)
@@ -194,9 +198,6 @@ namespace GMIS_Client.Forms.Hc
                                     dba1.RollbackTransaction();
                                     return;
                                 }
-                                // The direct cast requires the owner EditValue to be a boxed long.
-                                // Any other type throws here after the transaction has begun.
-                                vehicle_owner = (long)lue_CarOwner.EditValue;
                             }
                             else
                             {
