@@ -186,10 +186,8 @@ namespace GMIS_Client.Forms.Hc
                             if (iCarOwnerExist > 0)
                             {
                                 // The owner lookup's value is the name (its ValueMember is LINKMAN_NAME, and
-                                // the plate handler sets a name), so the ID is that of the first listed
-                                // contact of that name.
-                                vehicle_owner = Convert.ToInt64(dtLinkMan.Select("LINKMAN_NAME = '" + lue_CarOwner.Text.Replace("'", "''") + "'")[0]["LINKMAN_ID"]);
-                                int ires_ss1 = Convert.ToInt32(dba1.ExecuteNonQuery("LINKMAN_Update", vehicle_owner,
+                                // the plate handler sets a name); the ID is the listed row's LINKMAN_ID.
+                                int ires_ss1 = Convert.ToInt32(dba1.ExecuteNonQuery("LINKMAN_Update", lue_CarOwner.GetColumnValue("LINKMAN_ID"),
                                     lue_CarOwner.Text, true, DBNull.Value, "", DBNull.Value, tb_ContactPhone.Text, "", "", "msn", critical_level));
 
                                 if (ires_ss1 <= 0)
@@ -198,6 +196,7 @@ namespace GMIS_Client.Forms.Hc
                                     dba1.RollbackTransaction();
                                     return;
                                 }
+                                vehicle_owner = Convert.ToInt64(lue_CarOwner.GetColumnValue("LINKMAN_ID"));
                             }
                             else
                             {
