@@ -230,6 +230,24 @@ INSERT INTO ACCESSORY_PROFIT_AND_LOSS_DETAIL (PL_BILL_ID, STOCK_ID, PL_DETAIL_AM
         }
 
         [Fact]
+        public void InternalUseOpenedOnAll_ListsTheApprovedBillsToo()
+        {
+            Login();
+            string no = Unique("NB");
+            // an approved internal use, taken today, of 1 from a lot at cost 10.00
+            Scalar("INSERT INTO ACCESSORY_STOCK (REPAIR_STATION_ID, STORAGE_ID, STOCK_AMOUNT, STORED_ACCESSORY_PRICE) VALUES (1, 1, 10, 10.00)");
+            object lot = Scalar("SELECT LAST_INSERT_ID()");
+            Scalar("INSERT INTO REPAIR_ACCESSORY_NB_BILL (REPAIR_STATION_ID, USED_TIME, USED_BILL_NO, CEMP_USER_ID, LOCKED) VALUES (1, NOW(), @p0, 1, 1)", no);
+            Scalar("INSERT INTO REPAIR_ACCESSORY_NB_DETAIL (USED_ID, STOCK_ID, USED_ITEM_AMOUNT) VALUES (LAST_INSERT_ID(), @p0, 1)", lot);
+            using (var frm = new AccessoryNeiBuTatol())
+            {
+                frm.Show();
+                Assert.Equal("-全部-", Text(frm, "cb_Status"));
+                Assert.Contains(((DataTable)Field<BindingSource>(frm, "bdsRecipient").DataSource).Rows.Cast<DataRow>(), r => r["USED_BILL_NO"].Equals(no));
+            }
+        }
+
+        [Fact]
         public void PartsAmountChartHasOneBarPerMonth()
         {
             DateTime day = DayWithBills();

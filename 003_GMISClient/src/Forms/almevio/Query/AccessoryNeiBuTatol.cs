@@ -939,7 +939,7 @@ namespace GMIS_Client.Forms.almevio.Query
         private void QueryFromDB()
         {
             // DBNull sends no approval filter. 1 means approved only and 0 means unapproved only.
-            // Any text other than the two named items also maps to 0.
+            // Any other text, such as the empty one before the items are added, sends no filter.
             object lock_flag = DBNull.Value;
             if (this.cb_Status.Text != "-全部-")
             {
@@ -947,7 +947,7 @@ namespace GMIS_Client.Forms.almevio.Query
                 {
                     lock_flag = 1;
                 }
-                else
+                else if (this.cb_Status.Text == "未审核")
                 {
                     lock_flag = 0;
                 }
