@@ -82,6 +82,28 @@ namespace GMIS.Tests
             frm.Dispose();
         }
 
+        [Fact]
+        public void Tool_ARepeatedNameIsRefused()
+        {
+            Login();
+            string name = Unique("扳手");
+            Scalar("INSERT INTO TOOL_NAMES (REPAIR_STATION_ID, TOOL_MODEL, TOOL_CODE, TOOL_NAME) VALUES (1, 'M1', 'C1', @p0)", name);
+            frmBaseDataMaintain frm = OpenPage("cmdToolName");
+            GridView gv = Field<GridView>(frm, "Tools_Name_View");
+            // 添加, model, code and the same name typed, then the first row clicked
+            List<string> messages = Answering(() =>
+            {
+                Click(frm, "cmdAdd_Click");
+                TypeCell(gv, 0, "M2");
+                TypeCell(gv, 1, "C2");
+                TypeCell(gv, 2, name);
+                FocusRow(gv.GridControl, 0);
+            });
+            frm.Dispose();
+            Assert.Contains(messages, m => m.StartsWith("工具名称不能重复"));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM TOOL_NAMES WHERE REPAIR_STATION_ID = 1 AND TOOL_NAME = @p0", name)));
+        }
+
         /// <summary>The model list's row named <paramref name="name"/>, and its row handle in the view.</summary>
         static DataRow Model(frmBaseDataMaintain frm, string name, out int handle)
         {

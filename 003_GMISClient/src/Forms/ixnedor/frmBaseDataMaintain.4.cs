@@ -330,12 +330,11 @@ namespace GMIS_Client.Forms.ixnedor
                     else
                         lTOOL_ID = 0;
 
-                    // The argument order here is id, then station, then code and name. This
-                    // differs from the station-first order of the other "_Exists" calls.
-                    oResult = GLOBAL.s_CurrentDBA.ExecuteScalar("ACCESSORY_NAME_Exists",
+                    // The argument order here is id, then station, then name. This differs from
+                    // the station-first order of most other "_Exists" calls.
+                    oResult = GLOBAL.s_CurrentDBA.ExecuteScalar("TOOL_NAMES_Exists",
                                                                     new object[]{lTOOL_ID,
                                                                                  GLOBAL.s_CurrentUserSession.RepairStationID,
-                                                                                 drRow["TOOL_CODE"],
                                                                                  drRow["TOOL_NAME"]});
                     if (oResult != null)
                         if ((int)oResult>0)
