@@ -308,6 +308,36 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void IssueCancelledFromItsHistoryCard_WhileAnotherIsOpen_IsLoggedWithItsOwnNumbers()
+        {
+            Login();
+            long[] a = Seed(10), b = Seed(10);
+            Issue(a, 1f);
+            Issue(b, 1f);
+            string repairNoB = (string)Scalar("SELECT REPAIR_NUMBER FROM REPAIR_BARGAIN WHERE REPAIR_ID = @p0", b[1]);
+            using (frmAccessoryUse frm = new frmAccessoryUse())
+            {
+                frm.Show();
+                Click(frm, "cmdQueryHistory_Click");
+                var history = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "bpHistory");
+                Func<long[], Control> card = seed =>
+                {
+                    string caption = "单号：LY-" + seed[1] + "(";
+                    TestSupport.Call(AllControls(history.GridControl).OfType<Label>().First(l => l.Text.StartsWith(caption)), "OnDoubleClick", EventArgs.Empty);
+                    return AllControls(history.GridControl).First(c => c.Controls.OfType<Label>().Any(l => l.Text.StartsWith(caption)));
+                };
+                // slip A opened with its card's 修改; the history shown again, slip B cancelled with its card's 删除, answered 是
+                AllControls(card(a)).OfType<Button>().First(x => x.Text == "修改(&M)").PerformClick();
+                Assert.Equal("LY-" + a[1], Field<Control>(frm, "txtBillNo").Text);
+                Click(frm, "cmdQueryHistory_Click");
+                TestSupport.Answering(() => AllControls(card(b)).OfType<Button>().First(x => x.Text == "删除(&D)").PerformClick(), f => DialogResult.Yes);
+            }
+            Assert.Null(Scalar("SELECT USED_ID FROM REPAIR_ACCESSORY_USED_BILL WHERE REPAIR_ID = @p0", b[1]));
+            string log = (string)Scalar("SELECT LOG_CONTENT FROM PELVARO_LOG WHERE LOG_TYPE = '取消配件领用' ORDER BY LOG_ID DESC LIMIT 1");
+            Assert.StartsWith("配件领用单：LY-" + b[1] + " 取消成功！\r\n领用工号：" + repairNoB + "\r\n", log);
+        }
+
+        [Fact]
         public void ApprovalOfIssuedParts_RecordsCheckerAndCharge_ThroughTheForm()
         {
             Login();

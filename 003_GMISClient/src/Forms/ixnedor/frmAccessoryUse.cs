@@ -387,9 +387,10 @@ namespace GMIS_Client.Forms.ixnedor
                     }
 
                     selectRow = bpHistory.GetDataRow(bpHistory.FocusedRowHandle);
-                    // The plate number is read here for the system message that is sent after a
-                    // cancel succeeds.
+                    // The plate, slip and job numbers are read here for the log and the system
+                    // message that are written after a cancel succeeds.
                     string vehiclePlate = selectRow["VEHICLE_NUMBER_PLATE"].ToString();
+                    string billNo = selectRow["USED_BILL_NO"].ToString(), repairNo = selectRow["REPAIR_NUMBER"].ToString();
                     if (selectRow != null)
                     {
                         //判断此领用单是否已经过了盘点日期
@@ -431,10 +432,10 @@ namespace GMIS_Client.Forms.ixnedor
                                 selectRow.Delete();
                                 selectRow.Table.AcceptChanges();
                                 // The log text takes its slip number and job number from the
-                                // editor fields, not from the cancelled row.
+                                // cancelled row, not from the editor fields.
                                 GMIS_Client.Classes.BL.Alvivik.LogCommon.LogCommonAdd(
-                                    "配件领用单：" + txtBillNo.Text + " 取消成功！\r\n" + "领用工号：" +
-                                    lueRepairNoList.Text + "\r\n" + "操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n"
+                                    "配件领用单：" + billNo + " 取消成功！\r\n" + "领用工号：" +
+                                    repairNo + "\r\n" + "操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n"
                                     + "取消时间：" + System.DateTime.Now.ToString(), System.DateTime.Now, "取消配件领用",
                                     LogTypeBLL.配件管理);
 
