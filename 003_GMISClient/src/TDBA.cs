@@ -407,8 +407,8 @@ namespace GMIS_Client
         /// <returns></returns>
         public DataSet ExecuteQueryDataSet(string strProcedure, CommandType cmdType, params object[] paras)
         {
-            // The result is null only when there is no connection or no transaction. A SQL error
-            // after this point is logged, and the DataSet is returned empty or partly filled.
+            // The result is null when there is no connection, no transaction or the query fails;
+            // the error is logged, as in ExecuteNonQuery and ExecuteScalar.
             if (!CheckConnection())
                 return null;
             else if (m_stSqlTransaction == null)
@@ -445,10 +445,12 @@ namespace GMIS_Client
             catch (SqlException sex)
             {
                 Log.WriteLog("[SQL错误]" + sex.Message,LogType.ERROR);
+                resultDataSet = null;
             }
             catch (Exception ex)
             {
                 Log.WriteLog("[未知错误]" + ex.Message, LogType.ERROR);
+                resultDataSet = null;
             }
             // Parameters are detached for the same reason as in ExecuteNonQuery: so they can be
             // bound again elsewhere.
@@ -488,8 +490,8 @@ namespace GMIS_Client
         /// <param name="paras">参数组</param>
         public DataTable ExecuteQueryTable(string strProcedure, CommandType cmdType, params object[] paras)
         {
-            // Only the first result set is kept. Null is returned when the query failed before
-            // running or produced no tables.
+            // Only the first result set is kept. Null is returned when the query failed or
+            // produced no tables.
             DataSet ds = ExecuteQueryDataSet(strProcedure, cmdType, paras);
 
             if (ds != null)

@@ -38,5 +38,16 @@ namespace GMIS.Tests
             t.RollbackTransaction();
             Assert.Equal(rv.StringValue, DBA.GetNewBillNumber(SystemConfigType.索赔单号));
         }
+
+        [Fact]
+        public void QueryThatFailsInATransaction_GivesNull_AsTheOtherCallsDo()
+        {
+            TDBA t = GLOBAL.s_CurrentDBA.GetNewTransactionDBA();
+            t.BeginTransaction();
+            // a company name longer than the procedure's 100 characters: MariaDB refuses the call
+            System.Data.DataSet ds = t.ExecuteQueryDataSet("COMPANY_GetModel_Info", 1L, new string('名', 101));
+            t.RollbackTransaction();
+            Assert.Null(ds);
+        }
     }
 }
