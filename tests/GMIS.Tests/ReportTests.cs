@@ -150,6 +150,11 @@ namespace GMIS.Tests
         [InlineData("rptWxjs3")]
         [InlineData("rptWxjs4")]
         [InlineData("rptWxjs6")]
+        [InlineData("rptWxjs")]
+        [InlineData("rptWxjs7")]
+        [InlineData("rptWxjsB5")]
+        [InlineData("rptWxjsWithTax")]
+        [InlineData("rptWxjs8")]
         public void With_no_amount_given_the_deposit_row_takes_the_stored_amount_owed(string type)
         {
             Login();
@@ -160,6 +165,7 @@ namespace GMIS.Tests
                 XtraReport rpt = Build(type, 0, null, 100m);
                 Preview(rpt);
                 Assert.Equal("630.00", Ctl(rpt, "TOTAL_RECEIVABLE_MONEY").Text);
+                if (type == "rptWxjs8") return; // style 八 has no deposit and balance cells
                 Assert.Equal("100.00", Ctl(rpt, "xrTableCell38").Text);
                 Assert.Equal("530.00", Ctl(rpt, "xrTableCell48").Text);
             }

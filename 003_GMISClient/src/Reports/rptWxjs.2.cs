@@ -687,9 +687,6 @@ namespace GMIS_Client.Reports
                 }
                 else
                 {
-                    // This adds a second binding to TOTAL_RECEIVABLE_MONEY, on top of the one made
-                    // at line 553 on the same path.
-                    this.TOTAL_RECEIVABLE_MONEY.DataBindings.Add("Text", ds, "TOTAL_RECEIVABLE_MONEY", "{0:n2}");
                     this.xrTableCell48.Text = string.Format("{0:n2}", Convert.ToDecimal(ds.Tables[0].Rows[0]["TOTAL_RECEIVABLE_MONEY"]) - objYfje);
                 }
             }

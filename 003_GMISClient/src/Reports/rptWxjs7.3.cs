@@ -457,7 +457,6 @@ namespace GMIS_Client.Reports
                 }
                 else
                 {
-                    TOTAL_RECEIVABLE_MONEY.DataBindings.Add("Text", myDataSet, "TOTAL_RECEIVABLE_MONEY", "{0:n2}");
                     xrTableCell48.Text = string.Format("{0:n2}", Convert.ToDecimal(myDataSet.Tables[0].Rows[0]["TOTAL_RECEIVABLE_MONEY"]) - objYfje);
                 }
             }

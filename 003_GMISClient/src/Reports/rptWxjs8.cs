@@ -568,8 +568,6 @@ namespace GMIS_Client.Reports
                 }
                 else
                 {
-                    //已收金额的格式与应收金额的格式相同，如果没有预付款时显示0.00
-                    this.TOTAL_RECEIVABLE_MONEY.DataBindings.Add("Text", ds, "TOTAL_RECEIVABLE_MONEY", "{0:n2}");
                 }
             }
             else

@@ -355,7 +355,6 @@ namespace GMIS_Client.Reports
 					}
                     else
                     {
-                        this.TOTAL_RECEIVABLE_MONEY.DataBindings.Add("Text", objDs, "TOTAL_RECEIVABLE_MONEY", "{0:n2}");
                         this.xrTableCell48.Text = string.Format("{0:n2}", Convert.ToDecimal(objDs.Tables[0].Rows[0]["TOTAL_RECEIVABLE_MONEY"]) - objYfje);
                     }
 				}
