@@ -41,19 +41,21 @@ namespace GMIS.Tests
         public void ServerCalls_WhileAnotherFormHoldsTheTcpChannel_StillGetTheServerObject()
         {
             // The file choosers register the process's "tcp" channel and keep it.
-            if (System.Runtime.Remoting.Channels.ChannelServices.GetChannel("tcp") == null)
-                System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(new System.Runtime.Remoting.Channels.Tcp.TcpChannel(), false);
-            ServerObject.gmisSvrObj = null;
-            ServerObject.Regist();
-            Assert.NotNull(ServerObject.gmisSvrObj);
+            var held = System.Runtime.Remoting.Channels.ChannelServices.GetChannel("tcp") == null ? new System.Runtime.Remoting.Channels.Tcp.TcpChannel() : null;
+            if (held != null) System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(held, false);
             GMIS_Client.Properties.Settings.Default["GetConnectionFromServer"] = true;
             try
             {
+                ServerObject.gmisSvrObj = null;
+                ServerObject.Regist();
+                Assert.NotNull(ServerObject.gmisSvrObj);
                 Connect();
             }
             finally
             {
                 GMIS_Client.Properties.Settings.Default["GetConnectionFromServer"] = false;
+                ServerObject.gmisSvrObj = null;
+                if (held != null) System.Runtime.Remoting.Channels.ChannelServices.UnregisterChannel(held);
             }
         }
 
