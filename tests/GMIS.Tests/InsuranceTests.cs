@@ -395,10 +395,9 @@ namespace GMIS.Tests
             Assert.True(rpt.PrintingSystem.Pages.Count >= 1);
         }
 
-        [Fact]
-        public void Claim_LabourHoursComeBackAsTyped()
+        /// <summary>A new claim's head filled (vehicle 1001, a policy number, the three boxes, 是) and the form shown.</summary>
+        static GMIS_Client.Forms.Alvivik.frmWriteInsuranceCounterClaim ClaimShown()
         {
-            Login();
             var frm = new GMIS_Client.Forms.Alvivik.frmWriteInsuranceCounterClaim();
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueVehicleList").EditValue = 1001L;
             Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit2").EditValue = 1001L;
@@ -407,6 +406,22 @@ namespace GMIS.Tests
                 Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, box).Text = Unique("T");
             Field<RadioButton>(frm, "radioButton1").PerformClick();
             frm.Show();
+            return frm;
+        }
+
+        /// <summary>The claim's card in the history list opened (a double-click on its caption), its 编辑 clicked.</summary>
+        static void EditFromCard(Form frm, string billNo)
+        {
+            Control cards = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "gvHistoryList").GridControl;
+            Call(AllControls(cards).OfType<Label>().First(l => l.Text.EndsWith(billNo)), "OnDoubleClick", EventArgs.Empty);
+            AllControls(cards).OfType<Button>().First(b => b.Text == "编辑").PerformClick();
+        }
+
+        [Fact]
+        public void Claim_LabourHoursComeBackAsTyped()
+        {
+            Login();
+            var frm = ClaimShown();
             // a labour line, its hours typed last, then 保存
             var items = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvDetailItem");
             InnerGrid(items.GridControl).Focus();
@@ -419,9 +434,7 @@ namespace GMIS.Tests
             string billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
             Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick()));
             // the claim's card in the history list opened (a double-click on its caption), its 编辑 clicked
-            Control cards = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "gvHistoryList").GridControl;
-            Call(AllControls(cards).OfType<Label>().First(l => l.Text.EndsWith(billNo)), "OnDoubleClick", EventArgs.Empty);
-            AllControls(cards).OfType<Button>().First(b => b.Text == "编辑").PerformClick();
+            EditFromCard(frm, billNo);
             Assert.Equal(billNo, Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text);
             Assert.Equal(1.83, items.GetDataRow(0)["CCBR_ITEM_MANHOUR"]);
             frm.Dispose();
@@ -431,14 +444,7 @@ namespace GMIS.Tests
         public void Claim_PartLineDeletedInEdit_SavesTheTotalLeft()
         {
             Login();
-            var frm = new GMIS_Client.Forms.Alvivik.frmWriteInsuranceCounterClaim();
-            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueVehicleList").EditValue = 1001L;
-            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lookUpEdit2").EditValue = 1001L;
-            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "luePolicyCompanyList").Text = Unique("BD");
-            foreach (string box in new[] { "textBoxX4", "textBoxX2", "textBoxX3" })
-                Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, box).Text = Unique("T");
-            Field<RadioButton>(frm, "radioButton1").PerformClick();
-            frm.Show();
+            var frm = ClaimShown();
             // two part lines (name, amount, price), each begun with Down at the last line, then 保存: 100 + 2 × 50
             var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
             foreach (object[] line in new[] { new object[] { Unique("件"), 1, 100m }, new object[] { Unique("件"), 2, 50m } })
@@ -451,9 +457,7 @@ namespace GMIS.Tests
             string billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo").Text;
             Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick()));
             // the claim's card opened, its 编辑 clicked; the first line's 删除 clicked and confirmed, then 保存
-            Control cards = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "gvHistoryList").GridControl;
-            Call(AllControls(cards).OfType<Label>().First(l => l.Text.EndsWith(billNo)), "OnDoubleClick", EventArgs.Empty);
-            AllControls(cards).OfType<Button>().First(b => b.Text == "编辑").PerformClick();
+            EditFromCard(frm, billNo);
             FocusRow(gv.GridControl, 0);
             gv.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gridColumn15");
             gv.ShowEditor();
