@@ -480,11 +480,12 @@ namespace GMIS_Client.Forms.Alvivik
                     // has to come from the Original version.
                     result = m_tdba.ExecuteNonQuery(@"COUNTER_CLAIM_ACCESSORY_Delete", row["COUNTERCLAIM_ACCESSORY_ID", DataRowVersion.Original]);
                 }
-                // A row whose call failed ends the save here, so the caller rolls the bill back.
+                // A row whose call failed ends the loop, and the check below fails the save, so the
+                // caller rolls the bill back.
                 if (!(result >= 0))
-                    return false;
+                    break;
             }
-            // Every call made in the loop succeeded, and an empty table returns true.
+            // An empty table returns true.
             if (result >= 0)
                 return true;
             return false;
@@ -521,9 +522,9 @@ namespace GMIS_Client.Forms.Alvivik
                     // the Current version cannot be read on a deleted row.
                     result = m_tdba.ExecuteNonQuery(@"CCB_REPAIR_ITEM_Delete", row["CCBR_ITEM_ID", DataRowVersion.Original]);
                 }
-                // As with the parts, a row whose call failed ends the save here.
+                // As with the parts, a row whose call failed ends the loop and fails the save.
                 if (!(result >= 0))
-                    return false;
+                    break;
             }
             // A table with no changes returns true.
             if (result >= 0)
