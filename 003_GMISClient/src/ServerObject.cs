@@ -100,15 +100,24 @@ namespace GMIS_Client
         }
 
         /// <summary>
+        /// 进程还没有 "tcp" 通道时注册一个新的并返回它; 已有时 (Regist 或文件选择窗口注册的) 用已有的, 返回 null。
+        /// </summary>
+        internal static TcpChannel RegisterTcpChannel()
+        {
+            if (ChannelServices.GetChannel("tcp") != null) return null;
+            TcpChannel channel = new TcpChannel();
+            ChannelServices.RegisterChannel(channel, false);
+            return channel;
+        }
+
+        /// <summary>
         /// 注册对象
         /// </summary>
         public static void Regist()
         {
             try
             {
-                // A file chooser may already hold the process's "tcp" channel; then it serves.
-                m_tcpChannel = ChannelServices.GetChannel("tcp") == null ? new TcpChannel() : null;
-                if (m_tcpChannel != null) ChannelServices.RegisterChannel(m_tcpChannel, false);
+                m_tcpChannel = RegisterTcpChannel();
                 gmisSvrObj = (GMISServer_ClassLib.GMISServerObject)Activator.GetObject(typeof(GMISServer_ClassLib.GMISServerObject), "tcp://" + Settings.Default.SQLHostIP + ":6070/GMISServer");
             }
             catch (Exception)
@@ -236,9 +245,7 @@ namespace GMIS_Client
             //示例化代理对象
             if (Settings.Default.GetConnectionFromServer)
             {//尝试从服务器上获取连数据库连接接字符串
-                // ServerObject.Regist or a file chooser may already hold the process's "tcp" channel; then it serves.
-                TcpChannel tcpChannel = ChannelServices.GetChannel("tcp") == null ? new TcpChannel() : null;
-                if (tcpChannel != null) ChannelServices.RegisterChannel(tcpChannel, false);
+                TcpChannel tcpChannel = ServerObject.RegisterTcpChannel();
                 try
                 {
                     GMISServer_ClassLib.GMISServerObject gmisSvrObj = (GMISServer_ClassLib.GMISServerObject)Activator.GetObject(typeof(GMISServer_ClassLib.GMISServerObject), "tcp://" + m_strHostIP + ":6070/GMISServer");
