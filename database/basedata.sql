@@ -1,4 +1,4 @@
--- Issue 14: base data (frmBaseDataMaintain), system settings (frmSystemCfg), departments and permissions
+-- Base data (frmBaseDataMaintain), system settings (frmSystemCfg), departments and permissions
 -- (frmDepartment, frmAMDepartment), the material price query (DatumPrice), the reminders list
 -- (frmMessageReminding) and the registration dialog's stored code (RegistForm). MariaDB procedures in place of
 -- the SQL Server ones (not in the first commit); names and argument order follow the callers
@@ -727,7 +727,7 @@ INSERT INTO SYSTEM_PARAMETERS (REPAIR_STATION_ID, PARAMETER_NAME, PARAMETER_VALU
   (1, '数据隐藏', 'False|False|||False||False')
   ON DUPLICATE KEY UPDATE PARAMETER_VALUE = VALUES(PARAMETER_VALUE);
 
--- Permissions that issue 14's forms check and schema.sql's catalogue lacks (部门与员工 and the base-data pages,
+-- Permissions that this file's forms check and schema.sql's catalogue lacks (部门与员工 and the base-data pages,
 -- named after frmBaseDataMaintain's buttons), granted to the administrators' department like the rest.
 INSERT IGNORE INTO PERMISSION_LIST (PERMISSION_FLAG, PERMISSION_NAME) VALUES
   ('XT_BMYG', '部门与员工'),

@@ -1,4 +1,4 @@
--- Issue 15: customers (COMPANY, LINKMAN), vehicles (VEHICLE_INFO), members (REPAIR_MEMBER, REPAIR_MEMBER_TYPE),
+-- Customers (COMPANY, LINKMAN), vehicles (VEHICLE_INFO), members (REPAIR_MEMBER, REPAIR_MEMBER_TYPE),
 -- repair intake (REPAIR_BARGAIN), completion times, reminders (sp_BX_baoyang*), the opening-balance import.
 -- MariaDB procedures in place of the SQL Server ones (not in the first commit); names and argument order
 -- follow shared/inventory/db-proc-args.tsv and the callers. Parameters are named p_*, so they never hide a

@@ -1,4 +1,4 @@
--- Issue 16: insurance policies, insurance claims, insurance registrations (投保登记), road rescue, two-level
+-- Insurance policies, insurance claims, insurance registrations (投保登记), road rescue, two-level
 -- maintenance (二级维护). Tables come from schema.sql; the columns these forms read and write are added here.
 -- Loaded with the mariadb client (DELIMITER) into GMIS_DATA and GMIS_DATA_TEST; strings in single quotes.
 
@@ -671,7 +671,7 @@ BEGIN
   FROM REPAIR_BARGAIN b WHERE b.REPAIR_ID = p_REPAIR_ID;
   SELECT i.REPORT_REPAIR_ITEM_NAME AS report_repair_item_name, i.REPORT_REPAIR_ITEM_HOUR_CHARGE AS report_repair_item_hour_charge
   FROM REPORT_REPAIR_ITEM i WHERE i.REPAIR_ID = p_REPAIR_ID;
-  -- The parts issued to the order (parts issue, issue 13).
+  -- The parts issued to the order (parts issue, partsissue.sql).
   SELECT d.ACCESSORY_NAME AS accessory_name, d.USED_ITEM_AMOUNT AS used_item_amount, d.USED_ITEM_AMOUNT * d.USED_ITEM_PRICE AS used_item_money
   FROM REPAIR_USED_ACCESSORY_DETAIL d JOIN REPAIR_ACCESSORY_USED_BILL u ON u.USED_ID = d.USED_ID WHERE u.REPAIR_ID = p_REPAIR_ID;
 END $$

@@ -1,4 +1,4 @@
--- Issue 13: parts issue and sales. Issue to a repair order (REPAIR_ACCESSORY_USED_BILL / REPAIR_USED_ACCESSORY_DETAIL),
+-- Parts issue and sales. Issue to a repair order (REPAIR_ACCESSORY_USED_BILL / REPAIR_USED_ACCESSORY_DETAIL),
 -- its approval (USED_REPAIR_ACCESSORY_CHECK), returns of issued parts (RETURN_USED_ACCESSORY_*) and of parts for
 -- repair (RETURN_REPAIR_ACCESSORY_*), counter sales (ACCESSORY_SELL_*) and sales returns (SELL_RETURN_*), internal use
 -- (REPAIR_ACCESSORY_NB_*) and the accessory shop the server's GetMessge serves (sp_GetAccessory*).

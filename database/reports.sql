@@ -1,4 +1,4 @@
--- Settlement statement reports (issue 11, Reports/rptWxjs*): procedures only the reports call.
+-- Settlement statement reports (Reports/rptWxjs*): procedures only the reports call.
 -- spReportWxjs / spReportWxjsFalse and their helper REPORT_WXJS_DATA (the 4 result sets: header, repair
 -- items, parts, one row per settlement line with TAX_RATE / TAX_MONEY) are in settlement.sql.
 

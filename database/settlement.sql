@@ -955,7 +955,7 @@ BEGIN
       COALESCE(d.RSBDI_ACCESSORY_MONEY, 0) + COALESCE(d.RSBDI_ACCESSORY2_MONEY, 0), COALESCE(d.RSBDI_ACCESSORY2_MONEY, 0),
       COALESCE(d.RSBDI_A_MAN_MONEY, 0), COALESCE(d.RSBDI_MANHOUR_MONEY, 0), COALESCE(d.RSBDI_HELP_MONEY, 0), COALESCE(d.RSBDI_A_PREFERENCE, 0),
       COALESCE(d.RSBDI_A_MAN_PREFERENCE, 0), COALESCE(d.RSBDI_MANHOUR_PREFERENCE, 0), 0, 0,
-      -- The tax the receipts of this line recorded (issue 11): MORE_TAX is the invoiced amount, MORE_TAX_MONEY
+      -- The tax the receipts of this line recorded (for the reports): MORE_TAX is the invoiced amount, MORE_TAX_MONEY
       -- its tax; the rate is their quotient (a fraction, the report prints it with {0:0%}).
       COALESCE((SELECT IF(SUM(m.MORE_TAX) > 0, SUM(m.MORE_TAX_MONEY) / SUM(m.MORE_TAX), 0) FROM RECEIVABLE_PAYABLE_MONEY_RECORD m WHERE m.RP_DETAIL_ID = d.RP_DETAIL_ID), 0),
       COALESCE((SELECT SUM(m.MORE_TAX_MONEY) FROM RECEIVABLE_PAYABLE_MONEY_RECORD m WHERE m.RP_DETAIL_ID = d.RP_DETAIL_ID), 0), d.RSBDI_REMARK
@@ -985,7 +985,7 @@ BEGIN
     (SELECT COALESCE(SUM(x.RSBDI_A_PREFERENCE), 0) FROM tmp_rpt_lines x) AS RSBDI_A_PREFERENCE1,
     (SELECT COALESCE(SUM(x.RSBDI_A_MAN_PREFERENCE), 0) FROM tmp_rpt_lines x) AS RSBDI_A_MAN_PREFERENCE1,
     (SELECT COALESCE(SUM(x.TOTAL_PREFERENCE), 0) FROM tmp_rpt_lines x) AS TOTAL_PREFERENCE1,
-    -- The rates as the reports use them (issue 11): *_RATE is printed as it comes (text such as "6.67%"),
+    -- The rates as the reports use them: *_RATE is printed as it comes (text such as "6.67%"),
     -- *_RATE_NUM is the fraction (rptWxjs4/6/7 take charge * (1 - it) and print it with {0:P2}).
     (SELECT CONCAT(FORMAT(IF(SUM(x.MANHOUR_MONEY) > 0, SUM(x.RSBDI_MANHOUR_PREFERENCE) / SUM(x.MANHOUR_MONEY) * 100, 0), 2), '%') FROM tmp_rpt_lines x) AS RSBDI_MANHOUR_PREFERENCE_RATE,
     (SELECT IF(SUM(x.MANHOUR_MONEY) > 0, ROUND(SUM(x.RSBDI_MANHOUR_PREFERENCE) / SUM(x.MANHOUR_MONEY), 4), 0) FROM tmp_rpt_lines x) AS RSBDI_MANHOUR_PREFERENCE_RATE_NUM,

@@ -1,4 +1,4 @@
--- Issue 17: queries and statistics. Totals computed from the bills the other modules write: settlement bills
+-- Queries and statistics. Totals computed from the bills the other modules write: settlement bills
 -- (REPAIR_SETTLEMENT_BILL, its receivables RP_TYPE 6 and their receipts, settlement.sql), the parts and labour added at
 -- settlement (NOT_STOCK_ACCESSORY_RELATIONSHIP, REPORT_REPAIR_ITEM_FALSE), stock bills (stock-in, purchase return,
 -- profit and loss, lots ACCESSORY_STOCK; stock.sql), parts issue, sales and internal use with their returns
@@ -211,7 +211,7 @@ BEGIN
   ORDER BY o.RSB_SETTLEMENT_TIME, o.REPAIR_ID;
 END;;
 
--- A vehicle's settled orders, newest first (frmVehicleRepairTotal / Car_History). Issue 13 may define it first.
+-- A vehicle's settled orders, newest first (frmVehicleRepairTotal / Car_History). A file loaded earlier may define it first.
 CREATE PROCEDURE IF NOT EXISTS sp_REPAIR_BARGAIN_QueryLS_m_l_one(IN p_STATION BIGINT, IN p_VEHICLE_ID BIGINT)
 BEGIN
   SELECT o.REPAIR_ID, o.REPAIR_NUMBER, o.REPAIR_TIME, o.RSB_SETTLEMENT_TIME, v.VEHICLE_NUMBER_PLATE, rt.REPAIR_TYPE_NAME,

@@ -1,4 +1,4 @@
--- Issue 12: purchasing and stock. Stock-in (STORING_ACCESSORY_BILL / STORED_ACCESSORY), purchase return
+-- Purchasing and stock. Stock-in (STORING_ACCESSORY_BILL / STORED_ACCESSORY), purchase return
 -- (RETURN_ACCESSORY_BILL / RETURNED_ACCESSORY), buy plan (ACCESSORY_BUY_PLAN_*), stock alarm (STOCK_ALARM),
 -- stock count (STOCK_COUNT_*), profit and loss (STOCK_COUNT_PROFIT_AND_LOSS / ACCESSORY_PROFIT_AND_LOSS_DETAIL),
 -- the stock lists (spGetAllStock, spGetStockListForCheck, ...). Names and argument order follow the callers
