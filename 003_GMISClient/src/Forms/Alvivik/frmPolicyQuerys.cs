@@ -1,4 +1,4 @@
-// Issue 16: the policy history list (历史保单) that frmWritePolicy opens with F5; missing in the first commit.
+// The policy history list (历史保单) that frmWritePolicy opens with F5.
 // Lists the station's policies; a double click opens the policy in frmWritePolicy for editing (BindBianji).
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// Issue 16: a read-only grid with captioned columns, shared by the list forms written for issue 16
+// A read-only grid with captioned columns, shared by the rescue and policy list forms
 // (frmRescueBill, frmRescueBillTotal, frmRescueMemberTotal, Alvivik/frmPolicyQuerys).
 using System.Windows.Forms;
 using DevExpress.XtraGrid;

@@ -1,4 +1,4 @@
-// Issue 16: road-rescue registration (救援登记, JY_JYDJ), opened by UserControl_Rescue; missing in the first commit.
+// Road-rescue registration (救援登记, JY_JYDJ), opened by UserControl_Rescue.
 // Takes a rescue call (member card, plate, caller, phone, address, fault) as a new rescue bill in state 0, which
 // frmRescueReady then dispatches; lists the calls taken.
 using System;

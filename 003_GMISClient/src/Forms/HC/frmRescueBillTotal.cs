@@ -1,4 +1,4 @@
-// Issue 16: rescue bill totals (救援统计, JY_JYRK), opened by UserControl_Rescue; missing in the first commit.
+// Rescue bill totals (救援统计, JY_JYRK), opened by UserControl_Rescue.
 // Lists the rescue bills registered in a date range with their state and fees, and the total of the fees.
 using System;
 using System.Data;

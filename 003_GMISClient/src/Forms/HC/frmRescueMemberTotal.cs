@@ -1,4 +1,4 @@
-// Issue 16: rescue members (救援会员, JY_JYHYTJ), opened by UserControl_Rescue; missing in the first commit.
+// Rescue members (救援会员, JY_JYHYTJ), opened by UserControl_Rescue.
 // Lists the rescue members and opens frmRescueMember to add one or to change the selected one.
 using System;
 using System.Data;

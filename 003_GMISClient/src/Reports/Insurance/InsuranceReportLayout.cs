@@ -1,4 +1,4 @@
-// Issue 16: lays out the insurance and rescue bills (rptPolicy, rptInsurance, rptInsuranceSlip1, rptRescueBill) on the
+// Lays out the insurance and rescue bills (rptPolicy, rptInsurance, rptInsuranceSlip1, rptRescueBill) on the
 // DevExpress report stand-in: a title, the bill's header fields as caption/value pairs, and an optional table of detail rows.
 using System.Data;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Issue 16: the insurance claim print (保险索赔单) that frmWriteInsuranceCounterClaim hands to BaseReport; missing in the first commit.
+// The insurance claim print (保险索赔单) that frmWriteInsuranceCounterClaim hands to BaseReport.
 using System.Data;
 using DevExpress.XtraReports.UI;
 

@@ -1,4 +1,4 @@
-// Issue 16: the insurance registration print (投保登记单) that frmInsurance hands to BaseReport; missing in the first commit.
+// The insurance registration print (投保登记单) that frmInsurance hands to BaseReport.
 using System.Data;
 using DevExpress.XtraReports.UI;
 

@@ -1,4 +1,4 @@
-// Issue 16: the vehicle insurance policy print (车辆保险单) that frmWritePolicy hands to BaseReport; missing in the first commit.
+// The vehicle insurance policy print (车辆保险单) that frmWritePolicy hands to BaseReport.
 using System.Data;
 using DevExpress.XtraReports.UI;
 

@@ -1,4 +1,4 @@
-// Issue 16: the road-rescue bill print (救援登记单) that the rescue forms hand to BaseReport; missing in the first commit.
+// The road-rescue bill print (救援登记单) that the rescue forms hand to BaseReport.
 // The first argument says which form prints: 1 dispatch (出车), 2 completion (完工), 3 return visit (回访).
 using System.Data;
 using DevExpress.XtraReports.UI;

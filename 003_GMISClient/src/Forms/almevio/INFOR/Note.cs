@@ -1,5 +1,5 @@
-// Issue 16: the short-message dialog (短信) that JBXX opens with the phone numbers of the selected vehicles; missing in
-// the first commit. It queues one message per number (TB_ShortNote_ADD, state 1 = queued) for the server's SMS worker.
+// The short-message dialog (短信) that JBXX opens with the phone numbers of the selected vehicles.
+// It queues one message per number (TB_ShortNote_ADD, state 1 = queued) for the server's SMS worker.
 using System;
 using System.Windows.Forms;
 

@@ -1,5 +1,5 @@
-// Issue 16: two-level maintenance entry (二级维护录入) that JBXX opens for the selected vehicle (Sate "3", CorpNO =
-// BASIC_ID); missing in the first commit. Records the maintenance (TWO_OPERATION_ADD), prints its three-part forms
+// Two-level maintenance entry (二级维护录入) that JBXX opens for the selected vehicle (Sate "3", CorpNO =
+// BASIC_ID). Records the maintenance (TWO_OPERATION_ADD), prints its three-part forms
 // (TWO_SANLIANDAN_TWO / _THREE) and opens the certificate (Certification).
 using System;
 using System.Data;
