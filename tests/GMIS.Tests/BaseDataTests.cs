@@ -13,7 +13,7 @@ using static GMIS.Tests.TestSupport;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 14 (base data, settings, departments, price query, reminders, registration) through the forms' own
+    /// The base-data forms (base data, settings, departments, price query, reminders, registration) through the forms' own
     /// handlers against the test database loaded by database/load.sh (admin / admin at station 1). Message boxes are
     /// answered by a timer that ticks inside their modal loops.
     /// </summary>

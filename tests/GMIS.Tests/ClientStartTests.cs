@@ -8,7 +8,7 @@ using Xunit;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// The client's start path (issue 9) through its own classes, against the MariaDB loaded by
+    /// The client's start path through its own classes, against the MariaDB loaded by
     /// database/load.sh: connection, login, permissions, settings, registration status.
     /// The seeded administrator is admin / admin at the first repair station.
     /// </summary>

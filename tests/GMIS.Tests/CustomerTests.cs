@@ -11,7 +11,7 @@ using static GMIS.Tests.TestSupport;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 15 (customers, vehicles, members, repair intake, reminders, import, export) through the forms' own
+    /// The customer forms (customers, vehicles, members, repair intake, reminders, import, export) through the forms' own
     /// handlers against the test database loaded by database/load.sh (admin / admin at station 1). The forms' message
     /// boxes and dialogs are answered by a timer that ticks inside their modal loops.
     /// </summary>

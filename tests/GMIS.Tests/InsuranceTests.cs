@@ -12,7 +12,7 @@ using static GMIS.Tests.TestSupport;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 16 (policies, road rescue) through the forms' own code against the test database loaded by
+    /// Insurance (policies, road rescue) through the forms' own code against the test database loaded by
     /// database/load.sh (admin / admin at station 1). Message boxes are answered by a timer inside their modal loops.
     /// </summary>
     public class InsuranceTests

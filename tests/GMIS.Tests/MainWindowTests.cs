@@ -8,7 +8,7 @@ using static GMIS.Tests.TestSupport;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 23: the main window's menu and tiles (GMIS_Client_Main_Form) as the user reaches them, on the test database
+    /// The main window's menu and tiles (GMIS_Client_Main_Form) as the user reaches them, on the test database
     /// loaded by database/load.sh (admin / admin at station 1).
     /// </summary>
     public class MainWindowTests

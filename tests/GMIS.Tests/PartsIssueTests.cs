@@ -13,9 +13,9 @@ using static GMIS.Tests.TestSupport;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 13 (parts issue and sales) against the test database loaded by database/load.sh (admin / admin,
+    /// Parts issue and sales against the test database loaded by database/load.sh (admin / admin,
     /// station 1, storage 1). Each test seeds its own part in stock and its own repair order (the intake form is
-    /// issue 15's), then works through the issue form's own handlers or the procedures the forms call.
+    /// tested in CustomerTests), then works through the issue form's own handlers or the procedures the forms call.
     /// </summary>
     public class PartsIssueTests
     {

@@ -14,7 +14,7 @@ using static GMIS.Tests.TestSupport;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 11: the settlement statements (Reports/rptWxjs*) shown through the report viewer BaseReport, over a
+    /// The settlement statements (Reports/rptWxjs*) shown through the report viewer BaseReport, over a
     /// settled order seeded in the test database (admin at station 1): labour 120 + 180 less 20 off, parts
     /// 2 x 45 + 260, so 650 in all and 630 owed by the customer.
     /// </summary>

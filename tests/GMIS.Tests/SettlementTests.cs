@@ -12,7 +12,7 @@ using static GMIS.Tests.TestSupport;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 10 (repair settlement, second settlement, receipts, gate pass) through the forms' own handlers
+    /// The settlement forms (repair settlement, second settlement, receipts, gate pass) through the forms' own handlers
     /// against the test database loaded by database/load.sh (admin / admin at station 1). Each test makes its own
     /// completed repair order of the seeded customer 张三运输公司 (10% off labour, 5% off parts): labour 30 + 120,
     /// parts 2 x 80. The forms are looked up by name, so this file builds whichever of them are in the client.

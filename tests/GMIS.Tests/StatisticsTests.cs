@@ -14,7 +14,7 @@ using static GMIS.Tests.TestSupport;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 17 (queries and statistics) through the forms' own query code against the test database loaded by
+    /// Queries and statistics through the forms' own query code against the test database loaded by
     /// database/load.sh (admin / admin at station 1). Each test writes one day's bills on a day of its own far in the
     /// past, so the totals of that day are exactly what its bills sum to (worked out by hand below).
     /// </summary>

@@ -16,7 +16,7 @@ using static GMIS.Tests.TestSupport;
 namespace GMIS.Tests
 {
     /// <summary>
-    /// Issue 12 (purchasing and stock) through the forms' own handlers against the test database loaded by
+    /// Purchasing and stock through the forms' own handlers against the test database loaded by
     /// database/load.sh (admin / admin at station 1, storage 1). Message boxes are answered by a timer that ticks
     /// inside their modal loops; each test makes its own part so the stock it checks is its own.
     /// </summary>
