@@ -1,8 +1,8 @@
 -- Base data (frmBaseDataMaintain), system settings (frmSystemCfg), departments and permissions
 -- (frmDepartment, frmAMDepartment), the material price query (DatumPrice), the reminders list
 -- (frmMessageReminding) and the registration dialog's stored code (RegistForm). MariaDB procedures in place of
--- the SQL Server ones (not in the first commit); names and argument order follow the callers
--- (shared/inventory/db-proc-args.tsv). Parameters are named p_<column>. "_Exists" procedures count the
+-- the SQL Server ones (not in the first commit); names and argument order follow the callers.
+-- Parameters are named p_<column>. "_Exists" procedures count the
 -- other rows (not the one being edited) that carry the same name: the base-data form refuses a repeat when
 -- the count is above 0.
 

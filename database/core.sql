@@ -1,7 +1,7 @@
 -- Procedures every module uses: common input data, global and per-station parameters, bill numbers,
 -- stored report templates, login and permissions. MariaDB procedures in place of the SQL Server ones
--- (not in the first commit); names and argument order follow shared/inventory/db-procs.tsv and
--- db-proc-args.tsv and the callers. Parameters carry the column names (as @NAME in SQL Server), so
+-- (not in the first commit); names and argument order follow
+-- the callers. Parameters carry the column names (as @NAME in SQL Server), so
 -- columns are qualified with a table alias. Counts come back as INT (callers cast with (int)).
 
 DELIMITER ;;

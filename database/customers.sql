@@ -1,7 +1,7 @@
 -- Customers (COMPANY, LINKMAN), vehicles (VEHICLE_INFO), members (REPAIR_MEMBER, REPAIR_MEMBER_TYPE),
 -- repair intake (REPAIR_BARGAIN), completion times, reminders (sp_BX_baoyang*), the opening-balance import.
 -- MariaDB procedures in place of the SQL Server ones (not in the first commit); names and argument order
--- follow shared/inventory/db-proc-args.tsv and the callers. Parameters are named p_*, so they never hide a
+-- follow the callers. Parameters are named p_*, so they never hide a
 -- column. Booleans the forms compare with "True" come back as TINYINT(1) (bool).
 
 -- Columns the callers read or write that schema.sql lacks, and flags the forms read as bool.

@@ -3,7 +3,7 @@
 -- repair (RETURN_REPAIR_ACCESSORY_*), counter sales (ACCESSORY_SELL_*) and sales returns (SELL_RETURN_*), internal use
 -- (REPAIR_ACCESSORY_NB_*) and the accessory shop the server's GetMessge serves (sp_GetAccessory*).
 -- MariaDB procedures in place of the SQL Server ones (not in the first commit); names and argument order follow
--- shared/inventory/db-proc-args.tsv and the callers; parameters are named p_*. Every bill moves stock: the stock line
+-- the callers; parameters are named p_*. Every bill moves stock: the stock line
 -- (ACCESSORY_STOCK.STOCK_AMOUNT, STOCK_ID) falls by what is issued or sold and rises by what comes back; a bill's money
 -- column (USED_MONEY, SELL_MONEY, RUSED_MONEY, RSELL_MONEY) is the sum of amount x price of its lines. Header queries
 -- the forms fill positionally for a new bill return their columns in the order of those Rows.Add calls.

@@ -1,13 +1,13 @@
 -- GMIS database schema for MariaDB (in place of the SQL Server database, which is not in the first commit).
--- Tables and columns follow shared/inventory/db-tables.tsv and the callers: IDs BIGINT AUTO_INCREMENT,
--- money DECIMAL(18,2), amounts FLOAT/DOUBLE as the code casts them (db.md section 3.6; hours DOUBLE, the 8-byte FLOAT of
+-- Tables and columns follow the callers: IDs BIGINT AUTO_INCREMENT,
+-- money DECIMAL(18,2), amounts FLOAT/DOUBLE as the code casts them (hours DOUBLE, the 8-byte FLOAT of
 -- SQL Server that the forms read as double: MariaDB's FLOAT keeps 1.83 as 1.8300000429...), flags TINYINT(1),
 -- dates DATETIME, images LONGBLOB. Loaded first by database/load.sh into GMIS_DATA and GMIS_DATA_TEST;
 -- the procedures are in core.sql and in one .sql file per module.
 -- In the procedures, qualify columns with a table alias where a parameter has the same name
 -- (a MariaDB parameter hides a column of the same name).
 
--- not tables (query-only families, see shared/inventory/db-tables.tsv NOTE rows): ACCESSORY_CHECK, ACCESSORY_STORAGE_POSITION, FALSE_ACCESSORY_ENTITY_NAME, FALSE_ACCESSORY_NAME, REPAIR_ACCESSORY_NB_RETURN, REPAIR_ACCESSORY_NB_TOTAL, RESCUEREPAIRDETAIL, RETURN_ACCESSORY_BILL_RP_DETAIL, SELL_RETURN_BILL_RP_DETAIL, STORED_ACCESSORY_SELL_PRICE, TWO_HEGEZHENG
+-- not tables (query-only families): ACCESSORY_CHECK, ACCESSORY_STORAGE_POSITION, FALSE_ACCESSORY_ENTITY_NAME, FALSE_ACCESSORY_NAME, REPAIR_ACCESSORY_NB_RETURN, REPAIR_ACCESSORY_NB_TOTAL, RESCUEREPAIRDETAIL, RETURN_ACCESSORY_BILL_RP_DETAIL, SELL_RETURN_BILL_RP_DETAIL, STORED_ACCESSORY_SELL_PRICE, TWO_HEGEZHENG
 
 CREATE TABLE ACCESSORY_BUY_PLAN_BILL (
   BUY_PLAN_ID BIGINT NOT NULL AUTO_INCREMENT,
@@ -1163,7 +1163,7 @@ ALTER TABLE REPAIR_STATIONS ADD OWNER_COMPANY_ID BIGINT NULL, ADD BANBEN_SATE VA
 ALTER TABLE SYSTEM_PARAMETERS ADD UNIQUE KEY (REPAIR_STATION_ID, PARAMETER_NAME);
 ALTER TABLE SYSTEM_REPORTS ADD PRIMARY KEY (REPAIR_STATION_ID, REPORT_NAME);
 
--- Seed data (db.md section 8).
+-- Seed data.
 INSERT INTO REPAIR_STATIONS (REPAIR_STATION_ID, REPAIR_STATION_NO, REPAIR_STATION_NAME, REPAIR_STATION_ADDR, REPAIR_STATION_STATUS, OWNER_COMPANY_ID, BANBEN_SATE)
   VALUES (1, '0001', '本维修站', '', 1, 1, '3');
 INSERT INTO COMPANY (COMPANY_ID, REPAIR_STATION_ID, COMPANY_NAME, COMPANY_TYPE) VALUES (1, 1, '本维修站', NULL), (2, 1, '未知单位', 1);

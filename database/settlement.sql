@@ -1,7 +1,7 @@
 -- Repair settlement (frmWxjs), second settlement (frmFalseWxjs), receipts and payments
 -- (frmSingleVehicleReceive, frmAccessorySellReceiveAndPay, frmSingleStockInOutReceiveAndPay), gate pass.
 -- MariaDB procedures in place of the SQL Server ones (not in the first commit); names and argument order
--- follow shared/inventory/db-procs.tsv / db-proc-args.tsv and the callers.
+-- follow the callers.
 --
 -- The money model: a settlement bill (REPAIR_SETTLEMENT_BILL) has one line per repair type and paying
 -- company (REPAIR_SETTLEMENT_DETAIL); each line owes its TOTAL_RECEIVABLE through a receivable

@@ -2,7 +2,7 @@
 -- (REPAIR_SETTLEMENT_BILL, its receivables RP_TYPE 6 and their receipts, settlement.sql), the parts and labour added at
 -- settlement (NOT_STOCK_ACCESSORY_RELATIONSHIP, REPORT_REPAIR_ITEM_FALSE), stock bills (stock-in, purchase return,
 -- profit and loss, lots ACCESSORY_STOCK; stock.sql), parts issue, sales and internal use with their returns
--- (partsissue.sql). Names and argument order follow shared/inventory/db-proc-args.tsv and the callers.
+-- (partsissue.sql). Names and argument order follow the callers.
 --
 -- Date bounds come as the forms' texts ('yyyy-MM-dd', 'yyyy-MM-dd HH:mm:ss', or DateTime.ToString() of the running
 -- culture, e.g. 'MM/dd/yyyy HH:mm:ss'): fn_StatTime reads them; the end bound takes in the whole of its day.

@@ -1,8 +1,7 @@
 -- Purchasing and stock. Stock-in (STORING_ACCESSORY_BILL / STORED_ACCESSORY), purchase return
 -- (RETURN_ACCESSORY_BILL / RETURNED_ACCESSORY), buy plan (ACCESSORY_BUY_PLAN_*), stock alarm (STOCK_ALARM),
 -- stock count (STOCK_COUNT_*), profit and loss (STOCK_COUNT_PROFIT_AND_LOSS / ACCESSORY_PROFIT_AND_LOSS_DETAIL),
--- the stock lists (spGetAllStock, spGetStockListForCheck, ...). Names and argument order follow the callers
--- (shared/inventory/db-proc-args.tsv).
+-- the stock lists (spGetAllStock, spGetStockListForCheck, ...). Names and argument order follow the callers.
 --
 -- Stock is kept in lots, ACCESSORY_STOCK (one lot, STOCK_ID, per stored purchase line): a stock-in line creates its
 -- lot, a purchase return line takes from a lot, a profit/loss line adds to or takes from a lot. The stock-in bill

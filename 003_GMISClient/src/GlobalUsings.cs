@@ -1,5 +1,5 @@
-// Names that the client's files write differently from where the classes are declared
-// (shared/inventory/classes-map.md section 4), joined here once instead of in every file:
+// Names that the client's files write differently from where the classes are declared,
+// joined here once instead of in every file:
 // - LogType is 001's DoUpdate.LogType (compiled once into GMISServer_ClassLib); the client's
 //   files use it unqualified, so the DoUpdate namespace is imported for the whole project.
 // - BLL.GMISConfig / Beans.SystemConfigType (rptWxjsQuick.Designer.cs, frmFalseWxjs.3.cs) name
