@@ -77,7 +77,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         int lastFocused = GridControl.InvalidRowHandle;
         int expandedRow = GridControl.InvalidRowHandle;
         string findFilterText;
-        // Criteria text set by reflection (Misc.cs, frmFalseWxjs.5.cs) and applied by ApplyColumnsFilterEx.
+        // Criteria text set by reflection (Misc.cs, frmFalseWxjs.Save.cs) and applied by ApplyColumnsFilterEx.
         internal string extraFilter;
         // The filter the bound list had of its own (a DataView's RowFilter), which the grid's filters narrow.
         IBindingListView filteredList;
