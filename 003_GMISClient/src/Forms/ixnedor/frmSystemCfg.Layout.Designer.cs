@@ -1,5 +1,5 @@
 // Rebuilt InitializeComponent of frmSystemCfg (the first commit kept its 322 fields in frmSystemCfg.Designer.cs
-// and its handlers in frmSystemCfg.cs/.2/.3, but not the body that creates, lays out and wires them).
+// and its handlers in frmSystemCfg.cs/.Load/.Buttons, but not the body that creates, lays out and wires them).
 // Captions come from the setting each control loads (SystemConfigType names), the explorer-bar buttons carry
 // the bill-number and reminder parameter names their handlers look up by Text.
 namespace GMIS_Client.Forms.ixnedor

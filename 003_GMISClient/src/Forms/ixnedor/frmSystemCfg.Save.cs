@@ -5,7 +5,7 @@ using DevComponents.DotNetBar;
 namespace GMIS_Client.Forms.ixnedor
 {
     /// <summary>
-    /// 保存系统设置 (cmdSaveChange_Click, called by frmSystemCfg.3.cs and the ribbon's save buttons; missing in
+    /// 保存系统设置 (cmdSaveChange_Click, called by frmSystemCfg.Buttons.cs and the ribbon's save buttons; missing in
     /// the first commit). It writes back, in the stored formats frmSystemCfg_Load reads, every setting the form
     /// shows: the per-station parameters (SYSTEM_PARAMETERS), the company's global parameters and the station's
     /// own record.
