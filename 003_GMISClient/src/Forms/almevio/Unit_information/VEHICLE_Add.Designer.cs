@@ -1,5 +1,5 @@
-// InitializeComponent of VEHICLE_Add, moved here unchanged from VEHICLE_Add.2.cs (the older version of the
-// class, kept out of the build): the only designer code the class has; it wires handlers of .3/.4/.5.
+// InitializeComponent of VEHICLE_Add, moved here unchanged from VEHICLE_Add.OldVersion.cs (the older version of the
+// class, kept out of the build): the only designer code the class has; it wires handlers of .Load/.Save/.Inputs.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
