@@ -34,8 +34,8 @@ namespace DevComponents.DotNetBar
         public RibbonControl()
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
-            Items = new SubItemsCollection(Refresh2);
-            QuickToolbarItems = new SubItemsCollection(Refresh2);
+            Items = new SubItemsCollection(ShowSelectedPanel);
+            QuickToolbarItems = new SubItemsCollection(ShowSelectedPanel);
         }
 
         public SubItemsCollection Items { get; }
@@ -54,7 +54,7 @@ namespace DevComponents.DotNetBar
             {
                 foreach (BaseItem i in Items)
                     if (i is RibbonTabItem t) t.isChecked = ReferenceEquals(t, value);
-                Refresh2();
+                ShowSelectedPanel();
             }
         }
 
@@ -67,7 +67,7 @@ namespace DevComponents.DotNetBar
             }
         }
 
-        private void Refresh2()
+        private void ShowSelectedPanel()
         {
             // A hidden tab cannot stay selected: the first visible tab takes its place.
             RibbonTabItem sel = SelectedRibbonTabItem;
