@@ -86,8 +86,7 @@ namespace DevComponents.DotNetBar
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            var row = new Rectangle(0, 0, Width, RowHeight);
-            Palette.Fill(g, row, Color.White, Palette.Get(eColorSchemePart.PanelBackground2), 90);
+            Palette.Fill(g, new Rectangle(0, 0, Width, RowHeight), Color.White, Palette.Get(eColorSchemePart.PanelBackground2), 90);
             hits.Clear();
             int x = 4;
             using (var sf = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap })
