@@ -668,8 +668,7 @@ namespace DevExpress.XtraEditors
                 g.Columns.Add(col);
             }
             g.DataSource = rows is BindingSource bs ? bs.List : rows;
-            int count = rows?.Count ?? 0;
-            g.Size = new Size(Math.Max(width + 18, p.PopupWidth), Math.Min(Math.Max(count, 1), Math.Max(p.DropDownRows, 10)) * 22 + (p.ShowHeader ? 24 : 2) + 2);
+            g.Size = new Size(Math.Max(width + 18, p.PopupWidth), Math.Min(Math.Max(rows?.Count ?? 0, 1), Math.Max(p.DropDownRows, 10)) * 22 + (p.ShowHeader ? 24 : 2) + 2);
             g.DataBindingComplete += (s, e) => SelectRow(g, userTyped ? FindText(base.Text.Trim()) : ItemIndex);
             g.CellClick += (s, e) => { if (e.RowIndex >= 0) { SelectRow(g, e.RowIndex); ClosePopup(true); } };
             return g;

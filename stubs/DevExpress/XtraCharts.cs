@@ -169,8 +169,7 @@ namespace DevExpress.XtraCharts
             for (int i = 0; i < n; i++)
             {
                 string arg = series.Select(x => i < x.pts.Count ? x.pts[i].Key : null).FirstOrDefault(a => a != null);
-                SizeF sz = g.MeasureString(arg, Font);
-                g.DrawString(arg, Font, Brushes.Black, plot.Left + slot * i + (slot - sz.Width) / 2, plot.Bottom + 4);
+                g.DrawString(arg, Font, Brushes.Black, plot.Left + slot * i + (slot - g.MeasureString(arg, Font).Width) / 2, plot.Bottom + 4);
             }
             for (int si = 0; si < series.Count; si++)
             {

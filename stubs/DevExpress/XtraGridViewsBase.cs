@@ -152,8 +152,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             if (row == null || column.FieldName.Length == 0) return null;
-            PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(column.FieldName, true);   // whatever its case, as the grid binds it
-            return pd?.GetValue(row);
+            return TypeDescriptor.GetProperties(row).Find(column.FieldName, true)?.GetValue(row);   // whatever its case, as the grid binds it
         }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)

@@ -706,8 +706,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.newItemRow.Invalidate();
                 foreach (DataGridViewColumn dc in Pinned.Where(c => c.Visible))
                 {
-                    Rectangle shown = GetColumnDisplayRectangle(dc.Index, false);
-                    using (var b = new SolidBrush(BackgroundColor)) e.Graphics.FillRectangle(b, shown);
+                    using (var b = new SolidBrush(BackgroundColor)) e.Graphics.FillRectangle(b, GetColumnDisplayRectangle(dc.Index, false));
                 }
                 foreach (DataGridViewColumn dc in Pinned.Where(c => c.Visible))
                     foreach (int row in new[] { -1 }.Concat(ShownRows()))

@@ -523,8 +523,7 @@ namespace DevExpress.XtraReports.UI
             void Level(XtraReportBase level, object inheritedSource)
             {
                 Place(level.BandOf<ReportHeaderBand>());
-                List<DataRow> rows = level.Rows(ctx, inheritedSource);
-                foreach (DataRow row in rows ?? new List<DataRow> { null })
+                foreach (DataRow row in level.Rows(ctx, inheritedSource) ?? new List<DataRow> { null })
                 {
                     if (row != null) ctx.Rows.Add(row);
                     Place(level.BandOf<DetailBand>());
