@@ -1,4 +1,4 @@
-// Designer part of frmInsurance (issue 16): the first commit calls InitializeComponent but holds no designer
+// Designer part of frmInsurance: the first commit calls InitializeComponent but holds no designer
 // code for it; this one is rebuilt from the class's own fields, handlers and the columns/members its code reads.
 namespace GMIS_Client.Forms.Hc
 {
