@@ -339,7 +339,7 @@ namespace GMIS.Tests
             }
             frmBaseDataMaintain frm = OpenPage("cmdRepairType");
             Field<Control>(frm, "txtQuery").Text = "bxwx";
-            Assert.Equal("保险维修", ((DataRowView)Assert.Single(Field<BindingSource>(frm, "bdsContentSource").Cast<DataRowView>()))["REPAIR_TYPE_NAME"]);
+            Assert.Equal("保险维修", Assert.Single(Field<BindingSource>(frm, "bdsContentSource").Cast<DataRowView>())["REPAIR_TYPE_NAME"]);
             // the seeded 保险维修's settlement company type (4) is one of the listed kinds
             Assert.Equal("保险公司", Field<DataTable>(frm, "m_dtPayableCompanyType").Select("STR_VALUE = 4")[0]["STR_NAME"]);
             frm.Dispose();
