@@ -23,8 +23,8 @@ namespace GMIS_Client.Forms.almevio.INFOR
             Text = "发送短信";
             ClientSize = new System.Drawing.Size(460, 300);
             StartPosition = FormStartPosition.CenterParent;
-            Label l1 = new Label { Text = "手机号码", Location = new System.Drawing.Point(10, 14), Size = new System.Drawing.Size(70, 20) };
-            Label l2 = new Label { Text = "短信内容", Location = new System.Drawing.Point(10, 74), Size = new System.Drawing.Size(70, 20) };
+            Label lblPhone = new Label { Text = "手机号码", Location = new System.Drawing.Point(10, 14), Size = new System.Drawing.Size(70, 20) };
+            Label lblContent = new Label { Text = "短信内容", Location = new System.Drawing.Point(10, 74), Size = new System.Drawing.Size(70, 20) };
             txtPhone.Multiline = true;
             txtPhone.Location = new System.Drawing.Point(84, 10);
             txtPhone.Size = new System.Drawing.Size(360, 52);
@@ -35,7 +35,7 @@ namespace GMIS_Client.Forms.almevio.INFOR
             Button cmdClose = new Button { Text = "关闭", Location = new System.Drawing.Point(369, 256), Size = new System.Drawing.Size(75, 28) };
             cmdSend.Click += (s, e) => Send();
             cmdClose.Click += (s, e) => Close();
-            Controls.AddRange(new Control[] { l1, txtPhone, l2, txtContent, cmdSend, cmdClose });
+            Controls.AddRange(new Control[] { lblPhone, txtPhone, lblContent, txtContent, cmdSend, cmdClose });
         }
 
         private void Send()
