@@ -100,7 +100,7 @@ namespace GMIS_Client.Reports
             header.Controls.AddRange(new XRControl[] {
                 new XRLabel { Text = CaptionX ?? Name ?? "", Location = new Point(0, 0), Size = new Size(width, 30),
                     Font = new Font("宋体", 14f, FontStyle.Bold), TextAlignment = TextAlignment.MiddleCenter },
-                new XRLabel { Text = QueryCondition ?? "", Location = new Point(0, 32), Size = new Size(width, 22) } });
+                new XRLabel { Text = QueryCondition ?? "", Location = new Point(0, 32), Size = new Size(width, LineHeight) } });
             var detail = new DetailBand { Height = lineHeight };
             for (int i = 0; i < columns.Length; i++)
             {
@@ -114,8 +114,8 @@ namespace GMIS_Client.Reports
             }
             var footer = new PageFooterBand { Height = 30 };
             footer.Controls.AddRange(new XRControl[] {
-                new XRLabel { Text = FootCaptionX ?? "", Location = new Point(0, 4), Size = new Size(width / 2, 22) },
-                new XRPageInfo { Format = "第 {0} 页 / 共 {1} 页", Location = new Point(width / 2, 4), Size = new Size(width / 2, 22),
+                new XRLabel { Text = FootCaptionX ?? "", Location = new Point(0, 4), Size = new Size(width / 2, LineHeight) },
+                new XRPageInfo { Format = "第 {0} 页 / 共 {1} 页", Location = new Point(width / 2, 4), Size = new Size(width / 2, LineHeight),
                     TextAlignment = TextAlignment.MiddleRight } });
             Bands.AddRange(new Band[] { header, detail, footer });
         }
