@@ -709,13 +709,18 @@ namespace GMISServer_Client
 						return;
 					}
 					// The new station gets its initial data set up with the admin credentials
-					// entered in the dialog. The grid reloads only when this succeeds, so a
-					// station created by a failed init stays hidden until the next refresh.
+					// entered in the dialog. The grid reloads either way, and a failed init is
+					// reported so the station is not left uninitialised unnoticed.
 					if (GLOBAL.s_clsServerObject.ShareGroup.InitRepairStationData(
 						GLOBAL.s_blIsTestDb,
 						Convert.ToInt64(EditDr["REPAIR_STATION_ID"]),
 						fri.UserInfo.AdminName, fri.UserInfo.AdminPassword))
 					{
+						RefreshData();
+					}
+					else
+					{
+						MessageBox.Show("初始化新维修站点数据失败!", "错误!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						RefreshData();
 					}
 				}
