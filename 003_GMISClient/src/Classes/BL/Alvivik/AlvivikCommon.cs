@@ -23,7 +23,7 @@ namespace GMIS_Client.Classes.BL.Alvivik
         /// <returns>半角字符串</returns>
         public static string CharConverter(string source)
         {
-            StringBuilder result = new StringBuilder(source.Length, source.Length);
+            StringBuilder result = new StringBuilder(source.Length);
             for (int i = 0; i < source.Length; i++)
             {
                 if (source[i] >= 65281 && source[i] <= 65373)
