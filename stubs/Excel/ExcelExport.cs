@@ -22,6 +22,8 @@ namespace Excel
         Workbooks Workbooks { get; }
         Range Cells { get; }
         bool Visible { get; set; }
+        bool DisplayAlerts { get; set; }
+        void Quit();
     }
 
     public class ApplicationClass : Application
@@ -35,6 +37,10 @@ namespace Excel
         private bool m_Visible;
 
         public Workbooks Workbooks { get { return m_Workbooks; } }
+        public bool DisplayAlerts { get; set; } = true;
+
+        /// <summary>Closes the workbooks unsaved.</summary>
+        public void Quit() { m_Workbooks.Items.Clear(); }
 
         /// <summary>The cells of the active sheet of the last workbook.</summary>
         public Range Cells

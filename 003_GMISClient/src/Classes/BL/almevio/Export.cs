@@ -23,9 +23,10 @@ namespace GMIS_Client.Classes.BL.almevio
         /// <param name="BT_name">Excel 标题</param>
         public static void ExportExcel(GridControl gctrl, string strExcelFileName, string BT_name)
         {
+            Excel.Application objApp = null;
             try
             {
-                Excel.Application objApp = new Excel.ApplicationClass();
+                objApp = new Excel.ApplicationClass();
                 if (objApp == null)
                 {
                     MessageBox.Show("无法创建Excel对象,你的电脑未安装office excel或office组件不完整");
@@ -183,8 +184,16 @@ namespace GMIS_Client.Classes.BL.almevio
                 objApp = null;
                 GC.Collect();
             }
-            catch
+            catch (Exception ex)
             {
+                if (objApp != null)
+                {
+                    objApp.DisplayAlerts = false;
+                    objApp.Quit();
+                    objApp = null;
+                    GC.Collect();
+                }
+                MessageBox.Show("导出Excel失败:" + ex.Message);
             }
         }
 
