@@ -40,10 +40,17 @@ namespace GMIS_Client.Classes
                 }
                 else if (EnterKeyTo == DataGridViewEnterKeyTo.NextColumn)
                 {
-                    // Wrapping to column 0 assumes that column exists and is visible; on the last
+                    // Hidden columns are skipped, wrapping to the first visible column; on the last
                     // cell of the last row focus stays put.
-                    if (colIndex < ColumnCount - 1) CurrentCell = this[colIndex + 1, rowIndex];
-                    else if (rowIndex < RowCount - 1) CurrentCell = this[0, rowIndex + 1];
+                    int nextCol = colIndex + 1;
+                    while (nextCol < ColumnCount && !Columns[nextCol].Visible) nextCol++;
+                    if (nextCol < ColumnCount) CurrentCell = this[nextCol, rowIndex];
+                    else if (rowIndex < RowCount - 1)
+                    {
+                        nextCol = 0;
+                        while (nextCol < ColumnCount && !Columns[nextCol].Visible) nextCol++;
+                        if (nextCol < ColumnCount) CurrentCell = this[nextCol, rowIndex + 1];
+                    }
                 }
                 // Returning true stops the base grid from also moving down a row.
                 re = true;
