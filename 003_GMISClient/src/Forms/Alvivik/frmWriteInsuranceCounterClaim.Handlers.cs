@@ -358,7 +358,7 @@ namespace GMIS_Client.Forms.Alvivik
             {
                 if (!(dr.RowState == DataRowState.Added))
                 {
-                    if (e.Value.ToString().Equals(dr["ACCESSORY_NAME"].ToString()))
+                    if (e.Value != null && e.Value.ToString().Equals(dr["ACCESSORY_NAME"].ToString()))
                     {
                         r.Row["ACCESSORY_NAME_ID"] = dr["ACCESSORY_NAME_ID"];
                     }
@@ -576,7 +576,7 @@ namespace GMIS_Client.Forms.Alvivik
             {
                 if (dr.RowState.Equals(DataRowState.Unchanged))
                 {
-                    if (e.Value.ToString().Equals(dr["CCBR_ITEM_NAME"].ToString()))
+                    if (e.Value != null && e.Value.ToString().Equals(dr["CCBR_ITEM_NAME"].ToString()))
                     {
                         r.Row["WORK_CATEGORY_ID"] = dr["WORK_CATEGORY_ID"];
                         //选择维修项目的时候要将相应的工时费加上
@@ -605,12 +605,12 @@ namespace GMIS_Client.Forms.Alvivik
             {
                 DataRowView r = this.gvHistoryList.GetRow(this.gvHistoryList.FocusedRowHandle)
                 as DataRowView;
-                if (MsgBox.Show("删除后将不能恢复,确定要删除" + r["CCB_NUMBER"].ToString() + "吗?",
+                if (MsgBox.Show("删除后将不能恢复,确定要删除" + txtBillNo.Text + "吗?",
                     "兴德汽修管理软件",
                     MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
                 {
                     GLOBAL.s_CurrentDBA.ExecuteNonQuery("INSURANCE_COUNTERCLAIM_BILL_Delete", 
-                        r["CCB_ID"]);
+                        m_currentSuopeidanId);
                     ShowBindLishijilu();
                     cmdAdd_Click(sender, e);
                 }
