@@ -83,6 +83,7 @@ namespace GMIS_Client.Forms.Alvivik
             cmdAdd.Text = "保单信息(新建)";
             this.Text = "保单信息(新建)";
             this.txtBillNo.Text = "";
+            obj = null;
             // Setting the vehicle to null raises lueVehicleList_EditValueChanged. That handler
             // clears the customer binding.
             this.lueVehicleList.EditValue = null;
@@ -244,7 +245,7 @@ namespace GMIS_Client.Forms.Alvivik
             }
             else
             {
-                DataRow pt = this.gvDetailItem.GetRow(this.gvDetailItem.FocusedRowHandle) as DataRow;
+                DataRow pt = this.gvDetailItem.GetDataRow(this.gvDetailItem.FocusedRowHandle);
                 if (pt != null)
                 {
                     // A row gets its temporary id once, on first use. After that the same id is
@@ -405,9 +406,10 @@ namespace GMIS_Client.Forms.Alvivik
                         {
                             MsgBox.Show("已经存在保险项目:" + drEdit["POLICY_ITEM_NAME"].ToString(), "兴德汽修管理软件");
                             // A duplicate item name removes the row just edited, not the existing
-                            // one. The loop carries on after this, so later name reads still use
-                            // drEdit.
+                            // one. The loop stops here, since the removed row can no longer be
+                            // read.
                             drEdit.Delete();
+                            break;
                         }
                     }
                 }
@@ -418,7 +420,7 @@ namespace GMIS_Client.Forms.Alvivik
                     // Copies the edited amounts back to the standard item with the same name. A
                     // later pick of that name in gvDetailItem_CellValueChanged then fills in these
                     // figures.
-                    if (zrow["INSURANCE_ITEM_NAME"].Equals(drEdit["POLICY_ITEM_NAME"]))
+                    if (drEdit.RowState != DataRowState.Deleted && zrow["INSURANCE_ITEM_NAME"].Equals(drEdit["POLICY_ITEM_NAME"]))
                     {
                         zrow["INSURANCE_ITEM_FLOAT_MONEY_RATE"] = drEdit["POLICY_ITEM_FLOAT_MONEY_RATE"];
                         zrow["INSURANCE_ITEM_INSURANCE_MONEY"] = drEdit["POLICY_ITEM_INSURANCE_MONEY"];
@@ -713,7 +715,7 @@ namespace GMIS_Client.Forms.Alvivik
         {
             if (this.seLoadPower.EditValue != null)
             {
-                if (int.Parse(this.seLoadPower.EditValue.ToString()) > 20)
+                if (decimal.Parse(this.seLoadPower.EditValue.ToString()) > 20)
                 {
                     MsgBox.Show("排量不能超过20升/千瓦", "兴德汽修管理软件");
                     this.seLoadPower.EditValue = 20;
