@@ -364,6 +364,7 @@ namespace GMIS_Client.Forms.Alvivik
                     obj, GLOBAL.s_CurrentUserSession.UserID, obj1, lueVehicleList.EditValue, luePolicyOwnerList.EditValue, GLOBAL.s_CurrentUserSession.RepairStationID
                     , txtBillNo.Text, DateTime.Parse(dtBegin.Text), DateTime.Parse(dtEnd.Text)
                     , txtPolicyMaker.Text, txtPolicyChecker.Text,  int.Parse(seTravelMileage.Value.ToString()),txtRemark.Text);
+                obj1 = null;
                 gengxinzhuangtai = 2;
             }
             // ExecuteNonQuery returns int?. A null result compares as not greater than zero, so
@@ -384,11 +385,11 @@ namespace GMIS_Client.Forms.Alvivik
         /// <returns></returns>
         private bool SaveCheliangxinxi()
         {
-            // GetColumnValue is called on the selected vehicle model. ToString is called on its
-            // result, so a vehicle model must be selected before this runs. Numeric spin values
+            // GetColumnValue is called on the selected vehicle model. Its result is converted to
+            // text, and an empty text is sent when no vehicle model is selected. Numeric spin values
             // are parsed back from text into int or float.
             int? intResult = tdba.ExecuteNonQuery("spVihicleUpdateByPolicyInfo", lueVehicleList.EditValue, txtEngineCode.Text, txtVinCode.Text,
-                txtSkeletonCode.Text, dtBuyDate.EditValue, lueVehicleModelList.GetColumnValue("VEHICLE_MODEL_NAME").ToString(),
+                txtSkeletonCode.Text, dtBuyDate.EditValue, Convert.ToString(lueVehicleModelList.GetColumnValue("VEHICLE_MODEL_NAME")),
                 int.Parse(seLoadPerson.Value.ToString()), int.Parse(seLoadQuality.Value.ToString()), int.Parse(seLoadPerson.Value.ToString()),
                 float.Parse(seLoadPower.Value.ToString()), txtUsedProperty.Text, txtSafetyConfiguration.Text, seTravelMileage.Value, txtFixStoppingPosition.Text,
                 seBuyPrice.Value);
