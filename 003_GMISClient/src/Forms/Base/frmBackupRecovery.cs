@@ -451,7 +451,7 @@ namespace GMIS_Client.Forms.Base
                 this.lblMessage.Visible = false;
                 this.slbStartBackup.Enabled = true;
                 this.slbBackupReset.Enabled = true;
-                this.buttonEditManualBackupPosition.Text = paraFromDB[11].ToString();
+                this.buttonEditManualBackupPosition.Text = Convert.ToString(paraFromDB[11]);
             }
             if (this.rdgManual.EditValue.Equals("OnceTimer"))
             {
@@ -946,7 +946,7 @@ namespace GMIS_Client.Forms.Base
             else
             {
                 datapathMDF = this.txtAttachDatabase.Text;
-                if (datapathMDF == null || datapathMDF == "")
+                if (datapathMDF == null || datapathMDF.Length < 4 || datapathMDF.LastIndexOf("\\") < 0)
                     return;
                 // The log file is assumed to sit next to the data file with a "_log.LDF" suffix.
                 // Removing the last four characters drops ".mdf", so "D:\Data\Main.mdf" gives
