@@ -32,6 +32,8 @@ namespace GMIS_Client.Forms.Hc
                     #region
                     TDBA dba1 = GLOBAL.s_CurrentDBA.GetNewTransactionDBA();
                     dba1.BeginTransaction();
+                    try
+                    {
                     if (OptMode == 0)
                     {
                         if (!GLOBAL.s_CurrentUserSession.CheckPermission("SP_TBDTX"))//是否有添加投保单权限
@@ -342,6 +344,12 @@ namespace GMIS_Client.Forms.Hc
                         // The success message is shown before the commit, so a commit failure
                         // would surface after the user has already been told it succeeded.
                         dba1.CommitTransaction();
+                    }
+                    }
+                    catch
+                    {
+                        try { dba1.RollbackTransaction(); } catch { }
+                        throw;
                     }
                     // Init runs only after a successful add or edit, because every failure path
                     // returns before reaching it.
