@@ -1160,7 +1160,7 @@ namespace GMIS_Client.Forms.HC
 
         private void cmdDelete_Click(object sender, EventArgs e)
         {
-            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_FXPJTK_XG"))
+            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_FXPJTK_SC"))
             {
                 MsgBox.Show("您无权删除配件退库单，请与系统管理员联系！", "操作提示！",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
