@@ -352,9 +352,9 @@ namespace GMIS_Client.Forms.HC
                         MsgBox.Show("操作失败!请确认网络是否正常!");
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MsgBox.Show("保存失败！" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -520,9 +520,9 @@ namespace GMIS_Client.Forms.HC
                         MsgBox.Show("操作失败!请确认网络是否正常!");
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MsgBox.Show("取消失败!" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
