@@ -139,7 +139,7 @@ namespace GMIS_Client.Forms.HC
                             }
                             // Setting DialogResult closes the modal dialog and tells the caller
                             // that a member was added or changed.
-                            this.DialogResult = System.Windows.Forms.DialogResult.Yes;
+                            this.Invoke(new MethodInvoker(delegate { this.DialogResult = System.Windows.Forms.DialogResult.Yes; }));
                         }
                         else
                         {
@@ -154,9 +154,9 @@ namespace GMIS_Client.Forms.HC
                         MsgBox.Show("操作失败!请确认网络是否正常!");
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MsgBox.Show("操作失败!" + ex.Message, "错误", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 }
             }
         }
