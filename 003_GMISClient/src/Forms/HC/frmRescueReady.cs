@@ -48,9 +48,9 @@ namespace GMIS_Client.Forms.HC
                        new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, DBNull.Value });
 
             this.lue_RESCUER.Properties.DataSource = dt;
-            this.lue_RESCUER.EditValue = GLOBAL.s_CurrentUserSession.UserID;
             // Load calls this directly to fill the request list for the current checkbox state.
             this.ck_Modify_CheckedChanged(null, null);
+            this.lue_RESCUER.EditValue = GLOBAL.s_CurrentUserSession.UserID;
             if (this.RescueGuid != null)
             {
                 this.lue_RescueBillNum.EditValue = this.RescueGuid;
@@ -162,8 +162,19 @@ namespace GMIS_Client.Forms.HC
             md = new MyDelegate(ServerObject.GetMessage);
             AsyncCallback es=new AsyncCallback(CallBack);
             IAsyncResult iar;
+            // The local write in CallBack uses these values, taken here on the UI thread.
+            object[] localArgs;
             if (this.ck_Modify.Checked == false)
             {
+                 localArgs = new object[]
+                    { m_Guid,
+                        this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
+                        this.tb_RESCUEVEHICLEPLATENUMBER.Text ,
+                        this.lue_RESCUER.EditValue,
+                        this.de_RESCUEOUTTIME.Text,
+                        this.tb_READYDESCRIPTION.Text ,
+                        this.tb_MEMO.Text,
+                        GLOBAL.s_CurrentUserSession.UserID};
                  iar = md.BeginInvoke("SP_RESCUEREADY_ADD", new object[]
                     { m_Guid,
                         this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
@@ -171,10 +182,19 @@ namespace GMIS_Client.Forms.HC
                         this.lue_RESCUER.Text,
                         this.de_RESCUEOUTTIME.Text,
                         this.tb_READYDESCRIPTION.Text ,
-                        this.tb_MEMO.Text},es,null);
+                        this.tb_MEMO.Text},es,new object[] { false, localArgs });
             }
             else
             {
+                 localArgs = new object[]
+                    { this.lue_RescueBillNum.GetColumnValue("RESCUEREADYGUID").ToString(),
+                        this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
+                        this.tb_RESCUEVEHICLEPLATENUMBER.Text ,
+                        this.lue_RESCUER.EditValue,
+                        this.de_RESCUEOUTTIME.Text,
+                        this.tb_READYDESCRIPTION.Text ,
+                        this.tb_MEMO.Text,
+                        GLOBAL.s_CurrentUserSession.UserID};
                  iar = md.BeginInvoke("SP_RESCUEREADY_UPDATE", new object[]
                     { this.lue_RescueBillNum.GetColumnValue("RESCUEREADYGUID").ToString(),
                         this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
@@ -182,7 +202,7 @@ namespace GMIS_Client.Forms.HC
                         this.lue_RESCUER.Text,
                         this.de_RESCUEOUTTIME.Text,
                         this.tb_READYDESCRIPTION.Text ,
-                        this.tb_MEMO.Text},es,null);
+                        this.tb_MEMO.Text},es,new object[] { true, localArgs });
             }
             dlg = new DevExpress.Utils.WaitDialogForm("正在保存...请稍候...","系统消息");
         }
@@ -203,8 +223,9 @@ namespace GMIS_Client.Forms.HC
                 md = new MyDelegate(ServerObject.GetMessage);
                 AsyncCallback es = new AsyncCallback(DeleteCallBack);
                 IAsyncResult iar;
+                string readyGuid = this.lue_RescueBillNum.GetColumnValue("RESCUEREADYGUID").ToString();
                 iar = md.BeginInvoke("SP_RESCUEREADY_DELETE", new object[]
-                       { this.lue_RescueBillNum.GetColumnValue("RESCUEREADYGUID").ToString()},es,null);
+                       { readyGuid},es,readyGuid);
                 dlg = new DevExpress.Utils.WaitDialogForm("正在取消...请稍候...","系统消息");
             }
         }
@@ -215,11 +236,12 @@ namespace GMIS_Client.Forms.HC
         /// <summary>
         /// Runs on a thread-pool thread when the remote call finishes, so it touches controls only
         /// through Invoke. The row is written locally only when the remote call returned at least
-        /// one row in its first table. Any exception ends the callback with no message shown.
+        /// one row in its first table. Any exception ends the callback and its message is shown.
         /// </summary>
         public void CallBack(IAsyncResult Iar)
         {
-            this.Invoke(new MethodInvoker(() => { dlg.Close(); }));
+            try { this.Invoke(new MethodInvoker(() => { dlg.Close(); })); }
+            catch (InvalidOperationException) { return; }
             if (Iar.IsCompleted == true)
             { 
                 try
@@ -228,31 +250,17 @@ namespace GMIS_Client.Forms.HC
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                         int? result = null;
-                        if (this.ck_Modify.Checked == false)
+                        object[] state = (object[])Iar.AsyncState;
+                        object[] localArgs = (object[])state[1];
+                        if ((bool)state[0] == false)
                         {
                             // This local write passes the crew member's id from EditValue and the
                             // current user id. The remote call passed the display text instead.
-                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_ADD", new object[]
-                                { m_Guid,
-                                    this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
-                                    this.tb_RESCUEVEHICLEPLATENUMBER.Text ,
-                                    this.lue_RESCUER.EditValue,
-                                    this.de_RESCUEOUTTIME.Text,
-                                    this.tb_READYDESCRIPTION.Text ,
-                                    this.tb_MEMO.Text,
-                                    GLOBAL.s_CurrentUserSession.UserID});
+                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_ADD", localArgs);
                         }
                         else
                         {
-                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_UPDATE", new object[]
-                                { this.lue_RescueBillNum.GetColumnValue("RESCUEREADYGUID").ToString(),
-                                    this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
-                                    this.tb_RESCUEVEHICLEPLATENUMBER.Text ,
-                                    this.lue_RESCUER.EditValue,
-                                    this.de_RESCUEOUTTIME.Text,
-                                    this.tb_READYDESCRIPTION.Text ,
-                                    this.tb_MEMO.Text,
-                                    GLOBAL.s_CurrentUserSession.UserID});
+                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_UPDATE", localArgs);
 
                         }
 
@@ -298,9 +306,9 @@ namespace GMIS_Client.Forms.HC
                         MsgBox.Show("操作失败!请确认网络是否正常!");
                     }
                 }
-                catch 
+                catch (Exception ex)
                 {
-
+                    MsgBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
@@ -315,7 +323,7 @@ namespace GMIS_Client.Forms.HC
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                         int? result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_DELETE", new object[]
-                                { this.lue_RescueBillNum.GetColumnValue("RESCUEREADYGUID").ToString()});
+                                { (string)Iar.AsyncState});
                         if (result != null && result.Value > 0)
                         {
                             this.Invoke(new MethodInvoker(() =>
@@ -340,9 +348,9 @@ namespace GMIS_Client.Forms.HC
                         MsgBox.Show("操作失败!请确认网络是否正常!");
                     }
                 }
-                catch 
+                catch (Exception ex)
                 {
-
+                    MsgBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
