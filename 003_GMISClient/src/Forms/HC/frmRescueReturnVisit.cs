@@ -12,6 +12,8 @@ namespace GMIS_Client.Forms.HC
     public class frmRescueReturnVisit : DevExpress.XtraEditors.XtraForm
     {
         private DataTable m_DtRescueBill = null;
+        private object[] m_SaveParas = null;
+        private bool m_SaveModify = false;
         private DevExpress.Utils.WaitDialogForm dlg = null;
         private string m_Guid = Guid.NewGuid().ToString();
         /// <summary>
@@ -189,13 +191,14 @@ namespace GMIS_Client.Forms.HC
             // Verifiy guarantees every combo box has a selection. Without that,
             // SelectedItem.ToString() below would be called on null.
             if (!Verifiy()) return;
+            m_SaveModify = ck_Modify.Checked;
             md = new MyDelegate(ServerObject.GetMessage);
             AsyncCallback callBack = new AsyncCallback(CallBack);
             IAsyncResult Ias = null;
             if (!ck_Modify.Checked)
             {
                
-                Ias = md.BeginInvoke("SP_RESCUERETURNVISIT_ADD", new object[]{
+                Ias = md.BeginInvoke("SP_RESCUERETURNVISIT_ADD", m_SaveParas = new object[]{
                        m_Guid ,
                     lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
                     cb_RETURNVISITDESCRIPTION.SelectedItem.ToString(),
@@ -211,7 +214,7 @@ namespace GMIS_Client.Forms.HC
             {
                
 
-              Ias = md.BeginInvoke("SP_RESCUERETURNVISIT_UPDATE", new object[]{ 
+              Ias = md.BeginInvoke("SP_RESCUERETURNVISIT_UPDATE", m_SaveParas = new object[]{ 
                    lue_RescueBillNum.GetColumnValue("RESCUERETURNVISITGUID").ToString(),
                    lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
                     cb_RETURNVISITDESCRIPTION.SelectedItem.ToString(),
@@ -236,7 +239,8 @@ namespace GMIS_Client.Forms.HC
         /// </summary>
         public void CallBack(IAsyncResult Iar)
         {
-            base.Invoke(new MethodInvoker(() => { dlg.Close(); }));
+            try { base.Invoke(new MethodInvoker(() => { dlg.Close(); })); }
+            catch (InvalidOperationException) { return; }
             if (Iar.IsCompleted)
             {
                 try
@@ -245,30 +249,17 @@ namespace GMIS_Client.Forms.HC
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                         int? result = null;
-                        if (!ck_Modify.Checked)
+                        if (!m_SaveModify)
                         {
-                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUERETURNVISIT_ADD", new object[]{
-                             m_Guid ,lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
-                    cb_RETURNVISITDESCRIPTION.SelectedItem.ToString(),
-                 tb_COMPLAINTSDESCRIPTION.Text,
-                
-                cb_ISTELPHONECLEAR.SelectedItem.ToString()=="是"?true:false,
-                 cb_ISRESCUEOUT.SelectedItem.ToString()=="是"?true:false,
-                 tb_MEMO.Text,GLOBAL.s_CurrentUserSession.UserID});
+                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUERETURNVISIT_ADD",
+                                new List<object>(m_SaveParas) { GLOBAL.s_CurrentUserSession.UserID }.ToArray());
                         
                         
                         }
                         else
                         {
-                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUERETURNVISIT_UPDATE", 
-                                new object[]{ lue_RescueBillNum.GetColumnValue("RESCUERETURNVISITGUID").ToString(),
-                                 lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
-                    cb_RETURNVISITDESCRIPTION.SelectedItem.ToString(),
-                 tb_COMPLAINTSDESCRIPTION.Text,
-                
-                cb_ISTELPHONECLEAR.SelectedItem.ToString()=="是"?true:false,
-                 cb_ISRESCUEOUT.SelectedItem.ToString()=="是"?true:false,
-                 tb_MEMO.Text,GLOBAL.s_CurrentUserSession.UserID});
+                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUERETURNVISIT_UPDATE",
+                                new List<object>(m_SaveParas) { GLOBAL.s_CurrentUserSession.UserID }.ToArray());
                         
                         
                         
@@ -319,9 +310,9 @@ namespace GMIS_Client.Forms.HC
                         MsgBox.Show("操作失败!请确认网络是否正常!!");
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MsgBox.Show("保存失败！" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -332,7 +323,8 @@ namespace GMIS_Client.Forms.HC
         /// </summary>
         public void DeleteCallBack(IAsyncResult Iar)
         {
-            base.Invoke(new MethodInvoker(() => { dlg.Close(); }));
+            try { base.Invoke(new MethodInvoker(() => { dlg.Close(); })); }
+            catch (InvalidOperationException) { return; }
             if (Iar.IsCompleted)
             {
                 try
