@@ -489,53 +489,53 @@ namespace GMIS_Client.Forms.HC
                     // and 0.135 become 0.12 and 0.14 and add to 0.26.
                     foreach (DataRow dr in BARGAIN_LISHI.Rows)
                     {
-                        if (dr["Zong_SumMoney"] != null)
+                        if (dr["Zong_SumMoney"] != DBNull.Value)
                         {
                             // decimal.Parse on the cell's text throws if the text is empty or not
                             // a number, which drops into the catch below.
                             ZongFeiYong += Math.Round(decimal.Parse(dr["Zong_SumMoney"].ToString()), 2);
                         }
-                        if (dr["Sum_YouHui"] != null)
+                        if (dr["Sum_YouHui"] != DBNull.Value)
                         {
                             ZongYouHui += Math.Round(decimal.Parse(dr["Sum_YouHui"].ToString()), 2);
                         }
-                        if (dr["SumMoney"] != null)
+                        if (dr["SumMoney"] != DBNull.Value)
                         {
                             ZongYingShou += Math.Round(decimal.Parse(dr["SumMoney"].ToString()), 2);
                         }
-                        if (dr["RSBDI_MANHOUR_MONEY"] != null)
+                        if (dr["RSBDI_MANHOUR_MONEY"] != DBNull.Value)
                         {
                             ZongGongShiFei += Math.Round(decimal.Parse(dr["RSBDI_MANHOUR_MONEY"].ToString()), 2);
                         }
-                        if (dr["RSBDI_ACCESSORY_MONEY"] != null)
+                        if (dr["RSBDI_ACCESSORY_MONEY"] != DBNull.Value)
                         {
                             ZongCaiLiaoFei += Math.Round(decimal.Parse(dr["RSBDI_ACCESSORY_MONEY"].ToString()), 2);
                         }
-                        if (dr["RSBDI_A_MAN_MONEY"] != null)
+                        if (dr["RSBDI_A_MAN_MONEY"] != DBNull.Value)
                         {
                             ZongQiTa += Math.Round(decimal.Parse(dr["RSBDI_A_MAN_MONEY"].ToString()), 2);
                         }
-                        if (dr["RSBDI_A_MAN_PREFERENCE"] != null)
+                        if (dr["RSBDI_A_MAN_PREFERENCE"] != DBNull.Value)
                         {
                             ZongCaiLiaoFei1 += Math.Round(decimal.Parse(dr["RSBDI_A_MAN_PREFERENCE"].ToString()), 2);
                         }
-                        if (dr["RSBDI_ACCESSORY2_MONEY"] != null)
+                        if (dr["RSBDI_ACCESSORY2_MONEY"] != DBNull.Value)
                         {
                             ZongGongShiFei1 += Math.Round(decimal.Parse(dr["RSBDI_ACCESSORY2_MONEY"].ToString()), 2);
                         }
-                        if (dr["RSBDI_HELP_MONEY"] != null)
+                        if (dr["RSBDI_HELP_MONEY"] != DBNull.Value)
                         {
                             ZongQiTa1 += Math.Round(decimal.Parse(dr["RSBDI_HELP_MONEY"].ToString()), 2);
                         }
-                        if (dr["RECEIVED_MONEY"] != null)
+                        if (dr["RECEIVED_MONEY"] != DBNull.Value)
                         {
                             ZongYiShou += Math.Round(decimal.Parse(dr["RECEIVED_MONEY"].ToString()), 2);
                         }
-                        if (dr["OMIT_MONEY"] != null)
+                        if (dr["OMIT_MONEY"] != DBNull.Value)
                         {
                             ZongShaoShou += Math.Round(decimal.Parse(dr["OMIT_MONEY"].ToString()), 2);
                         }
-                        if (dr["NORECEIVED_MONEY"] != null)
+                        if (dr["NORECEIVED_MONEY"] != DBNull.Value)
                         {
                             ZongWeiShou += Math.Round(decimal.Parse(dr["NORECEIVED_MONEY"].ToString()), 2);
                         }
