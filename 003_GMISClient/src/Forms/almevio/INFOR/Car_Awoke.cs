@@ -632,7 +632,7 @@ namespace GMIS_Client.Forms.almevio.INFOR
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            if (this.corpNO_type != "")
+            if ((this.corpNO_type != "") && this.toolStripButton2.Enabled)
             {
                 // GetDataRow returns null when no data row is focused, for example on the new-item
                 // row. In that case nothing is sent.
