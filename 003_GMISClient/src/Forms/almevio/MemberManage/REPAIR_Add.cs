@@ -692,13 +692,13 @@ namespace GMIS_Client.Forms.almevio.MemberManage
         #region 初始化...
         public REPAIR_Add()
         {
-            // Without the HY_HYZLGL permission, InitializeComponent is skipped and Close is called
-            // from inside the constructor. Callers should not touch controls on a form built this
+            // Without the HY_HYZLGL permission, InitializeComponent is skipped and the form closes
+            // itself as soon as it loads. Callers should not touch controls on a form built this
             // way.
             if (!GLOBAL.s_CurrentUserSession.CheckPermission("HY_HYZLGL"))
             {
                 MsgBox.Show("你无权操作此界面，请与系统管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.Close();
+                this.Load += delegate { this.Close(); };
             }
             else
             {
@@ -833,14 +833,17 @@ namespace GMIS_Client.Forms.almevio.MemberManage
             if (trans != null)
             {
                 trans.BeginTransaction();
-                // Validation runs after BeginTransaction. On failure the method returns with the
-                // transaction still open.
+                // Validation runs after BeginTransaction. On failure the transaction is rolled
+                // back and the method returns.
                 if (!CheckIsEmpty())
+                {
+                    trans.RollbackTransaction();
                     return;
+                }
                 try
                 {
                     #region 维修单位信息
-                    // Preset to the selected id. If a placeholder row (-1) is in the table, this
+                    // Preset to the selected id. If the placeholder row (-1) is selected, this
                     // value is replaced by the newly created company id before the member is
                     // written.
                     companyID = look_unit.EditValue.ToString();
@@ -849,7 +852,7 @@ namespace GMIS_Client.Forms.almevio.MemberManage
                         // Added rows are only ever the placeholder made in
                         // look_unit_ProcessNewValue_1. Rows loaded from UNIT_select are in the
                         // Unchanged state when the form first loads.
-                        if (dr.RowState == System.Data.DataRowState.Added)
+                        if (dr.RowState == System.Data.DataRowState.Added && companyID == "-1")
                         {
                             if (Convert.ToInt32(trans.ExecuteScalar("COMPANY_Exists", GLOBAL.s_CurrentUserSession.RepairStationID, 0, this.look_unit.Text)) > 0)
                             {
@@ -899,6 +902,7 @@ namespace GMIS_Client.Forms.almevio.MemberManage
                         {
                             MsgBox.Show("密码不能为空！", "信息提示");
                             this.textBoxX_Password.Focus();
+                            trans.RollbackTransaction();
                             return;
                         }
                         // The card number must be unique per repair station. This check runs
