@@ -17,6 +17,7 @@ namespace System.Data.OleDb
             throw new NotSupportedException("无法读取Excel表格: 此平台没有OleDb (Jet/ACE) 数据提供程序。");
         }
 
+        public void Close() { }
         public void Dispose() { }
     }
 

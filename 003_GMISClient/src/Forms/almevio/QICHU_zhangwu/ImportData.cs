@@ -59,12 +59,11 @@ namespace GMIS_Client.Forms.almevio.QICHU_zhangwu
                 this.moeDetails.Text = strReturn;
                 TDBA tdba = GLOBAL.s_CurrentDBA.GetNewTransactionDBA();
                 // Every company and bill row from the sheet is written inside this one
-                // transaction. ExportFinancialtoDB rolls back on its own failure paths, but its
-                // return value is not checked here. CommitTransaction runs even when the import
-                // stopped early.
+                // transaction. ExportFinancialtoDB rolls back on its own failure paths, and
+                // CommitTransaction runs only when it reports success.
                 tdba.BeginTransaction();
-                ExportFinancialtoDB(tdba);
-                tdba.CommitTransaction();
+                if (ExportFinancialtoDB(tdba))
+                    tdba.CommitTransaction();
             }
         }
 
@@ -120,6 +119,10 @@ namespace GMIS_Client.Forms.almevio.QICHU_zhangwu
             {
                 MessageBox.Show(ex.Message);
                 return false;
+            }
+            finally
+            {
+                conn.Close();
             }
             int i = 0;
             DataRow dr = null;
@@ -296,20 +299,28 @@ namespace GMIS_Client.Forms.almevio.QICHU_zhangwu
                         this.moeDetails.Text = strReturn;
                     }
                     // lCompanyID stays -1 when creating the company failed. ImportCompanyInfoAdd
-                    // has already rolled back in that case, and this branch rolls back again
-                    // before returning.
+                    // has already rolled back in that case, so this branch only rolls back when an
+                    // existing company was chosen.
                     if (lCompanyID > 0)
                     {
-                        ImportFinancialBill(tdba, lCompanyID ,dr["单位名称"].ToString(),
-                                Convert.ToDouble(dr["应付款"]), Convert.ToDouble(dr["应收款"]));
+                        if (!ImportFinancialBill(tdba, lCompanyID ,dr["单位名称"].ToString(),
+                                Convert.ToDouble(dr["应付款"]), Convert.ToDouble(dr["应收款"])))
+                        {
+                            this.moeDetails.Text = strReturn;
+                            tdba.RollbackTransaction();
+                            return false;
+                        }
                         this.moeDetails.Text = strReturn;
                     }
                     else
                     {
-                        MsgBox.Show("<" + dr["单位名称"].ToString() + ">不存在,创建账单失败！");
-                        this.strReturn += "\r\n<" + dr["单位名称"].ToString() + ">不存在,创建账单失败！";
+                        if (!AddNewCompanyInfo)
+                        {
+                            MsgBox.Show("<" + dr["单位名称"].ToString() + ">不存在,创建账单失败！");
+                            this.strReturn += "\r\n<" + dr["单位名称"].ToString() + ">不存在,创建账单失败！";
+                            tdba.RollbackTransaction();
+                        }
                         this.moeDetails.Text = strReturn;
-                        tdba.RollbackTransaction();
                         return false;
                     }
                 }//end of for line
@@ -317,6 +328,7 @@ namespace GMIS_Client.Forms.almevio.QICHU_zhangwu
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                tdba.RollbackTransaction();
                 return false;
             }
             MsgBox.Show("导入期初账务信息成功！", "导入成功！", MessageBoxButtons.OK, MessageBoxIcon.Information);
