@@ -12,6 +12,7 @@ namespace GMIS_Client.Forms.almevio.Query
         private IContainer components = null;
         private string DJ;
         private string DJ1;
+        private bool loading;
         private DevComponents.DotNetBar.PanelEx panelEx1;
         private DevComponents.DotNetBar.PanelEx panelEx2;
         private RadioButton radioButton1;
@@ -79,7 +80,10 @@ namespace GMIS_Client.Forms.almevio.Query
                             }
                         }
                     }
-                    this.Close();
+                    if (!this.loading)
+                    {
+                        this.Close();
+                    }
                 }
             }
             catch
@@ -241,7 +245,9 @@ namespace GMIS_Client.Forms.almevio.Query
 
         private void MODEL_Grade_Load(object sender, EventArgs e)
         {
+            this.loading = true;
             this.buttonX1_Click(sender, e);
+            this.loading = false;
         }
     }
 }
