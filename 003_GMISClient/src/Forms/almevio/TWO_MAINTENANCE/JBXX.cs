@@ -1222,6 +1222,10 @@ namespace GMIS_Client.Forms.almevio.TWO_MAINTENANCE
 
         private void checkBox1_Click(object sender, EventArgs e)
         {
+            if (this.BARGAIN_LISHI == null)
+            {
+                return;
+            }
             if (this.checkBox1.Checked)
             {
                 // The header checkbox writes straight into the bound DataTable, and the grid shows
@@ -1243,9 +1247,9 @@ namespace GMIS_Client.Forms.almevio.TWO_MAINTENANCE
       
         private void toolStripButton8_Click(object sender, EventArgs e)
         {
-            // BARGAIN_LISHI is assigned only when a query succeeds. The count check assumes a
-            // table is already loaded.
-            if (this.BARGAIN_LISHI.Rows.Count > 0)
+            // BARGAIN_LISHI is assigned only when a query succeeds. A missing table is treated
+            // like an empty one.
+            if ((this.BARGAIN_LISHI != null) && (this.BARGAIN_LISHI.Rows.Count > 0))
             {
                 // Committing the open editor and current row pushes a checkbox that was just
                 // clicked into the DataTable. Without this, the last tick would not be seen by the
