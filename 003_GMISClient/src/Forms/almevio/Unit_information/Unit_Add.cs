@@ -208,9 +208,10 @@ namespace GMIS_Client.Forms.almevio.Unit_information
                 }
 
                 // Validation runs after the transaction has been opened, so an early return here
-                // leaves it to the code outside this method.
+                // rolls it back first.
                 if(!CheckIsEmpty())
                 {
+                    tdba.RollbackTransaction();
                     return;
                 }
 
@@ -230,6 +231,7 @@ namespace GMIS_Client.Forms.almevio.Unit_information
                 {
                     MsgBox.Show("单位类别至少选择一个！");
                     this.checkedListBox_WXLB.Focus();
+                    tdba.RollbackTransaction();
                     return;
                 }
                 //类型判断，1为新增，2为修改
