@@ -48,7 +48,7 @@ namespace GMIS_Client.Forms.ixnedor
         private string States = "1"; //当前状态 1:新增 2修改
         /// <summary>
         /// Holds USED_ID of the slip being edited, or the id returned after an insert. Detail saves
-        /// and printing are keyed by it, and it is empty for a fresh slip.
+        /// and printing are keyed by it, and a fresh slip keeps the last saved id for printing.
         /// </summary>
         private string states_NO = ""; //当前编号
         /// <summary>
@@ -170,6 +170,7 @@ namespace GMIS_Client.Forms.ixnedor
                 deUsedDatetime.DateTime = System.DateTime.Now;
                 RuKu_No.Text = "";
                 states_NO = "";
+                m_Locked = false;
                 toolStripButton_add.Enabled = true;//保存按钮可用
                 lueUser.Enabled = true;
                 txtBillNo.ReadOnly = false;
@@ -359,8 +360,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void toolStripButton_add_Click(object sender, EventArgs e)
         {
             // A slip before the stock-count cutoff is refused first, then a slip that has passed
-            // review. m_Locked is cleared after the message, so it has to be set again by loading
-            // the slip.
+            // review. m_Locked stays set until the form is reset or another slip is loaded.
             if (m_State == 1)
             {
                 MsgBox.Show("此配件内部领用单已经入账，不能修改！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -368,7 +368,6 @@ namespace GMIS_Client.Forms.ixnedor
             else if (m_Locked)
             {
                 MsgBox.Show("此配件内部领用单已经审核通过，不能修改！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                m_Locked = false;
             }
             else
             {
@@ -498,14 +497,18 @@ namespace GMIS_Client.Forms.ixnedor
                         }
                         MsgBox.Show("登记成功！");
                         cmdprint.Enabled = true;
-                        // Resets to a blank new slip, including a new bill number.
+                        // Resets to a blank new slip, including a new bill number. The saved id is
+                        // kept so the slip can still be printed.
+                        string savedNo = states_NO;
                         StartState();
+                        states_NO = savedNo;
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        try { sda.RollbackTransaction(); } catch { }
+                        MsgBox.Show("领用单保存失败！" + ex.Message);
                     }
                 }
-               sda.RollbackTransaction();
             }
             
         }
@@ -582,9 +585,8 @@ namespace GMIS_Client.Forms.ixnedor
                             deUsedDatetime.Text = ds.Tables[0].Rows[0]["USED_TIME"].ToString();
                             RuKu_No.Text = ds.Tables[0].Rows[0]["USED_REMARK"].ToString();
                         }
-                        // Lines are only replaced when the slip has any. Otherwise the previous
-                        // table stays bound.
-                        if(ds.Tables[1].Rows.Count>0)
+                        // Lines are always replaced, so a slip without lines shows an empty grid.
+                        if(ds.Tables.Count>1)
                         {
                             this.m_dtDetail = ds.Tables[1];
                             // This must run before binding. Parts on the slip may no longer appear
