@@ -252,6 +252,7 @@ namespace GMIS_Client.Forms.ixnedor
             {
                 int? iRet = 0;
                 ReturnValue m_rv = new ReturnValue();
+                long lOriginalID = m_lDepartmentID;
 
                 // Every write below shares one transaction, so a failure at any step rolls back
                 // the department row along with its permissions. A null result from
@@ -306,6 +307,7 @@ namespace GMIS_Client.Forms.ixnedor
                     if (iRet == null)
                     {
                         tdba.RollbackTransaction();
+                        m_lDepartmentID = lOriginalID;
                         MsgBox.Show("保存该部门的权限失败!", "错误!!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
@@ -315,6 +317,7 @@ namespace GMIS_Client.Forms.ixnedor
                     if (!SavePermission(node, tdba))
                     {
                         tdba.RollbackTransaction();
+                        m_lDepartmentID = lOriginalID;
                         MsgBox.Show("添加权限失败!", "错误!!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
