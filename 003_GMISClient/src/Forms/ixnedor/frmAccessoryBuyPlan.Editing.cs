@@ -112,16 +112,15 @@ namespace GMIS_Client.Forms.ixnedor
                                 , new object[] { d["BUY_PLAN_ID"] }) >= 1)
                             {
                                 // If the deleted plan is the one open, the form resets to a new
-                                // plan. The log is written after that reset, so it records the
-                                // number then in the text box.
+                                // plan. The log records the number of the deleted plan.
+                                string planNo = d["BUY_PLAN_NO"].ToString();
                                 if (m_dtBill != null && m_dtBill.Rows[0]["BUY_PLAN_ID"].Equals(d["BUY_PLAN_ID"]))
                                 {
                                     cmdModifyBill(0);
-
-                                    LogCommon.LogCommonAdd("采购计划单号：" + txtBuyPlanNO.Text + " 已经删除成功！\r\n" +
-                                        "操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n" +
-                                        "删除时间：" + DateTime.Now.ToString(), DateTime.Now, "删除配件采购计划", LogTypeBLL.配件管理);
                                 }
+                                LogCommon.LogCommonAdd("采购计划单号：" + planNo + " 已经删除成功！\r\n" +
+                                    "操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n" +
+                                    "删除时间：" + DateTime.Now.ToString(), DateTime.Now, "删除配件采购计划", LogTypeBLL.配件管理);
                                 d.Delete();
                                 // AcceptChanges removes the row from the history list locally.
                                 // Nothing more is sent to the database.
@@ -311,6 +310,7 @@ namespace GMIS_Client.Forms.ixnedor
             // The price is cleared because a new or changed code no longer matches any earlier
             // price.
             drSel["ABP_DETAIL_PRICE"] = 0;
+            drSel["TOTAL_MONEY"] = 0;
 
             #region 查找配件名称以及车型.
             string accessoryname = "";
@@ -431,6 +431,7 @@ namespace GMIS_Client.Forms.ixnedor
                             drSel["ACCESSORY_ORG_NO"] = dr["ACCESSORY_ORG_NO"];
                             drSel["ACCESSORY_PRODUCTOR"] = dr["ACCESSORY_PRODUCTOR"];
                             drSel["ABP_DETAIL_PRICE"] = 0;
+                            drSel["TOTAL_MONEY"] = 0;
                             break;
                         }
                     }
