@@ -576,7 +576,7 @@ namespace GMIS_Client.Forms.ixnedor
                 // price is allowed as a second line.
                 foreach (DataRow row in m_dtBuyDetail.Rows)
                 {
-                    if (row.Equals(_DataRow)) continue;
+                    if (row.Equals(_DataRow) || row.RowState == DataRowState.Deleted) continue;
                     if (row["ACCESSORY_ENTITY_NAME_ID"].Equals(_DataRow["ACCESSORY_ENTITY_NAME_ID"]) &&
                         row["ABP_DETAIL_PRICE"].Equals(_DataRow["ABP_DETAIL_PRICE"]))
                     {
