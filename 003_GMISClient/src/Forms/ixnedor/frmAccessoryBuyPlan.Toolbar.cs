@@ -184,7 +184,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             // The buyer lookup is compared with the value kept in its Tag, so choosing a different
             // buyer also counts as a change.
-            if (!lueBuyer.EditValue.Equals(lueBuyer.Tag))
+            if (!object.Equals(lueBuyer.EditValue, lueBuyer.Tag))
                 isModified = true;
 
             if (isModified)
@@ -228,6 +228,7 @@ namespace GMIS_Client.Forms.ixnedor
                 exist = false;
                 foreach (DataRow temp1 in m_dtBuyDetail.Rows)
                 {
+                    if (temp1.RowState == DataRowState.Deleted) continue;
                     // An accessory already on the plan is not added again. Because each new row
                     // goes straight into m_dtBuyDetail, a duplicate inside dt is also added only
                     // once.
