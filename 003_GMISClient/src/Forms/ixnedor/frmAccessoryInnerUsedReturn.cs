@@ -81,6 +81,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             states = "1";
             states_NO = "";
+            m_State = 0;
 
             m_Returner = GLOBAL.s_CurrentDBA.ExecuteQueryTable("EMPLOYEE_DATA_GetList",
                 GLOBAL.s_CurrentUserSession.RepairStationID, DBNull.Value);
@@ -172,8 +173,7 @@ namespace GMIS_Client.Forms.ixnedor
                             r["ACCESSORY_PRODUCTOR"] = row["ACCESSORY_PRODUCTOR"];
                             r["STORAGE_NAME"] = row["STORAGE_NAME"];
                             // The limit in USED_ITEM_AMOUNT is not filled for these re-added rows,
-                            // so their amount check in ValidateRow compares against that empty
-                            // column.
+                            // so ValidateRow skips their amount check.
                             r["USED_RETURN_ITEM_AMOUNT"] = row["USED_RETURN_ITEM_AMOUNT"];
                             r["UNIT_ITEM_NAME"] = row["UNIT_ITEM_NAME"];
                             r["COST_PRICE"] = row["COST_PRICE"];
@@ -531,7 +531,7 @@ namespace GMIS_Client.Forms.ixnedor
                 {
                     if (row["STOCK_ID"].ToString().Equals(detailRow["STOCK_ID"].ToString()))
                     {
-                        if (Convert.ToDouble(detailRow["USED_RETURN_ITEM_AMOUNT"]) > Convert.ToDouble(row["USED_ITEM_AMOUNT"]))
+                        if (!(row["USED_ITEM_AMOUNT"] is DBNull) && Convert.ToDouble(detailRow["USED_RETURN_ITEM_AMOUNT"]) > Convert.ToDouble(row["USED_ITEM_AMOUNT"]))
                         {
                             strp = "退库数量大于实际领用数量！";
                             gvDetail.FocusedColumn = gcReturnAmount;
@@ -617,15 +617,15 @@ namespace GMIS_Client.Forms.ixnedor
         /// </summary>
         private void btModify_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // Both history buttons switch to edit mode and load the bill's key before the tag says
-            // which button was pressed. Tag "1" is edit and tag "2" is delete.
-            states = "2";//状态栏先赋值为修改状态
+            // Only the edit button switches to edit mode and loads the bill's key. Tag "1" is
+            // edit and tag "2" is delete.
             DataRow r = NBLYTK_History.GetDataRow(NBLYTK_History.FocusedRowHandle);
             if (r == null) return;
-            states_NO = r["USED_RETURN_ID"].ToString();//点击历史记录保存为状态栏的内部领用退库单主键
 
             if (e.Button.Tag.ToString() == "1")
             {
+                states = "2";//状态栏先赋值为修改状态
+                states_NO = r["USED_RETURN_ID"].ToString();//点击历史记录保存为状态栏的内部领用退库单主键
 
 
                 // A bill whose return time falls before the monthly count day counts as posted
