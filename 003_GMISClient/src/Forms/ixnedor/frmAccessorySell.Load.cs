@@ -324,7 +324,7 @@ namespace GMIS_Client.Forms.ixnedor
             else
             {
                 this.Text = "配件销售单(修改)";
-                cmdDelete.Visible = true;
+                cmdDelete.Visible = m_dtBill.Rows[0]["PAY_STATUS"].ToString() == "0" && !m_dtBill.Rows[0]["SELL_RETURN"].Equals(true);
                 // Only an existing bill gets an ID here and has its saved operator loaded. A new
                 // bill defaults to the current user.
                 xiaoshoudanId = m_dtBill.Rows[0]["SELL_ID"];
