@@ -137,6 +137,7 @@ namespace GMIS_Client.Forms.ixnedor
                                 dr["ACCESSORY_PRODUCTOR"] = stockRow["ACCESSORY_PRODUCTOR"];
                                 dr["STORAGE_ID"] = stockRow["STORAGE_ID"];
                                 dr["SELL_PRICE"] = stockRow["STORED_ACCESSORY_SELL_PRICE"];
+                                dr["TOTAL_MONEY"] = (dr["SELL_AMOUNT"] is DBNull ? 0m : Convert.ToDecimal(dr["SELL_AMOUNT"])) * (dr["SELL_PRICE"] is DBNull ? 0m : Convert.ToDecimal(dr["SELL_PRICE"]));
                                 dr["STORED_ACCESSORY_STORAGE_POSITION"] = stockRow["STORED_ACCESSORY_STORAGE_POSITION"];
                                 break;
                             }
@@ -155,6 +156,7 @@ namespace GMIS_Client.Forms.ixnedor
                         dr["ACCESSORY_PIC_NO"] = (object)DBNull.Value;
                         dr["ACCESSORY_PRODUCTOR"] = (object)DBNull.Value;
                         dr["SELL_PRICE"] = (object)DBNull.Value;
+                        dr["TOTAL_MONEY"] = 0m;
                         dr["STORED_ACCESSORY_STORAGE_POSITION"] = (object)DBNull.Value;
                     }
                 // The price history is reloaded after the copy or clear above, because it uses the
