@@ -221,11 +221,10 @@ namespace GMIS_Client.Forms.ixnedor
                                         continue;
                                     }
 
-                                    // This call goes through GLOBAL.s_CurrentDBA, not oSQLDBA, so
-                                    // it is not part of the transaction that is committed or
-                                    // rolled back below.
+                                    // This call goes through oSQLDBA, so it is part of the
+                                    // transaction that is committed or rolled back below.
                                     int? createId1 =
-                                        GLOBAL.s_CurrentDBA.ExecuteNonQuery("EXCEPTION_STOCK_OUT_ADD",
+                                        oSQLDBA.ExecuteNonQuery("EXCEPTION_STOCK_OUT_ADD",
                                                                             new ReturnValue(),
                                                                             drow["STOCK_ID"],
                                                                             lueAccessoryBuyCompany.EditValue,
@@ -237,6 +236,11 @@ namespace GMIS_Client.Forms.ixnedor
                                                                             lueUser.EditValue,
                                                                             m_SellID,
                                                                             drow["EXCEPTION_TYPE"]);
+                                    if (!createId1.HasValue)
+                                    {
+                                        MsgBox.Show("添加异常出库记录失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        goto QuitPoint;
+                                    }
 
                                     // Only the first non-deleted exception stock-out row with a
                                     // matching STOCK_ID is recorded for each added detail line.
@@ -246,7 +250,8 @@ namespace GMIS_Client.Forms.ixnedor
                         }
                         catch
                         {
-
+                            MsgBox.Show("添加异常出库记录失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            goto QuitPoint;
                         }
                         bills = oSQLDBA.ExecuteNonQuery("ACCESSORY_SELL_DETAIL_ADD", uniqueBillID,
                             m_SellID, drD["STOCK_ID"], drD["SELL_AMOUNT"],
