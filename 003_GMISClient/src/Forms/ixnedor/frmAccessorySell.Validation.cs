@@ -535,7 +535,7 @@ namespace GMIS_Client.Forms.ixnedor
         /// <param name="e"></param>
         private void cbPrice_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            string str = e.NewValue.ToString();
+            string str = e.NewValue == null ? null : e.NewValue.ToString();
             if (string.IsNullOrEmpty(str))
                 return;
             // Drops everything up to and including the first "￥", so "￥12.50" becomes "12.50".
