@@ -614,6 +614,10 @@ namespace GMIS_Client.Forms.ixnedor
         private void chkShowReturnBill_CheckedChanged(object sender, EventArgs e)
         { if (chkShowReturnBill.Checked) chkShowNotReceive.Checked = false;
             if (!m_blAllowModify) return;
+            lueBillList.EditValue = null;
+            m_selCompanyID = 0;
+            m_dtMoneyDetail = null;
+            bsMoneyDetail.DataSource = null;
             SetInitValue(0, chkShowReturnBill.Checked);
             Init();
         }
