@@ -109,7 +109,7 @@ namespace GMIS_Client.Forms.ixnedor {
                         this.txtBillNo.Focus();
                         return false;
                     }
-                    row2["SELL_BILL_NO"] = newBillNumber;
+                    row2["RSELL_BILL_NO"] = newBillNumber;
                     this.txtBillNo.Text = newBillNumber;
                     MsgBox.Show("配件销售退库单号不能重复，在数据库中已经存在相同的配件销售退库单号！\r\n\r\n重新分配的新配件销售退库单号为：" + newBillNumber, "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
