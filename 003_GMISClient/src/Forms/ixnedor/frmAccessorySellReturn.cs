@@ -276,10 +276,9 @@ namespace GMIS_Client.Forms.ixnedor
                                 // editor is reset to a blank new slip so it cannot keep editing a
                                 // row that no longer exists.
                                 if (m_dtBill != null && m_dtBill.Rows[0]["RSELL_ID"].Equals(dataRow["RSELL_ID"])) cmdModifyBill(0);
-                                // The log entry reads the bill number and customer from the editor
-                                // controls, not from the deleted row, so it records whatever slip
-                                // is open in the editor at that moment.
-                                LogCommon.LogCommonAdd("配件销售退库单号：" + txtBillNo.Text + " 已经删除成功！" + "\r\n购买单位：" + lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n删除时间：" + DateTime.Now.ToString(), DateTime.Now, "配件销售退库(删除)", LogTypeBLL.配件管理);
+                                // The log entry reads the bill number and customer from the deleted
+                                // history row.
+                                LogCommon.LogCommonAdd("配件销售退库单号：" + dataRow[gcBillNo.FieldName] + " 已经删除成功！" + "\r\n购买单位：" + dataRow["COMPANY_NAME"] + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n删除时间：" + DateTime.Now.ToString(), DateTime.Now, "配件销售退库(删除)", LogTypeBLL.配件管理);
 
                                 // The history row is deleted and then AcceptChanges is called, so
                                 // the card disappears from the list without leaving a pending
