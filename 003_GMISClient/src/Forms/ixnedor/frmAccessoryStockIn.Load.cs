@@ -213,8 +213,9 @@ namespace GMIS_Client.Forms.ixnedor
             {
                 this.Text = "配件采购入库单(修改)";
                 // This overrides the earlier visibility, so delete is shown for a saved bill only
-                // when PAY_STATUS is "0".
-                this.cmdDelete.Visible = m_dtBill.Rows[0]["PAY_STATUS"].ToString() == "0";
+                // when PAY_STATUS is "0" and STORING_CHECK holds no value.
+                this.cmdDelete.Visible = m_dtBill.Rows[0]["PAY_STATUS"].ToString() == "0"
+                    && (m_dtBill.Rows[0]["STORING_CHECK"] == null || m_dtBill.Rows[0]["STORING_CHECK"] is DBNull);
                 this.cmdPrint.Enabled = true;
             }
 
