@@ -326,9 +326,9 @@ namespace GMIS_Client.Forms.ixnedor
                 }
                 if (!isok)
                     drBuyDetail["STORED_ACCESSORY_SELL_PRICE"] = (Convert.ToDouble(GMISConfig.GetSysConfigValue(SystemConfigType.默认配件加价率)) + 1) *
-                    (double)(decimal)drBuyDetail["STORED_ACCESSORY_PRICE"];
+                    Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_PRICE"] is System.DBNull ? 0 : drBuyDetail["STORED_ACCESSORY_PRICE"]);
                 drBuyDetail["WithoutTaxPrice"] =
-                    (Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_PRICE"]) / (1 + Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_TAX_RATE"]))).
+                    (Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_PRICE"] is System.DBNull ? 0 : drBuyDetail["STORED_ACCESSORY_PRICE"]) / (1 + Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_TAX_RATE"]))).
                         ToString("f2");
             }
             // A new store makes the old position list invalid, so the list is reloaded for that
