@@ -69,6 +69,9 @@ namespace GMIS_Client.Forms.ixnedor
                 }
                 TDBA tdba = GLOBAL.s_CurrentDBA.GetNewTransactionDBA();
                 tdba.BeginTransaction();
+                Int64 lStoringID = 0;
+                try
+                {
 
                 // Looks for another bill with the same number at this station, excluding the
                 // current STORING_ID, so re-saving a bill does not count as a clash with itself.
@@ -94,7 +97,7 @@ namespace GMIS_Client.Forms.ixnedor
                 ReturnValue rvCompanyID = new ReturnValue();
                 ReturnValue rvStoringID = new ReturnValue();
                 int? iRet = null;
-                Int64 lStoringID = (Int64)dr["STORING_ID"];
+                lStoringID = (Int64)dr["STORING_ID"];
 
                 #region 保存供应商
                 // Only the first added supplier row is inserted; break stops the loop, and its new
@@ -191,9 +194,9 @@ namespace GMIS_Client.Forms.ixnedor
                         case DataRowState.Added:
                             #region 如果是异常入库需要添加入异常入库表
 
-                            // The exception receipt is written through GLOBAL.s_CurrentDBA, not
-                            // tdba, so it is outside the transaction and a later rollback leaves
-                            // it in place; any error here is swallowed.
+                            // The exception receipt is written through tdba, so it is inside the
+                            // transaction and a later rollback undoes it; any error here is
+                            // swallowed.
                             try
                             {
                                 foreach (DataRow drf in m_DtExceptionStockIn.Rows)
@@ -205,7 +208,7 @@ namespace GMIS_Client.Forms.ixnedor
                                     // break records at most one exception row per detail line.
                                     if (lNameID.ToString() == drf["ACCESSORY_ENTITY_NAME_ID"].ToString())//添加异常入库单
                                     {
-                                        Int64? eRet = GLOBAL.s_CurrentDBA.ExecuteNonQuery("EXCEPTION_STOCK_IN_ADD",
+                                        Int64? eRet = tdba.ExecuteNonQuery("EXCEPTION_STOCK_IN_ADD",
                                             new ReturnValue(),
                                             drf["ACCESSORY_ENTITY_NAME_ID"],
                                             lueAccessorySupplier.EditValue,
@@ -283,6 +286,12 @@ namespace GMIS_Client.Forms.ixnedor
                     }
                 }
                 #endregion
+                }
+                catch
+                {
+                    tdba.RollbackTransaction();
+                    throw;
+                }
 
                 // Logging, the history refresh and AcceptChanges all run after commit. The row
                 // states are still unaccepted at this point, which lets the log loop tell added,
