@@ -590,9 +590,19 @@ namespace GMIS_Client.Forms.ixnedor
                 switch (MsgBox.Show("关闭窗口之前你要保存你所做的任何修改吗？", "保存提示！", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
                 {
                     case DialogResult.Yes:
-                        // Saving here does not cancel the close, so the form closes even if the
-                        // save fails.
+                        // If changes are still unsaved after saving, the close is cancelled so the
+                        // edits are kept.
                         cmdSave_Click(sender, e);
+                        if (m_dtBill != null && m_dtBill.Rows.Count > 0 && m_dtBill.Rows[0].RowState == DataRowState.Modified)
+                            e.Cancel = true;
+                        foreach (DataRow drLeft in m_dtBuyDetail.Rows)
+                        {
+                            if (drLeft.RowState != DataRowState.Unchanged)
+                            {
+                                e.Cancel = true;
+                                break;
+                            }
+                        }
                         break;
                     case DialogResult.No:
                         break;
