@@ -193,8 +193,8 @@ namespace GMIS_Client.Forms.ixnedor {
                 gcStoragePosition.OptionsColumn.ReadOnly = !l_CanEdit;
 
                 // The unboxing cast requires the lookup value to be an Int64. Null, DBNull or 0
-                // all clear the line, and a null value fails the cast.
-                if (!(e.Value is System.DBNull) && ((Int64)e.Value) != 0) {
+                // all clear the line.
+                if (e.Value != null && !(e.Value is System.DBNull) && ((Int64)e.Value) != 0) {
                     foreach (System.Data.DataRow l_StockRow in m_dtStockAccessoryList.Rows) {
                         if (l_StockRow["STOCK_ID"].Equals(e.Value)) {
                             l_DataRow["STOCK_ID"] = l_StockRow["STOCK_ID"];
@@ -259,7 +259,7 @@ namespace GMIS_Client.Forms.ixnedor {
                 // The value is matched against ACCESSORY_NAME_ID, and the first stock row with
                 // that name is taken. When one part name sits in several stock rows, the line uses
                 // whichever row comes first in the table.
-                if (!(e.Value is System.DBNull) && ((Int64)e.Value) != 0) {
+                if (e.Value != null && !(e.Value is System.DBNull) && ((Int64)e.Value) != 0) {
                     foreach (System.Data.DataRow l_StockRow in m_dtStockAccessoryList.Rows) {
                         if (l_StockRow["ACCESSORY_NAME_ID"].Equals(e.Value)) {
                             l_DataRow["STOCK_ID"] = l_StockRow["STOCK_ID"];
