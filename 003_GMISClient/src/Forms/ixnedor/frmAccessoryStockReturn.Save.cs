@@ -263,6 +263,7 @@ namespace GMIS_Client.Forms.ixnedor
                 foreach (DataRow rowDetail in m_dtDetail.Rows)
                 {
                     if (rowDetail.RowState == DataRowState.Unchanged) continue;
+                    sb.Length = 0;
 
                     if (rowDetail.RowState == DataRowState.Added)
                     {
@@ -661,7 +662,6 @@ namespace GMIS_Client.Forms.ixnedor
                     // is then reset to an empty new bill and the stock list is reloaded.
                     if (count.HasValue && count >= 1)
                     {
-                        cmdModifyBill(0L);
                         LogCommon.LogCommonAdd("配件采购退货单号："
                             + txtBillNo.Text
                             + " 已经删除成功！\r\n配件供应商："
@@ -671,6 +671,7 @@ namespace GMIS_Client.Forms.ixnedor
                             + "\r\n删除时间："
                             + DateTime.Now.ToString()
                             , DateTime.Now, "删除配件采购退货单", LogTypeBLL.配件管理);
+                        cmdModifyBill(0L);
                         RefreshStockList();
                     }
                     else MsgBox.Show("删除配件采购退货单失败！", "删除错误！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
