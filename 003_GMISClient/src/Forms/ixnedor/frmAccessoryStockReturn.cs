@@ -272,7 +272,7 @@ namespace GMIS_Client.Forms.ixnedor
                                 // against the removed ID.
                                 if (m_dtBill != null && m_dtBill.Rows[0]["RETURN_BILL_ID"].Equals(drBill["RETURN_BILL_ID"]))
                                     cmdModifyBill(0);
-                                LogCommon.LogCommonAdd("配件采购退货单号：" + txtBillNo.Text + " 已经删除成功！\r\n配件供应商：" + lueAccessorySupplier.Text
+                                LogCommon.LogCommonAdd("配件采购退货单号：" + drBill["RETURN_BILL_NO"] + " 已经删除成功！\r\n配件供应商：" + drBill["COMPANY_NAME"]
                                     + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n删除时间：" + DateTime.Now.ToString(),
                                     DateTime.Now, "删除配件采购退货单", LogTypeBLL.配件管理);
                                 // The card is removed locally and its deletion accepted. The
