@@ -383,7 +383,7 @@ namespace GMIS_Client.Forms.ixnedor
 
                         // For a new line, the first non-deleted exception record with the same
                         // STOCK_ID is stored against this slip. It goes through
-                        // GLOBAL.s_CurrentDBA, not myDBA, and its errors are swallowed so they do
+                        // myDBA, inside the save's transaction, and its errors are swallowed so they do
                         // not stop the save.
                         try
                         {
@@ -397,7 +397,7 @@ namespace GMIS_Client.Forms.ixnedor
                                     }
                                     else
                                     {
-                                        object Exret = GLOBAL.s_CurrentDBA.ExecuteNonQuery("EXCEPTION_STOCK_OUT_ADD", new ReturnValue(),
+                                        object Exret = myDBA.ExecuteNonQuery("EXCEPTION_STOCK_OUT_ADD", new ReturnValue(),
                                          item["STOCK_ID"],
                                          null,
                                          item["AMOUNT"],
