@@ -590,7 +590,7 @@ namespace GMIS_Client.Forms.ixnedor
             // In the auto-filter row, a leading % is added to the typed text so the filter matches
             // anywhere in the value, and the caret is moved one place right to make up for the
             // added character.
-            if (e.RowHandle == GridControl.AutoFilterRowHandle)
+            if (e.RowHandle == GridControl.AutoFilterRowHandle && (null != e.Value))
             {
                 if (e.Value.ToString().Length > 0 && e.Value.ToString()[0] != '%')
                 {
