@@ -12,8 +12,13 @@ namespace GMIS_Client.Forms.ixnedor
     {
         private void cmdQueryRepairItem_Click(object sender, EventArgs e)
         {
+            // EditValue is not a long when no repair order is selected, so the user is warned instead.
+            if (!(lueRepairNoList.EditValue is long))
+            {
+                MsgBox.Show("必须选择车辆报修单号！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             frmRepairItemAndPreAccessory frm = new frmRepairItemAndPreAccessory();
-            // The cast throws if no repair order is selected, since EditValue is then not a long.
             frm.m_lRepairID = (long)lueRepairNoList.EditValue;
             frm.ShowDialog(this);
         }
