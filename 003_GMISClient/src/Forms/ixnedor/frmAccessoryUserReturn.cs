@@ -1130,8 +1130,8 @@ namespace GMIS_Client.Forms.ixnedor
         /// </summary>
         private void cmdDelete_Click(object sender, EventArgs e)
         {
-            // Deleting from the toolbar checks the modify permission.
-            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_PJTK_XG"))
+            // Deleting from the toolbar checks the delete permission.
+            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_PJTK_SC"))
             {
                 MsgBox.Show("您无权删除配件退库单，请与系统管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
