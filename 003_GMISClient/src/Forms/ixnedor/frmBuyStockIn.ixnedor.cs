@@ -38,6 +38,7 @@ namespace GMIS_Client.Forms.ixnedor
                 // leaves its amount unchanged.
                 foreach (DataRow dr in m_dtBuyDetail.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted) continue;
                     if (dr["ACCESSORY_ENTITY_NAME_ID"].Equals(drAE["ACCESSORY_ENTITY_NAME_ID"]))
                     {
                         isFind = true;
@@ -91,12 +92,11 @@ namespace GMIS_Client.Forms.ixnedor
                 // throws InvalidCastException.
                 dSum += (decimal)dr["STORED_ACCESSORY_PRICE"] * Convert.ToDecimal((float)dr["STORED_ACCESSORY_AMOUNT"]);
             }
-            // Only the tax-inclusive layout shows the gross total; otherwise the label shows just
-            // the caption.
+            // Both layouts show the gross total; the tax layout captions it as tax-inclusive.
             if (lblSumWithoutTax.Visible)
-                lblSum.Text = "合计：" + string.Format("{0:f2}", dSum) + "元";
+                lblSum.Text = "含税合计：" + string.Format("{0:f2}", dSum) + "元";
             else
-                lblSum.Text = "合计：";
+                lblSum.Text = "合计：" + string.Format("{0:f2}", dSum) + "元";
 
             
             SumTax();
