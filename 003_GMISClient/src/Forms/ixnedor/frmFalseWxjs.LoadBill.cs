@@ -349,10 +349,13 @@ namespace GMIS_Client.Forms.ixnedor
                 deRepairReportDate.EditValue = drRepairInfo["REPAIR_TIME"];
             }
             DataTable dtTemp = GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", m_selCompanyID);
+            m_selyfjg.m_gsyf = 0.0;
+            m_selyfjg.m_clyf = 0.0;
+            m_selyfjg.m_glyf = 0.0;
             if (dtTemp != null && dtTemp.Rows.Count > 0)
             {
-                // Only columns with a value overwrite the current discounts. All three are zeroed
-                // only when the company row is missing.
+                // Only columns with a value overwrite the discounts. An empty column leaves its
+                // discount at zero.
                 if (dtTemp.Rows[0]["MAN_HOUR_CONCESSIONS"] != null && !(dtTemp.Rows[0]["MAN_HOUR_CONCESSIONS"] is System.DBNull))
                     m_selyfjg.m_gsyf = System.Convert.ToDouble(dtTemp.Rows[0]["MAN_HOUR_CONCESSIONS"]);
 
