@@ -197,6 +197,7 @@ namespace GMIS_Client.Forms.ixnedor
                 else strBillIDColName = "RETURN_BILL_ID";
                 // Finds the chosen bill's row to get its company and staff details. drInfo stays
                 // null if the key is not in the list.
+                if (m_dtBillList != null)
                 foreach (DataRow dr in m_dtBillList.Rows)
                 {
                     if (dr[strBillIDColName].Equals(lBillId))
@@ -206,7 +207,9 @@ namespace GMIS_Client.Forms.ixnedor
                         break;
                     }
                 }
-                if (m_blIsPay)
+                if (drInfo == null)
+                    lblSettlementTime.Text = "";
+                else if (m_blIsPay)
                     lblSettlementTime.Text = "采购人员:" + drInfo["BUYER_NAME"].ToString() +
                                          "  入库人员:" + drInfo["OPERATOR_NAME"].ToString() +
                                          "  入库时间:" + drInfo["STORING_CR_TIME"].ToString();
@@ -347,6 +350,7 @@ namespace GMIS_Client.Forms.ixnedor
             else
             {
                 gmisPanel1.Visible = false;
+                txtMoreTaxMoney.EditValue = 0;
             }
         }
 
@@ -526,8 +530,6 @@ namespace GMIS_Client.Forms.ixnedor
                                                             dtPRDate.EditValue //收款日期
                                                             );
 
-            Classes.BL.Alvivik.LogCommon.LogCommonAdd("配件采购单：" + lueBillList.Text + " 采购成功！\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n收款时间：" + System.DateTime.Now, System.DateTime.Now, "配件采购收付款", Classes.BL.Alvivik.LogTypeBLL.财务管理);
-
             // The save counts as failed if there is no row count or no return value. Only a
             // successful save closes the dialog with OK.
             if (!iRet.HasValue || rv.IsNull)
@@ -536,6 +538,7 @@ namespace GMIS_Client.Forms.ixnedor
                                  MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            Classes.BL.Alvivik.LogCommon.LogCommonAdd("配件采购单：" + lueBillList.Text + " 采购成功！\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n收款时间：" + System.DateTime.Now, System.DateTime.Now, "配件采购收付款", Classes.BL.Alvivik.LogTypeBLL.财务管理);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -578,6 +581,9 @@ namespace GMIS_Client.Forms.ixnedor
         private void chkShowReturnBill_CheckedChanged(object sender, EventArgs e)
         {
             if (!m_blAllowModify) return;
+            lueBillList.EditValue = null;
+            m_dtMoneyDetail = null;
+            bsMoneyDetail.DataSource = null;
             SetInitValue(0, !chkShowReturnBill.Checked);
             Init();
         }
