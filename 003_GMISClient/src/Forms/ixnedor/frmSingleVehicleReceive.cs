@@ -201,7 +201,7 @@ namespace GMIS_Client.Forms.ixnedor
                 this.bsTcItems.DataSource = this.m_dtTcItems;
                 // Read the package-deducted flag from the same settlement row used above. This row
                 // has to exist before the package state can be known.
-                this.MEMBER_JS_OK = dt.Rows[0]["MEMBER_JS_OK"].Equals(true);
+                this.MEMBER_JS_OK = dt != null && dt.Rows.Count > 0 && dt.Rows[0]["MEMBER_JS_OK"].Equals(true);
                 // The package tab is hidden when the order has no package items.
                 if (this.m_dtTcItems.Rows.Count == 0)
                 {
@@ -211,7 +211,7 @@ namespace GMIS_Client.Forms.ixnedor
                 {
                     this.tabTcItems.Show();
                     //能够预先取得会员的会员卡号
-                    if (dt.Rows[0]["RMEMBER_ID"] != null && !(dt.Rows[0]["RMEMBER_ID"] is DBNull))
+                    if (dt != null && dt.Rows.Count > 0 && dt.Rows[0]["RMEMBER_ID"] != null && !(dt.Rows[0]["RMEMBER_ID"] is DBNull))
                     {
                         this.m_OwnerMemberID = Convert.ToInt64(dt.Rows[0]["RMEMBER_ID"]);
                         DataTable dtMemberList = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetModel_By_ID", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, dt.Rows[0]["RMEMBER_ID"] });
@@ -798,6 +798,11 @@ namespace GMIS_Client.Forms.ixnedor
             DataRow currRow = this.gvRpDetail.GetDataRow(this.gvRpDetail.FocusedRowHandle);
             if (currRow == null)
             {
+                return;
+            }
+            if (currRow["OP_TYPE"].ToString() == "1")
+            {
+                MsgBox.Show("你想要删除的收款记录是以单位进行收款的,该次收款包括多个帐单,如果删除将删除对应的多个帐单的收款记录,请在单位收款处删除此次收款记录!", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (MsgBox.Show("你确定要删除\"" + currRow["DETAIL"].ToString() + "\"的收款记录？", "操作提示！", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
