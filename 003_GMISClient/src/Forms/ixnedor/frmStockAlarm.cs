@@ -163,6 +163,12 @@ namespace GMIS_Client.Forms.ixnedor
             }
         }
 
+        private void cmdRefresh_Click(object sender, EventArgs e)
+        {
+            this.RefreshData();
+            this.cmdQuery_Click(sender, e);
+        }
+
         private void cmdModify_Click(object sender, EventArgs e)
         {
             this.gvStockAlarm.Focus();
@@ -372,7 +378,7 @@ namespace GMIS_Client.Forms.ixnedor
             // limit equal to the stock counts as inside.
             if ((e.Column.Name == "gcLowerLimit") || (e.Column.Name == "gcUpperLimit"))
             {
-                if (!(dataRow["ACCESSORY_LOWER_LIMIT"] is DBNull))
+                if (!(dataRow["ACCESSORY_LOWER_LIMIT"] is DBNull) && !(dataRow["STOCK_AMOUNT"] is DBNull))
                 {
                     if (!(dataRow["ACCESSORY_UPPER_LIMIT"] is DBNull))
                     {
@@ -403,7 +409,8 @@ namespace GMIS_Client.Forms.ixnedor
                 }
                 else
                 {
-                    // With only an upper limit set, a missing stock amount counts as not alarmed.
+                    // With only an upper limit set, or with no stock amount, a missing stock amount
+                    // counts as not alarmed.
                     if (!(dataRow["ACCESSORY_UPPER_LIMIT"] is DBNull))
                     {
                         if (!(dataRow["STOCK_AMOUNT"] is DBNull) && (((float)dataRow["ACCESSORY_UPPER_LIMIT"]) < ((double)dataRow["STOCK_AMOUNT"])))
@@ -752,6 +759,7 @@ namespace GMIS_Client.Forms.ixnedor
             this.cmdRefresh.Size = new Size(0x48, 0x24);
             this.cmdRefresh.Text = "刷新";
             this.cmdRefresh.ToolTipText = "添加新的需要报警的配件";
+            this.cmdRefresh.Click += new EventHandler(this.cmdRefresh_Click);
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new Size(6, 0x27);
             this.cmdShowAccessoryName.Image = Resources.配件资料;
