@@ -33,6 +33,9 @@ namespace GMIS_Client.Forms.ixnedor
         //仓库列表
         DataTable m_dtStorageList = null;
 
+        //被重新装载替换的已保存盘点明细编号，保存时删除
+        System.Collections.Generic.List<object> m_lstReplacedDetailIds = new System.Collections.Generic.List<object>();
+
         //盘点单编号
         object m_pandianId = null;
 
@@ -199,7 +202,7 @@ namespace GMIS_Client.Forms.ixnedor
                                return;
                            }
                            dr = this.bpHistory.GetDataRow( this.bpHistory.FocusedRowHandle );
-                           if ( dr != null )
+                           if ( dr != null && ConfirmSaveBeforeSwitch() )
                            {
                                cmdModifyBill( (long)dr[ "STOCK_COUNT_ID" ] );
                            }
@@ -254,6 +257,7 @@ namespace GMIS_Client.Forms.ixnedor
             DBA.GetNewBillNumber( SystemConfigType.配件盘点单号, txtBillNo );
 
             m_dtDetail = null;
+            m_lstReplacedDetailIds.Clear();
             //获得将要修改的配件盘点单
             this.m_dtBill = GLOBAL.s_CurrentDBA.ExecuteQueryTable( "STOCK_COUNT_BILL_GetModel", lBillId );
             if ( lBillId == 0 )
@@ -417,6 +421,31 @@ namespace GMIS_Client.Forms.ixnedor
             cmdModifyBill( 0 );
         }
 
+        //打开其他盘点单之前提示保存，返回是否继续
+        private bool ConfirmSaveBeforeSwitch()
+        {
+            bool bNeedSave = ( this.m_dtBill != null && this.m_dtBill.Rows[ 0 ].RowState == DataRowState.Modified );
+            if ( this.m_dtDetail != null )
+                foreach ( DataRow row in m_dtDetail.Rows )
+                    if ( row.RowState != DataRowState.Unchanged )
+                        bNeedSave = true;
+            if ( lueStorageList.EditValue != null && lueStorageList.Tag == null || lueStorageList.EditValue == null && lueStorageList.Tag != null || lueStorageList.EditValue != null && lueStorageList.Tag != null && !this.lueStorageList.EditValue.Equals( this.lueStorageList.Tag ) )
+                bNeedSave = true;
+            if ( !bNeedSave )
+                return true;
+            FormClosingEventArgs fce = new FormClosingEventArgs( CloseReason.UserClosing, false );
+            switch ( MsgBox.Show( "打开其他盘点单之前,你要保存先前所做的任何修改吗？", "保存提示！", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question ) )
+            {
+                case DialogResult.Yes:
+                    cmdSave_Click( this, fce );
+                    return !fce.Cancel;
+                case DialogResult.No:
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
         /// <summary>
         /// 保存当前的配件盘点单
         /// </summary>
@@ -520,6 +549,17 @@ namespace GMIS_Client.Forms.ixnedor
                 }
             }//end if 
 
+
+            //删除被重新装载替换的已保存盘点项
+            foreach ( object oDetailId in m_lstReplacedDetailIds )
+            {
+                lResult = ptdba.ExecuteNonQuery( "STOCK_COUNT_DETAIL_Delete", oDetailId );
+                if ( lResult == null )
+                {
+                    MsgBox.Show( "删除盘点配件失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Error );
+                    goto ERROR;
+                }
+            }
 
             //更新盘点项
             foreach ( DataRow dr in m_dtDetail.Rows )
@@ -716,7 +756,7 @@ namespace GMIS_Client.Forms.ixnedor
         /// </summary>
         private void cmdDelete_Click( object sender, EventArgs e )
         {
-            if ( !GLOBAL.s_CurrentUserSession.CheckPermission( "KF_KCPD_XG" ) )
+            if ( !GLOBAL.s_CurrentUserSession.CheckPermission( "KF_KCPD_SC" ) )
             {
                 MsgBox.Show( "您无权删除库存盘点单，请与系统管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Warning );
                 return;
@@ -819,6 +859,7 @@ namespace GMIS_Client.Forms.ixnedor
             //只有选择了盘点统计方式的时候才装载配件信息
             if ( this.cbCheckStyleList.SelectedIndex == -1 )
                 return;
+            DataTable dtReplaced = m_dtDetail;
             // Index 0 is "all"; it loads every stocked part with no time window.
             if ( this.cbCheckStyleList.SelectedIndex != 0 )
             {
@@ -850,6 +891,12 @@ namespace GMIS_Client.Forms.ixnedor
                 m_dtDetail = GLOBAL.s_CurrentDBA.ExecuteQueryTable( "spGetStockListForCheck", GLOBAL.s_CurrentUserSession.RepairStationID, this.lueStorageList.EditValue );
             }
 
+
+            //记录被替换的已保存盘点明细，保存时从数据库删除
+            if ( dtReplaced != null )
+                foreach ( DataRow drOld in dtReplaced.Rows )
+                    if ( drOld.RowState != DataRowState.Added && !drOld[ "STOCK_COUNT_DETAIL_ID", DataRowVersion.Original ].Equals( ( long )0 ) )
+                        m_lstReplacedDetailIds.Add( drOld[ "STOCK_COUNT_DETAIL_ID", DataRowVersion.Original ] );
 
             // This replaces any counted quantities already entered with freshly loaded lines.
             this.bsDetail.DataSource = m_dtDetail;
