@@ -647,7 +647,7 @@ namespace GMIS_Client.Forms.ixnedor
                 DataRow dr = gvDetail.GetDataRow(gvDetail.FocusedRowHandle);
                 if (dr != null)
                 {
-                    if (dr.RowState == DataRowState.Deleted) return;
+                    if (dr.RowState == DataRowState.Deleted || Boolean.Equals(m_dtBill.Rows[0]["PL_CHECKED"], true)) return;
                     if (MsgBox.Show("你是否确定要删除当前选定的行？", "删除提示!",
                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
@@ -758,7 +758,7 @@ namespace GMIS_Client.Forms.ixnedor
         //删除当前选择定并且没有审核的盈亏报告单..
         private void cmdDelete_Click(object sender, EventArgs e)
         {
-            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_SYBG_XG"))
+            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_SYBG_SC"))
             {
                 MsgBox.Show("您无权删除配件损溢报告单，请与系统管理员联系！",
                                 "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
