@@ -329,6 +329,7 @@ namespace GMIS_Client.Forms.ixnedor
                             // the end.
                             System.IO.MemoryStream stream = new System.IO.MemoryStream(this.picData, true);
                             stream.Write(this.picData, 0, this.picData.Length);
+                            stream.Position = 0;
                             System.Drawing.Image img = System.Drawing.Image.FromStream(stream);
                             if (img != null)
                             {
