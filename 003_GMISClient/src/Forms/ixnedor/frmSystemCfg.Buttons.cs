@@ -41,9 +41,9 @@ namespace GMIS_Client.Forms.ixnedor
             // as 30.
             this.seDefaultAccessoryPlusPriceRate.EditValue = Convert.ToDouble(GMISConfig.GetSysConfigDefault(SystemConfigType.默认配件加价率)) * 100;
 
-            this.spinEdit3.EditValue = GMISConfig.GetSysConfigValue(SystemConfigType.会员使用期限);
+            this.spinEdit3.EditValue = GMISConfig.GetSysConfigDefault(SystemConfigType.会员使用期限);
             //获取利润比
-            object ratioValue = GMISConfig.GetSysConfigValue(SystemConfigType.配件利润比);
+            object ratioValue = GMISConfig.GetSysConfigDefault(SystemConfigType.配件利润比);
             if (ratioValue != null)
             {
                 // The profit ratio is kept as two comma-separated fractions; each is shown as a
