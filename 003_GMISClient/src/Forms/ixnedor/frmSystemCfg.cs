@@ -459,7 +459,6 @@ namespace GMIS_Client.Forms.ixnedor
                 toolStrip8.Visible = true;//员工生日提醒
             }
 
-            panEditBillNumber.Tag = btnItem;
             //读取配置参数
             object value;
             if (btnItem.Tag == null || btnItem.Tag.ToString() == "")
