@@ -307,14 +307,14 @@ namespace GMIS_Client.Forms.ixnedor
                     }
                 }
             }
-            // These defaults are set before the null check below, so a null parts table throws
-            // here instead of reaching LAST.
-            m_dtUsedAccessory.Columns["USED_TYPE"].DefaultValue = 1;
-            m_dtUsedAccessory.Columns["USED_ITEM_ID"].DefaultValue = 0;
             if (m_dtUsedAccessory == null)
             {
                 goto LAST;
             }
+            // These defaults are set after the null check above, so a null parts table reaches
+            // LAST.
+            m_dtUsedAccessory.Columns["USED_TYPE"].DefaultValue = 1;
+            m_dtUsedAccessory.Columns["USED_ITEM_ID"].DefaultValue = 0;
             DataRow drtmp = null;
             // Takes the owner company, the vehicle, the price grade and the reversal flag from the
             // matching repair row. The (Int64) casts assume both IDs are non-null bigint values.
@@ -417,9 +417,9 @@ namespace GMIS_Client.Forms.ixnedor
                 } }
           
             DataTable dt0 = GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", GLOBAL.s_CurrentUserSession.OwnerCompany);
-            // dt and dt0 are used here without a null check. The owner company and the user's own
+            // dt and dt0 are checked for null here. The owner company and the user's own
             // company are added to the picker only when each lookup returns exactly one row.
-            if (dt.Rows.Count == 1 && dt0.Rows.Count == 1)
+            if (dt != null && dt0 != null && dt.Rows.Count == 1 && dt0.Rows.Count == 1)
             {
                 DataRow dr = m_dtCompanyList.NewRow();
                 dr["COMPANY_ID"] = dt.Rows[0]["COMPANY_ID"];
