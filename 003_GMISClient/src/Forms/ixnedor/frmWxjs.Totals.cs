@@ -295,6 +295,10 @@ namespace GMIS_Client.Forms.ixnedor
                             m_dr["RSBDI_ACCESSORY2_MONEY"] = System.DBNull.Value;
                         }
                     }
+                    else
+                    {
+                        m_bCompanyAccessory2 = true;
+                    }
                 }
                 else
                 {
