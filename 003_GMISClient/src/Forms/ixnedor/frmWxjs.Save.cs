@@ -78,6 +78,8 @@ namespace GMIS_Client.Forms.ixnedor
                     bIsInvoice = null;
             }
             currentDBA.BeginTransaction();
+            try
+            {
 
             // When settlement is allowed without a material audit, an audit record is created
             // automatically inside this same transaction, so it rolls back together with the
@@ -93,7 +95,7 @@ namespace GMIS_Client.Forms.ixnedor
                     // and null cells are skipped. Example: 120.50, DBNull and 30 give 150.50.
                     decimal decAllMaterialMoney = 0;//总材料钱数;
                     foreach (DataRow dr in m_dtBillDetail.Rows)
-                        if (dr["RSBDI_ACCESSORY2_MONEY"] != null && !(dr["RSBDI_ACCESSORY2_MONEY"] is DBNull))
+                        if (dr.RowState != DataRowState.Deleted && dr["RSBDI_ACCESSORY2_MONEY"] != null && !(dr["RSBDI_ACCESSORY2_MONEY"] is DBNull))
                             decAllMaterialMoney += Convert.ToDecimal(dr["RSBDI_ACCESSORY2_MONEY"]);
                     iRet = currentDBA.ExecuteNonQuery("USED_REPAIR_ACCESSORY_CHECK_ADD",
                             lueRepairNoList.EditValue, GLOBAL.s_CurrentUserSession.UserID,
@@ -255,7 +257,7 @@ namespace GMIS_Client.Forms.ixnedor
                               dr["REPAIR_TYPE_ID"],
                               dr["USED_ITEM_PRICE"],
                               dr["ACCESSORY_NAME"]);
-                            if (iRet == null || retval.IsNull) goto Err;
+                            if (iRet == null) goto Err;
                         }
                         continue;
                     }
@@ -301,9 +303,9 @@ namespace GMIS_Client.Forms.ixnedor
                         }
                         //
                     }
-                    // This check reads the iRet and retval left by the most recent call made
+                    // This check reads the iRet left by the most recent call made
                     // earlier in this method.
-                    if (iRet == null || retval.IsNull)
+                    if (iRet == null)
                     {
                         MsgBox.Show("添加新的配件名称失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         goto Err;
@@ -503,6 +505,7 @@ namespace GMIS_Client.Forms.ixnedor
                         break;//只要记录一条消费信息都可以了;
                     }
                 }
+                decimal decPrestoreUsed = 0;
                 foreach (skjg m_object in m_list)
                 {
                     if (cbPayStyleList.SelectedIndex == 2 && lueMembers.EditValue != null && lueMembers.EditValue is Int64)
@@ -511,9 +514,10 @@ namespace GMIS_Client.Forms.ixnedor
                         {
                             if (xs["RMEMBER_ID"].ToString() == lueMembers.EditValue.ToString())
                             {
-                                // Each queued amount is compared with the prepaid balance in the
-                                // loaded member list on its own, not as a running total.
-                                if (m_object.m_decMoney > (decimal)xs["RMEMBER_PRESTORE_MONEY"])
+                                // The running total of queued amounts is compared with the prepaid
+                                // balance in the loaded member list.
+                                decPrestoreUsed += m_object.m_decMoney;
+                                if (decPrestoreUsed > (decimal)xs["RMEMBER_PRESTORE_MONEY"])
                                 {
                                     MsgBox.Show("预存维修费不足，请先充值!", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     goto Err;
@@ -562,6 +566,12 @@ namespace GMIS_Client.Forms.ixnedor
             // Everything above becomes permanent here, and nothing after this point is rolled
             // back.
             currentDBA.CommitTransaction();
+            }
+            catch
+            {
+                currentDBA.RollbackTransaction();
+                throw;
+            }
             //一切正常
             try
             {
