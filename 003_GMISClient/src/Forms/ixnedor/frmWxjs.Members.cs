@@ -235,6 +235,7 @@ namespace GMIS_Client.Forms.ixnedor
             if (i != 1 || !i.HasValue)
             {
                 MsgBox.Show("取消结算失败,请确定当前的结算单没有收款记录!", "错误提示!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             else
             {
@@ -267,7 +268,7 @@ namespace GMIS_Client.Forms.ixnedor
                 lueRepairNoList.EditValue = null;
             }
 
-            // This check runs after both the failed and the successful delete, and it uses the
+            // This check runs only after a successful delete, and it uses the
             // order number saved before Init cleared the selection.
             DataTable dtCheck = GLOBAL.s_CurrentDBA.ExecuteQueryTable("USED_REPAIR_ACCESSORY_CHECK_GetModel", orderNo);
             if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.不材料结算可维修结算)) && dtCheck.Rows.Count > 0)
@@ -306,8 +307,8 @@ namespace GMIS_Client.Forms.ixnedor
         {
             frmSingleVehicleReceive frm = new frmSingleVehicleReceive();
             frm.RepairID = (long)lueRepairNoList.EditValue;
-            // A member value of DBNull is passed as 0. A null value would throw on the cast.
-            frm.lueMemberID = lueMembers.EditValue is DBNull ? 0 : (long)lueMembers.EditValue;
+            // A member value of null or DBNull is passed as 0.
+            frm.lueMemberID = lueMembers.EditValue == null || lueMembers.EditValue is DBNull ? 0 : (long)lueMembers.EditValue;
             if (!frm.IsDisposed)
             {
                 frm.ShowDialog();
