@@ -236,9 +236,12 @@ namespace GMIS_Client.Forms.ixnedor
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
+            // Acts only once a settlement number is selected.
+            if (lueRepairNoList.EditValue == null || lueRepairNoList.EditValue is DBNull)
+            {
+                return;
+            }
             Certification cei = new Certification();
-            // Assumes a settlement number is selected; with none, EditValue is null and this
-            // throws.
             cei.ItemName = lueRepairNoList.EditValue.ToString();
             cei.ShowDialog();
         }
@@ -270,7 +273,7 @@ namespace GMIS_Client.Forms.ixnedor
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            if (lueRepairNoList.EditValue != null)
+            if (lueRepairNoList.EditValue != null && !(lueRepairNoList.EditValue is DBNull))
             {
                 foreach (DataRow dr in m_dtRepairNoList.Rows)
                 {
