@@ -84,7 +84,7 @@ namespace GMIS_Client
 				{
 					return true;
 				}
-				else if(m_BindSqlParameter.Value == null)
+				else if(m_BindSqlParameter.Value == null || m_BindSqlParameter.Value is DBNull)
 				{
 					return true;
 				}
