@@ -143,7 +143,7 @@ namespace GMIS_Client.Forms.Base
             //选取文件服务器服务
             try
             {
-                if (m_tcpChannel == null)
+                if (m_tcpChannel == null && ChannelServices.GetChannel("tcp") == null)
                 {
                     m_tcpChannel = new TcpChannel();
                     ChannelServices.RegisterChannel(m_tcpChannel, false);
@@ -264,7 +264,7 @@ namespace GMIS_Client.Forms.Base
                     }
                 }
 
-                changeFileNode(treeViewFiles.SelectedNode, treeViewFiles.SelectedNode.Tag.ToString().Substring(2), 1);
+                if (treeViewFiles.SelectedNode.Tag.ToString().Substring(1, 1).Equals("0")) changeFileNode(treeViewFiles.SelectedNode, treeViewFiles.SelectedNode.Tag.ToString().Substring(2), 1);
             }
         }
 
@@ -409,7 +409,7 @@ namespace GMIS_Client.Forms.Base
 
         private void slbAddNewOK_Click(object sender, EventArgs e)
         {
-            if (treeViewFiles == null)
+            if (treeViewFiles.SelectedNode == null)
             {
                 MsgBox.Show("树不存在！", "添加失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
