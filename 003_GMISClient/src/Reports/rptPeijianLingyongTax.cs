@@ -56,7 +56,7 @@ namespace GMIS_Client.Reports
                     beizhu.DataBindings.Add("Text", ds.Tables[1], "USED_ITEM_REMARK");
 
                     //成本计算
-                    ds.Tables[1].Columns.Add("TaxRate");
+                    ds.Tables[1].Columns.Add("TaxRate", typeof(decimal));
                     ds.Tables[1].Columns.Add("WithoutTaxPrice");
                     ds.Tables[1].Columns.Add("WithoutTaxMoney");
                     decimal xiaoji = 0; //领用小计
@@ -81,6 +81,7 @@ namespace GMIS_Client.Reports
                         if (tax == null || tax is System.DBNull)
                             tax = 0;
                         data_row["STORED_ACCESSORY_TAX_RATE"] = tax;
+                        data_row["TaxRate"] = tax;
                         // The rate is a fraction, not a percent. It is also shown with {0:p2}. A
                         // stored price of 113 at rate 0.13 gives 113 / 1.13 = 100.
                         data_row["WithoutTaxPrice"] = Convert.ToDouble(data_row["STORED_ACCESSORY_PRICE"]) / (1 + Convert.ToDouble(data_row["STORED_ACCESSORY_TAX_RATE"]));
