@@ -44,9 +44,9 @@ namespace GMIS_Client.Reports
                     if (Convert.ToBoolean(GMISConfig .GetSysConfigValue (SystemConfigType.全部打印时不显示非客户支付费用)))
                     {
                         #region 把其他结算公司的优惠减掉
-                        // Any exception inside the loop is swallowed. If a conversion fails part
-                        // way, the rows already processed stay changed and the remaining rows are
-                        // left as they were, so the header can end up partly adjusted.
+                        // Any exception inside the loop shows an error and stops filling the
+                        // report, because the rows already processed stay changed and the remaining
+                        // rows are left as they were, so the header would be partly adjusted.
                         try
                         {
                             foreach (DataRow dtr in ds.Tables[3].Rows )
@@ -89,7 +89,7 @@ namespace GMIS_Client.Reports
                                         // Only the text between the first and second colon is
                                         // parsed. A value with a second colon loses everything
                                         // after it, and text that does not parse throws, which
-                                        // jumps to the empty catch above.
+                                        // jumps to the catch that stops the print.
                                         tmp_Str = (ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Split(new char[] { ':' })[1] : ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString();
                                         ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"] = string.Format("工时优惠:{0:f2}", Convert.ToDecimal(tmp_Str) - Convert.ToDecimal(dr["RSBDI_MANHOUR_PREFERENCE"]));
                                     }
@@ -118,7 +118,8 @@ namespace GMIS_Client.Reports
                         }
                         catch (Exception)
                         {
-
+                            MsgBox.Show("获取打印数据出错!", "错误!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                         #endregion
 
@@ -360,7 +361,8 @@ namespace GMIS_Client.Reports
                         }
                         catch (Exception)
                         {
-
+                            MsgBox.Show("获取打印数据出错!", "错误!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                         #endregion
 
