@@ -28,10 +28,10 @@ namespace GMIS_Client.Reports
                 if (lRepair_Type_ID == 0)
                 {
                     DS = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("spReportWxjs", lRepair_ID, null);
-                    if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
+                    if (DS != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
                     {
-                        // Any exception in this loop ends it silently. Types already processed
-                        // stay subtracted, and the item and part zeroing below still runs.
+                        // Any exception in this loop shows the error box and leaves the report
+                        // unbound.
                         try
                         {
                             foreach (DataRow DR in DS.Tables[3].Rows)
@@ -101,7 +101,11 @@ namespace GMIS_Client.Reports
                                 }
                             }
                         }
-                        catch { }
+                        catch
+                        {
+                            MsgBox.Show("获取打印数据出错!", "错误!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         // Items and parts of hidden types stay listed but print with zero amounts.
                         foreach (DataRow DR1 in DS.Tables[1].Rows)
                         {
@@ -189,7 +193,11 @@ namespace GMIS_Client.Reports
                                 }
                             }
                         }
-                        catch { }
+                        catch
+                        {
+                            MsgBox.Show("获取打印数据出错!", "错误!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
 
                         foreach (DataRow DR1 in DS.Tables[1].Rows)
                         {
