@@ -27,7 +27,7 @@ namespace GMIS_Client.Reports
                     // are removed from the header totals and zeroed in the detail rows. The
                     // whole-repair print then shows only what the customer pays.
                     bool CanVisible = Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用));
-                    if (CanVisible)
+                    if (CanVisible && ds != null)
                     {
 
                         try
@@ -117,7 +117,7 @@ namespace GMIS_Client.Reports
                 {
                     ds = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("spReportWxjsFalse", lRepair_ID);
                     bool CanVisible = Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用));
-                    if (CanVisible)
+                    if (CanVisible && ds != null)
                     {
 
                         try
