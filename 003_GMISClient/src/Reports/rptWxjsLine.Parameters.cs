@@ -23,9 +23,9 @@ namespace GMIS_Client.Reports {
 				if (lRepair_Type_ID == 0) {
 					// The add-on type is passed as null for the main order.
 					ds = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("spReportWxjs",lRepair_ID,null);
-					if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用))) {
+					if (ds != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用))) {
 						try {
-							// Any exception ends this loop silently. Rows already handled stay
+							// Any exception ends this loop with an error message. Rows already handled stay
 							// adjusted in table 0, later rows print as loaded, and the item and
 							// part zeroing below still runs.
 							foreach (DataRow dr in ds.Tables[3].Rows) {
@@ -107,6 +107,7 @@ namespace GMIS_Client.Reports {
 								}
 							}
 						} catch {
+							MsgBox.Show("调整非客户支付费用出错,打印金额可能不准确!","错误!!",MessageBoxButtons.OK,MessageBoxIcon.Error);
 						}
 
 						// Work items of hidden rows stay listed, but with a zero hour charge.
@@ -132,7 +133,7 @@ namespace GMIS_Client.Reports {
 					// This applies the same adjustment as the final-print branch, but to data from
 					// spReportWxjsFalse.
 					ds = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("spReportWxjsFalse",lRepair_ID,null);
-					if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用))) {
+					if (ds != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用))) {
 						//这里没有判断 ds.Tables[3].Rows.Count !=0 ,因为
 						//任何补差单都没有办法生成 ,类型为1的
 						try {
@@ -193,6 +194,7 @@ namespace GMIS_Client.Reports {
 								}
 							}
 						} catch {
+							MsgBox.Show("调整非客户支付费用出错,打印金额可能不准确!","错误!!",MessageBoxButtons.OK,MessageBoxIcon.Error);
 						}
 						foreach (DataRow dr in ds.Tables[1].Rows) {
 							if (dr["SETTLEMENT_COMPANY_TYPE"].ToString() != "1") {
