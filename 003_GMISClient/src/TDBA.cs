@@ -8,7 +8,7 @@ namespace GMIS_Client
     /// Wraps one SqlConnection and at most one transaction at a time. All Execute methods log their
     /// errors instead of throwing, and report failure through null results.
     /// </summary>
-    public class TDBA
+    public class TDBA : IDisposable
     {
         SqlConnection m_scSqlConnection;
         SqlTransaction m_stSqlTransaction;
@@ -20,7 +20,7 @@ namespace GMIS_Client
             CheckConnection();
         }
 
-        ~TDBA()
+        public void Dispose()
         {
             try
             {
@@ -165,6 +165,9 @@ namespace GMIS_Client
                 Log.WriteLog("[未知错误]" + ex.Message, LogType.ERROR);
                 success = false;
             }
+            // The transaction is over, so its connection goes back to the pool; CheckConnection
+            // opens it again for any later call.
+            m_scSqlConnection.Close();
             return success;
         }
 
@@ -209,6 +212,7 @@ namespace GMIS_Client
                 Log.WriteLog("[未知错误]" + ex.Message, LogType.ERROR);
                 success = false;
             }
+            m_scSqlConnection.Close();
             return success; 
         }
         #endregion
