@@ -416,6 +416,12 @@ namespace GMIS_Client
                 }
             }
 
+            if (!GLOBAL.s_CurrentUserSession.CheckPermission("XT_NBYG_XG"))//系统_内部员工_修改
+            {
+                dr.RejectChanges();
+                MsgBox.Show("您无权修改部门，请与管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // Sends every field, so any other pending edits on the row are saved along with the
             // new parent.
             int? iRes = GLOBAL.s_CurrentDBA.ExecuteNonQuery("DEPARTMENT_Update", dr["DEPARTMENT_ID"], dr["PARENT_DEPARTMENT_ID"],
