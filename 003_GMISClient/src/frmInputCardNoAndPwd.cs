@@ -110,7 +110,7 @@ namespace GMIS_Client
                     if (m_MemberTable.Rows.Count < 1)
                     {
                         txtEdit.Text = "未注册卡!提示用户换卡继续刷卡......";
-                        m_blBeginCardNo = false;
+                        m_blBeginCardNo = true;
                         m_cardNo = "";
                         m_blCardNoInputOk = false;
                         return;
