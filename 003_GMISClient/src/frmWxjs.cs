@@ -45,7 +45,7 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 			}
 			// The price check runs before the usage category check, so a row may be rejected for
 			// price while its category is still empty.
-			if(AllowAdjustHighPrice&&drCur["USED_TYPE"].Equals(0))
+			if(AllowAdjustHighPrice&&drCur["USED_TYPE"].Equals(0)&&drCur.HasVersion(DataRowVersion.Original))
 			{
 				// The original row version is the price as loaded. For USED_TYPE 0 the price may
 				// be raised but not lowered below it.
@@ -110,8 +110,8 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 				 e){
 			DataRow drCur=((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).GetDataRow(e.RowHandle);if(drCur==null)return;
 			// Row indicators show the repair type name and the footer shows a total label. The
-			// cast assumes REPAIR_TYPE_ID is set and is a long.
-			if(e.Info.Kind==DevExpress.Utils.Drawing.IndicatorKind.Row)e.Info.DisplayText=GetRepairTypeName((long)drCur["REPAIR_TYPE_ID"]);
+			// cast assumes REPAIR_TYPE_ID is a long; an empty one shows no name.
+			if(e.Info.Kind==DevExpress.Utils.Drawing.IndicatorKind.Row){if(!(drCur["REPAIR_TYPE_ID"] is DBNull))e.Info.DisplayText=GetRepairTypeName((long)drCur["REPAIR_TYPE_ID"]);}
 			else if(e.Info.Kind==DevExpress.Utils.Drawing.IndicatorKind.Footer)
 			{
 				e.Info.DisplayText="合计";
@@ -220,7 +220,8 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 			{
 				// A "%" entry becomes an amount of the focused fee column, e.g. "5%" on a manhour
 				// fee of 400 gives "20". A null fee counts as 0, so any percentage gives 0.
-				e.Value=Convert.ToString(Convert.ToDouble((drCur[strMoneyColumn]!=null&&!(drCur[strMoneyColumn] is DBNull))?drCur[strMoneyColumn]:0)*Convert.ToDouble(e.Value.ToString().Substring(0,e.Value.ToString().Length-1))/100);
+				try{e.Value=Convert.ToString(Convert.ToDouble((drCur[strMoneyColumn]!=null&&!(drCur[strMoneyColumn] is DBNull))?drCur[strMoneyColumn]:0)*Convert.ToDouble(e.Value.ToString().Substring(0,e.Value.ToString().Length-1))/100);}
+				catch{e.Valid=false;return;}
 			}
 			double dPerferenceFee=0,dTotalFee=0;
 			try{dPerferenceFee=Convert.ToDouble((e.Value!=null&&!(e.Value is DBNull))?e.Value:0);dTotalFee=Convert.ToDouble((drCur[strMoneyColumn]!=null&&!(drCur[strMoneyColumn] is DBNull))?drCur[strMoneyColumn]:0);}
