@@ -49,5 +49,18 @@ namespace GMIS.Tests
             t.RollbackTransaction();
             Assert.Null(ds);
         }
+
+        [Fact]
+        public void CommittedTransaction_GivesItsConnectionBack()
+        {
+            TDBA t = GLOBAL.s_CurrentDBA.GetNewTransactionDBA();
+            t.BeginTransaction();
+            ReturnValue rv = new ReturnValue();
+            t.ExecuteNonQuery("spGetNewBillNumber", rv, 1L, "索赔单号");
+            Assert.True(t.CommitTransaction());
+            // the pooled connection goes back to the pool once the transaction is over
+            object connection = TestSupport.Field<object>(t, "m_scSqlConnection");
+            Assert.Equal(System.Data.ConnectionState.Closed, connection.GetType().GetProperty("State").GetValue(connection));
+        }
     }
 }
