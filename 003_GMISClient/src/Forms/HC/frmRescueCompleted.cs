@@ -282,10 +282,8 @@ namespace GMIS_Client.Forms.HC
         {
             // BeginInvoke runs this callback on a thread-pool thread, so closing the wait dialog
             // has to be marshalled back to the UI thread.
-            this.Invoke(new MethodInvoker(delegate
-            {
-                dlg.Close();
-            }));
+            try { this.Invoke(new MethodInvoker(delegate { dlg.Close(); })); }
+            catch (InvalidOperationException) { return; }
             if (Iar.IsCompleted)
             {
                 try
@@ -485,10 +483,8 @@ namespace GMIS_Client.Forms.HC
         public void DeleteCallBack(IAsyncResult Iar)
         {
             // Same thread rule as in CallBack: the dialog is closed on the UI thread.
-            this.Invoke(new MethodInvoker(delegate
-            {
-                dlg.Close();
-            }));
+            try { this.Invoke(new MethodInvoker(delegate { dlg.Close(); })); }
+            catch (InvalidOperationException) { return; }
             if (Iar.IsCompleted)
             {
                 try

@@ -314,7 +314,8 @@ namespace GMIS_Client.Forms.HC
         }
         public void DeleteCallBack(IAsyncResult Iar)
         {   
-            this.Invoke(new MethodInvoker(() => { dlg.Close(); }));
+            try { this.Invoke(new MethodInvoker(() => { dlg.Close(); })); }
+            catch (InvalidOperationException) { return; }
             if (Iar.IsCompleted == true)
             {
                 try
