@@ -132,6 +132,46 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Policy_DeleteAfterNewFromAnEditedPolicy_KeepsThatPolicy()
+        {
+            long station = Login();
+            ReturnValue ret = new ReturnValue();
+            Assert.True(GLOBAL.s_CurrentDBA.ExecuteNonQuery("POLICY_ADD", ret, GLOBAL.s_CurrentUserSession.UserID, 1L, AddVehicle(station, Unique("苏C")), 0L,
+                station, Unique("BD"), DateTime.Today, DateTime.Today.AddYears(1), "", "", 0, "") > 0);
+            // the policy opened for editing, 新建 clicked, then 删除 (still enabled) clicked and confirmed
+            var frm = new GMIS_Client.Forms.Alvivik.frmWritePolicy();
+            frm.BindBianji(ret.LongValue);
+            frm.Show();
+            Field<ToolStripButton>(frm, "cmdAdd").PerformClick();
+            TestSupport.Answering(() => Field<ToolStripButton>(frm, "cmdDelete").PerformClick(), f => f is MsgBox ? DialogResult.Yes : DialogResult.None);
+            frm.Close();
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM POLICY WHERE POLICY_ID = @p0", ret.LongValue)));
+        }
+
+        [Fact]
+        public void Claim_DeletedInEditWithAnotherCardFocused_IsTheClaimEdited()
+        {
+            Login();
+            var billNos = new List<string>();
+            for (int i = 0; i < 2; i++)
+            {
+                var saved = ClaimShown();
+                billNos.Add(Field<DevComponents.DotNetBar.Controls.TextBoxX>(saved, "txtBillNo").Text);
+                Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(saved, "cmdSave").PerformClick()));
+                saved.Dispose();
+            }
+            // the first claim opened for editing, the second one's card clicked in the history list, then 删除 confirmed
+            var frm = ClaimShown();
+            EditFromCard(frm, billNos[0]);
+            Control cards = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "gvHistoryList").GridControl;
+            Call(AllControls(cards).OfType<Label>().First(l => l.Text.EndsWith(billNos[1])), "OnClick", EventArgs.Empty);
+            TestSupport.Answering(() => Field<ToolStripButton>(frm, "cmdDelete").PerformClick(), f => f is MsgBox ? DialogResult.Yes : DialogResult.None);
+            frm.Dispose();
+            Func<string, long> stored = no => Convert.ToInt64(Scalar("SELECT COUNT(*) FROM INSURANCE_COUNTERCLAIM_BILL WHERE CCB_NUMBER = @p0", no));
+            Assert.Equal(new[] { 0L, 1L }, billNos.Select(stored).ToArray());
+        }
+
+        [Fact]
         public void Rescue_CallTakenThenDispatchedLocallyOnly_AndCancelStepsBack()
         {
             long station = Login();
