@@ -234,6 +234,33 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Member_CompanyTypedNewThenAnExistingOnePicked_IsSavedForTheExistingOne()
+        {
+            long station = Login();
+            string name = Unique("单位");
+            long company = AddCompany(name);
+            string card = Unique("HY");
+            var frm = new GMIS_Client.Forms.almevio.MemberManage.REPAIR_Add(1) { Sate = "1" };
+            Answering(() => frm.Show(), dlg =>
+            {
+                Field<TextBox>(dlg, "txtCardNo").Text = card;
+                Field<TextBox>(dlg, "txtPassword1").Text = Field<TextBox>(dlg, "txtPassword2").Text = "123";
+                Click(dlg, "btn_OK_Click");
+            });
+            Field<DevExpress.XtraEditors.LookUpEdit>(frm, "HuiYuan_LeiBie").EditValue = 1L;
+            // a new company name typed into 单位 and left, then an existing company picked instead
+            var unit = Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "look_unit");
+            unit.Focus();
+            TypeKeys(unit, Unique("新单位"));
+            Answering(() => Field<Control>(frm, "textBoxX_REMARK").Focus());
+            Assert.Equal(-1, Convert.ToInt32(unit.EditValue));
+            unit.EditValue = company;
+            Assert.Contains("保存成功！", Answering(() => Click(frm, "buttonX1_Click")));
+            Assert.Equal(name, GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_MEMBER_GetModel_By_CardNo", station, card).Rows[0]["COMPANY_NAME"]);
+            frm.Close();
+        }
+
+        [Fact]
         public void RepairIntake_MakesAnOrderInRepair()
         {
             long station = Login();
