@@ -261,6 +261,20 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void Member_OpenedFromSettlementWithoutMemberPermission_IsRefusedWithoutAnError()
+        {
+            Login();
+            Field<HashSet<string>>(GLOBAL.s_CurrentUserSession, "m_Permissions").Remove("HY_HYZLGL");
+            // as the settlement forms' member button (修改) opens it
+            GMIS_Client.Forms.almevio.MemberManage.REPAIR_Add frm = null;
+            Assert.Contains("你无权操作此界面，请与系统管理员联系！", Answering(() => frm = new GMIS_Client.Forms.almevio.MemberManage.REPAIR_Add()));
+            frm.CorpNO = "1";
+            frm.Sate = "3";
+            Answering(() => frm.ShowDialog());
+            Assert.False(frm.Visible);
+        }
+
+        [Fact]
         public void RepairIntake_MakesAnOrderInRepair()
         {
             long station = Login();
