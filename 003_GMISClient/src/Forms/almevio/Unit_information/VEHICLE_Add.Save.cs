@@ -117,12 +117,12 @@ namespace GMIS_Client.Forms.almevio.Unit_information
                     //单位
                     string TYPE_IDS = "";
                     TYPE_IDS = this.look_unit.EditValue.ToString();
-                    // Unlike model and contact, every Added company row is inserted, not only the
-                    // selected one. TYPE_IDS ends up holding the ID of the last insert.
+                    // As with model and contact, the Added (typed-in) company row is inserted only
+                    // while it is the selection (-1), and TYPE_IDS then holds the new ID.
                     foreach (object obj in dt_unit.Rows)
                     {
                         DataRow dr = (DataRow)obj;
-                        if (dr.RowState == DataRowState.Added)
+                        if (dr.RowState == DataRowState.Added && TYPE_IDS == "-1")
                         {
                             int i1 = Convert.ToInt32(DBA.ExecuteNonQuery("COMPANY_ADD", rvUnitID, GLOBAL.s_CurrentUserSession.RepairStationID, LINKMAN_ID, "默认",
                                 this.look_unit.Text.ToString(), System.DBNull.Value, System.DBNull.Value, "", "", "", "", "", 0, 0, 0, 0, 0, 0, 0
