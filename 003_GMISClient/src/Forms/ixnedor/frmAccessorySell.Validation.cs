@@ -419,7 +419,7 @@ namespace GMIS_Client.Forms.ixnedor
         /// <param name="e"></param>
         private void cmdDelete_Click(object sender, EventArgs e)
         {
-            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_PJXS_XG"))
+            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_PJXS_SC"))
             {
                 MsgBox.Show("您无权删除配件销售单，请与系统管理员联系！", "操作提示！", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;
