@@ -416,7 +416,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void cmdDelete_Click(object sender, EventArgs e)
         {
 
-            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_PJLY_XG"))
+            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_PJLY_SC"))
             {
                 MsgBox.Show("您无权删除配件领用单，请与系统管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
