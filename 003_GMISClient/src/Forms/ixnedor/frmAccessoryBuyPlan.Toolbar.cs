@@ -134,7 +134,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             // The permission is checked before any confirmation. This also applies when the call
             // comes from the Delete key after the last line is removed.
-            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_CGJH_XG"))
+            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_CGJH_SC"))
             {
                 MsgBox.Show("您无权删除采购计划单，请与系统管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
