@@ -577,7 +577,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             // Drops everything up to and including the currency sign, so only the numeric part of
             // a price picked from the list is kept.
-            string str = e.NewValue.ToString();
+            string str = e.NewValue == null ? null : e.NewValue.ToString();
             if (string.IsNullOrEmpty(str)) return;
             int i = str.IndexOf("￥");
             if (i == -1) return;
