@@ -1258,7 +1258,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void gvInnerDetail_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             int position = -1;
-            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle && (null != e.Value))
             {
                 // A leading % is prepended to the filter text so the auto-filter matches anywhere
                 // in the value; the caret moves one place right to stay after the typed character.
@@ -1309,7 +1309,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             GridView gridView = sender as GridView;
             int position = -1;
-            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle && (null != e.Value))
             {
                 if (e.Value.ToString().Length > 0 && e.Value.ToString()[0] != '%')
                 {
