@@ -593,7 +593,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             GridView View = sender as GridView;
             int mI = -1;
-            if (e.RowHandle == GridControl.AutoFilterRowHandle)
+            if (e.RowHandle == GridControl.AutoFilterRowHandle && (null != e.Value))
             {
                 // Prefixes "%" to auto-filter text so it matches anywhere, not only at the start;
                 // "abc" becomes "%abc".
