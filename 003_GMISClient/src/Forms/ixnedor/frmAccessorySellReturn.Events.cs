@@ -103,7 +103,7 @@ namespace GMIS_Client.Forms.ixnedor
             GridView gv = sender as GridView;
             int index = -1;
 
-            if (e.RowHandle == GridControl.AutoFilterRowHandle)
+            if (e.RowHandle == GridControl.AutoFilterRowHandle && (null != e.Value))
             {
 
                 // Filter text typed in the lookup grid gets a leading "%" so the filter matches
