@@ -894,7 +894,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             int i = -1;
             //工号模糊查询
-            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle && (null != e.Value))
             {
                 // In the popup's filter row a "%" is put in front of the typed text so the job
                 // search matches anywhere in the value. The cursor is moved on by one to make up
