@@ -151,6 +151,29 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void ASalePickedForItsReceipt_ThenTheReturnBoxTicked_IsNotPaidOutAsAReturn()
+        {
+            Login();
+            string no;
+            long lot = Convert.ToInt64(Scalar("SELECT STOCK_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", StockIn(NewPart(), 4, 50m, out no)));
+            ReturnValue sale = new ReturnValue(), line = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_ADD", sale, new ReturnValue(), 1001L, 1L, 1L, Unique("XS"), DateTime.Now, 0m, 0m, 0m, "", 1L);
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_DETAIL_ADD", line, sale.LongValue, lot, 2f, 60m, "");
+            List<string> msgs;
+            using (var frm = new frmAccessorySellReceiveAndPay())
+            {
+                Answering(() => frm.Show());
+                // 配件销售收款: the sale is picked, then 销售退库付款 is ticked and 确定 pressed
+                Field<GridLookUpEdit>(frm, "lueBillList").EditValue = sale.LongValue;
+                Field<CheckBox>(frm, "chkShowReturnBill").Checked = true;
+                msgs = Answering(() => MouseClick(Field<Control>(frm, "cmdOK")));
+            }
+            Assert.Contains("请先选择配件销售退库单号!", msgs);
+            Assert.Equal(0L, Convert.ToInt64(Scalar(
+                "SELECT COUNT(*) FROM RECEIVABLE_PAYABLE_MONEY_RECORD m JOIN RECEIVABLES_AND_PAYABLE_BILL rp ON rp.RP_DETAIL_ID = m.RP_DETAIL_ID WHERE rp.RP_TYPE = '3' AND rp.RP_BILL_ID = @p0", sale.LongValue)));
+        }
+
+        [Fact]
         public void APartsFirstModelIsItsOwn_AsTheStockListsReadIt()
         {
             Login();
