@@ -269,6 +269,32 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void InternalUseReviewed_OpenedFromItsHistoryCard_IsRefusedAtEverySave()
+        {
+            Login();
+            long[] seed = Seed(10);
+            string billNo = Unique("NB-");
+            long usedId = Call("REPAIR_ACCESSORY_NB_BILL_ADD", billNo, 1L, GLOBAL.s_CurrentUserSession.UserID, DateTime.Now, 1L, "");
+            Call("REPAIR_ACCESSORY_NB_DETAIL_ADD", usedId, seed[0], 2f, "");
+            Scalar("UPDATE REPAIR_ACCESSORY_NB_BILL SET LOCKED = 1 WHERE USED_ID = @p0", usedId);
+            List<string> messages;
+            using (var frm = new AccessoryLingYong())
+            {
+                frm.Show();
+                // the reviewed slip opened with its card's 修改, its remark changed, then 保存 pressed twice
+                var history = Field<DevExpress.XtraGrid.Views.Card.CardView>(frm, "bpHistory");
+                TestSupport.Call(AllControls(history.GridControl).OfType<Label>().First(l => l.Text.Contains(billNo)), "OnDoubleClick", EventArgs.Empty);
+                Control card = AllControls(history.GridControl).First(c => c.Controls.OfType<Label>().Any(l => l.Text.Contains(billNo)));
+                AllControls(card).OfType<Button>().First(x => x.Text == "修改(&M)").PerformClick();
+                Assert.Equal(billNo, Field<Control>(frm, "txtBillNo").Text);
+                Field<Control>(frm, "RuKu_No").Text = "改过";
+                messages = Answering(() => { Click(frm, "toolStripButton_add_Click"); Click(frm, "toolStripButton_add_Click"); });
+            }
+            Assert.Equal(new[] { "此配件内部领用单已经审核通过，不能修改！", "此配件内部领用单已经审核通过，不能修改！" }, messages);
+            Assert.Equal("", Scalar("SELECT USED_REMARK FROM REPAIR_ACCESSORY_NB_BILL WHERE USED_ID = @p0", usedId));
+        }
+
+        [Fact]
         public void InternalUseReturnOfMoreThanWasUsed_KeptOpenAtTheUsersChoice_IsNotSaved()
         {
             Login();
