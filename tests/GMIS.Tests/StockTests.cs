@@ -174,6 +174,60 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void ASaleReturnWhoseNumberIsTaken_IsSavedUnderTheNewNumberItShows()
+        {
+            Login();
+            string no;
+            long lot = Convert.ToInt64(Scalar("SELECT STOCK_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", StockIn(NewPart(), 4, 50m, out no)));
+            ReturnValue sale = new ReturnValue(), line = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_ADD", sale, new ReturnValue(), 1001L, 1L, 1L, Unique("XS"), DateTime.Now, 0m, 0m, 0m, "", 1L);
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_DETAIL_ADD", line, sale.LongValue, lot, 4f, 72.5m, "");
+            var frm = new frmAccessorySellReturn();
+            frm.Show();
+            Field<LookUpEdit>(frm, "lueAccessoryBuyCompany").EditValue = 1001L;
+            DataTable detail = Field<DataTable>(frm, "m_dtDetail");
+            DataRow r = detail.NewRow();
+            r["SELL_DETAIL_ID"] = line.LongValue;
+            r["SELL_RETURN_AMOUNT"] = 1f;
+            r["SELL_RETURN_PRICE"] = 72.5m;
+            detail.Rows.Add(r);
+            var billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo");
+            string taken = billNo.Text;
+            // another return bill of the station already has the number the form shows
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("SELL_RETURN_BILL_ADD", new ReturnValue(), new ReturnValue(), 1L, 1001L, 1L, taken, DateTime.Now, 0m, "");
+            List<string> msgs = Answering(() => Click(frm, "cmdSave_Click"));
+            Assert.Contains("保存销售退库成功!", msgs);
+            long rsell = Convert.ToInt64(Field<DataTable>(frm, "m_dtBill").Rows[0]["RSELL_ID"]);
+            Assert.NotEqual(taken, billNo.Text);   // the new number it was given
+            Assert.Equal(billNo.Text, Scalar("SELECT RSELL_BILL_NO FROM SELL_RETURN_BILL WHERE RSELL_ID = @p0", rsell));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void ClosingAStockInWhoseSaveIsRefused_KeepsTheFormAndItsLines()
+        {
+            Login();
+            long part = NewPart();
+            var frm = new frmAccessoryStockIn();
+            Answering(() => frm.Show());
+            DataTable detail = Field<DataTable>(frm, "m_dtBuyDetail");
+            DataRow r = detail.NewRow();
+            r["STORED_ACCESSORY_ID"] = 0L;
+            r["ACCESSORY_ENTITY_NAME_ID"] = part;
+            r["STORAGE_ID"] = 1L;
+            r["STORED_ACCESSORY_AMOUNT"] = 2f;
+            r["STORED_ACCESSORY_PRICE"] = 5m;
+            detail.Rows.Add(r);
+            // 是 to 关闭窗口之前你要保存...? with no buyer chosen: the save is refused
+            List<string> msgs = TestSupport.Answering(() => frm.Close(), f => f is MsgBox && f.Text.Contains("保存提示") ? DialogResult.Yes : DialogResult.OK);
+            Assert.Contains("必须选择采购员！", msgs);
+            Assert.False(frm.IsDisposed);
+            Assert.True(frm.Visible);
+            Assert.Equal(1, detail.Rows.Count);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void APartsFirstModelIsItsOwn_AsTheStockListsReadIt()
         {
             Login();
