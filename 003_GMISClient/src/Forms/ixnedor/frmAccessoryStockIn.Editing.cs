@@ -31,7 +31,7 @@ namespace GMIS_Client.Forms.ixnedor
                 // line with no part, leave the detail columns editable. A known part's details
                 // come from the cached list and stay read-only. The cast assumes the column holds
                 // long values.
-                if ((e.Value is System.DBNull) || ((long)e.Value <= 0)) b = true;
+                if (e.Value == null || (e.Value is System.DBNull) || ((long)e.Value <= 0)) b = true;
                 gcAccessoryName.OptionsColumn.ReadOnly = !b;
                 gcAccessoryUnit.OptionsColumn.ReadOnly = !b;
                 gcIsOE.OptionsColumn.ReadOnly = !b;
@@ -39,7 +39,7 @@ namespace GMIS_Client.Forms.ixnedor
                 gcOrgAccessoryCode.OptionsColumn.ReadOnly = !b;
                 gcPicNo.OptionsColumn.ReadOnly = !b;
                 gcAccessoryProductor.OptionsColumn.ReadOnly = !b;
-                if (!(e.Value is System.DBNull) && ((long)e.Value != 0))
+                if (e.Value != null && !(e.Value is System.DBNull) && ((long)e.Value != 0))
                 {
                     // A positive code is an existing part, so its stored details are copied onto
                     // the line.
