@@ -245,7 +245,7 @@ namespace GMIS_Client.Forms.ixnedor
 				gcStoragePosition.OptionsColumn.ReadOnly=!blnAllowEdit;
 					// A null or zero code clears the copied item fields. Storage and price are
 					// kept.
-					if (!(e.Value is DBNull) && (long)e.Value != 0)
+					if (e.Value != null && !(e.Value is DBNull) && (long)e.Value != 0)
 					{
 					// The first stock row with the same sale line id supplies the values. If none
 					// matches, nothing is copied.
