@@ -715,7 +715,7 @@ namespace GMIS_Client.Forms.ixnedor
             {
                 // A null or zero stock id clears the copied part fields. Otherwise they are copied
                 // from the chosen stock entry, and the preset sell price becomes the issue price.
-                if (!(e.Value is DBNull) && (long)e.Value != 0)
+                if (e.Value != null && !(e.Value is DBNull) && (long)e.Value != 0)
                 {
                     foreach (DataRow drv in this.m_dtStockAccessoryList.Rows)
                     {
