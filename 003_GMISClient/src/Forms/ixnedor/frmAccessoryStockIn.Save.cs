@@ -301,13 +301,12 @@ namespace GMIS_Client.Forms.ixnedor
                 #region 日志
 
                 StringBuilder buf = new StringBuilder();
-                // buf is never cleared, so each log entry also repeats the text of every earlier
-                // changed line.
                 if (lOperationID == 2)//修改
                 {
                     foreach (DataRow drBuyDetail in m_dtBuyDetail.Rows)
                     {
                         dr = drBuyDetail;
+                        buf.Length = 0;
                         if (dr.RowState == DataRowState.Unchanged) continue;
                         else if (dr.RowState == DataRowState.Added)
                         {
