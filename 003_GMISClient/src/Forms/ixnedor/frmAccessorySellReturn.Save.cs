@@ -225,11 +225,10 @@ namespace GMIS_Client.Forms.ixnedor {
                 foreach (DataRow row6 in this.m_dtDetail.Rows) {
                     if (row6.RowState == DataRowState.Unchanged)
                         continue;
+                    builder.Length = 0;
 
                     if (row6.RowState == DataRowState.Added)
                     {
-                        // The builder is never cleared between rows, so each log entry also holds
-                        // the text of the entries before it.
                         builder.Append("配件销售退库单号：" + this.txtBillNo.Text + " 修改成功！" + "\r\n新增配件：" + row6["ACCESSORY_NAME_ID"].ToString() + "\r\n数量：" + row6["SELL_RETURN_AMOUNT"].ToString() + "\r\n单价：" + Convert.ToDouble(row6["SELL_RETURN_PRICE"]).ToString("f2") + "元\r\n购买单位：" + this.lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n修改时间：" + DateTime.Now.ToString());
                         LogCommon.LogCommonAdd(builder.ToString(), DateTime.Now, "配件销售退库修改", LogTypeBLL.配件管理);
                     }
