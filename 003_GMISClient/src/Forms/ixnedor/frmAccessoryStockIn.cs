@@ -436,7 +436,7 @@ namespace GMIS_Client.Forms.ixnedor
                                 // removed id, so the editor no longer points at it.
                                 if (m_dtBill != null && m_dtBill.Rows[0]["STORING_ID"].Equals(dr["STORING_ID"]))   //被删除的记录是正在编辑的入账单记录
                                     cmdModifyBill(0);
-                                Classes.BL.Alvivik.LogCommon.LogCommonAdd("采购入库单：" + txtBillNo.Text + " 取消成功" +
+                                Classes.BL.Alvivik.LogCommon.LogCommonAdd("采购入库单：" + dr["STORING_NO"] + " 取消成功" +
                                     "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n取消日期：" + DateTime.Now, DateTime.Now,
                                 "取消配件采购入库", Classes.BL.Alvivik.LogTypeBLL.配件管理);
                                 // Delete followed by AcceptChanges removes the row from the
