@@ -474,11 +474,10 @@ namespace GMIS_Client.Forms.ixnedor {
                 else if (MsgBox.Show("你确定要删除当前的配件销售退库单吗？", "删除提示！", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                         int? nullable = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SELL_RETURN_BILL_Delete", new object[] { this.m_dtBill.Rows[0]["RSELL_ID"] });
                         // Deletion counts as successful only when at least one row is affected.
-                        // The form then resets to a blank bill (id 0) before the log entry is
-                        // written.
+                        // The log entry is written, then the form resets to a blank bill (id 0).
                         if (nullable.HasValue && (nullable.GetValueOrDefault() >= 1)) {
-                            this.cmdModifyBill(0L);
                             LogCommon.LogCommonAdd("配件销售退库单号：" + this.txtBillNo.Text + " 已经删除成功！\r\n购买单位：" + this.lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n删除时间：" + DateTime.Now.ToString(), DateTime.Now, "配件销售退库(删除)", LogTypeBLL.配件管理);
+                            this.cmdModifyBill(0L);
                         }
                         else {
                             MsgBox.Show("删除配件销售退库单失败！", "删除错误！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
