@@ -153,13 +153,13 @@ namespace GMIS_Client.Forms.ixnedor
                 frmAccessoryBuyPlan plan = new frmAccessoryBuyPlan {
                     MdiParent = GLOBAL.s_AppMainForm
                 };
-                // Show is skipped if the plan form disposed itself while being built.
-                // ImportItemToDetail is still called either way.
+                // Show and the import are skipped if the plan form disposed itself while being
+                // built.
                 if (!plan.IsDisposed)
                 {
                     plan.Show();
+                    plan.ImportItemToDetail(accessory.m_dtContent);
                 }
-                plan.ImportItemToDetail(accessory.m_dtContent);
             }
         }
 
