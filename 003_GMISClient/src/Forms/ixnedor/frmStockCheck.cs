@@ -909,10 +909,11 @@ namespace GMIS_Client.Forms.ixnedor
         {
             Forms.ixnedor.frmStockProfitLoss pl = new frmStockProfitLoss();
             pl.MdiParent = GLOBAL.s_AppMainForm;
-            // The profit/loss form may close itself in its constructor; show it only if it is
-            // still alive.
-            if ( !pl.IsDisposed )
-                pl.Show();
+            // The profit/loss form may close itself in its constructor; then nothing is shown or
+            // imported.
+            if ( pl.IsDisposed )
+                return;
+            pl.Show();
             // The storage id and the current lines are handed over unsaved, so unsaved counts go
             // to the report too.
             pl.ImportItemToDetail( this.lueStorageList.EditValue, m_dtDetail );//从盘点报告读取数据
