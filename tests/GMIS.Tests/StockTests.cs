@@ -112,6 +112,28 @@ namespace GMIS.Tests
         }
 
         [Fact]
+        public void APaymentWhoseTicketTypeWasClearedCarriesNoTax()
+        {
+            Login();
+            string billNo;
+            long bill = StockIn(NewPart(), 4, 10m, out billNo);
+            var frm = new frmSingleStockInOutReceiveAndPay();
+            frm.SetInitValue(bill, true);
+            Answering(() => Click(frm, "frmSingleStockInOutReceiveAndPay_Load"));
+            LookUpEdit ticket = Field<LookUpEdit>(frm, "lookUpEdit1");
+            Field<CalcEdit>(frm, "txtMoreTax").EditValue = 100m;
+            ticket.EditValue = ((DataTable)Field<BindingSource>(frm, "bsBillTypeList").DataSource).Select("STR_NAME = '增值税发票'")[0]["STR_VALUE"];
+            Assert.Equal(17d, Convert.ToDouble(Field<CalcEdit>(frm, "txtMoreTaxMoney").EditValue));   // 100 at 17%
+            ticket.EditValue = null;   // the ticket type is cleared again
+            Field<CalcEdit>(frm, "txtRPMoney").EditValue = 15m;
+            Answering(() => Click(frm, "cmdOK_Click"));
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            frm.Dispose();
+
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT m.MORE_TAX_MONEY FROM RECEIVABLE_PAYABLE_MONEY_RECORD m JOIN RECEIVABLES_AND_PAYABLE_BILL r ON r.RP_DETAIL_ID = m.RP_DETAIL_ID WHERE r.RP_TYPE = '1' AND r.RP_BILL_ID = @p0", bill)));
+        }
+
+        [Fact]
         public void ASaleReturnIsRefundedByItsPayButton_APartThenTheRest()
         {
             Login();
@@ -472,6 +494,31 @@ namespace GMIS.Tests
             check.Dispose();
 
             Assert.Equal(8d, Stock(part));
+        }
+
+        [Fact]
+        public void ASavedCountReloadedInAnotherStyle_IsSavedWithoutItsOldLines()
+        {
+            Login();
+            long part = NewPart();
+            string no;
+            long lot = Convert.ToInt64(Scalar("SELECT STOCK_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", StockIn(part, 10, 3m, out no)));
+            var check = new frmStockCheck();
+            Answering(() => Click(check, "frmStockCheck_Load"));
+            Field<LookUpEdit>(check, "lueStorageList").EditValue = 1L;
+            var style = Field<DevComponents.DotNetBar.Controls.ComboBoxEx>(check, "cbCheckStyleList");
+            Answering(() => style.SelectedIndex = 0);
+            Assert.Contains("盘点单添加成功！", Answering(() => Click(check, "cmdSave_Click")));
+            object bill = Field<DataTable>(check, "m_dtBill").Rows[0]["STOCK_COUNT_ID"];
+
+            // the saved bill is counted again as today's moved parts (the clearing of its lines confirmed), and saved
+            Answering(() => style.SelectedIndex = 1);
+            Assert.Contains("盘点单添加成功！", Answering(() => Click(check, "cmdSave_Click")));
+            int shown = Field<DataTable>(check, "m_dtDetail").Rows.Count;
+            check.Dispose();
+
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM STOCK_COUNT_DETAIL WHERE STOCK_COUNT_ID = @p0 AND STOCK_ID = @p1", bill, lot)));
+            Assert.Equal((long)shown, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM STOCK_COUNT_DETAIL WHERE STOCK_COUNT_ID = @p0", bill)));
         }
 
         [Fact]
