@@ -356,10 +356,13 @@ namespace GMIS_Client.Forms.ixnedor
             }
             this.m_dtCompanyList = GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetList", GLOBAL.s_CurrentUserSession.RepairStationID, 4, 5);
             DataTable dt = GLOBAL.s_CurrentDBA.ExecuteQueryTable("COMPANY_GetModel", m_selCompanyID);
+            m_selyfjg.m_gsyf = 0;
+            m_selyfjg.m_clyf = 0;
+            m_selyfjg.m_glyf = 0;
 
             // Member discount rates win when any one of the three is non-zero. Otherwise the owner
-            // company's concession rates are used, one by one, skipping null columns. When there
-            // is no company row, all three rates become 0. A rate of 0.1 means 10% off.
+            // company's concession rates are used, one by one; a null column leaves its rate 0.
+            // When there is no company row, all three rates become 0. A rate of 0.1 means 10% off.
             DataTable dtt = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_GetVehicleTypeByREPAIR_ID", lueRepairNoList.EditValue);
             if (dtt != null && dtt.Rows.Count > 0)
             {
