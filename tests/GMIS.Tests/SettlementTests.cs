@@ -48,11 +48,11 @@ namespace GMIS.Tests
         static void SetEditValue(object control, object value) { control.GetType().GetProperty("EditValue").SetValue(control, value); }
 
         /// <summary>A completed order of vehicle 1001 with its labour, a part charged without stock and the parts audit.</summary>
-        static long NewCompletedOrder()
+        static long NewCompletedOrder(long vehicleId = 1001L)
         {
             DBA dba = GLOBAL.s_CurrentDBA;
             ReturnValue id = new ReturnValue();
-            Assert.NotNull(dba.ExecuteNonQuery("REPAIR_BARGAIN_ADD", id, 1L, 1L, "T" + Guid.NewGuid().ToString("N").Substring(0, 10), 1001L, 1L, null,
+            Assert.NotNull(dba.ExecuteNonQuery("REPAIR_BARGAIN_ADD", id, 1L, 1L, "T" + Guid.NewGuid().ToString("N").Substring(0, 10), vehicleId, 1L, null,
                 DateTime.Now.AddHours(-3), null, 1000m, "13800000001", "", ""));
             long repairId = id.LongValue;
             Assert.NotNull(dba.ExecuteNonQuery("REPAIR_BARGAIN_Update2", repairId, DateTime.Now, null));
@@ -62,6 +62,17 @@ namespace GMIS.Tests
             dba.ExecuteNonQuery("NOT_STOCK_ACCESSORY_RELATIONSHIP_ADD", r, 0L, repairId, 1001L, 1L, 2d, 80m, null, "机油");
             dba.ExecuteNonQuery("USED_REPAIR_ACCESSORY_CHECK_ADD", repairId, 1L, "领料无误", 0m);
             return repairId;
+        }
+
+        /// <summary>A vehicle of a new customer whose discount columns are empty (no discounts).</summary>
+        static long VehicleOfACompanyWithoutDiscounts()
+        {
+            string name = Unique("无优惠公司");
+            Scalar("INSERT INTO COMPANY (REPAIR_STATION_ID, COMPANY_NAME, COMPANY_TYPE) VALUES (1, @p0, 1)", name);
+            long company = Convert.ToInt64(Scalar("SELECT COMPANY_ID FROM COMPANY WHERE COMPANY_NAME = @p0", name));
+            string plate = Unique("京C");
+            Scalar("INSERT INTO VEHICLE_INFO (OWNER_COMPANY_ID, VEHICLE_MODEL_ID, VEHICLE_NUMBER_PLATE, REPAIR_STATION_ID) VALUES (@p0, 1, @p1, 1)", company, plate);
+            return Convert.ToInt64(Scalar("SELECT VEHICLE_ID FROM VEHICLE_INFO WHERE VEHICLE_NUMBER_PLATE = @p0", plate));
         }
 
         /// <summary>Opens 维修结算打单 (frmWxjs(0), as main-window item 29 does) on the order.</summary>
@@ -237,6 +248,71 @@ namespace GMIS.Tests
             Assert.Contains("支付方式为会员时，必须选择会员卡号!", said);
             Assert.Equal(0, Query("REPAIR_SETTLEMENT_BILL_GetModel", repairId).Rows.Count);
             Assert.Equal(1, Status(repairId));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void Prepaid_lines_that_together_exceed_the_members_balance_are_refused_and_nothing_is_charged()
+        {
+            Login();
+            // 允许结算时自动收款 on, and 保险维修 settled by the owner too: the order gets two lines of the owner
+            Scalar("UPDATE SYSTEM_PARAMETERS SET PARAMETER_VALUE = 'True' WHERE PARAMETER_NAME = '允许结算时自动收款'");
+            Scalar("UPDATE REPAIR_TYPE SET SETTLEMENT_COMPANY_TYPE = 1 WHERE REPAIR_TYPE_ID = 1001");
+            try
+            {
+                long repairId = NewCompletedOrder();
+                GLOBAL.s_CurrentDBA.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", new ReturnValue(), repairId, 1001L, 1001L, "钣金", 1d, 100m, 0m, 1L, false, 0m);
+                string card = Unique("9");
+                Scalar("INSERT INTO REPAIR_MEMBER (RMEMBER_NO, REPAIR_STATION_ID, RMEMBER_TYPE_ID, USER_ID_PASSWORD, RMEMBER_PRESTORE_MONEY, RMEMBER_STATUS) VALUES (@p0, 1, 1, '', 300, 1)", card);
+                long memberId = Convert.ToInt64(Scalar("SELECT RMEMBER_ID FROM REPAIR_MEMBER WHERE RMEMBER_NO = @p0", card));
+                Form frm = OpenSettlement(repairId);
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(frm, "cbPayStyleList").SelectedIndex = 2;
+                Answering(() => Field<DevExpress.XtraEditors.LookUpEdit>(frm, "lueMembers").EditValue = memberId);
+                // each line (labour and parts, and 钣金) is below the 300 on the card, the two together are not
+                List<string> said = Answering(() => Call(frm, "cmdSave_Click", frm, EventArgs.Empty));
+                Assert.Contains("预存维修费不足，请先充值!", said);
+                Assert.Equal(300m, Convert.ToDecimal(Scalar("SELECT RMEMBER_PRESTORE_MONEY FROM REPAIR_MEMBER WHERE RMEMBER_ID = @p0", memberId)));
+                Assert.Equal(0, Query("REPAIR_SETTLEMENT_BILL_GetModel", repairId).Rows.Count);
+                frm.Dispose();
+            }
+            finally
+            {
+                Scalar("UPDATE REPAIR_TYPE SET SETTLEMENT_COMPANY_TYPE = 4 WHERE REPAIR_TYPE_ID = 1001");
+                Scalar("UPDATE SYSTEM_PARAMETERS SET PARAMETER_VALUE = 'False' WHERE PARAMETER_NAME = '允许结算时自动收款'");
+            }
+        }
+
+        [Fact]
+        public void An_order_of_a_customer_without_discounts_picked_after_a_discounted_one_is_charged_in_full()
+        {
+            Login();
+            long discounted = NewCompletedOrder();
+            long plain = NewCompletedOrder(VehicleOfACompanyWithoutDiscounts());
+            Form frm = OpenSettlement(discounted);
+            Assert.Equal("车主应付金额:￥287.00", Field<Control>(frm, "txtTotalReceivable").Text);
+            Answering(() => Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList").EditValue = plain);
+            // labour 150 and parts 160, no discount
+            Assert.Equal("车主应付金额:￥310.00", Field<Control>(frm, "txtTotalReceivable").Text);
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void A_second_settlement_of_a_customer_without_discounts_after_a_discounted_one_shows_the_labour_undiscounted()
+        {
+            Login();
+            long discounted = NewCompletedOrder();
+            long plain = NewCompletedOrder(VehicleOfACompanyWithoutDiscounts());
+            Settle(discounted);
+            Settle(plain);
+            Form frm = (Form)New("GMIS_Client.Forms.ixnedor.frmFalseWxjs");
+            Assert.NotEqual(IntPtr.Zero, frm.Handle);
+            Answering(() => Call(frm, "frmFalseWxjs_Load", frm, EventArgs.Empty));
+            var orders = Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lueRepairNoList");
+            Answering(() => orders.EditValue = discounted);
+            Assert.Equal(new[] { 27m, 108m }, Field<DataTable>(frm, "m_dtRepairtItems").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["SSGSF"])).OrderBy(d => d));
+            Answering(() => orders.EditValue = plain);
+            // 更换机油 30 and 四轮定位 120 at this customer's price
+            Assert.Equal(new[] { 30m, 120m }, Field<DataTable>(frm, "m_dtRepairtItems").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["SSGSF"])).OrderBy(d => d));
             frm.Dispose();
         }
 
