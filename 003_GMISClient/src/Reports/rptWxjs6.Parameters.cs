@@ -28,7 +28,7 @@ namespace GMIS_Client.Reports
 					#region //设置优惠
 					// The header row's totals and discount labels are rewritten in place, once for
 					// each hidden row in table 3.
-					if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(GMIS_Client.SystemConfigType.全部打印时不显示非客户支付费用)))
+					if (ds != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(GMIS_Client.SystemConfigType.全部打印时不显示非客户支付费用)))
 					{
 						// Any exception ends the loop silently. Changes made for earlier rows stay
 						// in the header.
@@ -121,7 +121,7 @@ namespace GMIS_Client.Reports
 				{
 					ds = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("spReportWxjsFalse", lRepair_ID);
 					#region //设置优惠
-					if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(GMIS_Client.SystemConfigType.全部打印时不显示非客户支付费用)))
+					if (ds != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(GMIS_Client.SystemConfigType.全部打印时不显示非客户支付费用)))
 					{
 						try
 						{
