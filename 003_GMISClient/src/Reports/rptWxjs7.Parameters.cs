@@ -30,7 +30,7 @@ namespace GMIS_Client.Reports
                     #region 全部打印时不显示的非客户支付
                     // When this setting is on, charges the customer does not pay are subtracted
                     // from the header totals and zeroed on item and part rows before binding.
-                    if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
+                    if (myDataSet != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
                     {  
                      
                        
@@ -167,7 +167,7 @@ namespace GMIS_Client.Reports
                     #region 全部打印时不显示的非客户支付
                     // The same exclusion as in the blJsd branch, applied to the spReportWxjsFalse
                     // result.
-                    if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
+                    if (myDataSet != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
                     {
                         #region 将维修项目、使用材料及结算单放到一起
                         // 针对该种结算单   RsbdMiddleInfo没有维修单id差异，所以全部打印时，该单剔除了非客户结算的维修单
