@@ -190,7 +190,7 @@ namespace GMIS_Client.Reports
                     // A null type ID makes the query return every repair type of the order. The
                     // zero check above is what selects an all-types print.
                     ds = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("spReportWxjs", lRepair_ID, null);
-                    if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
+                    if (ds != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
                     {
                         //减去非客户支付的费用，重新计费
                         try
@@ -300,7 +300,7 @@ namespace GMIS_Client.Reports
                 {
                     ds = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("spReportWxjsFalse", lRepair_ID, null);
                     
-                    if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
+                    if (ds != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
                     {
                         //减去非客户支付的费用，重新计费
                         try
