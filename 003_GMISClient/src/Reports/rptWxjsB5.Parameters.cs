@@ -27,7 +27,7 @@ namespace GMIS_Client.Reports
 
                         // Only the all-types print (type 0) hides costs not paid by the customer,
                         // and only when the system setting is on.
-                        if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
+                        if (objDs != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
                         {
                             try
                             {
@@ -128,7 +128,7 @@ namespace GMIS_Client.Reports
 					{
                         objDs = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("spReportWxjsFalse", lRepair_ID);
 
-                        if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
+                        if (objDs != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
                         {
                             try
                             {
