@@ -59,7 +59,7 @@ namespace GMIS_Client.Reports
                                                                 lRepair_ID, null);
                     // The setting goes through Convert.ToBoolean, so it must be a bool or
                     // "True"/"False" text. Any other value throws.
-                    if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
+                    if (ds != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
                     {
                         /**
                          * 构建维修结算单时,移除不需要客户支付的费用,包括维修项目和使用材料,总费用中则
@@ -231,7 +231,7 @@ namespace GMIS_Client.Reports
                     // This branch repeats the adjustment block of the blJsd branch line for line.
                     // A change to one must be made to the other, or the two slips disagree.
                     ds =  GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("spReportWxjsFalse", lRepair_ID, null);
-                    if (Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
+                    if (ds != null && Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.全部打印时不显示非客户支付费用)))
                     {
                         /**
                          * 构建维修结算单时,移除不需要客户支付的费用,包括维修项目和使用材料,总费用中则
