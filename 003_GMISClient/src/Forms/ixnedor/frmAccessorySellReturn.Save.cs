@@ -458,7 +458,7 @@ namespace GMIS_Client.Forms.ixnedor {
         private void cmdDelete_Click(object sender, EventArgs e) {
             // The checks run in order: permission, then posted state, then a saved bill id above
             // 0, then not approved, then unpaid (PAY_STATUS "0"), then confirmation.
-            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_XSTK_XG")) {
+            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_XSTH_SC")) {
                 MsgBox.Show("您无权删除配件销售退库单，请与系统管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else if (this.m_State == 1) {
