@@ -626,8 +626,8 @@ namespace GMIS_Client.Forms.ixnedor
 
         private void cmdDelete_Click(object sender, EventArgs e)
         {
-            // Deleting uses the same permission code as editing a purchase return.
-            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_CGTH_XG"))
+            // Deleting needs the delete right, as the history card's delete does.
+            if (!GLOBAL.s_CurrentUserSession.CheckPermission("KF_CGTH_SC"))
             {
                 MsgBox.Show("您无权删除配件采购退货单，请与系统管理员联系！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
