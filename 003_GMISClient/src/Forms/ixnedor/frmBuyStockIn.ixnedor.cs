@@ -156,6 +156,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void cmdPayMoney_Click(object sender, EventArgs e)
         {
             frmSingleStockInOutReceiveAndPay frm = new frmSingleStockInOutReceiveAndPay();
+            if (frm.IsDisposed) return;
             // The second argument selects the stock-in direction for the payment dialog.
             frm.SetInitValue(Convert.ToInt64(m_dtBill.Rows[0]["STORING_ID"]), true);
             frm.ShowDialog();
