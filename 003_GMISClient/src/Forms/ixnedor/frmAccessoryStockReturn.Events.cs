@@ -175,6 +175,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void cmdReceiveMoney_Click(object sender, EventArgs e)
         {
             frmSingleStockInOutReceiveAndPay frm = new frmSingleStockInOutReceiveAndPay();
+            if (frm.IsDisposed) return;
             // The settlement dialog is opened for the first bill row's RETURN_BILL_ID.
             frm.SetInitValue(Convert.ToInt64(m_dtBill.Rows[0]["RETURN_BILL_ID"]), false);
             frm.ShowDialog();
