@@ -180,7 +180,7 @@ namespace GMIS_Client.Forms.HC
                                     {
                                         cmdModifyBill(0);
 
-                                        LogCommon.LogCommonAdd("配件退库单：" + txtBillNo.Text + " 取消配件退库成功" + "\r\n操作员：" +
+                                        LogCommon.LogCommonAdd("配件退库单：" + dataRow["RUSED_BILL_NO"] + " 取消配件退库成功" + "\r\n操作员：" +
                                         GLOBAL.s_CurrentUserSession.UserName + "\r\n取消日期：" + DateTime.Now.ToString(), DateTime.Now, "取消配件退库", LogTypeBLL.配件管理);
                                     }
                                     //在界面列表中“假删除”此配件退库单
@@ -665,7 +665,7 @@ namespace GMIS_Client.Forms.HC
                 #region 根据报修单中领用的最终情况,进行自动填充
                 // An empty or zero item clears the copied fields. Otherwise they are copied from
                 // the issued-parts row with the same USED_ITEM_ID.
-                if (e.Value is System.DBNull || (long)e.Value == 0)
+                if (e.Value == null || e.Value is System.DBNull || (long)e.Value == 0)
                 {
                     dr["ACCESSORY_ENTITY_NAME_ID"] = System.DBNull.Value;
                     dr["ACCESSORY_NAME_ID"] = System.DBNull.Value;
@@ -919,14 +919,14 @@ namespace GMIS_Client.Forms.HC
             #region 写日志
 
             // iState 2 means an existing bill is being edited, and one log entry is written per
-            // changed row. strText is never cleared, so each entry also holds the text of the rows
-            // before it.
+            // changed row.
             StringBuilder strText = new StringBuilder();
             if (iState == 2)
             {
                 foreach (DataRow row in m_dtDetail.Rows)
                 {
                     if (row.RowState == DataRowState.Unchanged) continue;
+                    strText.Length = 0;
                     if (row.RowState == DataRowState.Added)
                     {
                         strText.Append("配件退库单：" + txtBillNo.Text + " 配件退库修改成功" + "\r\n新增退库配件：" + row["ACCESSORY_NAME_ID"].ToString() +
@@ -1192,10 +1192,9 @@ namespace GMIS_Client.Forms.HC
                                 new object[] { m_dtBill.Rows[0]["RUSED_BILL_ID"] });
                     if (iReturn.HasValue && iReturn >= 1)
                     {
-                        cmdModifyBill(0);
-
                         LogCommon.LogCommonAdd("配件退库单：" + txtBillNo.Text + " 取消配件退库成功" + "\r\n操作员：" +
                            GLOBAL.s_CurrentUserSession.UserName + "\r\n取消日期：" + DateTime.Now.ToString(), DateTime.Now, "取消配件退库", LogTypeBLL.配件管理);
+                        cmdModifyBill(0);
 
                     }
                     else
@@ -1227,7 +1226,7 @@ namespace GMIS_Client.Forms.HC
             // In the auto-filter row a leading % is added, so the filter matches text anywhere.
             // The caret is moved right by one to keep the cursor in place. A lone % clears the
             // filter.
-            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle && (null != e.Value))
             {
                 if (e.Value.ToString().Length > 0 && e.Value.ToString()[0] != '%')
                 {
@@ -1287,7 +1286,7 @@ namespace GMIS_Client.Forms.HC
             //配件报修单：
             GridView view = sender as GridView;
             int startPos = -1;
-            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle && (null != e.Value))
             {
                 if (e.Value.ToString().Length > 0 && e.Value.ToString()[0] != '%')
                 {
