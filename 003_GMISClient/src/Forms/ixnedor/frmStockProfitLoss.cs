@@ -140,8 +140,8 @@ namespace GMIS_Client.Forms.ixnedor
                                 if (m_dtBill != null && Object.Equals(m_dtBill.Rows[0]["PL_BILL_ID"], dr["PL_BILL_ID"]))
                                 {
                                     cmdModifyBill(0);
-                                    LogCommon.LogCommonAdd("盈亏报告单号：" + txtBillNo.Text + " 已经删除成功！\r\n配件仓库："
-                                         + lueStorageList.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName +
+                                    LogCommon.LogCommonAdd("盈亏报告单号：" + dr["PL_BILL_NO"] + " 已经删除成功！\r\n配件仓库："
+                                         + dr["STORAGE_NAME"] + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName +
                                            "\r\n删除时间：" + System.DateTime.Now.ToString(), System.DateTime.Now, "配件损益报告删除",
                                            LogTypeBLL.配件管理);
                                 }
@@ -367,7 +367,7 @@ namespace GMIS_Client.Forms.ixnedor
             {
                 // This check runs before the cast, so clearing the code never casts DBNull. The
                 // cast needs the editor value to be a long.
-                if (!(e.Value is DBNull) && (Int64)e.Value != 0)
+                if (e.Value != null && !(e.Value is DBNull) && (Int64)e.Value != 0)
                 {
                     foreach (DataRow dr1 in m_dtAccessoryStockList.Rows)
                     {
@@ -776,13 +776,11 @@ namespace GMIS_Client.Forms.ixnedor
                         "STOCK_COUNT_PROFIT_AND_LOSS_Delete", m_dtBill.Rows[0]["PL_BILL_ID"]);
                     if (ret != null && ret >= 1)
                     {
-                        // The blank bill is loaded before logging, so the log text reads the new
-                        // bill number and warehouse from the controls.
-                        cmdModifyBill(0);  //新建一个空单据..
                         LogCommon.LogCommonAdd("盈亏报告单号：" + txtBillNo.Text + " 已经删除成功！\r\n配件仓库："
                       + lueStorageList.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName +
                         "\r\n删除时间：" + System.DateTime.Now.ToString(), System.DateTime.Now, "配件损益报告删除",
                         LogTypeBLL.配件管理);
+                        cmdModifyBill(0);  //新建一个空单据..
                     }
                     else
                         MsgBox.Show("删除配件盈亏报告单失败！",
@@ -886,7 +884,7 @@ namespace GMIS_Client.Forms.ixnedor
 
         private void cbHistoricalBuyPrice_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            string szHistory = e.NewValue.ToString();
+            string szHistory = e.NewValue == null ? null : e.NewValue.ToString();
             if (string.IsNullOrEmpty(szHistory)) return;
             // Only the text after the yuan sign is kept as the price. Entries without that sign
             // pass through unchanged.
