@@ -209,7 +209,7 @@ namespace GMIS_Client.Forms.ixnedor
                 // Code and name columns both edit STOCK_ID, so either one refreshes the unit and
                 // price. A value of 0 or DBNull means the part was cleared, and the unit and price
                 // are blanked.
-                if (!(e.Value is DBNull) && (long)e.Value != 0)
+                if (e.Value != null && !(e.Value is DBNull) && (long)e.Value != 0)
                 {
                     foreach (DataRow drs in m_dtStockAccessoryList.Rows)
                     {
