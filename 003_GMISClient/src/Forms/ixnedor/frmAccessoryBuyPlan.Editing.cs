@@ -406,7 +406,7 @@ namespace GMIS_Client.Forms.ixnedor
                 // Zero or negative ids, or an empty value, count as codes made on this screen, so
                 // their descriptive columns stay editable. Positive ids are stored entities and
                 // are locked.
-                if (e.Value is DBNull || (long)e.Value <= 0)
+                if (e.Value == null || e.Value is DBNull || (long)e.Value <= 0)
                     IsFreeZom = true;
                 gcAccessoryName.OptionsColumn.ReadOnly = !IsFreeZom;
                 gcAccessoryUnit.OptionsColumn.ReadOnly = !IsFreeZom;
@@ -418,7 +418,7 @@ namespace GMIS_Client.Forms.ixnedor
                 #region 加载配件列表.
                 // The loop stops at the first entity with a matching id. The price is reset to 0
                 // so a price from the previous part is not carried over.
-                if (!(e.Value is DBNull) && (long)e.Value != 0)
+                if (e.Value != null && !(e.Value is DBNull) && (long)e.Value != 0)
                 {
                     foreach (DataRow dr in m_dtEntityAccessoryNameList.Rows)
                     {
