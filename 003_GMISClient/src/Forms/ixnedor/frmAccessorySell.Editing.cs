@@ -97,7 +97,7 @@ namespace GMIS_Client.Forms.ixnedor
                 // Zero or negative means no stocked part or a temporary one, so the detail columns
                 // unlock; storage and position also unlock here, which the focus handler does not
                 // do.
-                if (e.Value is DBNull || (long)e.Value <= 0L)
+                if (e.Value == null || e.Value is DBNull || (long)e.Value <= 0L)
                     flag = true;
                 this.gcAccessoryName.OptionsColumn.AllowEdit = flag;
                 this.gcAccessoryName.OptionsColumn.ReadOnly = !flag;
@@ -120,7 +120,7 @@ namespace GMIS_Client.Forms.ixnedor
                     // A real STOCK_ID copies the part's details and default sell price from the
                     // stock list; the first matching row wins. If no row matches, the line keeps
                     // its old values.
-                    if (!(e.Value is DBNull) && 0L != (long)e.Value)
+                    if (e.Value != null && !(e.Value is DBNull) && 0L != (long)e.Value)
                     {
                         foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
                         {
