@@ -57,12 +57,12 @@ namespace GMIS_Client.Forms.ixnedor
                 || e.Column.Equals(gcStoragePosition))
             {
                 bool IsManual = false;
-                if (e.Value is System.DBNull || (long)e.Value <= 0)
+                if (e.Value == null || e.Value is System.DBNull || (long)e.Value <= 0)
                     IsManual = true;
 
                 // A non-zero id copies the item's details from the stock list. DBNull or zero
                 // clears them so no stale part data stays on the line.
-                if (!(e.Value is System.DBNull) && (long)e.Value != 0)
+                if (e.Value != null && !(e.Value is System.DBNull) && (long)e.Value != 0)
                 {
                     foreach (DataRow dr1 in m_dtStockAccessoryList.Rows)
                     {
