@@ -159,7 +159,7 @@ namespace GMIS_Client.Forms.ixnedor
                                     {
                                         cmdModifyBill(0L);
 
-                                        LogCommon.LogCommonAdd("配件退库单：" + txtBillNo.Text.ToString() + " 取消配件退库成功\r\n" +
+                                        LogCommon.LogCommonAdd("配件退库单：" + curRow["RUSED_BILL_NO"] + " 取消配件退库成功\r\n" +
                                           "操作员：" + GLOBAL.s_CurrentUserSession.UserName +
                                           "\r\n取消日期：" + System.DateTime.Now.ToString(),
                                           System.DateTime.Now, "取消配件退库", LogTypeBLL.配件管理);
@@ -610,7 +610,7 @@ namespace GMIS_Client.Forms.ixnedor
 
                 // Choosing a part copies its descriptive fields, storage and price from the issued
                 // list; clearing the part clears them.
-                if (!(e.Value is DBNull) && (long)e.Value != 0L)
+                if (e.Value != null && !(e.Value is DBNull) && (long)e.Value != 0L)
                 {
                   
                         //解决异常：“集合已修改;可执行枚举操作可能无法执行。”
@@ -874,8 +874,6 @@ namespace GMIS_Client.Forms.ixnedor
 
             #region 修改配件退库单操作日志
 
-            // The builder is never cleared between rows, so each log entry also carries the text
-            // of the rows logged before it.
             StringBuilder logBuilder = new StringBuilder();
             // iState 2 means an existing slip is being edited, so each changed detail row is
             // logged with before and after values; a new slip gets one summary entry instead. This
@@ -889,6 +887,7 @@ namespace GMIS_Client.Forms.ixnedor
                         continue;
                     else
                     {
+                        logBuilder.Length = 0;
                         if (dr.RowState == DataRowState.Added)
                         {
                             logBuilder.Append("配件退库单：" + txtBillNo.Text.ToString() + " 配件退库修改成功" + "\r\n新增退库配件：" + dr["ACCESSORY_NAME_ID"].ToString() + "\r\n退库数量：" + dr["RUSED_AMOUNT"].ToString() + "\r\n单价：" + Convert.ToDouble(dr["USED_ITEM_PRICE"]).ToString("f2") + "元" +
@@ -1157,12 +1156,11 @@ namespace GMIS_Client.Forms.ixnedor
                     int? ret = GLOBAL.s_CurrentDBA.ExecuteNonQuery("RETURN_USED_ACCESSORY_BILL_Delete", m_dtBill.Rows[0]["RUSED_BILL_ID"]);
                     if (ret.HasValue && ret.GetValueOrDefault() >= 1)
                     {
-                        cmdModifyBill(0L);
-
                         LogCommon.LogCommonAdd("配件退库单：" + txtBillNo.Text.ToString() + " 取消配件退库成功\r\n" +
                               "操作员：" + GLOBAL.s_CurrentUserSession.UserName +
                               "\r\n取消日期：" + System.DateTime.Now.ToString(),
                               System.DateTime.Now, "取消配件退库", LogTypeBLL.配件管理);
+                        cmdModifyBill(0L);
                     }
                     else
                         MsgBox.Show("删除配件退库单失败！", "删除错误！", MessageBoxButtons.OK, MessageBoxIcon.Error);
