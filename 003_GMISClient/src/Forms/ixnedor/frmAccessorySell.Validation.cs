@@ -456,7 +456,6 @@ namespace GMIS_Client.Forms.ixnedor
                     //删除此销售单
                     if (GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_Delete", new object[] { m_dtBill.Rows[0]["SELL_ID"] }) >= 1)
                     {
-                        cmdModifyBill(0);
                         GMIS_Client.Classes.BL.Alvivik.LogCommon.LogCommonAdd("配件销售单号:" + txtBillNo.Text + " 已经取消成功！\r\n购买单位:" + lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n取消时间:" + DateTime.Now.ToString(), DateTime.Now, "取消配件销售单", GMIS_Client.Classes.BL.Alvivik.LogTypeBLL.配件管理);
                         ReturnValue aReturnValue = new ReturnValue();
                         int isNew = 0;//当前单据是否是添加(0为非新单据)
@@ -482,6 +481,7 @@ namespace GMIS_Client.Forms.ixnedor
                         {
                             MsgBox.Show("系统消息保存失败！", "提示信息");
                         }
+                        cmdModifyBill(0);
                     }
                     else
                         MsgBox.Show("删除配件销售单失败！", "删除错误！", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
