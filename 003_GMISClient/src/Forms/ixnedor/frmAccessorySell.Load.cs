@@ -171,7 +171,7 @@ namespace GMIS_Client.Forms.ixnedor
                                 if (m_dtBill != null && m_dtBill.Rows[0]["SELL_ID"].Equals(dr["SELL_ID"]))
                                 {
                                     cmdModifyBill(0);
-                                    LogCommon.LogCommonAdd("配件销售单号:" + txtBillNo.Text + " 已经取消成功！" + "\r\n购买单位:" + lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n取消时间:" + System.DateTime.Now.ToString(), DateTime.Now, "取消配件销售单", LogTypeBLL.配件管理);
+                                    LogCommon.LogCommonAdd("配件销售单号:" + dr["SELL_BILL_NO"] + " 已经取消成功！" + "\r\n购买单位:" + dr["COMPANY_NAME"] + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n取消时间:" + System.DateTime.Now.ToString(), DateTime.Now, "取消配件销售单", LogTypeBLL.配件管理);
                                 }
                                 dr.Delete();
                                 // AcceptChanges removes the row from the history table at once.
