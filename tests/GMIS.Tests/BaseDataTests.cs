@@ -399,7 +399,7 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void MemberCard_IsFoundBySwiping_AndItsPasswordIsChecked()
+        public void MemberCard_IsFoundBySwiping_AlsoAfterAnUnregisteredCard_AndItsPasswordIsChecked()
         {
             Login();
             string card = "9" + DateTime.Now.Ticks.ToString().Substring(8);
@@ -412,6 +412,14 @@ namespace GMIS.Tests
             Assert.Equal("刷卡成功!", Field<Control>(frm, "txtEdit").Text);
             Click(frm, "button2_Click");
             Assert.Equal(Convert.ToInt64(id), frm.MemberID);
+            frm.Dispose();
+
+            // swiped after an unregistered card, it is found too
+            frm = new frmInputCardNoAndPwd();
+            foreach (char c in "8" + card.Substring(1) + "\r") Call(frm, "frmInputCardNoAndPwd_KeyPress", frm, new KeyPressEventArgs(c));
+            Assert.StartsWith("未注册卡", Field<Control>(frm, "txtEdit").Text);
+            foreach (char c in card + "\r") Call(frm, "frmInputCardNoAndPwd_KeyPress", frm, new KeyPressEventArgs(c));
+            Assert.Equal("刷卡成功!", Field<Control>(frm, "txtEdit").Text);
             frm.Dispose();
 
             // the password step: a wrong one is refused, the right one accepted
@@ -434,25 +442,6 @@ namespace GMIS.Tests
             Assert.StartsWith("密码错误", wrong);
             Assert.Equal("密码正确", right);
             Assert.Equal("1234", frm.Password);
-            frm.Dispose();
-        }
-
-        [Fact]
-        public void MemberCard_SwipedAfterAnUnregisteredCard_IsFound()
-        {
-            Login();
-            string card = "9" + DateTime.Now.Ticks.ToString().Substring(8);
-            Scalar("INSERT INTO REPAIR_MEMBER (RMEMBER_NO, REPAIR_STATION_ID, RMEMBER_TYPE_ID, USER_ID_PASSWORD, RMEMBER_PRESTORE_MONEY) VALUES (@p0, 1, 1, @p1, 100)",
-                card, UserSession.MD5Value("1234"));
-            object id = Scalar("SELECT RMEMBER_ID FROM REPAIR_MEMBER WHERE RMEMBER_NO = @p0", card);
-
-            var frm = new frmInputCardNoAndPwd();
-            foreach (char c in "8" + card.Substring(1) + "\r") Call(frm, "frmInputCardNoAndPwd_KeyPress", frm, new KeyPressEventArgs(c));
-            Assert.StartsWith("未注册卡", Field<Control>(frm, "txtEdit").Text);
-            foreach (char c in card + "\r") Call(frm, "frmInputCardNoAndPwd_KeyPress", frm, new KeyPressEventArgs(c));
-            Assert.Equal("刷卡成功!", Field<Control>(frm, "txtEdit").Text);
-            Click(frm, "button2_Click");
-            Assert.Equal(Convert.ToInt64(id), frm.MemberID);
             frm.Dispose();
         }
 

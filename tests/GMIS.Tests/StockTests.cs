@@ -38,6 +38,35 @@ namespace GMIS.Tests
             return part.LongValue;
         }
 
+        /// <summary>A sale to customer 1001 of <paramref name="amount"/> of a new part (4 in stock); returns the sale's id.</summary>
+        static long Sale(float amount, decimal price, out long line)
+        {
+            string no;
+            long lot = Convert.ToInt64(Scalar("SELECT STOCK_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", StockIn(NewPart(), 4, 50m, out no)));
+            ReturnValue sale = new ReturnValue(), detail = new ReturnValue();
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_ADD", sale, new ReturnValue(), 1001L, 1L, 1L, Unique("XS"), DateTime.Now, 0m, 0m, 0m, "", 1L);
+            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_DETAIL_ADD", detail, sale.LongValue, lot, amount, price, "");
+            line = detail.LongValue;
+            return sale.LongValue;
+        }
+
+        /// <summary>The sale-return form for customer 1001, with a line taking back <paramref name="amount"/> of a sale of 4 at 72.5.</summary>
+        static frmAccessorySellReturn SaleReturnForm(float amount)
+        {
+            long line;
+            Sale(4f, 72.5m, out line);
+            var frm = new frmAccessorySellReturn();
+            frm.Show();
+            Field<LookUpEdit>(frm, "lueAccessoryBuyCompany").EditValue = 1001L;
+            DataTable detail = Field<DataTable>(frm, "m_dtDetail");
+            DataRow r = detail.NewRow();
+            r["SELL_DETAIL_ID"] = line;
+            r["SELL_RETURN_AMOUNT"] = amount;
+            r["SELL_RETURN_PRICE"] = 72.5m;
+            detail.Rows.Add(r);
+            return frm;
+        }
+
         static double Stock(long part)
         {
             return Convert.ToDouble(Scalar("SELECT IFNULL(SUM(STOCK_AMOUNT),0) FROM ACCESSORY_STOCK WHERE ACCESSORY_ENTITY_NAME_ID = @p0", part));
@@ -137,20 +166,7 @@ namespace GMIS.Tests
         public void ASaleReturnIsRefundedByItsPayButton_APartThenTheRest()
         {
             Login();
-            string no;
-            long lot = Convert.ToInt64(Scalar("SELECT STOCK_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", StockIn(NewPart(), 4, 50m, out no)));
-            ReturnValue sale = new ReturnValue(), line = new ReturnValue();
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_ADD", sale, new ReturnValue(), 1001L, 1L, 1L, Unique("XS"), DateTime.Now, 0m, 0m, 0m, "", 1L);
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_DETAIL_ADD", line, sale.LongValue, lot, 4f, 72.5m, "");
-            var frm = new frmAccessorySellReturn();
-            frm.Show();
-            Field<LookUpEdit>(frm, "lueAccessoryBuyCompany").EditValue = 1001L;
-            DataTable detail = Field<DataTable>(frm, "m_dtDetail");
-            DataRow r = detail.NewRow();
-            r["SELL_DETAIL_ID"] = line.LongValue;
-            r["SELL_RETURN_AMOUNT"] = 4f;
-            r["SELL_RETURN_PRICE"] = 72.5m;
-            detail.Rows.Add(r);
+            var frm = SaleReturnForm(4f);
             Answering(() => Click(frm, "cmdSave_Click"));
             long rsell = Convert.ToInt64(Field<DataTable>(frm, "m_dtBill").Rows[0]["RSELL_ID"]);
             // 退货付款 opens the refund on the saved return: 100 of the 290, then the 190 left
@@ -176,43 +192,26 @@ namespace GMIS.Tests
         public void ASalePickedForItsReceipt_ThenTheReturnBoxTicked_IsNotPaidOutAsAReturn()
         {
             Login();
-            string no;
-            long lot = Convert.ToInt64(Scalar("SELECT STOCK_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", StockIn(NewPart(), 4, 50m, out no)));
-            ReturnValue sale = new ReturnValue(), line = new ReturnValue();
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_ADD", sale, new ReturnValue(), 1001L, 1L, 1L, Unique("XS"), DateTime.Now, 0m, 0m, 0m, "", 1L);
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_DETAIL_ADD", line, sale.LongValue, lot, 2f, 60m, "");
+            long line, sale = Sale(2f, 60m, out line);
             List<string> msgs;
             using (var frm = new frmAccessorySellReceiveAndPay())
             {
                 Answering(() => frm.Show());
                 // 配件销售收款: the sale is picked, then 销售退库付款 is ticked and 确定 pressed
-                Field<GridLookUpEdit>(frm, "lueBillList").EditValue = sale.LongValue;
+                Field<GridLookUpEdit>(frm, "lueBillList").EditValue = sale;
                 Field<CheckBox>(frm, "chkShowReturnBill").Checked = true;
                 msgs = Answering(() => MouseClick(Field<Control>(frm, "cmdOK")));
             }
             Assert.Contains("请先选择配件销售退库单号!", msgs);
             Assert.Equal(0L, Convert.ToInt64(Scalar(
-                "SELECT COUNT(*) FROM RECEIVABLE_PAYABLE_MONEY_RECORD m JOIN RECEIVABLES_AND_PAYABLE_BILL rp ON rp.RP_DETAIL_ID = m.RP_DETAIL_ID WHERE rp.RP_TYPE = '3' AND rp.RP_BILL_ID = @p0", sale.LongValue)));
+                "SELECT COUNT(*) FROM RECEIVABLE_PAYABLE_MONEY_RECORD m JOIN RECEIVABLES_AND_PAYABLE_BILL rp ON rp.RP_DETAIL_ID = m.RP_DETAIL_ID WHERE rp.RP_TYPE = '3' AND rp.RP_BILL_ID = @p0", sale)));
         }
 
         [Fact]
         public void ASaleReturnWhoseNumberIsTaken_IsSavedUnderTheNewNumberItShows()
         {
             Login();
-            string no;
-            long lot = Convert.ToInt64(Scalar("SELECT STOCK_ID FROM ACCESSORY_STOCK WHERE STORING_ID = @p0", StockIn(NewPart(), 4, 50m, out no)));
-            ReturnValue sale = new ReturnValue(), line = new ReturnValue();
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_BILL_ADD", sale, new ReturnValue(), 1001L, 1L, 1L, Unique("XS"), DateTime.Now, 0m, 0m, 0m, "", 1L);
-            GLOBAL.s_CurrentDBA.ExecuteNonQuery("ACCESSORY_SELL_DETAIL_ADD", line, sale.LongValue, lot, 4f, 72.5m, "");
-            var frm = new frmAccessorySellReturn();
-            frm.Show();
-            Field<LookUpEdit>(frm, "lueAccessoryBuyCompany").EditValue = 1001L;
-            DataTable detail = Field<DataTable>(frm, "m_dtDetail");
-            DataRow r = detail.NewRow();
-            r["SELL_DETAIL_ID"] = line.LongValue;
-            r["SELL_RETURN_AMOUNT"] = 1f;
-            r["SELL_RETURN_PRICE"] = 72.5m;
-            detail.Rows.Add(r);
+            var frm = SaleReturnForm(1f);
             var billNo = Field<DevComponents.DotNetBar.Controls.TextBoxX>(frm, "txtBillNo");
             string taken = billNo.Text;
             // another return bill of the station already has the number the form shows
