@@ -119,7 +119,7 @@ namespace GMIS.Tests
         }
 
         [Fact]
-        public void PaymentForAStockInBillLowersWhatIsOwed()
+        public void PaymentForAStockInBillLowersWhatIsOwed_AndAClearedTicketTypeCarriesNoTax()
         {
             Login();
             string billNo;
@@ -128,38 +128,23 @@ namespace GMIS.Tests
             var frm = new frmSingleStockInOutReceiveAndPay();
             frm.SetInitValue(bill, true);
             Answering(() => Click(frm, "frmSingleStockInOutReceiveAndPay_Load"));
+            // a taxed ticket type picked and then cleared again leaves no tax
+            LookUpEdit ticket = Field<LookUpEdit>(frm, "lookUpEdit1");
+            Field<CalcEdit>(frm, "txtMoreTax").EditValue = 100m;
+            ticket.EditValue = ((DataTable)Field<BindingSource>(frm, "bsBillTypeList").DataSource).Select("STR_NAME = '增值税发票'")[0]["STR_VALUE"];
+            Assert.Equal(17d, Convert.ToDouble(Field<CalcEdit>(frm, "txtMoreTaxMoney").EditValue));   // 100 at 17%
+            ticket.EditValue = null;
             Field<CalcEdit>(frm, "txtRPMoney").EditValue = 15m;
             Answering(() => Click(frm, "cmdOK_Click"));
 
             Assert.Equal(DialogResult.OK, frm.DialogResult);
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT m.MORE_TAX_MONEY FROM RECEIVABLE_PAYABLE_MONEY_RECORD m JOIN RECEIVABLES_AND_PAYABLE_BILL r ON r.RP_DETAIL_ID = m.RP_DETAIL_ID WHERE r.RP_TYPE = '1' AND r.RP_BILL_ID = @p0", bill)));
             DataTable owed = GLOBAL.s_CurrentDBA.ExecuteQueryTable("RECEIVABLES_AND_PAYABLE_BILL_GetList_FOR_ACCESSORY", bill, 1);
             Assert.Equal(15m, Convert.ToDecimal(owed.Rows[0]["PAID_MONEY"]));
             Assert.Equal(25m, Convert.ToDecimal(owed.Rows[0]["RESIDUAL_MONEY"]));
             // part paid: no longer 0, so the stock-in form treats the bill as paid and locks it
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT PAY_STATUS FROM STORING_ACCESSORY_BILL WHERE STORING_ID = @p0", bill)));
             frm.Dispose();
-        }
-
-        [Fact]
-        public void APaymentWhoseTicketTypeWasClearedCarriesNoTax()
-        {
-            Login();
-            string billNo;
-            long bill = StockIn(NewPart(), 4, 10m, out billNo);
-            var frm = new frmSingleStockInOutReceiveAndPay();
-            frm.SetInitValue(bill, true);
-            Answering(() => Click(frm, "frmSingleStockInOutReceiveAndPay_Load"));
-            LookUpEdit ticket = Field<LookUpEdit>(frm, "lookUpEdit1");
-            Field<CalcEdit>(frm, "txtMoreTax").EditValue = 100m;
-            ticket.EditValue = ((DataTable)Field<BindingSource>(frm, "bsBillTypeList").DataSource).Select("STR_NAME = '增值税发票'")[0]["STR_VALUE"];
-            Assert.Equal(17d, Convert.ToDouble(Field<CalcEdit>(frm, "txtMoreTaxMoney").EditValue));   // 100 at 17%
-            ticket.EditValue = null;   // the ticket type is cleared again
-            Field<CalcEdit>(frm, "txtRPMoney").EditValue = 15m;
-            Answering(() => Click(frm, "cmdOK_Click"));
-            Assert.Equal(DialogResult.OK, frm.DialogResult);
-            frm.Dispose();
-
-            Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT m.MORE_TAX_MONEY FROM RECEIVABLE_PAYABLE_MONEY_RECORD m JOIN RECEIVABLES_AND_PAYABLE_BILL r ON r.RP_DETAIL_ID = m.RP_DETAIL_ID WHERE r.RP_TYPE = '1' AND r.RP_BILL_ID = @p0", bill)));
         }
 
         [Fact]
