@@ -711,18 +711,14 @@ namespace GMISServer_Client
 					// The new station gets its initial data set up with the admin credentials
 					// entered in the dialog. The grid reloads either way, and a failed init is
 					// reported so the station is not left uninitialised unnoticed.
-					if (GLOBAL.s_clsServerObject.ShareGroup.InitRepairStationData(
+					if (!GLOBAL.s_clsServerObject.ShareGroup.InitRepairStationData(
 						GLOBAL.s_blIsTestDb,
 						Convert.ToInt64(EditDr["REPAIR_STATION_ID"]),
 						fri.UserInfo.AdminName, fri.UserInfo.AdminPassword))
 					{
-						RefreshData();
-					}
-					else
-					{
 						MessageBox.Show("初始化新维修站点数据失败!", "错误!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-						RefreshData();
 					}
+					RefreshData();
 				}
 
 			}
