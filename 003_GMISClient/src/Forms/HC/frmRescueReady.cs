@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -162,47 +163,30 @@ namespace GMIS_Client.Forms.HC
             md = new MyDelegate(ServerObject.GetMessage);
             AsyncCallback es=new AsyncCallback(CallBack);
             IAsyncResult iar;
-            // The local write in CallBack uses these values, taken here on the UI thread.
-            object[] localArgs;
+            // The local write in CallBack sends these values with the crew member's id in place
+            // of its name and the current user id added; all are taken here on the UI thread.
+            object[] paras;
             if (this.ck_Modify.Checked == false)
             {
-                 localArgs = new object[]
-                    { m_Guid,
-                        this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
-                        this.tb_RESCUEVEHICLEPLATENUMBER.Text ,
-                        this.lue_RESCUER.EditValue,
-                        this.de_RESCUEOUTTIME.Text,
-                        this.tb_READYDESCRIPTION.Text ,
-                        this.tb_MEMO.Text,
-                        GLOBAL.s_CurrentUserSession.UserID};
-                 iar = md.BeginInvoke("SP_RESCUEREADY_ADD", new object[]
+                 iar = md.BeginInvoke("SP_RESCUEREADY_ADD", paras = new object[]
                     { m_Guid,
                         this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
                         this.tb_RESCUEVEHICLEPLATENUMBER.Text ,
                         this.lue_RESCUER.Text,
                         this.de_RESCUEOUTTIME.Text,
                         this.tb_READYDESCRIPTION.Text ,
-                        this.tb_MEMO.Text},es,new object[] { false, localArgs });
+                        this.tb_MEMO.Text},es,new object[] { false, paras, this.lue_RESCUER.EditValue });
             }
             else
             {
-                 localArgs = new object[]
-                    { this.lue_RescueBillNum.GetColumnValue("RESCUEREADYGUID").ToString(),
-                        this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
-                        this.tb_RESCUEVEHICLEPLATENUMBER.Text ,
-                        this.lue_RESCUER.EditValue,
-                        this.de_RESCUEOUTTIME.Text,
-                        this.tb_READYDESCRIPTION.Text ,
-                        this.tb_MEMO.Text,
-                        GLOBAL.s_CurrentUserSession.UserID};
-                 iar = md.BeginInvoke("SP_RESCUEREADY_UPDATE", new object[]
+                 iar = md.BeginInvoke("SP_RESCUEREADY_UPDATE", paras = new object[]
                     { this.lue_RescueBillNum.GetColumnValue("RESCUEREADYGUID").ToString(),
                         this.lue_RescueBillNum.GetColumnValue("RESCUEGUID").ToString(),
                         this.tb_RESCUEVEHICLEPLATENUMBER.Text ,
                         this.lue_RESCUER.Text,
                         this.de_RESCUEOUTTIME.Text,
                         this.tb_READYDESCRIPTION.Text ,
-                        this.tb_MEMO.Text},es,new object[] { true, localArgs });
+                        this.tb_MEMO.Text},es,new object[] { true, paras, this.lue_RESCUER.EditValue });
             }
             dlg = new DevExpress.Utils.WaitDialogForm("正在保存...请稍候...","系统消息");
         }
@@ -251,16 +235,17 @@ namespace GMIS_Client.Forms.HC
                     {
                         int? result = null;
                         object[] state = (object[])Iar.AsyncState;
-                        object[] localArgs = (object[])state[1];
+                        // This local write passes the crew member's id from EditValue and the
+                        // current user id. The remote call passed the display text instead.
+                        List<object> localArgs = new List<object>((object[])state[1]) { GLOBAL.s_CurrentUserSession.UserID };
+                        localArgs[3] = state[2];
                         if ((bool)state[0] == false)
                         {
-                            // This local write passes the crew member's id from EditValue and the
-                            // current user id. The remote call passed the display text instead.
-                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_ADD", localArgs);
+                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_ADD", localArgs.ToArray());
                         }
                         else
                         {
-                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_UPDATE", localArgs);
+                            result = GLOBAL.s_CurrentDBA.ExecuteNonQuery("SP_RESCUEREADY_UPDATE", localArgs.ToArray());
 
                         }
 
