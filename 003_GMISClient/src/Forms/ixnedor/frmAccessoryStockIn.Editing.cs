@@ -324,11 +324,13 @@ namespace GMIS_Client.Forms.ixnedor
                         isok = true;
                     }
                 }
+                // A cleared buy price counts as 0.
+                double buyPrice = drBuyDetail["STORED_ACCESSORY_PRICE"] is System.DBNull ? 0 : Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_PRICE"]);
                 if (!isok)
                     drBuyDetail["STORED_ACCESSORY_SELL_PRICE"] = (Convert.ToDouble(GMISConfig.GetSysConfigValue(SystemConfigType.默认配件加价率)) + 1) *
-                    Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_PRICE"] is System.DBNull ? 0 : drBuyDetail["STORED_ACCESSORY_PRICE"]);
+                    buyPrice;
                 drBuyDetail["WithoutTaxPrice"] =
-                    (Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_PRICE"] is System.DBNull ? 0 : drBuyDetail["STORED_ACCESSORY_PRICE"]) / (1 + Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_TAX_RATE"]))).
+                    (buyPrice / (1 + Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_TAX_RATE"]))).
                         ToString("f2");
             }
             // A new store makes the old position list invalid, so the list is reloaded for that

@@ -566,21 +566,25 @@ namespace GMIS_Client.Forms.ixnedor
             }
         }
 
-        private void frmAccessoryStockIn_FormClosing(object sender, FormClosingEventArgs e)
+        /// <summary>
+        /// Only row 0 of the bill table is checked for header changes, and any non-Unchanged
+        /// detail row also counts as a change.
+        /// </summary>
+        private bool BillChanged()
         {
-            bool needSave = false;//是否单头或者单尾需要保存
-            // Only row 0 of the bill table is checked for header changes, and any non-Unchanged
-            // detail row also counts as a change.
             if (m_dtBill != null && m_dtBill.Rows[0].RowState == DataRowState.Modified)
-                needSave = true;
+                return true;
             foreach (DataRow dr in m_dtBuyDetail.Rows)
             {
                 if (dr.RowState != DataRowState.Unchanged)//判断采购详单是否修改
-                {
-                    needSave = true;
-                    break;
-                }
+                    return true;
             }
+            return false;
+        }
+
+        private void frmAccessoryStockIn_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            bool needSave = BillChanged();//是否单头或者单尾需要保存
             // The buyer is compared with the value kept in its Tag, because it is not bound to a
             // tracked row.
             if (lueBuyer.EditValue != null && !lueBuyer.EditValue.Equals(lueBuyer.Tag))
@@ -593,16 +597,7 @@ namespace GMIS_Client.Forms.ixnedor
                         // If changes are still unsaved after saving, the close is cancelled so the
                         // edits are kept.
                         cmdSave_Click(sender, e);
-                        if (m_dtBill != null && m_dtBill.Rows.Count > 0 && m_dtBill.Rows[0].RowState == DataRowState.Modified)
-                            e.Cancel = true;
-                        foreach (DataRow drLeft in m_dtBuyDetail.Rows)
-                        {
-                            if (drLeft.RowState != DataRowState.Unchanged)
-                            {
-                                e.Cancel = true;
-                                break;
-                            }
-                        }
+                        e.Cancel = BillChanged();
                         break;
                     case DialogResult.No:
                         break;
