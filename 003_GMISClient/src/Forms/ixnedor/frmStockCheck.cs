@@ -202,7 +202,7 @@ namespace GMIS_Client.Forms.ixnedor
                                return;
                            }
                            dr = this.bpHistory.GetDataRow( this.bpHistory.FocusedRowHandle );
-                           if ( dr != null && ConfirmSaveBeforeSwitch() )
+                           if ( dr != null && ConfirmSave( "打开其他盘点单之前,你要保存先前所做的任何修改吗？" ) )
                            {
                                cmdModifyBill( (long)dr[ "STOCK_COUNT_ID" ] );
                            }
@@ -375,6 +375,14 @@ namespace GMIS_Client.Forms.ixnedor
         /// </summary>
         private void cmdAdd_Click( object sender, EventArgs e )
         {
+            //清除当前的配件盘点单
+            if ( ConfirmSave( "新建盘点单之前,你要保存先前所做的任何修改吗？" ) )
+                cmdModifyBill( 0 );
+        }
+
+        //换成其他盘点单之前提示保存修改，返回是否继续
+        private bool ConfirmSave( string strPrompt )
+        {
             bool bNeedSaveBeforeNew = false;
 
             //如果配件盘点单已经被修改
@@ -401,49 +409,22 @@ namespace GMIS_Client.Forms.ixnedor
             FormClosingEventArgs fce = new FormClosingEventArgs( CloseReason.UserClosing, false );
             if ( bNeedSaveBeforeNew )
             {
-                switch ( MsgBox.Show( "新建盘点单之前,你要保存先前所做的任何修改吗？", "保存提示！", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question ) )
+                switch ( MsgBox.Show( strPrompt, "保存提示！", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question ) )
                 {
                     case DialogResult.Yes:
-                        cmdSave_Click( sender, fce );
+                        cmdSave_Click( this, fce );
                         if ( fce.Cancel )
-                            return;
+                            return false;
                         break;
 
                     case DialogResult.No:
                         break;
 
                     case DialogResult.Cancel:
-                        return;
+                        return false;
                 }
             }
-
-            //清除当前的配件盘点单
-            cmdModifyBill( 0 );
-        }
-
-        //打开其他盘点单之前提示保存，返回是否继续
-        private bool ConfirmSaveBeforeSwitch()
-        {
-            bool bNeedSave = ( this.m_dtBill != null && this.m_dtBill.Rows[ 0 ].RowState == DataRowState.Modified );
-            if ( this.m_dtDetail != null )
-                foreach ( DataRow row in m_dtDetail.Rows )
-                    if ( row.RowState != DataRowState.Unchanged )
-                        bNeedSave = true;
-            if ( lueStorageList.EditValue != null && lueStorageList.Tag == null || lueStorageList.EditValue == null && lueStorageList.Tag != null || lueStorageList.EditValue != null && lueStorageList.Tag != null && !this.lueStorageList.EditValue.Equals( this.lueStorageList.Tag ) )
-                bNeedSave = true;
-            if ( !bNeedSave )
-                return true;
-            FormClosingEventArgs fce = new FormClosingEventArgs( CloseReason.UserClosing, false );
-            switch ( MsgBox.Show( "打开其他盘点单之前,你要保存先前所做的任何修改吗？", "保存提示！", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question ) )
-            {
-                case DialogResult.Yes:
-                    cmdSave_Click( this, fce );
-                    return !fce.Cancel;
-                case DialogResult.No:
-                    return true;
-                default:
-                    return false;
-            }
+            return true;
         }
 
         /// <summary>
