@@ -131,14 +131,14 @@ namespace GMIS_Client.Reports.KufangTongji
                         // Each fee is rounded to 2 places before it is added, so the total matches
                         // the sum of the printed n2 cells. For example, two rows of 1.004 give
                         // 1.00 + 1.00 = 2.00, not 2.008 shown as 2.01.
-                        zongCailiao = zongCailiao + decimal.Round(item.IsNull("RSBDI_ACCESSORY_MONEY") ? 0m : Convert.ToDecimal(item["RSBDI_ACCESSORY_MONEY"]), 2);
-                        zongCailiaoguanli = zongCailiaoguanli + decimal.Round(item.IsNull("RSBDI_A_MAN_MONEY") ? 0m : Convert.ToDecimal(item["RSBDI_A_MAN_MONEY"]), 2);
-                        zongCailiaoyouhui = zongCailiaoyouhui + decimal.Round(item.IsNull("RSBDI_A_PREFERENCE") ? 0m : Convert.ToDecimal(item["RSBDI_A_PREFERENCE"]), 2);
-                        zongCailiaoguanliyouhuifei = zongCailiaoguanliyouhuifei + decimal.Round(item.IsNull("RSBDI_A_MAN_PREFERENCE") ? 0m : Convert.ToDecimal(item["RSBDI_A_MAN_PREFERENCE"]), 2);
-                        zongGongshi = zongGongshi + decimal.Round(item.IsNull("RSBDI_MANHOUR_MONEY") ? 0m : Convert.ToDecimal(item["RSBDI_MANHOUR_MONEY"]), 2);
-                        ZongGongshiyouhuifei = ZongGongshiyouhuifei + decimal.Round(item.IsNull("RSBDI_MANHOUR_PREFERENCE") ? 0m : Convert.ToDecimal(item["RSBDI_MANHOUR_PREFERENCE"]), 2);
-                        zongshijiu = zongshijiu + decimal.Round(item.IsNull("RSBDI_HELP_MONEY") ? 0m : Convert.ToDecimal(item["RSBDI_HELP_MONEY"]), 2);
-                        zongquanbu = zongquanbu + decimal.Round(item.IsNull("SUM_Money") ? 0m : Convert.ToDecimal(item["SUM_Money"]), 2);
+                        zongCailiao = zongCailiao + Fee(item, "RSBDI_ACCESSORY_MONEY");
+                        zongCailiaoguanli = zongCailiaoguanli + Fee(item, "RSBDI_A_MAN_MONEY");
+                        zongCailiaoyouhui = zongCailiaoyouhui + Fee(item, "RSBDI_A_PREFERENCE");
+                        zongCailiaoguanliyouhuifei = zongCailiaoguanliyouhuifei + Fee(item, "RSBDI_A_MAN_PREFERENCE");
+                        zongGongshi = zongGongshi + Fee(item, "RSBDI_MANHOUR_MONEY");
+                        ZongGongshiyouhuifei = ZongGongshiyouhuifei + Fee(item, "RSBDI_MANHOUR_PREFERENCE");
+                        zongshijiu = zongshijiu + Fee(item, "RSBDI_HELP_MONEY");
+                        zongquanbu = zongquanbu + Fee(item, "SUM_Money");
                     }
                     catch (Exception ex)
                     {
@@ -157,6 +157,12 @@ namespace GMIS_Client.Reports.KufangTongji
                 quanbufeiyong.Text = zongquanbu.ToString();
                 this.lblOperator.Text = GLOBAL.s_CurrentUserSession.UserName;
             }
+        }
+
+        /// <summary>A fee of the row rounded to 2 places; an empty cell counts as 0.</summary>
+        private static decimal Fee(DataRow item, string column)
+        {
+            return item.IsNull(column) ? 0m : decimal.Round(Convert.ToDecimal(item[column]), 2);
         }
 
         private void xrPageInfo1_PrintOnPage(object sender, PrintOnPageEventArgs e)
