@@ -228,8 +228,7 @@ namespace GMISServer_ClassLib
         /// <returns>True 成功; False 失败.</returns>
         public bool StopRemind()
         {
-            // The loop reads the flag only between passes. A pass that is inside the 60001 ms
-            // sleep after a send can outlast the 30-second Join.
+            // The loop reads the flag between passes and while it waits out a matched minute.
             m_IsRunning = false;
             if (m_DoWorkThread != null)
             {
@@ -249,7 +248,8 @@ namespace GMISServer_ClassLib
         private void DoRemind()
         {
             // One pass a second. Schedules match on "HH:mm", so each minute is seen about 60
-            // times. The sleep after a send is what stops a second send in the same minute.
+            // times. Waiting out the matched minute after a pass with a send is what stops a second
+            // send in the same minute.
             while (m_IsRunning)
             {
                 // When neither connection can be made, wait 5 seconds before retrying instead of
@@ -267,6 +267,7 @@ namespace GMISServer_ClassLib
                 {
                     if (m_sqlConnection.State == ConnectionState.Open)
                     {
+                        string strSentMinute = null;
                         try
                         {
                             // Query_Note returns an empty DataSet on failure. Tables[0] then
@@ -395,11 +396,11 @@ namespace GMISServer_ClassLib
                                             try
                                             {
                                                 TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                // Sleeping just past one minute moves the clock out
-                                                // of the matched minute, so this row cannot fire
-                                                // again on the next pass. The whole loop, including
-                                                // later rows, waits meanwhile.
-                                                Thread.Sleep(60001);
+                                                // The matched minute is remembered. After the pass,
+                                                // the loop waits until that minute is over, so this
+                                                // row cannot fire again, while later rows for the
+                                                // same minute still send.
+                                                strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                             }
                                             catch (Exception e)
                                             {
@@ -424,7 +425,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -443,7 +444,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -462,7 +463,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -481,7 +482,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -500,7 +501,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -518,7 +519,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -537,7 +538,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -558,7 +559,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -576,7 +577,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -594,7 +595,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -612,7 +613,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -630,7 +631,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -648,7 +649,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -666,7 +667,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -684,7 +685,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -702,7 +703,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -720,7 +721,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -738,7 +739,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -756,7 +757,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -774,7 +775,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -792,7 +793,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -810,7 +811,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -828,7 +829,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -846,7 +847,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -864,7 +865,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -882,7 +883,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -900,7 +901,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -918,7 +919,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -936,7 +937,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -955,7 +956,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -973,7 +974,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -991,7 +992,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -1009,7 +1010,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -1027,7 +1028,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -1050,7 +1051,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -1071,7 +1072,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -1092,7 +1093,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -1114,7 +1115,7 @@ namespace GMISServer_ClassLib
                                                 try
                                                 {
                                                     TiJiao_Note(false, ds.Tables[0].Rows[i]["USER_PHONE"].ToString(), REPAIR_STATION_NAME, ds.Tables[0].Rows[i]["REPAIR_STATION_ID"].ToString(), QX, QuJianKSSJ0, QuJianJSSJ0);
-                                                    Thread.Sleep(60001);
+                                                    strSentMinute = ds.Tables[0].Rows[i]["START_TIME"].ToString();
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -1133,6 +1134,11 @@ namespace GMISServer_ClassLib
                             // column name, drop the rest of this pass. Plans are read again on the
                             // next pass.
                             clsEventLog.WriteLog(e.Message);
+                        }
+                        // Wait out the last matched minute once every row of this pass is done.
+                        while (m_IsRunning && strSentMinute != null && DateTime.Now.ToString("HH:mm") == strSentMinute)
+                        {
+                            Thread.Sleep(1000);
                         }
 
                     }
