@@ -364,7 +364,14 @@ namespace GMISServer_ClassLib
         public static bool GetDefaultAdmins(clsAdmins clsAdminsObj)
         {
             clsAdminsObj.UserName = "Admin";
-            clsAdminsObj.UserPassword = MD5Value("1234");
+            byte[] initialBytes = new byte[12];
+            using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+            {
+                rng.GetBytes(initialBytes);
+            }
+            string initialPassword = Convert.ToBase64String(initialBytes);
+            clsAdminsObj.UserPassword = MD5Value(initialPassword);
+            clsEventLog.WriteLog("Initial Admin password: " + initialPassword);
             clsAdminsObj.UserID = "1";
             return true;
         }
