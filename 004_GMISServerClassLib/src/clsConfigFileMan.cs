@@ -47,6 +47,7 @@ namespace GMISServer_ClassLib
             string sFileName = "";
             string sDriveName = "";
            
+            bool blReadFailed = false;
             DriveInfo[] driveInfos = DriveInfo.GetDrives();
             foreach (DriveInfo info in driveInfos)
             {
@@ -101,11 +102,12 @@ namespace GMISServer_ClassLib
                 }
                 catch 
                 {
+                    blReadFailed = true;
                     
                 }
             }
 
-            if (string.IsNullOrEmpty(m_clsTrustyCfgInfo.m_strXml))
+            if (string.IsNullOrEmpty(m_clsTrustyCfgInfo.m_strXml) && !blReadFailed)
             {
                 for (int i = driveInfos.Length; i > 0; i--)//优先 最后一个固定盘 
                 {
