@@ -184,8 +184,8 @@ namespace GMISServer_ClassLib
                     if (blRes)
                     {
                         clsDataSourceObj.InstanceName = strInstanceName;
-                        clsDataSourceObj.UserName = "GMIS_LOGIN";
-                        clsDataSourceObj.Password = strPassWord;
+                        clsDataSourceObj.SetNodeText(sc_strUserName, "GMIS_LOGIN");
+                        clsDataSourceObj.SetNodeText(sc_strPassword, strPassWord);
 
                         clsDataSourceObj.DbName = blDBExits ? "GMIS_DATA" : "";
                         clsDataSourceObj.TestDbName = blTestDBExits ? "GMIS_DATA_TEST" : "";
@@ -210,6 +210,21 @@ namespace GMISServer_ClassLib
 
                 return false;
             }
+        }
+
+        void SetNodeText(string strName, string strValue)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(m_tcf.m_strXml);
+            XmlElement DataSourceElem = doc.DocumentElement.SelectSingleNode(sc_DataSourceCfgName) as XmlElement;
+            XmlNode nd = DataSourceElem.SelectSingleNode(strName);
+            if (nd == null)
+            {
+                nd = doc.CreateElement(strName);
+                DataSourceElem.AppendChild(nd);
+            }
+            nd.InnerText = strValue;
+            m_tcf.m_strXml = doc.OuterXml;
         }
 
         static string QuoteSqlName(string strName)
