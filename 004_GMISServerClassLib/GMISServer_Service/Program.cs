@@ -67,7 +67,7 @@ namespace GMISServer_Service
             remind.StopRemind();
             remoting.StopRemoting();
             Console.WriteLine("GMISServer stopped.");
-            // 上传任务的线程是前台线程,停止时若仍在间隔休眠(m_UpLoadInterval分钟)会让进程留下:停止后结束进程
+            // 各任务的线程是前台线程,停止时最多等30秒,超时仍在运行的线程会让进程留下:停止后结束进程
             Environment.Exit(0);
         }
 

@@ -85,7 +85,7 @@ namespace GMISServer_ClassLib
                                 {
                                     webService.UpLoadData(_dataset);
                                 }
-                                isFirst = false;
+                                isFirst = (_dataset == null);
                             }
                         }
                         if (!isFirst)
@@ -151,7 +151,7 @@ namespace GMISServer_ClassLib
                         clsEventLog.WriteEventLog(ee.Message);
                     }
                 }
-                Thread.Sleep(60000 * m_UpLoadInterval);
+                for (int i = 0; i < 60 * m_UpLoadInterval && m_IsRunning; i++) Thread.Sleep(1000);
             }
         }
 
@@ -242,6 +242,7 @@ namespace GMISServer_ClassLib
             catch (Exception ex)
             {
                 clsEventLog.WriteEventLog(ex.Message);
+                _dataset = null;
             }
             return _dataset;
         }
