@@ -162,7 +162,7 @@ namespace GMISServer_ClassLib
                     clsEventLog.WriteEventLog(ex.Message);
                 }
 
-                Thread.Sleep(30000); //30s 的时间间隔比较合理
+                for (int i = 0; i < 30 && m_IsRunning; i++) Thread.Sleep(1000); //30s 的时间间隔比较合理
 
             } //while end
 
