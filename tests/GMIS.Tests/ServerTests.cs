@@ -62,6 +62,24 @@ namespace GMIS.Tests
             Assert.False(DataSource().ParseString("inst;GMIS_DATA;GMIS_DATA_TEST;GMIS_LOGIN"));
         }
 
+        [Fact]
+        public void ConfigFile_WhoseWriteTimeCannotBeRead_IsLeftAsItIs_AndTheServerDoesNotLoad()
+        {
+            string strFile = "/GMISConf/GMISConf.xml", strKept = File.Exists(strFile) ? File.ReadAllText(strFile) : null;
+            string strBad = "<ServerConfiguration Version=\"1.1\" Update_Time=\"yesterday\"><DataSource><DbName>GMIS_DATA</DbName></DataSource></ServerConfiguration>";
+            Directory.CreateDirectory("/GMISConf");
+            File.WriteAllText(strFile, strBad);
+            try
+            {
+                Assert.False(new clsConfigFileMan().LoadOK);
+                Assert.Equal(strBad, File.ReadAllText(strFile));
+            }
+            finally
+            {
+                if (strKept == null) File.Delete(strFile); else File.WriteAllText(strFile, strKept);
+            }
+        }
+
         static GMISServer_Service.clsRemoting s_Remoting;
 
         /// <summary>
@@ -196,6 +214,27 @@ namespace GMIS.Tests
             Assert.Equal("3", Scalar(true, "SELECT Send_State FROM TB_ShortNote WHERE Note_ID=" + strId).ToString());
             Assert.Equal("3", Scalar(true, "SELECT Send_State FROM TB_ShortNote WHERE Note_Phone='13800000002'").ToString());
             Assert.Contains("\t" + strId + "\t1\tsmsuser\t13800000001\t测试短信", File.ReadAllText(Send.OutboxFile));
+        }
+
+        [Fact]
+        public void MoneyNote_TwoDailyPlansOfTheSameMinute_AreBothQueued()
+        {
+            // two plans for this minute, far enough from its end for the worker's first passes
+            if (DateTime.Now.Second > 40) Thread.Sleep((61 - DateTime.Now.Second) * 1000);
+            string strPlan = "(0,1,'1','everyday','" + DateTime.Now.ToString("HH:mm") + "','", strPhone = "139" + DateTime.Now.ToString("ddHHmmss");
+            Server().ExecuteQuery(false, "INSERT INTO TB_MANAGE_INSTANCE_PLAN(ISENABLE,REPAIR_STATION_ID,SENDCONNECT,SEND_TYPE,START_TIME,USER_PHONE) VALUES " +
+                strPlan + strPhone + "1')," + strPlan + strPhone + "2')");
+            Manage_Money_Note note = new Manage_Money_Note(DataSource());
+            note.StartRemind();
+            try
+            {
+                Assert.True(WaitFor(() => Convert.ToInt32(Scalar(false, "SELECT COUNT(*) FROM TB_ShortNote WHERE Note_Phone LIKE '" + strPhone + "_'")) == 2, 20));
+            }
+            finally
+            {
+                note.StopRemind();
+                Server().ExecuteQuery(false, "UPDATE TB_MANAGE_INSTANCE_PLAN SET ISENABLE=1 WHERE USER_PHONE LIKE '" + strPhone + "_'");
+            }
         }
 
         [Fact]
