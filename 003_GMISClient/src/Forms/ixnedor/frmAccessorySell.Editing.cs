@@ -137,7 +137,6 @@ namespace GMIS_Client.Forms.ixnedor
                                 dr["ACCESSORY_PRODUCTOR"] = stockRow["ACCESSORY_PRODUCTOR"];
                                 dr["STORAGE_ID"] = stockRow["STORAGE_ID"];
                                 dr["SELL_PRICE"] = stockRow["STORED_ACCESSORY_SELL_PRICE"];
-                                dr["TOTAL_MONEY"] = (dr["SELL_AMOUNT"] is DBNull ? 0m : Convert.ToDecimal(dr["SELL_AMOUNT"])) * (dr["SELL_PRICE"] is DBNull ? 0m : Convert.ToDecimal(dr["SELL_PRICE"]));
                                 dr["STORED_ACCESSORY_STORAGE_POSITION"] = stockRow["STORED_ACCESSORY_STORAGE_POSITION"];
                                 break;
                             }
@@ -156,7 +155,6 @@ namespace GMIS_Client.Forms.ixnedor
                         dr["ACCESSORY_PIC_NO"] = (object)DBNull.Value;
                         dr["ACCESSORY_PRODUCTOR"] = (object)DBNull.Value;
                         dr["SELL_PRICE"] = (object)DBNull.Value;
-                        dr["TOTAL_MONEY"] = 0m;
                         dr["STORED_ACCESSORY_STORAGE_POSITION"] = (object)DBNull.Value;
                     }
                 // The price history is reloaded after the copy or clear above, because it uses the
@@ -300,8 +298,10 @@ namespace GMIS_Client.Forms.ixnedor
             }
 
             // Line total is quantity times price, and a blank field counts as 0; for example, 3 at
-            // 12.50 gives 37.50, and a blank price gives 0.
-            if (((object)e.Column).Equals((object)this.gcAmount) || ((object)e.Column).Equals((object)this.gcSellPrice))
+            // 12.50 gives 37.50, and a blank price gives 0. A part picked or cleared above has
+            // changed the price too.
+            if (((object)e.Column).Equals((object)this.gcAmount) || ((object)e.Column).Equals((object)this.gcSellPrice)
+                || ((object)e.Column).Equals((object)this.gcAccessoryCode))
             {
                 decimal dSellAmount = 0;
                 decimal dSellPrice = 0;
