@@ -42,15 +42,10 @@ namespace GMIS_Client.Classes
                 {
                     // Hidden columns are skipped, wrapping to the first visible column; on the last
                     // cell of the last row focus stays put.
-                    int nextCol = colIndex + 1;
-                    while (nextCol < ColumnCount && !Columns[nextCol].Visible) nextCol++;
+                    int nextCol = FirstVisibleColumn(colIndex + 1);
                     if (nextCol < ColumnCount) CurrentCell = this[nextCol, rowIndex];
-                    else if (rowIndex < RowCount - 1)
-                    {
-                        nextCol = 0;
-                        while (nextCol < ColumnCount && !Columns[nextCol].Visible) nextCol++;
-                        if (nextCol < ColumnCount) CurrentCell = this[nextCol, rowIndex + 1];
-                    }
+                    else if (rowIndex < RowCount - 1 && (nextCol = FirstVisibleColumn(0)) < ColumnCount)
+                        CurrentCell = this[nextCol, rowIndex + 1];
                 }
                 // Returning true stops the base grid from also moving down a row.
                 re = true;
@@ -60,6 +55,13 @@ namespace GMIS_Client.Classes
             // CellKeyUp fires after handling on both paths, not on an actual key release.
             if (CellKeyUp != null) CellKeyUp(this, new KeyEventArgs(keyData));
             return re;
+        }
+
+        /// <summary>The index of the first visible column from iFrom on, or ColumnCount if there is none.</summary>
+        private int FirstVisibleColumn(int iFrom)
+        {
+            while (iFrom < ColumnCount && !Columns[iFrom].Visible) iFrom++;
+            return iFrom;
         }
     }
 }
