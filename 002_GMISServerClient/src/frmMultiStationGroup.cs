@@ -572,7 +572,7 @@ namespace GMISServer_Client
 				// is written back into the row.
 				EditDr["SHARE_GROUP_ID"] = GLOBAL.s_clsServerObject.ShareGroup.AddOrUpdateShareGroupInfo(
 					GLOBAL.s_blIsTestDb,
-					(long)0,
+					0,
 					EditDr["SHARE_GROUP_NAME"].ToString(),
 					Convert.ToBoolean(EditDr["SHARE_COMPANY_INFO"]),
 					Convert.ToBoolean(EditDr["SHARE_CHECK_ACCOUNT"]),
@@ -757,7 +757,7 @@ namespace GMISServer_Client
 			if (fri.DialogResult == DialogResult.OK)
 			{
 				dr["REPAIR_STATION_ID"] = GLOBAL.s_clsServerObject.ShareGroup.AddOrUpdateRepairStationInfo(
-					GLOBAL.s_blIsTestDb, (long)0,
+					GLOBAL.s_blIsTestDb, 0,
 					Convert.ToInt64(dr["REPAIR_STATION_ID"]),
 					dr["REPAIR_STATION_NO"],
 					dr["REPAIR_STATION_NAME"],
