@@ -254,8 +254,8 @@ namespace GMISServer_ClassLib
 
             if (DataSourceElem == null)
             {
-                DataSourceElem = doc.CreateElement(sc_DataSourceCfgName) as XmlElement;
-                DocumentElem.AppendChild(DataSourceElem as XmlNode);
+                DataSourceElem = doc.CreateElement(sc_DataSourceCfgName);
+                DocumentElem.AppendChild(DataSourceElem);
 
                 m_tcf.m_strXml = doc.OuterXml;
 
@@ -310,7 +310,7 @@ namespace GMISServer_ClassLib
                 {
                     XmlElement elem = DataSourceElem.OwnerDocument.CreateElement(sc_strServerName);
                     elem.InnerText = value;
-                    DataSourceElem.AppendChild(elem as XmlNode);
+                    DataSourceElem.AppendChild(elem);
                 }
                 else
                 {
@@ -366,7 +366,7 @@ namespace GMISServer_ClassLib
                 {
                     XmlElement elem = DataSourceElem.OwnerDocument.CreateElement(sc_strInstanceName);
                     elem.InnerText = value;
-                    DataSourceElem.AppendChild(elem as XmlNode);
+                    DataSourceElem.AppendChild(elem);
                 }
                 else
                 {
@@ -422,7 +422,7 @@ namespace GMISServer_ClassLib
                 {
                     XmlElement elem = DataSourceElem.OwnerDocument.CreateElement(sc_strTestDbName);
                     elem.InnerText = value;
-                    DataSourceElem.AppendChild(elem as XmlNode);
+                    DataSourceElem.AppendChild(elem);
                 }
                 else
                 {
@@ -479,7 +479,7 @@ namespace GMISServer_ClassLib
                 {
                     XmlElement elem = DataSourceElem.OwnerDocument.CreateElement(sc_strDbName);
                     elem.InnerText = value;
-                    DataSourceElem.AppendChild(elem as XmlNode);
+                    DataSourceElem.AppendChild(elem);
                 }
                 else
                 {
@@ -543,7 +543,7 @@ namespace GMISServer_ClassLib
                 {
                     XmlElement elem = DataSourceElem.OwnerDocument.CreateElement(sc_strUserName);
                     elem.InnerText = value;
-                    DataSourceElem.AppendChild(elem as XmlNode);
+                    DataSourceElem.AppendChild(elem);
                 }
                 else
                 {
@@ -606,7 +606,7 @@ namespace GMISServer_ClassLib
                 {
                     XmlElement elem = DataSourceElem.OwnerDocument.CreateElement(sc_strPassword);
                     elem.InnerText = value;
-                    DataSourceElem.AppendChild(elem as XmlNode);
+                    DataSourceElem.AppendChild(elem);
                 }
                 else
                 {
@@ -837,7 +837,7 @@ namespace GMISServer_ClassLib
                 {
                     XmlElement elem = DataSourceElem.OwnerDocument.CreateElement(sc_strEnableBroadcast);
                     elem.InnerText = value.ToString();
-                    DataSourceElem.AppendChild(elem as XmlNode);
+                    DataSourceElem.AppendChild(elem);
                 }
                 else
                 {

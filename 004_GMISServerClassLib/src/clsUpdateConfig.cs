@@ -37,8 +37,8 @@ namespace GMISServer_ClassLib
 
             if (DataSourceElem == null)
             {
-                DataSourceElem = doc.CreateElement(sc_UpdateCfgName) as XmlElement;
-                DocumentElem.AppendChild(DataSourceElem as XmlNode);
+                DataSourceElem = doc.CreateElement(sc_UpdateCfgName);
+                DocumentElem.AppendChild(DataSourceElem);
 
                 m_tcf.m_strXml = doc.OuterXml;
 
@@ -93,7 +93,7 @@ namespace GMISServer_ClassLib
                 {
                     XmlElement elem = DataSourceElem.OwnerDocument.CreateElement(sc_strAutoUpdateFlag);
                     elem.InnerText = value.ToString();
-                    DataSourceElem.AppendChild(elem as XmlNode);
+                    DataSourceElem.AppendChild(elem);
                 }
                 else
                 {
