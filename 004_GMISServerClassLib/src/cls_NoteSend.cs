@@ -673,7 +673,7 @@ namespace GMISServer_ClassLib
                 comm.CommandType = CommandType.StoredProcedure;
                 comm.Parameters.Add(new SqlParameter("@Note_ID", Note_ID));
                 // 3 is the sent state. The fail path below writes 5 through the same procedure.
-                comm.Parameters.Add(new SqlParameter("@Send_State", (object)3));
+                comm.Parameters.Add(new SqlParameter("@Send_State", 3));
 
                 Returnval = comm.ExecuteNonQuery();
                 comm.Dispose();
@@ -698,7 +698,7 @@ namespace GMISServer_ClassLib
                 SqlCommand comm = new SqlCommand("Sp_update_Note", blIsTestDb ? m_sqlTestDbConnection : m_sqlConnection);
                 comm.CommandType = CommandType.StoredProcedure;
                 comm.Parameters.Add(new SqlParameter("@Note_ID", Note_ID));
-                comm.Parameters.Add(new SqlParameter("@Send_State", (object)5));
+                comm.Parameters.Add(new SqlParameter("@Send_State", 5));
 
                 Returnval = comm.ExecuteNonQuery();
                 comm.Dispose();
