@@ -152,7 +152,7 @@ namespace GMISServer_ClassLib
                         // A null TestDbName is sent as an empty string, because a parameter whose
                         // value is null counts as not supplied. An empty name matches no database,
                         // so the count is 0.
-                        var.Parameters.Add(new SqlParameter("@name", (object)m_cds.TestDbName ?? string.Empty));
+                        var.Parameters.Add(new SqlParameter("@name", m_cds.TestDbName ?? string.Empty));
                         object vs = var.ExecuteScalar();
                         if (vs != null)
                         {
