@@ -284,7 +284,7 @@ namespace DevExpress.XtraEditors
             ToolStripControlHost h = host; Control pc = popupControl;
             host = null;
             // The list goes once the click or key that closed it has been handled.
-            if (IsHandleCreated && !IsDisposed && !Disposing && !handleGoing) BeginInvoke((Action)(() => ReleaseHost(h, pc))); else ReleaseHost(h, pc);
+            if (IsHandleCreated && !IsDisposed && !Disposing && !handleGoing) BeginInvoke(() => ReleaseHost(h, pc)); else ReleaseHost(h, pc);
             Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
         }
         void ReleaseHost(ToolStripControlHost h, Control pc)
@@ -403,7 +403,7 @@ namespace DevExpress.XtraEditors
 
         protected override object ConvertValue(object value)
         {
-            if (value is string s) return s.Trim() == "" ? null : TryParse(s, out DateTime d) ? (object)d : null;
+            if (value is string s) return s.Trim() == "" ? null : TryParse(s, out DateTime d) ? d : null;
             return value;
         }
         bool TryParse(string s, out DateTime d) =>
@@ -468,7 +468,7 @@ namespace DevExpress.XtraEditors
         public static object Convert(object value)
         {
             if (value == null || value is DBNull || value is decimal) return value;
-            if (value is string s) return s.Trim() == "" ? null : decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal d) ? (object)d : null;
+            if (value is string s) return s.Trim() == "" ? null : decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal d) ? d : null;
             try { return System.Convert.ToDecimal(value); } catch (Exception) { return null; }
         }
         public static bool TryParse(string s, out decimal d) => decimal.TryParse(s.Trim().Replace("￥", "").Replace("¥", ""), NumberStyles.Any, CultureInfo.CurrentCulture, out d);

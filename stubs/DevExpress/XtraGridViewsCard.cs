@@ -150,7 +150,7 @@ namespace DevExpress.XtraGrid.Views.Card
             panel.Controls.SetChildIndex(card, h);
             panel.Controls.Remove(old);
             // The old card goes once the event that changed the row (a click on the card's own button) has returned.
-            if (panel.IsHandleCreated) panel.BeginInvoke((Action)old.Dispose); else old.Dispose();
+            if (panel.IsHandleCreated) panel.BeginInvoke(old.Dispose); else old.Dispose();
         }
 
         Control MakeCard(int h, GridColumn[] cols)

@@ -353,7 +353,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.ColumnHeadersHeight += band - topBand;
             topBand = band;
             int below = at == NewItemRowPosition.Bottom ? UnderLastRow() : -1;
-            Control parent = band > 0 || below >= 0 ? grid : (Control)panel;
+            Control parent = band > 0 || below >= 0 ? grid : panel;
             // Undocked first: leaving the panel's bottom grows the grid, whose Resize would place the row again on the way.
             if (parent == grid) newItemRow.Dock = DockStyle.None;
             // Mono leaves a moved control's window where it was until its bounds change.
@@ -673,7 +673,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             protected override void OnLeave(EventArgs e)
             {
                 base.OnLeave(e);
-                if (IsHandleCreated) BeginInvoke((Action)(() => { if (!IsDisposed && !ContainsFocus) view.LeaveRow(null); }));
+                if (IsHandleCreated) BeginInvoke(() => { if (!IsDisposed && !ContainsFocus) view.LeaveRow(null); });
             }
 
             // Right-pinned columns: laid out last, they stay at the right edge whatever the horizontal scroll, as

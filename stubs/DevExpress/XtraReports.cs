@@ -226,7 +226,7 @@ namespace DevExpress.XtraReports.UI
         {
             if (!RaiseBeforePrint() || !RaisePrintOnPage(ctx.PageIndex, ctx.PageCount)) return;
             string fmt = string.IsNullOrEmpty(Format) ? (PageInfo == PageInfo.NumberOfTotal ? "{0} / {1}" : "{0}") : Format;
-            object a = PageInfo == PageInfo.DateTime ? (object)DateTime.Now : ctx.PageIndex + 1;
+            object a = PageInfo == PageInfo.DateTime ? DateTime.Now : ctx.PageIndex + 1;
             DrawBox(g, new RectangleF(x + Location.X, y + Location.Y, Size.Width, Size.Height), PageInfo == PageInfo.None ? Text : string.Format(fmt, a, ctx.PageCount));
         }
     }
