@@ -264,7 +264,7 @@ namespace GMIS.Tests
             TestSupport.Answering(() =>
             {
                 ClickNewItemRow(gv.GridControl, grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == Field<object>(frm, "gridColumn11")).Index, false).X + 5);
-                ((TextBox)gv.ActiveEditor).SelectedText = note;
+                gv.ActiveEditor.SelectedText = note;
                 ClickRowHeader(gv.GridControl, 0);
             }, f => f is MsgBox ? DialogResult.OK : DialogResult.No);
             Assert.Equal(rows, gv.RowCount);
@@ -286,7 +286,7 @@ namespace GMIS.Tests
             Assert.Empty(Answering(() =>
             {
                 Call(grid.GetChildAtPoint(new System.Drawing.Point(40, under)), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, 5, 0));
-                ((TextBox)gv.ActiveEditor).SelectedText = name;
+                gv.ActiveEditor.SelectedText = name;
                 TypeCell(gv, 1, "1.35");
                 FocusRow(gv.GridControl, 0);
                 FocusRow(gv.GridControl, grid.Rows.Count - 1);

@@ -268,7 +268,7 @@ namespace GMIS.Tests
             foreach (string count in new[] { "1", "xx" })
             {
                 ClickNewItemRow(gv.GridControl, grid.RowHeadersWidth + 5);
-                ((TextBox)gv.ActiveEditor).SelectedText = count;
+                gv.ActiveEditor.SelectedText = count;
             }
             TestSupport.Answering(() => ClickRowHeader(gv.GridControl, 0));
             Assert.Contains("登记成功！", TestSupport.Answering(() => Field<ToolStripButton>(frm, "toolStripButton_add").PerformClick()));
@@ -501,7 +501,7 @@ namespace GMIS.Tests
             FocusRow(gv.GridControl, 0);
             gv.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gridColumn15");
             gv.ShowEditor();
-            Answering(() => MouseClick(((Control)gv.ActiveEditor).Controls.OfType<Button>().First()));
+            Answering(() => MouseClick(gv.ActiveEditor.Controls.OfType<Button>().First()));
             Assert.Equal(1, gv.RowCount);
             Assert.Contains("保存成功", Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick()));
             Assert.Equal(100m, Convert.ToDecimal(Scalar("SELECT CCB_MONEY FROM INSURANCE_COUNTERCLAIM_BILL WHERE CCB_NUMBER = @p0", billNo)));

@@ -219,7 +219,7 @@ namespace GMIS.Tests
                 // the part picked by its code typed in the new-item row's 配件编码, then "abc" in 销售数量 and 保存 at once:
                 // the form's check can't read it as a number: the value is refused, and no line is saved
                 ClickNewItemRow(gv.GridControl, InnerGrid(gv.GridControl).RowHeadersWidth + 5);
-                ((TextBox)gv.ActiveEditor).SelectedText = code.ToString();
+                gv.ActiveEditor.SelectedText = code.ToString();
                 Press(gv.GridControl, Keys.Enter);
                 TypeCell(gv, 9, "abc");
                 Answering(() => Field<ToolStripButton>(frm, "cmdSave").PerformClick());
@@ -258,7 +258,7 @@ namespace GMIS.Tests
                 // a click in it, in 配件编码, starts a line whose code is typed, Enter taking it; then 领用数量, and 保存 at once
                 Control newItemRow = grid.GetChildAtPoint(new System.Drawing.Point(40, grid.ColumnHeadersHeight + 5));
                 TestSupport.Call(newItemRow, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, 5, 0));
-                ((TextBox)gv.ActiveEditor).SelectedText = code.ToString();
+                gv.ActiveEditor.SelectedText = code.ToString();
                 Press(gv.GridControl, Keys.Enter);
                 TypeCell(gv, 8, "3");
                 messages = Answering(() => Click(frm, "toolStripButton_add_Click"));

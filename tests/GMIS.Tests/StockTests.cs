@@ -558,7 +558,7 @@ namespace GMIS.Tests
             }
 
             var rpt = new GMIS_Client.Reports.PeijianReport.rptAccessoryStockIns();
-            Call(rpt, "SetParameter", (object)bill);
+            Call(rpt, "SetParameter", bill);
             DataTable printed = (DataTable)rpt.DataSource;
             Assert.Equal(1, printed.Rows.Count);
             Assert.Equal(21d, Convert.ToDouble(printed.Rows[0]["TOTAL_MONEY"]));

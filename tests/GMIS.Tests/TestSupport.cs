@@ -59,7 +59,7 @@ namespace GMIS.Tests
         {
             view.FocusedColumn = view.Columns[column];
             Call(InnerGrid(view.GridControl), "OnKeyPress", new KeyPressEventArgs(text[0]));
-            ((TextBox)view.ActiveEditor).SelectedText = text.Substring(1);
+            view.ActiveEditor.SelectedText = text.Substring(1);
         }
 
         /// <summary>A click on a row's header in the grid of a grid control (scrolled into view first).</summary>
