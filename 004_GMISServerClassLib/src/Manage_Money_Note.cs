@@ -1043,8 +1043,8 @@ namespace GMISServer_ClassLib
                                         // of next month. In a 31-day month that is day 28, and in
                                         // a 30-day month day 27. Only "MM-dd" is compared, so the
                                         // year change after December still matches "01-01".
-                                        string a = DateTime.Now.AddDays(4).ToString("MM-dd");
-                                        if (a == DateTime.Now.AddMonths(1).ToString("MM-01"))
+                                        string strIn4Days = DateTime.Now.AddDays(4).ToString("MM-dd");
+                                        if (strIn4Days == DateTime.Now.AddMonths(1).ToString("MM-01"))
                                         {
                                             if (DateTime.Now.ToString("HH:mm") == ds.Tables[0].Rows[i]["START_TIME"].ToString())
                                             {
@@ -1064,8 +1064,8 @@ namespace GMISServer_ClassLib
                                     {
                                         // Third-to-last day: today plus 3 days is the first of
                                         // next month, for example day 28 of a 31-day month.
-                                        string al = DateTime.Now.AddDays(3).ToString("MM-dd");
-                                        if (al == DateTime.Now.AddMonths(1).ToString("MM-01"))
+                                        string strIn3Days = DateTime.Now.AddDays(3).ToString("MM-dd");
+                                        if (strIn3Days == DateTime.Now.AddMonths(1).ToString("MM-01"))
                                         {
                                             if (DateTime.Now.ToString("HH:mm") == ds.Tables[0].Rows[i]["START_TIME"].ToString())
                                             {
@@ -1085,8 +1085,8 @@ namespace GMISServer_ClassLib
                                     {
                                         // Second-to-last day: today plus 2 days is the first of
                                         // next month, for example day 27 of a 29-day month.
-                                        string aj = DateTime.Now.AddDays(2).ToString("MM-dd");
-                                        if (aj == DateTime.Now.AddMonths(1).ToString("MM-01"))
+                                        string strIn2Days = DateTime.Now.AddDays(2).ToString("MM-dd");
+                                        if (strIn2Days == DateTime.Now.AddMonths(1).ToString("MM-01"))
                                         {
                                             if (DateTime.Now.ToString("HH:mm") == ds.Tables[0].Rows[i]["START_TIME"].ToString())
                                             {
@@ -1107,8 +1107,8 @@ namespace GMISServer_ClassLib
                                         // Last day of the month: tomorrow is the first of next
                                         // month. This works for 28-, 29-, 30- and 31-day months
                                         // without a table of month lengths.
-                                        string ak = DateTime.Now.AddDays(1).ToString("MM-dd");
-                                        if (ak == DateTime.Now.AddMonths(1).ToString("MM-01"))
+                                        string strTomorrow = DateTime.Now.AddDays(1).ToString("MM-dd");
+                                        if (strTomorrow == DateTime.Now.AddMonths(1).ToString("MM-01"))
                                         {
                                             if (DateTime.Now.ToString("HH:mm") == ds.Tables[0].Rows[i]["START_TIME"].ToString())
                                             {
