@@ -251,16 +251,16 @@ namespace GMISServer_ClassLib
                                             // next pass.
                                             if (lst.Count > 0)
                                             {
-                                                bool m = false;
+                                                bool blDuplicate = false;
                                                 foreach (string s in lst)
                                                 {
                                                     if (s == ds.Tables[1].Rows[i]["Note_Phone"].ToString().Trim() + ds.Tables[1].Rows[i]["Note_Content"].ToString().Trim())
                                                     {
-                                                        m = true;
+                                                        blDuplicate = true;
                                                         break;
                                                     }
                                                 }
-                                                if (m == false)
+                                                if (blDuplicate == false)
                                                 {
                                                     // The gateway call uses the row's Send_Sort, the two
                                                     // credential fields, the phone, the content and the
@@ -470,16 +470,16 @@ namespace GMISServer_ClassLib
                                             // left queued, as in the main block.
                                             if (lst.Count > 0)
                                             {
-                                                bool m = false;
+                                                bool blDuplicate = false;
                                                 foreach (string s in lst)
                                                 {
                                                     if (s == ds.Tables[1].Rows[i]["Note_Phone"].ToString().Trim() + ds.Tables[1].Rows[i]["Note_Content"].ToString().Trim())
                                                     {
-                                                        m = true;
+                                                        blDuplicate = true;
                                                         break;
                                                     }
                                                 }
-                                                if (m == false)
+                                                if (blDuplicate == false)
                                                 {
                                                     Int32 Returnval = sd.noteSend(ds.Tables[1].Rows[i]["Send_Sort"].ToString().Trim(),
                                                             words[0].ToString().Trim(), words[1].ToString().Trim(),
