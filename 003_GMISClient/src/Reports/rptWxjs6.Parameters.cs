@@ -200,7 +200,7 @@ namespace GMIS_Client.Reports
 				{
 					// The collected amount is the item charge times one minus the header's labour
 					// discount rate. For example, 200 * (1 - 0.1) = 180.
-					ds.Tables[1].Rows[i]["SHISHOU_MAN_HOUR_MONEY"] = Convert.ToDecimal(ds.Tables[1].Rows[i]["REPORT_REPAIR_ITEM_HOUR_CHARGE"]) * (decimal)(1 - Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE_RATE_NUM"]));
+					ds.Tables[1].Rows[i]["SHISHOU_MAN_HOUR_MONEY"] = Convert.ToDecimal(ds.Tables[1].Rows[i]["REPORT_REPAIR_ITEM_HOUR_CHARGE"]) * (1 - Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE_RATE_NUM"]));
 				}
 			}
 
@@ -381,37 +381,37 @@ namespace GMIS_Client.Reports
 			{
 				//隐藏预估费用行
 				xrTable6.Rows.Remove(xrTableRow16);
-				((XRControl)xrTableRow16).Visible = false;
-				((XRControl)tblRemark).Top -= 25;
-				((XRControl)tblRemarkManual).Top -= 25;
-				((XRControl)xrTable7).Top -= 25;
-				((XRControl)lblReportRemark).Top -= 25;
-				((XRControl)ReportFooter).Height = 0;
+				xrTableRow16.Visible = false;
+				tblRemark.Top -= 25;
+				tblRemarkManual.Top -= 25;
+				xrTable7.Top -= 25;
+				lblReportRemark.Top -= 25;
+				ReportFooter.Height = 0;
 			}
 			#endregion
 			#region //备注栏修改
-			((XRControl)tblRemarkManual).Top -= ((XRControl)tblRemark).Visible ? 0 : 25;
+			tblRemarkManual.Top -= tblRemark.Visible ? 0 : 25;
 			// This config switch decides whether the manual remark box is kept. When the box or
 			// the remark table is hidden, the controls below move up.
 			if (!Convert.ToBoolean(GMISConfig.GetSysConfigValue(SystemConfigType.打印结算备注手写框).ToString()))
 			{
-				((XRControl)tblRemarkManual).Visible = false;
-				((XRControl)ReportFooter).Height = 0;
+				tblRemarkManual.Visible = false;
+				ReportFooter.Height = 0;
 			}
-			((XRControl)xrTable7).Top -= (((XRControl)tblRemark).Visible ? 0 : 25);
-			((XRControl)xrTable7).Top -= (((XRControl)tblRemarkManual).Visible ? 0 : ((XRControl)tblRemarkManual).Height);
-			((XRControl)lblReportRemark).Top -= ((XRControl)tblRemark).Visible ? 0 : 25;
-			((XRControl)lblReportRemark).Top -= ((XRControl)tblRemarkManual).Visible ? 0 : ((XRControl)tblRemarkManual).Height;
+			xrTable7.Top -= (tblRemark.Visible ? 0 : 25);
+			xrTable7.Top -= (tblRemarkManual.Visible ? 0 : tblRemarkManual.Height);
+			lblReportRemark.Top -= tblRemark.Visible ? 0 : 25;
+			lblReportRemark.Top -= tblRemarkManual.Visible ? 0 : tblRemarkManual.Height;
 			// A blank remark setting hides the footer label and collapses the footer.
 			string szTmp = GMISConfig.GetSysConfigValue(SystemConfigType.结算单备注).ToString();
 			if (szTmp.Trim() == "")
 			{
-				((XRControl)lblReportRemark).Visible = false;
-				((XRControl)ReportFooter).Height = 0;
+				lblReportRemark.Visible = false;
+				ReportFooter.Height = 0;
 			}
 			else
 			{
-				((XRControl)lblReportRemark).Text = szTmp;
+				lblReportRemark.Text = szTmp;
 			}
 			#endregion
 			#endregion
