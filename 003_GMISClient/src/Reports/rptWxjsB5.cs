@@ -22,7 +22,7 @@ namespace GMIS_Client.Reports
         public rptWxjsB5()
 		{
 			InitializeComponent();
-			((XRControl)this.lblReportRemark).WordWrap =true;
+			this.lblReportRemark.WordWrap =true;
 		}
 
 		/// <summary>

@@ -180,7 +180,7 @@ namespace GMIS_Client.Reports
 			// Must come before any use of the controls, since InitializeComponent is what creates
 			// them. Setting lblReportRemark earlier would hit a null reference.
 			InitializeComponent();
-			((XRControl)lblReportRemark).WordWrap = true;
+			lblReportRemark.WordWrap = true;
 		}
         public rptWxjsLine(int iPageHeight)
         {
