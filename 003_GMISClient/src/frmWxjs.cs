@@ -1,17 +1,17 @@
 using System;using System.Collections;using System.ComponentModel;using System.Drawing;using System.Data;using System.IO;using System.Windows.Forms;using DevExpress.XtraGrid.Columns;using DevExpress.XtraGrid.Views.Grid;using DevExpress.XtraEditors.Repository;using System.Runtime.InteropServices;using Excel;namespace GMIS_Client.Forms.ixnedor{public partial class frmWxjs: DevExpress.XtraEditors.XtraForm{private void gvUsedAccessory_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e){
-			DataRow drCur=((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).GetDataRow(e.RowHandle);if(drCur==null)return;
+			DataRow drCur=gvUsedAccessory.GetDataRow(e.RowHandle);if(drCur==null)return;
 			if(drCur["ACCESSORY_ENTITY_NAME_ID"]==null||drCur["ACCESSORY_ENTITY_NAME_ID"] is DBNull)
 			{
 				// Answering No throws away the whole row edit. Yes keeps the row invalid and moves
 				// focus to the offending column. Every check below follows this pattern.
 				if(MsgBox.Show("必需选择配件!\r\n是否继续修改?","操作提示!",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes)
 				{
-					((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).CancelUpdateCurrentRow();
+					gvUsedAccessory.CancelUpdateCurrentRow();
 				}
 				else
 				{
-					e.Valid=false;((DevExpress.XtraGrid.Views.Base.BaseView)gvUsedAccessory).Focus();
-					((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).FocusedColumn=gcAccessoryCode;
+					e.Valid=false;gvUsedAccessory.Focus();
+					gvUsedAccessory.FocusedColumn=gcAccessoryCode;
 				}
 				return;
 			}
@@ -20,12 +20,12 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 			{
 				if(MsgBox.Show("数量不能为空或者为零!\r\n是否继续修改?","操作提示!",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes)
 				{
-					((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).CancelUpdateCurrentRow();
+					gvUsedAccessory.CancelUpdateCurrentRow();
 				}
 				else
 				{
-					e.Valid=false;((DevExpress.XtraGrid.Views.Base.BaseView)gvUsedAccessory).Focus();
-					((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).FocusedColumn=gcAmount;
+					e.Valid=false;gvUsedAccessory.Focus();
+					gvUsedAccessory.FocusedColumn=gcAmount;
 				}
 				return;
 			}
@@ -34,12 +34,12 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 			{
 				if(MsgBox.Show("单价不能为空或者为零!\r\n是否继续修改?","操作提示!",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes)
 				{
-					((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).CancelUpdateCurrentRow();
+					gvUsedAccessory.CancelUpdateCurrentRow();
 				}
 				else
 				{
-					e.Valid=false;((DevExpress.XtraGrid.Views.Base.BaseView)gvUsedAccessory).Focus();
-					((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).FocusedColumn=gcUsedPrice;
+					e.Valid=false;gvUsedAccessory.Focus();
+					gvUsedAccessory.FocusedColumn=gcUsedPrice;
 				}
 				return;
 			}
@@ -55,15 +55,15 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 					decimal decCur=Convert.ToDecimal(drCur["USED_ITEM_PRICE"]);
 					if(decCur<decOriginal)
 					{
-						e.Valid=false;((DevExpress.XtraGrid.Views.Base.BaseView)gvUsedAccessory).Focus();
-						((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).FocusedColumn=gcUsedPrice;
+						e.Valid=false;gvUsedAccessory.Focus();
+						gvUsedAccessory.FocusedColumn=gcUsedPrice;
 						MsgBox.Show("配件的出库单价只能高于库房的出库单价,不能低于库房的出库单价!","操作提示!");return;
 					}
 				}
 				catch
 				{
-					e.Valid=false;((DevExpress.XtraGrid.Views.Base.BaseView)gvUsedAccessory).Focus();
-					((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).FocusedColumn=gcUsedPrice;
+					e.Valid=false;gvUsedAccessory.Focus();
+					gvUsedAccessory.FocusedColumn=gcUsedPrice;
 					return;
 				}
 			}
@@ -71,18 +71,18 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 			{
 				if(MsgBox.Show("必需指定使用类别!\r\n是否继续修改?","操作提示!",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes)
 				{
-					((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).CancelUpdateCurrentRow();
+					gvUsedAccessory.CancelUpdateCurrentRow();
 				}
 				else
 				{
-					e.Valid=false;((DevExpress.XtraGrid.Views.Base.BaseView)gvUsedAccessory).Focus();
-					((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).FocusedColumn=gcUsedType;
+					e.Valid=false;gvUsedAccessory.Focus();
+					gvUsedAccessory.FocusedColumn=gcUsedType;
 				}
 				return;
 			}
 			e.Valid=true;}private void gvUsedAccessory_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs
 				 e){
-			DataRow drCur=((DevExpress.XtraGrid.Views.Base.ColumnView)gvUsedAccessory).GetDataRow(e.RowHandle);if(drCur==null)return;
+			DataRow drCur=gvUsedAccessory.GetDataRow(e.RowHandle);if(drCur==null)return;
 			if(drCur["USED_TYPE"].Equals(1))
 			{
 				// USED_TYPE 1 rows are marked with a red caret in the indicator and the default
@@ -99,7 +99,7 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 			int index=strTmp.IndexOf("￥");if(index==-1)return;
 			e.NewValue=strTmp.Substring(index+1);}private void gvRepairItems_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
 		{
-			DataRow drCur=((DevExpress.XtraGrid.Views.Base.ColumnView)gvRepairItems).GetDataRow(e.RowHandle);if(drCur==null)return;
+			DataRow drCur=gvRepairItems.GetDataRow(e.RowHandle);if(drCur==null)return;
 			// This handle is skipped so the special row is not styled from a data row.
 			if(e.RowHandle==-999997)return;
 			if(Convert.ToBoolean(drCur["IS_MEMBER_ITEM"]))
@@ -108,7 +108,7 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 				e.Appearance.ForeColor=Color.Blue;e.Appearance.Options.UseBackColor=true;
 			}}private void gvJsDetail_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs
 				 e){
-			DataRow drCur=((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).GetDataRow(e.RowHandle);if(drCur==null)return;
+			DataRow drCur=gvJsDetail.GetDataRow(e.RowHandle);if(drCur==null)return;
 			// Row indicators show the repair type name and the footer shows a total label. The
 			// cast assumes REPAIR_TYPE_ID is a long; an empty one shows no name.
 			if(e.Info.Kind==DevExpress.Utils.Drawing.IndicatorKind.Row){if(!(drCur["REPAIR_TYPE_ID"] is DBNull))e.Info.DisplayText=GetRepairTypeName((long)drCur["REPAIR_TYPE_ID"]);}
@@ -122,7 +122,7 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 				if(dr["REPAIR_TYPE_ID"].Equals(lRepairTypeId)) return dr["REPAIR_TYPE_NAME"].ToString();}
 				return "";}private void gvJsDetail_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs
 				 e){
-			DataRow drCur=((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).GetDataRow(e.RowHandle);if(drCur==null)return;
+			DataRow drCur=gvJsDetail.GetDataRow(e.RowHandle);if(drCur==null)return;
 			if(e.RowHandle==-999997)return;
 			if(!e.Column.Equals(gridColumn46))
 			{
@@ -148,9 +148,9 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 			int iHandle=-1;
 			// A null argument lets this be called directly to refresh for the currently focused
 			// row.
-			if(e==null)iHandle=((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).FocusedRowHandle;
+			if(e==null)iHandle=gvJsDetail.FocusedRowHandle;
 			else iHandle=e.FocusedRowHandle;
-			DataRow drCur=((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).GetDataRow(iHandle);if(drCur==null)return;
+			DataRow drCur=gvJsDetail.GetDataRow(iHandle);if(drCur==null)return;
 			if(drCur["COMPANY_ID"]==null||drCur["COMPANY_ID"] is DBNull)return;
 			//得到各单位的优惠率
 			DataTable dtPerferenceTypes=GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetPreferencePercent",drCur["COMPANY_ID"],GLOBAL.s_CurrentUserSession.UserID);if(dtPerferenceTypes==null)return;
@@ -190,8 +190,8 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 			}private void gvJsDetail_ValidatingEditor(object sender,DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs
 				 e){
 			if(e.Value==null)return;
-			DataRow drCur=((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).GetDataRow(((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).FocusedRowHandle);if(drCur==null)return;
-			if(((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).FocusedColumn.Equals(gridColumn4))
+			DataRow drCur=gvJsDetail.GetDataRow(gvJsDetail.FocusedRowHandle);if(drCur==null)return;
+			if(gvJsDetail.FocusedColumn.Equals(gridColumn4))
 			{
 				if(e.Value.ToString().EndsWith("%"))
 				{
@@ -202,14 +202,14 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 				}
 			}
 			string strMoneyColumn="";string strPrefereceColumn="";string strPreferenceType="";
-			if(((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).FocusedColumn.Equals(gridColumn5))
+			if(gvJsDetail.FocusedColumn.Equals(gridColumn5))
 			{
 				strMoneyColumn="RSBDI_ACCESSORY_MONEY";strPrefereceColumn="材料费";strPreferenceType="METERIAL_CONCESSIONS";
 			}
-			if(((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).FocusedColumn.Equals(gridColumn6))
+			if(gvJsDetail.FocusedColumn.Equals(gridColumn6))
 			{
 				strMoneyColumn="RSBDI_A_MAN_MONEY";strPrefereceColumn="材料管理费";strPreferenceType="METERIAL_MAN_CONCESSIONS";
-			}if(((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).FocusedColumn.Equals(gridColumn8))
+			}if(gvJsDetail.FocusedColumn.Equals(gridColumn8))
 			{
 				strMoneyColumn="RSBDI_MANHOUR_MONEY";strPrefereceColumn="工时费";strPreferenceType="MAN_HOUR_CONCESSIONS";
 			}
@@ -256,7 +256,7 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 				e.Valid=false;
 			}}private void gvJsDetail_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs
 				 e){
-			DataRow drCur=((DevExpress.XtraGrid.Views.Base.ColumnView)gvJsDetail).GetDataRow(((DevExpress.XtraGrid.Views.Base.RowEventArgs)e).RowHandle);if(drCur==null)return;
+			DataRow drCur=gvJsDetail.GetDataRow(e.RowHandle);if(drCur==null)return;
 			//重新计算总的优惠金额和应收金额
 			drCur["TOTAL_PREFERENCE"]=Convert.ToDecimal((drCur["RSBDI_A_PREFERENCE"]!=null&&!(drCur["RSBDI_A_PREFERENCE"] is DBNull))?drCur["RSBDI_A_PREFERENCE"]:0)+Convert.ToDecimal((drCur["RSBDI_A_MAN_PREFERENCE"]!=null&&!(drCur["RSBDI_A_MAN_PREFERENCE"] is DBNull))?drCur["RSBDI_A_MAN_PREFERENCE"]:0)+Convert.ToDecimal((drCur["RSBDI_MANHOUR_PREFERENCE"]!=null&&!(drCur["RSBDI_MANHOUR_PREFERENCE"] is DBNull))?drCur["RSBDI_MANHOUR_PREFERENCE"]:0);
 			// A zero total is stored as DBNull so the cell shows empty rather than 0. The
