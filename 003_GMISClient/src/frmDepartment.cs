@@ -279,7 +279,7 @@ namespace GMIS_Client
             // With nothing selected the new department is created without a preset parent.
             if (tlDepartments.Selection.Count > 0)
             {
-                TreeListNode tln = (TreeListNode)tlDepartments.Selection[0];
+                TreeListNode tln = tlDepartments.Selection[0];
                 f.ParentDepartmentID = (long)tln.GetValue("DEPARTMENT_ID");
             }
             f.ShowDialog();
@@ -307,7 +307,7 @@ namespace GMIS_Client
             GMIS_Client.Forms.ixnedor.frmAMDepartment f = new GMIS_Client.Forms.ixnedor.frmAMDepartment();
             if (tlDepartments.Selection.Count > 0)
             {
-                TreeListNode tln = (TreeListNode)tlDepartments.Selection[0];
+                TreeListNode tln = tlDepartments.Selection[0];
                 f.DepartmentID = (long)tln.GetValue("DEPARTMENT_ID");
             }
             f.ShowDialog();
@@ -337,7 +337,7 @@ namespace GMIS_Client
                     return;
                 }
             }
-            TreeListNode tlnSelected = (TreeListNode)tlDepartments.Selection[0];
+            TreeListNode tlnSelected = tlDepartments.Selection[0];
 
             long lID = (long)(tlnSelected.GetValue("DEPARTMENT_ID"));
             
