@@ -156,7 +156,7 @@ namespace GMIS_Client
 					return "";
 				}
 
-				return (string)ss[iIndex];
+				return ss[iIndex];
 			}
 			else if(CommandType.Text == cmdType)
 			{

@@ -249,7 +249,7 @@ namespace GMIS_Client
                 try
                 {
                     GMISServer_ClassLib.GMISServerObject gmisSvrObj = (GMISServer_ClassLib.GMISServerObject)Activator.GetObject(typeof(GMISServer_ClassLib.GMISServerObject), "tcp://" + m_strHostIP + ":6070/GMISServer");
-                    GMISServer_ClassLib.clsConfigFileMan configfileMan = (GMISServer_ClassLib.clsConfigFileMan)gmisSvrObj.GetConfigFileMan();
+                    GMISServer_ClassLib.clsConfigFileMan configfileMan = gmisSvrObj.GetConfigFileMan();
                     if (configfileMan != null)
                     {
                         m_strSqlInstance = configfileMan.DataSourceConf.InstanceName;
