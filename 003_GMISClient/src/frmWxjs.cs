@@ -101,7 +101,7 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 		{
 			DataRow drCur=gvRepairItems.GetDataRow(e.RowHandle);if(drCur==null)return;
 			// This handle is skipped so the special row is not styled from a data row.
-			if(e.RowHandle==-999997)return;
+			if(e.RowHandle==DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)return;
 			if(Convert.ToBoolean(drCur["IS_MEMBER_ITEM"]))
 			{
 				e.Appearance.BackColor=Color.Gray;e.Appearance.BackColor2=Color.Gray;
@@ -123,7 +123,7 @@ using System;using System.Collections;using System.ComponentModel;using System.D
 				return "";}private void gvJsDetail_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs
 				 e){
 			DataRow drCur=gvJsDetail.GetDataRow(e.RowHandle);if(drCur==null)return;
-			if(e.RowHandle==-999997)return;
+			if(e.RowHandle==DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)return;
 			if(!e.Column.Equals(gridColumn46))
 			{
 				if(drCur["REPAIR_TYPE_ID"] is DBNull) return;}
