@@ -48,8 +48,7 @@ namespace GMIS_Client.Reports
                     lblBankName.Text = GMISConfig.GetGlobalConfigValue(GlobalConfigType.开户行).ToString();
                 }
             }
-            Margins mrsmen = new Margins(this.Margins.Left, this.Margins.Right, this.Margins.Top, this.Margins.Bottom);
-            this.Margins = mrsmen;
+            this.Margins = new Margins(this.Margins.Left, this.Margins.Right, this.Margins.Top, this.Margins.Bottom);
             this.PaperKind = PaperKind.Custom;
             this.PageHeight = this.PageHeight;
             this.PageWidth = this.PageWidth;
