@@ -897,8 +897,7 @@ namespace GMIS_Client.Reports
 
         private void rptPolicy_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            Margins m = new Margins(Margins.Left, Margins.Right, Margins.Top, Margins.Bottom);
-            Margins = m;
+            Margins = new Margins(Margins.Left, Margins.Right, Margins.Top, Margins.Bottom);
             PaperKind = System.Drawing.Printing.PaperKind.Custom;
             this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
 

@@ -54,8 +54,7 @@ namespace GMIS_Client.Reports
                     this.lblRepairStationFax.Text = GMISConfig.GetGlobalConfigValue(GlobalConfigType.公司传真).ToString();
                 }
             }
-            Margins c = new Margins(base.Margins.Left, base.Margins.Right, base.Margins.Top, base.Margins.Bottom);
-            base.Margins = c;
+            base.Margins = new Margins(base.Margins.Left, base.Margins.Right, base.Margins.Top, base.Margins.Bottom);
             base.PaperKind = PaperKind.Custom;
             base.PageHeight = base.PageHeight;
             base.PageWidth = base.PageWidth;

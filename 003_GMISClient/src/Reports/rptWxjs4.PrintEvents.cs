@@ -62,8 +62,7 @@ namespace GMIS_Client.Reports
                 }
             }
 
-            Margins margins = new Margins(this.Margins.Left, this.Margins.Right, this.Margins.Top, this.Margins.Bottom);
-            this.Margins = margins;
+            this.Margins = new Margins(this.Margins.Left, this.Margins.Right, this.Margins.Top, this.Margins.Bottom);
             this.PaperKind = System.Drawing.Printing.PaperKind.Custom;//纸张大小
             this.PageHeight = PageHeight;
             this.PageWidth = this.PageWidth;

@@ -68,8 +68,7 @@ namespace GMIS_Client.Reports
                 }
             }
 
-            Margins margins = new Margins(base.Margins.Left, base.Margins.Right, base.Margins.Top, base.Margins.Bottom);
-            base.Margins = margins;
+            base.Margins = new Margins(base.Margins.Left, base.Margins.Right, base.Margins.Top, base.Margins.Bottom);
             base.PaperKind = PaperKind.Custom;
             base.PageHeight = base.PageHeight;
             base.PageWidth = base.PageWidth;

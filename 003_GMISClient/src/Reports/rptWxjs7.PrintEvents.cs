@@ -53,8 +53,7 @@ namespace GMIS_Client.Reports
                     lblRepairStationFax.Text = GMISConfig.GetGlobalConfigValue(GlobalConfigType.公司传真).ToString();
                 }
             }
-            Margins m = new Margins(base.Margins.Left, base.Margins.Right, base.Margins.Top, base.Margins.Bottom);
-            this.Margins = m;
+            this.Margins = new Margins(base.Margins.Left, base.Margins.Right, base.Margins.Top, base.Margins.Bottom);
             this.PaperKind = PaperKind.Custom;
             this.PageHeight = this.PageHeight;
             this.PageWidth = this.PageWidth;

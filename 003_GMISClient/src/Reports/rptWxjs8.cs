@@ -663,8 +663,7 @@ namespace GMIS_Client.Reports
             }
 
             //重建边距对象(设置较小边距以适应单据打印或本地自定义纸张)
-            Margins m = new Margins(this.Margins.Left,this.Margins.Right,this.Margins.Top,this.Margins.Bottom);
-            base.Margins = m;
+            base.Margins = new Margins(this.Margins.Left,this.Margins.Right,this.Margins.Top,this.Margins.Bottom);
 	        //设置单据高宽
 	        this.PaperKind = PaperKind.Custom;
 	        this.PageHeight = this.PageHeight;

@@ -60,8 +60,7 @@ namespace GMIS_Client.Reports
                     this.lblRepairStationFax.Text = GMISConfig.GetGlobalConfigValue(GlobalConfigType.公司传真).ToString();
                 }
             }
-            Margins margins = new Margins(base.Margins.Left, base.Margins.Right, base.Margins.Top, base.Margins.Bottom);
-            base.Margins = margins;
+            base.Margins = new Margins(base.Margins.Left, base.Margins.Right, base.Margins.Top, base.Margins.Bottom);
             base.PaperKind = PaperKind.Custom;
             base.PageHeight = base.PageHeight;
             base.PageWidth = base.PageWidth;

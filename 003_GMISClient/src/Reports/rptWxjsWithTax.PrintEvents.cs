@@ -56,8 +56,7 @@ namespace GMIS_Client.Reports
             }            
 
             
-            System.Drawing.Printing.Margins margins = new System.Drawing.Printing.Margins(this.Margins.Left, this.Margins.Right, this.Margins.Top, this.Margins.Bottom);
-            this.Margins = margins;
+            this.Margins = new System.Drawing.Printing.Margins(this.Margins.Left, this.Margins.Right, this.Margins.Top, this.Margins.Bottom);
 
             this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
             this.PageHeight = this.PageHeight;
