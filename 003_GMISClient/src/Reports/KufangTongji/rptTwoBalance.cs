@@ -180,8 +180,7 @@ namespace GMIS_Client.Reports.KufangTongji
         /// </summary>
         private void rptPolicy_BeforePrint(object sender, PrintEventArgs e)
         {
-            System.Drawing.Printing.Margins margin = new System.Drawing.Printing.Margins(this.Margins.Left, this.Margins.Right, this.Margins.Top, this.Margins.Bottom);
-            this.Margins = margin;
+            this.Margins = new System.Drawing.Printing.Margins(this.Margins.Left, this.Margins.Right, this.Margins.Top, this.Margins.Bottom);
             this.PaperKind =  System.Drawing.Printing.PaperKind.Custom;
             this.Landscape = true;
             this.PaperKind =System.Drawing.Printing.PaperKind.Custom;
