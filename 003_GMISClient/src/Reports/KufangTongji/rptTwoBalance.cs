@@ -93,11 +93,11 @@ namespace GMIS_Client.Reports.KufangTongji
             // design-time texts.
             if (yuyuedanhao.Rows.Count > 0)
             {
-                DataTable table12 = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_REPAIR_STATIONS",GLOBAL.s_CurrentUserSession.RepairStationID);
+                DataTable dtStation = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_REPAIR_STATIONS",GLOBAL.s_CurrentUserSession.RepairStationID);
                 // If the station lookup returns no row, the title keeps its placeholder text.
-                if (table12.Rows.Count > 0)
+                if (dtStation.Rows.Count > 0)
                 {
-                    lbl_title.Text = table12.Rows[0]["REPAIR_STATION_NAME"].ToString();
+                    lbl_title.Text = dtStation.Rows[0]["REPAIR_STATION_NAME"].ToString();
                 }
                 // The detail band repeats once per row of this table. The column header and totals
                 // row print once, before and after the rows.
