@@ -27,9 +27,8 @@ namespace GMIS_Client.Classes
             // key even when Enter is consumed below.
             if (CellKeyDown!=null) CellKeyDown(this, new KeyEventArgs(keyData));
             bool re;
-            // WParam 13 is the Enter key code; without a current cell there is nothing to move
-            // from, so the base grid handles it.
-            if (msg.WParam.ToInt32() == 13 && CurrentCell != null)
+            // Without a current cell there is nothing to move from, so the base grid handles it.
+            if (msg.WParam.ToInt32() == (int)Keys.Enter && CurrentCell != null)
             {
                 int rowIndex = CurrentCell.RowIndex;
                 int colIndex = CurrentCell.ColumnIndex;
