@@ -69,7 +69,7 @@ namespace GMIS_Client.Forms.ixnedor
             // Runs even when row is null, passing DBNull as the storage ID, so the position list
             // is always refreshed for the focused row.
             DataTable dataTable = GLOBAL.s_CurrentDBA.ExecuteQueryTable("ACCESSORY_STORAGE_POSITION_GetList",
-                GLOBAL.s_CurrentUserSession.RepairStationID, row == null ? (object)DBNull.Value : row["STORAGE_ID"]);
+                GLOBAL.s_CurrentUserSession.RepairStationID, row == null ? DBNull.Value : row["STORAGE_ID"]);
             try{this.cbStoragePosition.Items.Clear();} catch { }
             if (dataTable != null)
             {
@@ -91,7 +91,7 @@ namespace GMIS_Client.Forms.ixnedor
             if (dr == null)
                 return;
 
-            if (((object)e.Column).Equals((object)this.gcAccessoryCode))
+            if (e.Column.Equals(this.gcAccessoryCode))
             {
                 bool flag = false;
                 // Zero or negative means no stocked part or a temporary one, so the detail columns
@@ -146,16 +146,16 @@ namespace GMIS_Client.Forms.ixnedor
                     {
                         // Clearing the part also clears its sell price and position, so no stale
                         // total or location stays on the line. STORAGE_ID is left as it was.
-                        dr["ACCESSORY_ENTITY_NAME_ID"] = (object)DBNull.Value;
-                        dr["ACCESSORY_NAME_ID"] = (object)DBNull.Value;
-                        dr["ACCESSORY_UNIT_NAME"] = (object)DBNull.Value;
-                        dr["STORED_ACCESSORY_IS_OE"] = (object)DBNull.Value;
-                        dr["VEHICLE_MODEL_ID"] = (object)DBNull.Value;
-                        dr["ACCESSORY_ORG_NO"] = (object)DBNull.Value;
-                        dr["ACCESSORY_PIC_NO"] = (object)DBNull.Value;
-                        dr["ACCESSORY_PRODUCTOR"] = (object)DBNull.Value;
-                        dr["SELL_PRICE"] = (object)DBNull.Value;
-                        dr["STORED_ACCESSORY_STORAGE_POSITION"] = (object)DBNull.Value;
+                        dr["ACCESSORY_ENTITY_NAME_ID"] = DBNull.Value;
+                        dr["ACCESSORY_NAME_ID"] = DBNull.Value;
+                        dr["ACCESSORY_UNIT_NAME"] = DBNull.Value;
+                        dr["STORED_ACCESSORY_IS_OE"] = DBNull.Value;
+                        dr["VEHICLE_MODEL_ID"] = DBNull.Value;
+                        dr["ACCESSORY_ORG_NO"] = DBNull.Value;
+                        dr["ACCESSORY_PIC_NO"] = DBNull.Value;
+                        dr["ACCESSORY_PRODUCTOR"] = DBNull.Value;
+                        dr["SELL_PRICE"] = DBNull.Value;
+                        dr["STORED_ACCESSORY_STORAGE_POSITION"] = DBNull.Value;
                     }
                 // The price history is reloaded after the copy or clear above, because it uses the
                 // ACCESSORY_ENTITY_NAME_ID just written into dr.
@@ -172,7 +172,7 @@ namespace GMIS_Client.Forms.ixnedor
                     }
                 }
             }
-            if (((object)e.Column).Equals((object)this.gcAccessoryName))
+            if (e.Column.Equals(this.gcAccessoryName))
             {
                 // Choosing a standard part name sets the line's unit from that name. It also
                 // renames the matching stock-list entry, so its dropdown shows the new name.
@@ -200,7 +200,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             // A unit edit is written back to the standard name and to every stock entry sharing
             // that name, so all lookups show the same unit.
-            if (((object)e.Column).Equals((object)this.gcAccessoryUnit))
+            if (e.Column.Equals(this.gcAccessoryUnit))
             {
                 foreach (object obj in (InternalDataCollectionBase)this.m_dtStandardAccessoryList.Rows)
                 {
@@ -222,7 +222,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             // Only the first stock entry for this part gets the model. Its display name is copied
             // from the model table, so the lookup text matches the chosen ID.
-            if (((object)e.Column).Equals((object)this.gcUsedVehicleModel))
+            if (e.Column.Equals(this.gcUsedVehicleModel))
             {
                 foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
                 {
@@ -243,7 +243,7 @@ namespace GMIS_Client.Forms.ixnedor
                     }
                 }
             }
-            if (((object)e.Column).Equals((object)this.gcIsOE))
+            if (e.Column.Equals(this.gcIsOE))
             {
                 foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
                 {
@@ -252,7 +252,7 @@ namespace GMIS_Client.Forms.ixnedor
                         row["STORED_ACCESSORY_IS_OE"] = dr["STORED_ACCESSORY_IS_OE"];
                 }
             }
-            if (((object)e.Column).Equals((object)this.gcOrgAccessoryCode))
+            if (e.Column.Equals(this.gcOrgAccessoryCode))
             {
                 foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
                 {
@@ -261,7 +261,7 @@ namespace GMIS_Client.Forms.ixnedor
                         row["ACCESSORY_ORG_NO"] = dr["ACCESSORY_ORG_NO"];
                 }
             }
-            if (((object)e.Column).Equals((object)this.gcPicAccessoryCode))
+            if (e.Column.Equals(this.gcPicAccessoryCode))
             {
                 foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
                 {
@@ -270,7 +270,7 @@ namespace GMIS_Client.Forms.ixnedor
                         row["ACCESSORY_PIC_NO"] = dr["ACCESSORY_PIC_NO"];
                 }
             }
-            if (((object)e.Column).Equals((object)this.gcAccessoryProductor))
+            if (e.Column.Equals(this.gcAccessoryProductor))
             {
                 foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
                 {
@@ -281,7 +281,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             // A new storage means a different set of positions, so the position dropdown is
             // reloaded for it.
-            if (((object)e.Column).Equals((object)this.gcStorage))
+            if (e.Column.Equals(this.gcStorage))
             {
                 DataTable dataTable = GLOBAL.s_CurrentDBA.ExecuteQueryTable("ACCESSORY_STORAGE_POSITION_GetList",
                     GLOBAL.s_CurrentUserSession.RepairStationID, dr["STORAGE_ID"]);
@@ -300,8 +300,8 @@ namespace GMIS_Client.Forms.ixnedor
             // Line total is quantity times price, and a blank field counts as 0; for example, 3 at
             // 12.50 gives 37.50, and a blank price gives 0. A part picked or cleared above has
             // changed the price too.
-            if (((object)e.Column).Equals((object)this.gcAmount) || ((object)e.Column).Equals((object)this.gcSellPrice)
-                || ((object)e.Column).Equals((object)this.gcAccessoryCode))
+            if (e.Column.Equals(this.gcAmount) || e.Column.Equals(this.gcSellPrice)
+                || e.Column.Equals(this.gcAccessoryCode))
             {
                 decimal dSellAmount = 0;
                 decimal dSellPrice = 0;
@@ -335,7 +335,7 @@ namespace GMIS_Client.Forms.ixnedor
                     // The first free-text entry on a row pins a TEMP_ID to it; later entries reuse
                     // it, so each row has at most one placeholder per lookup.
                     if (row["TEMP_ID"] is DBNull)
-                        row["TEMP_ID"] = (object)this.m_tmpID;
+                        row["TEMP_ID"] = this.m_tmpID;
                     newTempID = (long)row["TEMP_ID"];
                 }
             }
@@ -348,15 +348,15 @@ namespace GMIS_Client.Forms.ixnedor
             {
                 // Only rows still in the Added state are removed, so a placeholder typed earlier
                 // for this row is replaced and never a loaded row.
-                if (row.RowState == DataRowState.Added && row["ACCESSORY_ENTITY_NAME_ID"].Equals((object)newTempID))
+                if (row.RowState == DataRowState.Added && row["ACCESSORY_ENTITY_NAME_ID"].Equals(newTempID))
                 {
                     row.Delete();
                     break;
                 }
             }
             DataRow dataRow = m_dtStockAccessoryList.NewRow();
-            dataRow["ACCESSORY_ENTITY_NAME_ID"] = (object)newTempID;
-            dataRow["ACCESSORY_ENTITY_NAME_NO"] = (object)e.DisplayValue;
+            dataRow["ACCESSORY_ENTITY_NAME_ID"] = newTempID;
+            dataRow["ACCESSORY_ENTITY_NAME_NO"] = e.DisplayValue;
             m_dtStockAccessoryList.Rows.Add(dataRow);
             e.Handled = true;
         }
@@ -375,17 +375,17 @@ namespace GMIS_Client.Forms.ixnedor
                 if (row != null)
                 {
                     if (row["TEMP_ID"] is DBNull)
-                        row["TEMP_ID"] = (object)this.m_tmpID;
+                        row["TEMP_ID"] = this.m_tmpID;
                     newTempID = (long)row["TEMP_ID"];
                 }
             }
             if (newTempID == 0L)
                 return;
             DevExpress.XtraEditors.LookUpEdit lookUpEdit = (DevExpress.XtraEditors.LookUpEdit)sender;
-            DataTable dataTable = (DataTable)((BindingSource)((RepositoryItemLookUpEditBase)lookUpEdit.Properties).DataSource).DataSource;
+            DataTable dataTable = (DataTable)((BindingSource)lookUpEdit.Properties.DataSource).DataSource;
             foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
             {
-                if (row.RowState == DataRowState.Added && row["STR_ID"].Equals((object)newTempID))
+                if (row.RowState == DataRowState.Added && row["STR_ID"].Equals(newTempID))
                 {
                     row.Delete();
                     break;
@@ -395,10 +395,10 @@ namespace GMIS_Client.Forms.ixnedor
             // carry data.
             dataTable.Rows.Add(new object[5]
       {
-        (object) newTempID,
-        (object) "",
+        newTempID,
+        "",
         e.DisplayValue,
-        (object) "",
+        "",
         null
       });
             e.Handled = true;
@@ -419,7 +419,7 @@ namespace GMIS_Client.Forms.ixnedor
                 if (row != null)
                 {
                     if (row["TEMP_ID"] is DBNull)
-                        row["TEMP_ID"] = (object)this.m_tmpID;
+                        row["TEMP_ID"] = this.m_tmpID;
                     newTempID = (long)row["TEMP_ID"];
                 }
             }
@@ -429,7 +429,7 @@ namespace GMIS_Client.Forms.ixnedor
             DataTable dataTable = (DataTable)((BindingSource)gridLookUpEdit.Properties.View.DataSource).DataSource;
             foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
             {
-                if (row.RowState == DataRowState.Added && row["ACCESSORY_NAME_ID"].Equals((object)newTempID))
+                if (row.RowState == DataRowState.Added && row["ACCESSORY_NAME_ID"].Equals(newTempID))
                 {
                     row.Delete();
                     break;
@@ -438,14 +438,14 @@ namespace GMIS_Client.Forms.ixnedor
             // Eight values in schema order; the seventh gives a new name a default unit of 件.
             dataTable.Rows.Add(new object[8]
       {
-        (object) newTempID,
+        newTempID,
         GLOBAL.s_CurrentUserSession.RepairStationID,
         e.DisplayValue,
-        (object) "",
-        (object) "",
-        (object) "",
-        (object) "件",
-        (object) ""
+        "",
+        "",
+        "",
+        "件",
+        ""
       });
             e.Handled = true;
         }
@@ -464,7 +464,7 @@ namespace GMIS_Client.Forms.ixnedor
                 if (row != null)
                 {
                     if (row["TEMP_ID"] is DBNull)
-                        row["TEMP_ID"] = (object)this.m_tmpID;
+                        row["TEMP_ID"] = this.m_tmpID;
                     newTempID = (long)row["TEMP_ID"];
                 }
             }
@@ -474,7 +474,7 @@ namespace GMIS_Client.Forms.ixnedor
             DataTable dataTable = (DataTable)((BindingSource)gridLookUpEdit.Properties.View.DataSource).DataSource;
             foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
             {
-                if (row.RowState == DataRowState.Added && row["VEHICLE_MODEL_ID"].Equals((object)newTempID))
+                if (row.RowState == DataRowState.Added && row["VEHICLE_MODEL_ID"].Equals(newTempID))
                 {
                     row.Delete();
                     break;
@@ -482,12 +482,12 @@ namespace GMIS_Client.Forms.ixnedor
             }
             dataTable.Rows.Add(new object[6]
       {
-        (object) newTempID,
+        newTempID,
         GLOBAL.s_CurrentUserSession.RepairStationID,
         e.DisplayValue,
-        (object) "",
-        (object) "",
-        (object) false
+        "",
+        "",
+        false
       });
             e.Handled = true;
         }
@@ -506,17 +506,17 @@ namespace GMIS_Client.Forms.ixnedor
                 if (row != null)
                 {
                     if (row["TEMP_ID"] is DBNull)
-                        row["TEMP_ID"] = (object)this.m_tmpID;
+                        row["TEMP_ID"] = this.m_tmpID;
                     newTempID = (long)row["TEMP_ID"];
                 }
             }
             if (newTempID == 0L)
                 return;
             DevExpress.XtraEditors.LookUpEdit lookUpEdit = (DevExpress.XtraEditors.LookUpEdit)sender;
-            DataTable dataTable = (DataTable)((BindingSource)((RepositoryItemLookUpEditBase)lookUpEdit.Properties).DataSource).DataSource;
+            DataTable dataTable = (DataTable)((BindingSource)lookUpEdit.Properties.DataSource).DataSource;
             foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
             {
-                if (row.RowState == DataRowState.Added && row["STR_ID"].Equals((object)newTempID))
+                if (row.RowState == DataRowState.Added && row["STR_ID"].Equals(newTempID))
                 {
                     row.Delete();
                     break;
@@ -524,10 +524,10 @@ namespace GMIS_Client.Forms.ixnedor
             }
             dataTable.Rows.Add(new object[5]
       {
-        (object) newTempID,
-        (object) CommonInputType.配件生产商.ToString(),
+        newTempID,
+        CommonInputType.配件生产商.ToString(),
         e.DisplayValue,
-        (object) "",
+        "",
         DBNull.Value
       });
             e.Handled = true;
