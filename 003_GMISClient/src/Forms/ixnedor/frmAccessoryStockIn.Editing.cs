@@ -19,11 +19,11 @@ namespace GMIS_Client.Forms.ixnedor
         /// </summary>
         private void gvBuyDetail_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            DataRow drBuyDetail = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).GetDataRow(e.RowHandle);
+            DataRow drBuyDetail = this.gvBuyDetail.GetDataRow(e.RowHandle);
             // GetDataRow returns null for handles with no data row, such as group rows, so nothing
             // below may run without a line.
             if (drBuyDetail == null) return;
-            if (((object)e.Column).Equals(gcAccessoryCode))
+            if (e.Column.Equals(gcAccessoryCode))
             {
                 bool b = false;
                 // b is true for an empty code or a code of zero or less. Negative codes are the
@@ -108,7 +108,7 @@ namespace GMIS_Client.Forms.ixnedor
                 // stale. The edit still goes through.
                 try
                 {
-                    ((CollectionBase)this.cbHistoricalBuyPrice.Items).Clear();
+                    this.cbHistoricalBuyPrice.Items.Clear();
                     if (this.m_dtHistoricalBuyPrice != null)
                     {
                         foreach (DataRow drHistoricalSellPrice in this.m_dtHistoricalBuyPrice.Rows)
@@ -127,7 +127,7 @@ namespace GMIS_Client.Forms.ixnedor
 
                     this.m_dtHistoricalSellPrice = GLOBAL.s_CurrentDBA.ExecuteQueryTable("spGetAllHistoricalSell_Price", GLOBAL.s_CurrentUserSession.RepairStationID, drBuyDetail["ACCESSORY_ENTITY_NAME_ID"]);
 
-                    ((CollectionBase)this.SELL_PRICE.Items).Clear();
+                    this.SELL_PRICE.Items.Clear();
                     if (this.m_dtHistoricalSellPrice != null)
                     {
                         foreach (DataRow drHistoricalSellPrice in this.m_dtHistoricalSellPrice.Rows)
@@ -155,8 +155,8 @@ namespace GMIS_Client.Forms.ixnedor
                              GLOBAL.s_CurrentUserSession.RepairStationID, drBuyDetail["STORAGE_ID"]);
                         try
                         {
-                            ((DevExpress.XtraEditors.Repository.RepositoryItem)cbStoragePosition).BeginUpdate();
-                            ((CollectionBase)cbStoragePosition.Items).Clear();
+                            cbStoragePosition.BeginUpdate();
+                            cbStoragePosition.Items.Clear();
                             if (dtStoragePosition != null)
                             {
                                 foreach (DataRow drStoragePosition in dtStoragePosition.Rows)
@@ -164,7 +164,7 @@ namespace GMIS_Client.Forms.ixnedor
                                     cbStoragePosition.Items.Add(drStoragePosition["STORED_ACCESSORY_STORAGE_POSITION"]);
                                 }
                             }
-                            ((DevExpress.XtraEditors.Repository.RepositoryItem)cbStoragePosition).EndUpdate();
+                            cbStoragePosition.EndUpdate();
                         }
                         catch
                         {
@@ -178,7 +178,7 @@ namespace GMIS_Client.Forms.ixnedor
                         drBuyDetail["STORAGE_ID"] = System.DBNull.Value;
                         drBuyDetail["STORED_ACCESSORY_STORAGE_POSITION"] = System.DBNull.Value;
                     }
-                    ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedColumn = gcStoragePosition;
+                    this.gvBuyDetail.FocusedColumn = gcStoragePosition;
                 }
                 else
                 {
@@ -197,7 +197,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             // Choosing a standard name copies its unit onto the line. For a new part, it also
             // renames the cached row so the part's dropdown text matches.
-            if (((object)e.Column).Equals(gcAccessoryName))
+            if (e.Column.Equals(gcAccessoryName))
             {
                 foreach (DataRow dr in m_dtStandardAccessoryList.Rows)
                 {
@@ -226,7 +226,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             // Changing the unit updates both the standard name and every cached part that shares
             // that name ID, so lines for those parts show the new unit.
-            if (((object)e.Column).Equals(gcAccessoryUnit))
+            if (e.Column.Equals(gcAccessoryUnit))
             {
                 foreach (DataRow drAccessory in m_dtStandardAccessoryList.Rows)
                 {
@@ -242,7 +242,7 @@ namespace GMIS_Client.Forms.ixnedor
                         dr["ACCESSORY_UNIT_NAME"] = drBuyDetail["ACCESSORY_UNIT_NAME"];
                 }
             }
-            if (((object)e.Column).Equals(gcUsedVehicleModel))
+            if (e.Column.Equals(gcUsedVehicleModel))
             {
                 // Same pattern as the name branch: make sure a part code exists, push the model
                 // into the cached part with its display name, then rebuild the code.
@@ -266,7 +266,7 @@ namespace GMIS_Client.Forms.ixnedor
                 }
                 MakeAutoAccessoryCode();
             }
-            if (((object)e.Column).Equals(gcIsOE))
+            if (e.Column.Equals(gcIsOE))
             {
                 foreach (DataRow dr in m_dtEntityAccessoryNameList.Rows)
                 {
@@ -274,7 +274,7 @@ namespace GMIS_Client.Forms.ixnedor
                         dr["STORED_ACCESSORY_IS_OE"] = drBuyDetail["STORED_ACCESSORY_IS_OE"];
                 }
             }
-            if (((object)e.Column).Equals(gcOrgAccessoryCode))
+            if (e.Column.Equals(gcOrgAccessoryCode))
             {
                 foreach (DataRow dr in m_dtEntityAccessoryNameList.Rows)
                 {
@@ -282,7 +282,7 @@ namespace GMIS_Client.Forms.ixnedor
                         dr["ACCESSORY_ORG_NO"] = drBuyDetail["ACCESSORY_ORG_NO"];
                 }
             }
-            if (((object)e.Column).Equals(gcAccessoryProductor))
+            if (e.Column.Equals(gcAccessoryProductor))
             {
                 foreach (DataRow dr in m_dtEntityAccessoryNameList.Rows)
                 {
@@ -290,7 +290,7 @@ namespace GMIS_Client.Forms.ixnedor
                         dr["ACCESSORY_PRODUCTOR"] = drBuyDetail["ACCESSORY_PRODUCTOR"];
                 }
             }
-            if (((object)e.Column).Equals(gcPicNo))
+            if (e.Column.Equals(gcPicNo))
             {
                 foreach (DataRow dr in m_dtEntityAccessoryNameList.Rows)
                 {
@@ -302,7 +302,7 @@ namespace GMIS_Client.Forms.ixnedor
             // this part at this station is used if it is above zero. Otherwise the buy price is
             // marked up by the configured rate. For example, a rate of 0.3 on 100.00 gives 130.00.
             // A failed query or a null result leaves SELL null, so the markup is used.
-            if (((object)e.Column).Equals(gcBuyPrice))
+            if (e.Column.Equals(gcBuyPrice))
             {
 
                 string SELL = null;
@@ -335,14 +335,14 @@ namespace GMIS_Client.Forms.ixnedor
             }
             // A new store makes the old position list invalid, so the list is reloaded for that
             // store. The chosen position itself is left as it was.
-            if (((object)e.Column).Equals(gcStorage))
+            if (e.Column.Equals(gcStorage))
             {
                 DataTable dtStoragePosition = GLOBAL.s_CurrentDBA.ExecuteQueryTable("ACCESSORY_STORAGE_POSITION_GetList",
                                                                 GLOBAL.s_CurrentUserSession.RepairStationID,
                                                                 drBuyDetail["STORAGE_ID"]);
                 try
                 {
-                    ((CollectionBase)cbStoragePosition.Items).Clear();
+                    cbStoragePosition.Items.Clear();
                     if (dtStoragePosition != null)
                     {
                         foreach (DataRow drStoragePosition in dtStoragePosition.Rows)
@@ -358,7 +358,7 @@ namespace GMIS_Client.Forms.ixnedor
             // This runs after the buy price branch above, so WithoutTaxPrice is already updated
             // when a price change is totalled. DBNull counts as 0. For example, 3 at 117 gives
             // TOTAL_MONEY 351 and WithoutTaxMoney 300.
-            if (((object)e.Column).Equals(gcBuyAmount) || ((object)e.Column).Equals(gcBuyPrice))
+            if (e.Column.Equals(gcBuyAmount) || e.Column.Equals(gcBuyPrice))
             {
                 decimal amount = 0;
                 decimal price = 0;
@@ -383,7 +383,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             // A change in tax rate only changes the amounts without tax. TOTAL_MONEY is left as it
             // is.
-            if (((object)e.Column).Equals(gcTaxRate))
+            if (e.Column.Equals(gcTaxRate))
             {
                 drBuyDetail["WithoutTaxPrice"] =
                     (Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_PRICE"]) / (1 + Convert.ToDouble(drBuyDetail["STORED_ACCESSORY_TAX_RATE"]))).
@@ -413,10 +413,10 @@ namespace GMIS_Client.Forms.ixnedor
         {
 
             long tmpID = -1;
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle == -999998) tmpID = m_tmpID;//NewItemRowHandle
+            if (this.gvBuyDetail.FocusedRowHandle == -999998) tmpID = m_tmpID;//NewItemRowHandle
             else
             {
-                DataRow drBuyDetail = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).GetDataRow(((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle);
+                DataRow drBuyDetail = this.gvBuyDetail.GetDataRow(this.gvBuyDetail.FocusedRowHandle);
                 if (drBuyDetail != null)
                 {
                     if (drBuyDetail["TEMP_ID"] is System.DBNull) drBuyDetail["TEMP_ID"] = m_tmpID;
@@ -451,10 +451,10 @@ namespace GMIS_Client.Forms.ixnedor
         {
 
             long tmpID = -1;
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle == -999998) tmpID = m_tmpID;//NewItemRowHandle
+            if (this.gvBuyDetail.FocusedRowHandle == -999998) tmpID = m_tmpID;//NewItemRowHandle
             else
             {
-                DataRow drBuyDetail = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).GetDataRow(((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle);
+                DataRow drBuyDetail = this.gvBuyDetail.GetDataRow(this.gvBuyDetail.FocusedRowHandle);
                 if (drBuyDetail != null)
                 {
                     if (drBuyDetail["TEMP_ID"] is System.DBNull) drBuyDetail["TEMP_ID"] = m_tmpID;
@@ -463,8 +463,8 @@ namespace GMIS_Client.Forms.ixnedor
             }
             if (tmpID == 0) return;
             LookUpEdit l = (LookUpEdit)sender;
-            DataTable dtTmpTable = (DataTable)((BindingSource)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)
-                l.Properties).DataSource).DataSource;
+            DataTable dtTmpTable = (DataTable)((BindingSource)
+                l.Properties.DataSource).DataSource;
             foreach (DataRow dr in dtTmpTable.Rows)
             {
                 if (dr.RowState == System.Data.DataRowState.Added && dr["STR_ID"].Equals(tmpID))
@@ -484,11 +484,11 @@ namespace GMIS_Client.Forms.ixnedor
         {
 
             long tmpID = -1;
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle == -999998)
+            if (this.gvBuyDetail.FocusedRowHandle == -999998)
                 tmpID = m_tmpID;//NewItemRowHandle
             else
             {
-                DataRow drBuyDetail = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).GetDataRow(((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle);
+                DataRow drBuyDetail = this.gvBuyDetail.GetDataRow(this.gvBuyDetail.FocusedRowHandle);
                 if (drBuyDetail != null)
                 {
                     if (drBuyDetail["TEMP_ID"] is System.DBNull) drBuyDetail["TEMP_ID"] = m_tmpID;
@@ -497,7 +497,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             if (tmpID == 0) return;
             GridLookUpEdit l = (GridLookUpEdit)sender;
-            DataTable dtTmpTable = (DataTable)((BindingSource)((DevExpress.XtraGrid.Views.Base.BaseView)l.Properties.View).DataSource).DataSource;
+            DataTable dtTmpTable = (DataTable)((BindingSource)l.Properties.View.DataSource).DataSource;
             foreach (DataRow dr in dtTmpTable.Rows)
             {
                 if (dr.RowState == System.Data.DataRowState.Added && dr["ACCESSORY_NAME_ID"].Equals(tmpID))
@@ -516,11 +516,11 @@ namespace GMIS_Client.Forms.ixnedor
         {
 
             long tmpID = -1;
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle == -999998)
+            if (this.gvBuyDetail.FocusedRowHandle == -999998)
                 tmpID = m_tmpID;//NewItemRowHandle
             else
             {
-                DataRow drBuyDetail = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).GetDataRow(((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle);
+                DataRow drBuyDetail = this.gvBuyDetail.GetDataRow(this.gvBuyDetail.FocusedRowHandle);
                 if (drBuyDetail != null)
                 {
                     if (drBuyDetail["TEMP_ID"] is System.DBNull) drBuyDetail["TEMP_ID"] = m_tmpID;
@@ -529,7 +529,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             if (tmpID == 0) return;
             GridLookUpEdit l = (GridLookUpEdit)sender;
-            DataTable dtTmpTable = (DataTable)((BindingSource)((DevExpress.XtraGrid.Views.Base.BaseView)l.Properties.View).DataSource).DataSource;
+            DataTable dtTmpTable = (DataTable)((BindingSource)l.Properties.View.DataSource).DataSource;
             foreach (DataRow dr in dtTmpTable.Rows)
             {
                 if (dr.RowState == System.Data.DataRowState.Added && dr["VEHICLE_MODEL_ID"].Equals(tmpID))
@@ -564,11 +564,11 @@ namespace GMIS_Client.Forms.ixnedor
         private void luAccessoryProductor_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
         {
             long tmpID = -1;
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle == -999998)
+            if (this.gvBuyDetail.FocusedRowHandle == -999998)
                 tmpID = m_tmpID;//NewItemRowHandle
             else
             {
-                DataRow drBuyDetail = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).GetDataRow(((DevExpress.XtraGrid.Views.Base.ColumnView)this.gvBuyDetail).FocusedRowHandle);
+                DataRow drBuyDetail = this.gvBuyDetail.GetDataRow(this.gvBuyDetail.FocusedRowHandle);
                 if (drBuyDetail != null)
                 {
                     if (drBuyDetail["TEMP_ID"] is System.DBNull) drBuyDetail["TEMP_ID"] = m_tmpID;
@@ -577,8 +577,8 @@ namespace GMIS_Client.Forms.ixnedor
             }
             if (tmpID == 0) return;
             LookUpEdit l = (LookUpEdit)sender;
-            DataTable dtTmpTable = (DataTable)((BindingSource)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)
-                l.Properties).DataSource).DataSource;
+            DataTable dtTmpTable = (DataTable)((BindingSource)
+                l.Properties.DataSource).DataSource;
             foreach (DataRow dr in dtTmpTable.Rows)
             {
                 if ((dr.RowState == System.Data.DataRowState.Added) && (dr["STR_ID"].Equals(tmpID)))
