@@ -430,7 +430,7 @@ namespace GMIS_Client.Forms.ixnedor
 				}
 
 				// Computed in decimal. Example: 3 × 12.50 = 37.50.
-				drFocused["TOTAL_MONEY"]=(decimal)(dAccount*dMoney);
+				drFocused["TOTAL_MONEY"]=dAccount*dMoney;
 			}
 			#endregion
 

@@ -120,7 +120,7 @@ namespace GMIS_Client.Forms.ixnedor {
             // This is read before the add branch, so for a new bill it is 0 until the ADD
             // procedure returns the new id.
             lRSELL_ID = (long)row2["RSELL_ID"];
-            if (row2["RSELL_ID"].Equals((long)0L)) {
+            if (row2["RSELL_ID"].Equals(0L)) {
                 nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_ADD", new object[] { 
                     value2, value3, row2["REPAIR_STATION_ID"], row2["COMPANY_ID"], row2["OPERATOR"], row2["RSELL_BILL_NO"], row2["RSELL_DATE"], this.ceClYfje.EditValue, row2["RSELL_REMARK"]
                  });
@@ -286,15 +286,15 @@ namespace GMIS_Client.Forms.ixnedor {
             if (row2["TEMP_ID"] is DBNull)
                 row2["TEMP_ID"] = this.m_tmpID;
             
-            if (row2["SELL_DETAIL_ID"] is DBNull || row2["SELL_DETAIL_ID"].Equals((long)0L)) {
+            if (row2["SELL_DETAIL_ID"] is DBNull || row2["SELL_DETAIL_ID"].Equals(0L)) {
                 this.gvDetail.FocusedColumn = this.gcStorage;
                 str = "必须选择要退库的配件!";
             }
-            else if (row2["ACCESSORY_ENTITY_NAME_ID"] is DBNull || row2["ACCESSORY_ENTITY_NAME_ID"].Equals((long)0L)) {
+            else if (row2["ACCESSORY_ENTITY_NAME_ID"] is DBNull || row2["ACCESSORY_ENTITY_NAME_ID"].Equals(0L)) {
                 this.gvDetail.FocusedColumn = this.gcAccessoryCode;
                 str = "你必需选择或者输入配件编码";
             }
-            else if (row2["ACCESSORY_NAME_ID"] is DBNull || row2["ACCESSORY_NAME_ID"].Equals((long)0L)) {
+            else if (row2["ACCESSORY_NAME_ID"] is DBNull || row2["ACCESSORY_NAME_ID"].Equals(0L)) {
                 this.gvDetail.FocusedColumn = this.gcAccessoryName;
                 str = "你必需选择或者输入配件名称";
             }
@@ -310,7 +310,7 @@ namespace GMIS_Client.Forms.ixnedor {
                 this.gvDetail.FocusedColumn = this.gcSellPrice;
                 str = "销售退库单价不能小于零";
             }
-            else if (row2["STORAGE_ID"] is DBNull || row2["STORAGE_ID"].Equals((long)0L)) {
+            else if (row2["STORAGE_ID"] is DBNull || row2["STORAGE_ID"].Equals(0L)) {
                 this.gvDetail.FocusedColumn = this.gcStorage;
                 str = "必须选择配件存放的仓库!";
             }
