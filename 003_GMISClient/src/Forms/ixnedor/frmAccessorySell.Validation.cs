@@ -25,7 +25,7 @@ namespace GMIS_Client.Forms.ixnedor
         /// <param name="e"></param>
         private void gvDetail_ValidateRow(object sender, ValidateRowEventArgs e)
         {
-            DataRowView changeRowView = (DataRowView)(e as RowObjectEventArgs).Row;
+            DataRowView changeRowView = (DataRowView)e.Row;
             GridView aGridView = sender as GridView;
             string errorText = "";
 

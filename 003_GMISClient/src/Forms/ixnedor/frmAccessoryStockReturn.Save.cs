@@ -492,13 +492,13 @@ namespace GMIS_Client.Forms.ixnedor
             if (dlgrslt == DialogResult.OK)
             {
                 // 继续修改
-                ((BaseView)view).Focus();
+                view.Focus();
                 e.Valid = false;
             }
             else
             {
                 // 废弃当前改动
-                ((ColumnView)view).CancelUpdateCurrentRow();
+                view.CancelUpdateCurrentRow();
             }
         }
 

@@ -30,7 +30,7 @@ namespace GMIS_Client.Forms.ixnedor
             // Validates one issue-slip detail row before the grid commits it; every failed check
             // falls through to the shared OK/Cancel prompt at the end, while the yes/no warnings
             // return early with e.Valid set to false.
-            var drv= (DataRowView)((DevExpress.XtraGrid.Views.Base.RowObjectEventArgs)e).Row;
+            var drv= (DataRowView)e.Row;
             GridView view = sender as GridView;
             string strError = "";
             DataRow dr = null;

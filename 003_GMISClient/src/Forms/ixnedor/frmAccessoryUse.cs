@@ -263,7 +263,7 @@ namespace GMIS_Client.Forms.ixnedor
                 this.MaximizeBox = false;
             }
 
-            ((ColumnView)gvDetail).InvalidRowException += delegate(object sender, InvalidRowExceptionEventArgs e)
+            gvDetail.InvalidRowException += delegate(object sender, InvalidRowExceptionEventArgs e)
             {
                 e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
             };
