@@ -62,7 +62,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             // The lookup's list is taken from the DataTable behind its BindingSource, so the grid
             // view's DataSource must be a BindingSource over a DataTable or these casts throw.
-            DataTable dt = (DataTable)((BindingSource)((GridView)gluEditor.Properties.View).DataSource).DataSource;
+            DataTable dt = (DataTable)((BindingSource)gluEditor.Properties.View.DataSource).DataSource;
             // Only the first Added row is removed, so at most one typed-in candidate sits in the
             // list at a time; the break also keeps the loop from running on after the collection
             // has changed.
@@ -208,7 +208,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             GridLookUpEdit gluEditor = (GridLookUpEdit)sender;
 
-            DataTable dt = (DataTable)((BindingSource)((GridView)gluEditor.Properties.View).DataSource).DataSource;
+            DataTable dt = (DataTable)((BindingSource)gluEditor.Properties.View.DataSource).DataSource;
             foreach (DataRow row in dt.Rows)
             {
                 if (row.RowState == DataRowState.Added)
@@ -242,7 +242,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             LookUpEdit luEditor = sender as LookUpEdit;
 
-            DataTable dt = (DataTable)((BindingSource)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)luEditor.Properties).DataSource).DataSource;
+            DataTable dt = (DataTable)((BindingSource)luEditor.Properties.DataSource).DataSource;
             foreach (DataRow row in dt.Rows)
             {
                 if (row.RowState == DataRowState.Added)

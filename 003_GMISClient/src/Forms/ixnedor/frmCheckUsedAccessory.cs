@@ -1187,11 +1187,11 @@ namespace GMIS_Client.Forms.ixnedor
                                 return;
                             }
 
-                            ((GMIS_Client.Forms.almevio.Query.Car_History)new GMIS_Client.Forms.almevio.Query.Car_History()
+                            new GMIS_Client.Forms.almevio.Query.Car_History()
                             {
                                 Car_No = table.Rows[0]["VEHICLE_ID"].ToString()
 
-                            }).ShowDialog();
+                            }.ShowDialog();
                         }
                     }
                 }

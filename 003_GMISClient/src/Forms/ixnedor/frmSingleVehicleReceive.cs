@@ -616,7 +616,7 @@ namespace GMIS_Client.Forms.ixnedor
             // An ID not found in the loaded member list leaves the popup open.
             if (dr == null) return;
 
-            ((PopupBaseEdit)this.lueMembers).ClosePopup();
+            this.lueMembers.ClosePopup();
         }
 
         private void lueMembers_EditValueChanged(object sender, EventArgs e)

@@ -285,7 +285,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
 
             this.spinEdit3.EditValue = GMISConfig.GetSysConfigValue(SystemConfigType.会员使用期限);
-            DataTable dtStation =(DataTable) GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_STATIONS_GetModel",
+            DataTable dtStation = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_STATIONS_GetModel",
                 new object[] { GLOBAL.s_CurrentUserSession.RepairStationID });
             // The station's details are filled only when exactly one row comes back. With none, or
             // with more than one, the fields stay blank.
