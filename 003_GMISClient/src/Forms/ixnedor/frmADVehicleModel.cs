@@ -95,7 +95,7 @@ namespace GMIS_Client.Forms.ixnedor
                 Write(m_drVehicleModel, "GEAR_BOX", txtGearBox.Text.Trim());
                 Write(m_drVehicleModel, "VEHICLE_MODEL_REMARK", txtRemark.Text.Trim());
                 Write(m_drVehicleModel, "IS_DEFAULT", chkDefault.Checked);
-                Write(m_drVehicleModel, "PRODUCE_DATE", dtProduce.Checked ? (object)dtProduce.Value.Date : DBNull.Value);
+                Write(m_drVehicleModel, "PRODUCE_DATE", dtProduce.Checked ? dtProduce.Value.Date : DBNull.Value);
             }
             DialogResult = DialogResult.OK;
         }

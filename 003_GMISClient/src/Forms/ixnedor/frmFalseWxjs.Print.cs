@@ -548,7 +548,7 @@ namespace GMIS_Client.Forms.ixnedor
                     DataRow rowNew = null;
                     foreach (DataRow rows in this.m_dtEntityAccessoryNameList.Rows)
                     {
-                        if (rows["ACCESSORY_NAME"].Equals((string)e.Value.ToString()))
+                        if (rows["ACCESSORY_NAME"].Equals(e.Value.ToString()))
                         {
                             rowNew = rows;
                             break;

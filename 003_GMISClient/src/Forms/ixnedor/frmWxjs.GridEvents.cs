@@ -431,7 +431,7 @@ namespace GMIS_Client.Forms.ixnedor
                 if (dr == null) return;
                 // USED_TYPE 0 marks a fee row: code, quantity and unit are locked, and the price
                 // column is left editable. USED_TYPE must be a boxed Int32 for this to match.
-                if (dr["USED_TYPE"].Equals((Int32)0))
+                if (dr["USED_TYPE"].Equals(0))
                 {
                     //发生的费用
                     gcAccessoryCode.OptionsColumn.AllowEdit = false;
@@ -482,7 +482,7 @@ namespace GMIS_Client.Forms.ixnedor
             {// 费用行不允许使用删除按钮
                 DataRow dr = gvUsedAccessory.GetDataRow(gvUsedAccessory.FocusedRowHandle);
                 if (dr == null) return;
-                if (dr["USED_TYPE"].Equals((Int32)0))
+                if (dr["USED_TYPE"].Equals(0))
                 {
                     //发生的费用
                     e.Cancel = true;
@@ -504,7 +504,7 @@ namespace GMIS_Client.Forms.ixnedor
 
             if (e.Column.Equals(gcDeleteButton))
             {
-                if (dr["USED_TYPE"].Equals((Int32)0))
+                if (dr["USED_TYPE"].Equals(0))
                 {
                     //发生的费用
                     e.Handled = true;
