@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 
@@ -16,9 +17,9 @@ namespace GMIS_Client.Forms.ixnedor
             // distinct negative TEMP_ID that cannot clash with the positive keys stored in the
             // database.
             m_tmpID--;
-            // -999998 and -999999 are the grid's special row handles, the new-item row and the
-            // invalid handle; the check returns before them, so they get no lookup refresh.
-            if (-999998 == e.FocusedRowHandle || -999999 == e.FocusedRowHandle)
+            // -999999 is the grid's invalid handle; the check returns before it and the new-item
+            // row, so they get no lookup refresh.
+            if (GridControl.NewItemRowHandle == e.FocusedRowHandle || -999999 == e.FocusedRowHandle)
                 return;
             DataRowView dataRowView = (DataRowView)this.gvDetail.GetRow(e.FocusedRowHandle);
             DataRow row = dataRowView == null ? null : dataRowView.Row;
@@ -325,7 +326,7 @@ namespace GMIS_Client.Forms.ixnedor
             long newTempID = -1L;
             // On the new-item row there is no data row yet, so the current counter value is used
             // directly.
-            if (this.gvDetail.FocusedRowHandle == -999998)
+            if (this.gvDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 newTempID = this.m_tmpID;
             else
             {
@@ -367,7 +368,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void luUnitList_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
         {
             long newTempID = -1L;
-            if (this.gvDetail.FocusedRowHandle == -999998)
+            if (this.gvDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 newTempID = this.m_tmpID;
             else
             {
@@ -411,7 +412,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void gluStandardAccessoryList_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
         {
             long newTempID = -1L;
-            if (this.gvDetail.FocusedRowHandle == -999998)
+            if (this.gvDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 newTempID = this.m_tmpID;
             else
             {
@@ -456,7 +457,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void gluVehicleModelList_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
         {
             long newTempID = -1L;
-            if (this.gvDetail.FocusedRowHandle == -999998)
+            if (this.gvDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 newTempID = this.m_tmpID;
             else
             {
@@ -498,7 +499,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void luAccessoryProductor_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
         {
             long newTempID = -1L;
-            if (this.gvDetail.FocusedRowHandle == -999998)
+            if (this.gvDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 newTempID = this.m_tmpID;
             else
             {

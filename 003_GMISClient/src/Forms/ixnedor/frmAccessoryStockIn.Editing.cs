@@ -405,15 +405,15 @@ namespace GMIS_Client.Forms.ixnedor
         }
         /// <summary>
         /// The rest of this file repeats one pattern. When a user types a value not in a dropdown,
-        /// a row is added to the dropdown's table under the line's temporary ID. The row handle
-        /// -999998 is the grid's new-item row, which uses the next temporary ID, m_tmpID. A line
-        /// without TEMP_ID gets m_tmpID too. A tmpID of 0 adds nothing.
+        /// a row is added to the dropdown's table under the line's temporary ID. The grid's
+        /// new-item row uses the next temporary ID, m_tmpID. A line without TEMP_ID gets m_tmpID
+        /// too. A tmpID of 0 adds nothing.
         /// </summary>
         private void gluAccessoryList_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
         {
 
             long tmpID = -1;
-            if (this.gvBuyDetail.FocusedRowHandle == -999998) tmpID = m_tmpID;//NewItemRowHandle
+            if (this.gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle) tmpID = m_tmpID;
             else
             {
                 DataRow drBuyDetail = this.gvBuyDetail.GetDataRow(this.gvBuyDetail.FocusedRowHandle);
@@ -451,7 +451,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
 
             long tmpID = -1;
-            if (this.gvBuyDetail.FocusedRowHandle == -999998) tmpID = m_tmpID;//NewItemRowHandle
+            if (this.gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle) tmpID = m_tmpID;
             else
             {
                 DataRow drBuyDetail = this.gvBuyDetail.GetDataRow(this.gvBuyDetail.FocusedRowHandle);
@@ -484,7 +484,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
 
             long tmpID = -1;
-            if (this.gvBuyDetail.FocusedRowHandle == -999998)
+            if (this.gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 tmpID = m_tmpID;//NewItemRowHandle
             else
             {
@@ -516,7 +516,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
 
             long tmpID = -1;
-            if (this.gvBuyDetail.FocusedRowHandle == -999998)
+            if (this.gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 tmpID = m_tmpID;//NewItemRowHandle
             else
             {
@@ -564,7 +564,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void luAccessoryProductor_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
         {
             long tmpID = -1;
-            if (this.gvBuyDetail.FocusedRowHandle == -999998)
+            if (this.gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 tmpID = m_tmpID;//NewItemRowHandle
             else
             {
