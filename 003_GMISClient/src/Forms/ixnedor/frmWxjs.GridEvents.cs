@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
@@ -411,9 +412,8 @@ namespace GMIS_Client.Forms.ixnedor
             {
                 RowHandle = e.FocusedRowHandle;
             }
-            // -999998 is the grid's new-item row handle; a row being added gets every column
-            // editable.
-            if (RowHandle == -999998)
+            // A row being added gets every column editable.
+            if (RowHandle == GridControl.NewItemRowHandle)
             {
                 gcAccessoryCode.OptionsColumn.AllowEdit = true;
                 gcAccessoryCode.OptionsColumn.ReadOnly = false;
@@ -476,9 +476,9 @@ namespace GMIS_Client.Forms.ixnedor
 
         private void gvUsedAccessory_ShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // -999997 is the grid's auto-filter row, which has no data row. Opening the delete
+            // The auto-filter row has no data row. Opening the delete
             // button's editor is cancelled for fee rows.
-            if (gvUsedAccessory.FocusedColumn.Equals(gcDeleteButton) && gvUsedAccessory.FocusedRowHandle != -999997)
+            if (gvUsedAccessory.FocusedColumn.Equals(gcDeleteButton) && gvUsedAccessory.FocusedRowHandle != GridControl.AutoFilterRowHandle)
             {// 费用行不允许使用删除按钮
                 DataRow dr = gvUsedAccessory.GetDataRow(gvUsedAccessory.FocusedRowHandle);
                 if (dr == null) return;
@@ -500,7 +500,7 @@ namespace GMIS_Client.Forms.ixnedor
             if (dr == null) return;
             // The auto-filter row is never custom-drawn. For fee rows the delete button cell is
             // marked handled, so its button is not drawn.
-            if (e.RowHandle == -999997) return;
+            if (e.RowHandle == GridControl.AutoFilterRowHandle) return;
 
             if (e.Column.Equals(gcDeleteButton))
             {
