@@ -591,7 +591,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             long iStrId = -1;
 
-            if (gvBuyDetail.FocusedRowHandle == -999998)
+            if (gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 iStrId = m_tmpID;
             else
             {
@@ -632,7 +632,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             long iStrId = -1;
 
-            if (gvBuyDetail.FocusedRowHandle == -999998)
+            if (gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 iStrId = m_tmpID;
             else
             {
@@ -671,7 +671,7 @@ namespace GMIS_Client.Forms.ixnedor
         {
             long iStrId = -1;
 
-            if (gvBuyDetail.FocusedRowHandle == -999998)
+            if (gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
                 iStrId = m_tmpID;
             else
             {

@@ -11,6 +11,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Preview;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GMIS_Client.Classes;
@@ -25,7 +26,7 @@ namespace GMIS_Client.Forms.ixnedor
             long m_VehicleModelID = -1;
 
             //索引刚添加的行，因为添加后的行会插入到第一个位置
-            if (gvBuyDetail.FocusedRowHandle == -999998)
+            if (gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
             {
                 m_VehicleModelID = m_tmpID;
             }
@@ -82,7 +83,7 @@ namespace GMIS_Client.Forms.ixnedor
             long m_ID = -1;
 
             //索引刚添加的行，因为添加后的行会插入到第一个位置
-            if (gvBuyDetail.FocusedRowHandle == -999998)
+            if (gvBuyDetail.FocusedRowHandle == GridControl.NewItemRowHandle)
             {
                 m_ID = m_tmpID;
             }

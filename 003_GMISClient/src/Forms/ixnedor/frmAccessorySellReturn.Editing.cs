@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 
@@ -150,7 +151,7 @@ namespace GMIS_Client.Forms.ixnedor
 			
 			// For these two handles there is no row to check, so the column locks stay as they
 			// were.
-			if(-999998==e.FocusedRowHandle || -999999==e.FocusedRowHandle)
+			if(GridControl.NewItemRowHandle==e.FocusedRowHandle || -999999==e.FocusedRowHandle)
 				return;
 			DataRowView theRowView=((DataRowView)(gvDetail.GetRow(e.FocusedRowHandle)));
 			DataRow theRow=theRowView==null?null:theRowView.Row;

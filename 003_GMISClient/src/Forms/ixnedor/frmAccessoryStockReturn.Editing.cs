@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 
 namespace GMIS_Client.Forms.ixnedor {
@@ -125,7 +126,7 @@ namespace GMIS_Client.Forms.ixnedor {
 
             // These two handles are the new-item row and the invalid row. Neither has a data row,
             // so no column options are changed for them.
-            if (-999998 == e.FocusedRowHandle || -999999 == e.FocusedRowHandle) {
+            if (GridControl.NewItemRowHandle == e.FocusedRowHandle || -999999 == e.FocusedRowHandle) {
                 return;
             }
 

@@ -6,6 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using GMIS_Client.Forms.HC;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 
 namespace GMIS_Client.Forms.ixnedor {
@@ -397,7 +398,7 @@ namespace GMIS_Client.Forms.ixnedor {
 
             // These two handles mean no data row is focused, so there is no part to look up prices
             // for.
-            if (-999998 == e.FocusedRowHandle || -999999 == e.FocusedRowHandle) {//-999998为没有选择行
+            if (GridControl.NewItemRowHandle == e.FocusedRowHandle || -999999 == e.FocusedRowHandle) {
                 return;
             }
 

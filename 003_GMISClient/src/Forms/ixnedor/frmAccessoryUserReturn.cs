@@ -550,7 +550,7 @@ namespace GMIS_Client.Forms.ixnedor
             RefreshStockList();
 
             // These two handles are the grid's special rows, which have no data row.
-            if (e.FocusedRowHandle == -999998 || e.FocusedRowHandle == -999999) return;
+            if (e.FocusedRowHandle == DevExpress.XtraGrid.GridControl.NewItemRowHandle || e.FocusedRowHandle == -999999) return;
             DataRowView rv = (DataRowView)gvDetail.GetRow(e.FocusedRowHandle);
             DataRow row = rv == null ? null : rv.Row;
             bool bNoSelected = false;

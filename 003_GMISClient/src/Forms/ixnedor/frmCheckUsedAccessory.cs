@@ -788,7 +788,7 @@ namespace GMIS_Client.Forms.ixnedor
             this.RefreshStockList();
             m_tmpID--;
             // These two handles are the grid's special rows, which have no data row behind them.
-            if ((-999998) == e.FocusedRowHandle || -999999 == e.FocusedRowHandle) return;
+            if (DevExpress.XtraGrid.GridControl.NewItemRowHandle == e.FocusedRowHandle || -999999 == e.FocusedRowHandle) return;
             DataRowView drvAccessoryValue = (DataRowView)this.gvDetail.GetRow(e.FocusedRowHandle);
             DataRow currentRow = drvAccessoryValue == null ? null : drvAccessoryValue.Row;
             if (currentRow != null)

@@ -333,7 +333,7 @@ namespace GMIS_Client.Forms.ixnedor
         private void gvDetail_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             // These two row handles are skipped and do not refresh the price list.
-            if (e.FocusedRowHandle == -999998 ||
+            if (e.FocusedRowHandle == GridControl.NewItemRowHandle ||
                 e.FocusedRowHandle == -999999) return;
 
             DataRow dr = (gvDetail.GetRow(e.FocusedRowHandle) as DataRowView == null) ?
