@@ -461,7 +461,7 @@ namespace GMIS_Client.Forms.ixnedor
 
 
             ReturnValue _ReturnValue = new ReturnValue();
-            int Cssasas = 0;
+            int isAlret = 0;
             try
             {
                 // The plate is the label text before "(". Without a "(", Substring throws; the
@@ -473,7 +473,7 @@ namespace GMIS_Client.Forms.ixnedor
                                  "配件领用完成",
                                  GLOBAL.s_CurrentUserSession.UserName,
                                  DateTime.Now.ToString(),
-                                 Cssasas,
+                                 isAlret,
                                  GLOBAL.s_CurrentUserSession.RepairStationID
                                  ));
             }
