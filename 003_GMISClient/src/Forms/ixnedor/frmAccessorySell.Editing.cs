@@ -61,7 +61,7 @@ namespace GMIS_Client.Forms.ixnedor
             try{this.cbPrice.Items.Clear(); }catch { }
             if (this.m_dtHistoricalPrice != null)
             {
-                foreach (object obj in (InternalDataCollectionBase)this.m_dtHistoricalPrice.Rows)
+                foreach (object obj in this.m_dtHistoricalPrice.Rows)
                 {
                     itemRow = (DataRow)obj;
                     this.cbPrice.Items.Add(itemRow["HISTORY"]);
@@ -74,7 +74,7 @@ namespace GMIS_Client.Forms.ixnedor
             try{this.cbStoragePosition.Items.Clear();} catch { }
             if (dataTable != null)
             {
-                foreach (object obj in (InternalDataCollectionBase)dataTable.Rows)
+                foreach (object obj in dataTable.Rows)
                 {
                     itemRow = (DataRow)obj;
                     this.cbStoragePosition.Items.Add(itemRow["STORED_ACCESSORY_STORAGE_POSITION"]);
@@ -123,7 +123,7 @@ namespace GMIS_Client.Forms.ixnedor
                     // its old values.
                     if (e.Value != null && !(e.Value is DBNull) && 0L != (long)e.Value)
                     {
-                        foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
+                        foreach (object obj in this.m_dtStockAccessoryList.Rows)
                         {
                             DataRow stockRow = (DataRow)obj;
                             if (stockRow["STOCK_ID"].Equals(e.Value))
@@ -166,7 +166,7 @@ namespace GMIS_Client.Forms.ixnedor
                 try{this.cbPrice.Items.Clear(); } catch { }
                 if (this.m_dtHistoricalPrice != null)
                 {
-                    foreach (object obj in (InternalDataCollectionBase)this.m_dtHistoricalPrice.Rows)
+                    foreach (object obj in this.m_dtHistoricalPrice.Rows)
                     {
                         itemRow = (DataRow)obj;
                         this.cbPrice.Items.Add(itemRow["HISTORY"]);
@@ -177,13 +177,13 @@ namespace GMIS_Client.Forms.ixnedor
             {
                 // Choosing a standard part name sets the line's unit from that name. It also
                 // renames the matching stock-list entry, so its dropdown shows the new name.
-                foreach (object obj in (InternalDataCollectionBase)this.m_dtStandardAccessoryList.Rows)
+                foreach (object obj in this.m_dtStandardAccessoryList.Rows)
                 {
                     DataRow row = (DataRow)obj;
                     if (row["ACCESSORY_NAME_ID"].Equals(e.Value))
                     {
                         dr["ACCESSORY_UNIT_NAME"] = row["ACCESSORY_UNIT_NAME"];
-                        foreach (object obj2 in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
+                        foreach (object obj2 in this.m_dtStockAccessoryList.Rows)
                         {
                             DataRow row2 = (DataRow)obj2;
                             if (row2["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
@@ -203,7 +203,7 @@ namespace GMIS_Client.Forms.ixnedor
             // that name, so all lookups show the same unit.
             if (e.Column.Equals(this.gcAccessoryUnit))
             {
-                foreach (object obj in (InternalDataCollectionBase)this.m_dtStandardAccessoryList.Rows)
+                foreach (object obj in this.m_dtStandardAccessoryList.Rows)
                 {
                     DataRow row = (DataRow)obj;
                     if (row["ACCESSORY_NAME_ID"].Equals(dr["ACCESSORY_NAME_ID"]))
@@ -213,7 +213,7 @@ namespace GMIS_Client.Forms.ixnedor
                     }
                 }
                 // No break here: every stock row with this name is updated, not just the first.
-                foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
+                foreach (object obj in this.m_dtStockAccessoryList.Rows)
                 {
                     DataRow row = (DataRow)obj;
                     if (row["ACCESSORY_NAME_ID"].Equals(dr["ACCESSORY_NAME_ID"]))
@@ -225,13 +225,13 @@ namespace GMIS_Client.Forms.ixnedor
             // from the model table, so the lookup text matches the chosen ID.
             if (e.Column.Equals(this.gcUsedVehicleModel))
             {
-                foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
+                foreach (object obj in this.m_dtStockAccessoryList.Rows)
                 {
                     DataRow row = (DataRow)obj;
                     if (row["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
                     {
                         row["VEHICLE_MODEL_ID"] = dr["VEHICLE_MODEL_ID"];
-                        foreach (object obj2 in (InternalDataCollectionBase)this.m_dtVehicleModelType.Rows)
+                        foreach (object obj2 in this.m_dtVehicleModelType.Rows)
                         {
                             DataRow row2 = (DataRow)obj2;
                             if (row2["VEHICLE_MODEL_ID"].Equals(dr["VEHICLE_MODEL_ID"]))
@@ -246,7 +246,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             if (e.Column.Equals(this.gcIsOE))
             {
-                foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
+                foreach (object obj in this.m_dtStockAccessoryList.Rows)
                 {
                     DataRow row = (DataRow)obj;
                     if (row["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
@@ -255,7 +255,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             if (e.Column.Equals(this.gcOrgAccessoryCode))
             {
-                foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
+                foreach (object obj in this.m_dtStockAccessoryList.Rows)
                 {
                     DataRow row = (DataRow)obj;
                     if (row["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
@@ -264,7 +264,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             if (e.Column.Equals(this.gcPicAccessoryCode))
             {
-                foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
+                foreach (object obj in this.m_dtStockAccessoryList.Rows)
                 {
                     DataRow row = (DataRow)obj;
                     if (row["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
@@ -273,7 +273,7 @@ namespace GMIS_Client.Forms.ixnedor
             }
             if (e.Column.Equals(this.gcAccessoryProductor))
             {
-                foreach (object obj in (InternalDataCollectionBase)this.m_dtStockAccessoryList.Rows)
+                foreach (object obj in this.m_dtStockAccessoryList.Rows)
                 {
                     DataRow row = (DataRow)obj;
                     if (row["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
@@ -290,7 +290,7 @@ namespace GMIS_Client.Forms.ixnedor
                 try { this.cbStoragePosition.Items.Clear(); } catch { }
                 if (dataTable != null)
                 {
-                    foreach (object obj in (InternalDataCollectionBase)dataTable.Rows)
+                    foreach (object obj in dataTable.Rows)
                     {
                         itemRow = (DataRow)obj;
                         this.cbStoragePosition.Items.Add(itemRow["STORED_ACCESSORY_STORAGE_POSITION"]);
@@ -345,7 +345,7 @@ namespace GMIS_Client.Forms.ixnedor
             if (newTempID == 0L)
                 return;
             DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit = (DevExpress.XtraEditors.GridLookUpEdit)sender;
-            foreach (DataRow row in (InternalDataCollectionBase)m_dtStockAccessoryList.Rows)
+            foreach (DataRow row in m_dtStockAccessoryList.Rows)
             {
                 // Only rows still in the Added state are removed, so a placeholder typed earlier
                 // for this row is replaced and never a loaded row.
@@ -384,7 +384,7 @@ namespace GMIS_Client.Forms.ixnedor
                 return;
             DevExpress.XtraEditors.LookUpEdit lookUpEdit = (DevExpress.XtraEditors.LookUpEdit)sender;
             DataTable dataTable = (DataTable)((BindingSource)lookUpEdit.Properties.DataSource).DataSource;
-            foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
+            foreach (DataRow row in dataTable.Rows)
             {
                 if (row.RowState == DataRowState.Added && row["STR_ID"].Equals(newTempID))
                 {
@@ -428,7 +428,7 @@ namespace GMIS_Client.Forms.ixnedor
                 return;
             DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit = (DevExpress.XtraEditors.GridLookUpEdit)sender;
             DataTable dataTable = (DataTable)((BindingSource)gridLookUpEdit.Properties.View.DataSource).DataSource;
-            foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
+            foreach (DataRow row in dataTable.Rows)
             {
                 if (row.RowState == DataRowState.Added && row["ACCESSORY_NAME_ID"].Equals(newTempID))
                 {
@@ -473,7 +473,7 @@ namespace GMIS_Client.Forms.ixnedor
                 return;
             DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit = (DevExpress.XtraEditors.GridLookUpEdit)sender;
             DataTable dataTable = (DataTable)((BindingSource)gridLookUpEdit.Properties.View.DataSource).DataSource;
-            foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
+            foreach (DataRow row in dataTable.Rows)
             {
                 if (row.RowState == DataRowState.Added && row["VEHICLE_MODEL_ID"].Equals(newTempID))
                 {
@@ -515,7 +515,7 @@ namespace GMIS_Client.Forms.ixnedor
                 return;
             DevExpress.XtraEditors.LookUpEdit lookUpEdit = (DevExpress.XtraEditors.LookUpEdit)sender;
             DataTable dataTable = (DataTable)((BindingSource)lookUpEdit.Properties.DataSource).DataSource;
-            foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
+            foreach (DataRow row in dataTable.Rows)
             {
                 if (row.RowState == DataRowState.Added && row["STR_ID"].Equals(newTempID))
                 {
