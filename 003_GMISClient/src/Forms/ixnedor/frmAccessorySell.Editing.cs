@@ -94,30 +94,30 @@ namespace GMIS_Client.Forms.ixnedor
 
             if (e.Column.Equals(this.gcAccessoryCode))
             {
-                bool flag = false;
+                bool allowEdit = false;
                 // Zero or negative means no stocked part or a temporary one, so the detail columns
                 // unlock; storage and position also unlock here, which the focus handler does not
                 // do.
                 if (e.Value == null || e.Value is DBNull || (long)e.Value <= 0L)
-                    flag = true;
-                this.gcAccessoryName.OptionsColumn.AllowEdit = flag;
-                this.gcAccessoryName.OptionsColumn.ReadOnly = !flag;
-                this.gcAccessoryUnit.OptionsColumn.AllowEdit = flag;
-                this.gcAccessoryUnit.OptionsColumn.ReadOnly = !flag;
-                this.gcIsOE.OptionsColumn.AllowEdit = flag;
-                this.gcIsOE.OptionsColumn.ReadOnly = !flag;
-                this.gcUsedVehicleModel.OptionsColumn.AllowEdit = flag;
-                this.gcUsedVehicleModel.OptionsColumn.ReadOnly = !flag;
-                this.gcOrgAccessoryCode.OptionsColumn.AllowEdit = flag;
-                this.gcOrgAccessoryCode.OptionsColumn.ReadOnly = !flag;
-                this.gcPicAccessoryCode.OptionsColumn.AllowEdit = flag;
-                this.gcPicAccessoryCode.OptionsColumn.ReadOnly = !flag;
-                this.gcAccessoryProductor.OptionsColumn.AllowEdit = flag;
-                this.gcAccessoryProductor.OptionsColumn.ReadOnly = !flag;
-                this.gcStorage.OptionsColumn.AllowEdit = flag;
-                this.gcStorage.OptionsColumn.ReadOnly = !flag;
-                this.gcStoragePosition.OptionsColumn.AllowEdit = flag;
-                this.gcStoragePosition.OptionsColumn.ReadOnly = !flag;
+                    allowEdit = true;
+                this.gcAccessoryName.OptionsColumn.AllowEdit = allowEdit;
+                this.gcAccessoryName.OptionsColumn.ReadOnly = !allowEdit;
+                this.gcAccessoryUnit.OptionsColumn.AllowEdit = allowEdit;
+                this.gcAccessoryUnit.OptionsColumn.ReadOnly = !allowEdit;
+                this.gcIsOE.OptionsColumn.AllowEdit = allowEdit;
+                this.gcIsOE.OptionsColumn.ReadOnly = !allowEdit;
+                this.gcUsedVehicleModel.OptionsColumn.AllowEdit = allowEdit;
+                this.gcUsedVehicleModel.OptionsColumn.ReadOnly = !allowEdit;
+                this.gcOrgAccessoryCode.OptionsColumn.AllowEdit = allowEdit;
+                this.gcOrgAccessoryCode.OptionsColumn.ReadOnly = !allowEdit;
+                this.gcPicAccessoryCode.OptionsColumn.AllowEdit = allowEdit;
+                this.gcPicAccessoryCode.OptionsColumn.ReadOnly = !allowEdit;
+                this.gcAccessoryProductor.OptionsColumn.AllowEdit = allowEdit;
+                this.gcAccessoryProductor.OptionsColumn.ReadOnly = !allowEdit;
+                this.gcStorage.OptionsColumn.AllowEdit = allowEdit;
+                this.gcStorage.OptionsColumn.ReadOnly = !allowEdit;
+                this.gcStoragePosition.OptionsColumn.AllowEdit = allowEdit;
+                this.gcStoragePosition.OptionsColumn.ReadOnly = !allowEdit;
                     // A real STOCK_ID copies the part's details and default sell price from the
                     // stock list; the first matching row wins. If no row matches, the line keeps
                     // its old values.
