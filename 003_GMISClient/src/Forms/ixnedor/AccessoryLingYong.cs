@@ -525,15 +525,14 @@ namespace GMIS_Client.Forms.ixnedor
             //判断是否选中记录
             DataRow dr = bpHistory.GetDataRow(bpHistory.FocusedRowHandle);
             if (dr == null) return;
-            bool flag = false;
-            // flag is true when the slip already has return records. Such a slip is opened
-            // read-only and cannot be deleted.
+            bool hasReturns = false;
+            // A slip that already has return records is opened read-only and cannot be deleted.
             DataTable dtret = GLOBAL.s_CurrentDBA.ExecuteQueryTable("REPAIR_ACCESSORY_NB_RETURN_GetList", GLOBAL.s_CurrentUserSession.RepairStationID);
             foreach (DataRow drs in dtret.Rows)
             {
                 if (dr["USED_ID"].Equals(drs["USED_ID"]))
                 {
-                    flag = true;
+                    hasReturns = true;
                     break;
                 }
             }
@@ -555,7 +554,7 @@ namespace GMIS_Client.Forms.ixnedor
                     toolStripButton_add.Enabled = true;
                     cmdprint.Enabled = true;
                     States = "2";
-                    if (flag)
+                    if (hasReturns)
                     {
                         this.txtBillNo.ReadOnly = true;
                         this.lueUser.Enabled = false;
@@ -629,7 +628,7 @@ namespace GMIS_Client.Forms.ixnedor
                         m_Locked = false;
                     }
                     else
-                        if (flag)
+                        if (hasReturns)
                         {
                             MsgBox.Show("该内部领用单已经有领用退库发生，不能删除！");
                         }
