@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
 using GMIS_Client.Reports;
@@ -237,9 +238,9 @@ namespace GMIS_Client.Forms.Alvivik
         private void gluStandardInsuranceItemList_ProcessNewValue(object sender, DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs e)
         {
             long v = -1;
-            // -999998 is the grid's new-item row handle. That row has no DataRow yet, so the
+            // The new-item row has no DataRow yet, so the
             // current temporary id is used directly instead of being stored on a row.
-            if (this.gvDetailItem.FocusedRowHandle == -999998)
+            if (this.gvDetailItem.FocusedRowHandle == GridControl.NewItemRowHandle)
             {
                 v = m_tmpID;
             }

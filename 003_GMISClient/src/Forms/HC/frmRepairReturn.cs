@@ -612,7 +612,7 @@ namespace GMIS_Client.Forms.HC
             //此处需要重新获取库存配件个数
             RefreshStockList();
 
-            if (-999998 == e.FocusedRowHandle || -999999 == e.FocusedRowHandle)
+            if (DevExpress.XtraGrid.GridControl.NewItemRowHandle == e.FocusedRowHandle || -999999 == e.FocusedRowHandle)
                 return;
 
             DataRowView dataRowView = (DataRowView)gvDetail.GetRow(e.FocusedRowHandle);
