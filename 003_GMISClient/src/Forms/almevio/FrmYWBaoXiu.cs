@@ -418,7 +418,7 @@ namespace GMIS_Client.Forms.almevio
             ReturnValue rvRepairId = new ReturnValue();
             int? ret = tdba.ExecuteNonQuery("REPAIR_BARGAIN_ADD", rvRepairId, GLOBAL.s_CurrentUserSession.RepairStationID,
                 GLOBAL.s_CurrentUserSession.UserID, repairNumber, m_VehicleId, cbRepairType.SelectedValue,
-                cbProperty.SelectedValue ?? (object)DBNull.Value, dtRepairTime.Value, dtOverTime.Value, nudMiles.Value,
+                cbProperty.SelectedValue ?? DBNull.Value, dtRepairTime.Value, dtOverTime.Value, nudMiles.Value,
                 txtPhone.Text.Trim(), txtRemark.Text.Trim(), m_RescueGuid);
             if (ret == null || ret <= 0 || rvRepairId.LongValue <= 0)
             {
@@ -431,8 +431,8 @@ namespace GMIS_Client.Forms.almevio
                 if (dr.RowState == DataRowState.Deleted || dr["REPORT_REPAIR_ITEM_NAME"].ToString().Trim() == "")
                     continue;
                 ReturnValue rvItem = new ReturnValue();
-                object charge = dr["REPORT_REPAIR_ITEM_HOUR_CHARGE"] is DBNull ? (object)0m : dr["REPORT_REPAIR_ITEM_HOUR_CHARGE"];
-                object manhour = dr["REPORT_REPAIR_ITEM_MANHOUR"] is DBNull ? (object)0d : dr["REPORT_REPAIR_ITEM_MANHOUR"];
+                object charge = dr["REPORT_REPAIR_ITEM_HOUR_CHARGE"] is DBNull ? 0m : dr["REPORT_REPAIR_ITEM_HOUR_CHARGE"];
+                object manhour = dr["REPORT_REPAIR_ITEM_MANHOUR"] is DBNull ? 0d : dr["REPORT_REPAIR_ITEM_MANHOUR"];
                 int? retItem = tdba.ExecuteNonQuery("REPORT_REPAIR_ITEM_ADD", rvItem, rvRepairId.LongValue, cbRepairType.SelectedValue,
                     dr["WORK_CATEGORY_ID"], dr["REPORT_REPAIR_ITEM_NAME"].ToString().Trim(), manhour, charge, 0m,
                     DBNull.Value, false, 0);

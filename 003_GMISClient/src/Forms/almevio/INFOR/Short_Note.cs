@@ -83,7 +83,7 @@ namespace GMIS_Client.Forms.almevio.INFOR
         {
             this.Text = CorpNO_type + "短信";
             long msgId;
-            object oneMessage = CorpNO != "群发" && long.TryParse(CorpNO, out msgId) ? (object)msgId : DBNull.Value;
+            object oneMessage = CorpNO != "群发" && long.TryParse(CorpNO, out msgId) ? msgId : DBNull.Value;
             m_dtTargets = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_ShortNote_Targets", GLOBAL.s_CurrentUserSession.RepairStationID, CorpNO_type, oneMessage);
             dgvTargets.DataSource = m_dtTargets;
         }
