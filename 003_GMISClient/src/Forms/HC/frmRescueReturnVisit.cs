@@ -93,7 +93,7 @@ namespace GMIS_Client.Forms.HC
         /// </summary>
         void ck_Modify_CheckedChanged(object sender, EventArgs e)
         {
-            SetDataSource ss = delegate(DataTable dt)
+            SetDataSource clearAndRebind = delegate(DataTable dt)
                 {
                     lue_RescueBillNum.EditValue = null;
                    
@@ -128,12 +128,12 @@ namespace GMIS_Client.Forms.HC
                 // The list is rebound only once the window handle exists, since Control.Invoke
                 // needs a handle. Before that, m_DtRescueBill is still refreshed but nothing is
                 // bound.
-                if (base.IsHandleCreated) this.lue_RescueBillNum.Invoke(ss, m_DtRescueBill);
+                if (base.IsHandleCreated) this.lue_RescueBillNum.Invoke(clearAndRebind, m_DtRescueBill);
             }
             else
             {
                 m_DtRescueBill = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SP_RESCUERETURNVISIT_GET", "","2");
-                if (base.IsHandleCreated) this.lue_RescueBillNum.Invoke(ss, m_DtRescueBill);
+                if (base.IsHandleCreated) this.lue_RescueBillNum.Invoke(clearAndRebind, m_DtRescueBill);
             }
 
         }
@@ -294,9 +294,9 @@ namespace GMIS_Client.Forms.HC
                                 // reloads the list and sets EditValue to null. Reassigning it
                                 // afterwards reselects the same rescue record in the visited list
                                 // ("3") and refills the fields from it.
-                                var aa = lue_RescueBillNum.GetColumnValue("RESCUEGUID");
+                                var rescueGuid = lue_RescueBillNum.GetColumnValue("RESCUEGUID");
                                 ck_Modify.Checked = true;
-                                lue_RescueBillNum.EditValue = aa;
+                                lue_RescueBillNum.EditValue = rescueGuid;
                             }));
 
                         }
