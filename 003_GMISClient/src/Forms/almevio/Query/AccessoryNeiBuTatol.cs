@@ -290,8 +290,7 @@ namespace GMIS_Client.Forms.almevio.Query
             this.toolStripButtons.CanOverflow = false;
             this.toolStripButtons.Font = new System.Drawing.Font("Tahoma", 10f);
             this.toolStripButtons.ImageScalingSize = new System.Drawing.Size(0x20, 0x20);
-            ToolStripItem[] items = new ToolStripItem[] { this.toolStripSeparator1, this.tsbPrint, this.toolStripSeparator5, this.tsbExport, this.toolStripSeparator2, this.tsbClose };
-            this.toolStripButtons.Items.AddRange(items);
+            this.toolStripButtons.Items.AddRange(new ToolStripItem[] { this.toolStripSeparator1, this.tsbPrint, this.toolStripSeparator5, this.tsbExport, this.toolStripSeparator2, this.tsbClose });
             this.toolStripButtons.Location = new Point(0, 0);
             this.toolStripButtons.Name = "toolStripButtons";
             this.toolStripButtons.Size = new System.Drawing.Size(0x3f0, 0x27);
