@@ -84,7 +84,7 @@ namespace GMIS_Client.Forms.Alvivik
             cmdAdd.Text = "保单信息(新建)";
             this.Text = "保单信息(新建)";
             this.txtBillNo.Text = "";
-            obj = null;
+            m_policyID = null;
             // Setting the vehicle to null raises lueVehicleList_EditValueChanged. That handler
             // clears the customer binding.
             this.lueVehicleList.EditValue = null;
@@ -134,11 +134,11 @@ namespace GMIS_Client.Forms.Alvivik
             if (MsgBox.Show("删除后将不能恢复,确定要删除单号为[" + this.txtBillNo.Text +
                  "]的保险单所有信息吗?", "兴德汽修管理软件", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
-                // obj is set only by BindBianji, so a new unsaved policy has nothing to delete.
+                // m_policyID is set only by BindBianji, so a new unsaved policy has nothing to delete.
                 // After deletion the form resets to a blank new policy.
-                if (obj != null)
+                if (m_policyID != null)
                 {
-                    GLOBAL.s_CurrentDBA.ExecuteNonQuery("POLICY_Delete", new object[] { obj });
+                    GLOBAL.s_CurrentDBA.ExecuteNonQuery("POLICY_Delete", new object[] { m_policyID });
                     cmdAdd_Click(sender, e);
                 }
             }
@@ -190,9 +190,9 @@ namespace GMIS_Client.Forms.Alvivik
             this.txtSafetyConfiguration.Text = row["VEHICLE_SAFETY"].ToString();
             this.txtRemark.Text = row["POLICY_REMARK"].ToString();
             this.txtPolicyChecker.Text = row["POLICY_CHECKER"].ToString();
-            // obj holds the policy id used by delete and print. It must be set before the detail
+            // m_policyID holds the policy id used by delete and print. It must be set before the detail
             // rows are loaded from it.
-            obj = row["POLICY_ID"];
+            m_policyID = row["POLICY_ID"];
             // The contact is set after the vehicle, because the vehicle change rebinds the contact
             // list and reselects its default contact.
             this.luePolicyOwnerList.EditValue = row["LINKMAN_ID"];
@@ -600,8 +600,8 @@ namespace GMIS_Client.Forms.Alvivik
         private void cmdPrint_Click(object sender,EventArgs e)
         {
             rptPolicy rpt = new rptPolicy();
-            // obj is null until a policy is loaded through BindBianji.
-            rpt.SetParameter(this.obj);
+            // m_policyID is null until a policy is loaded through BindBianji.
+            rpt.SetParameter(this.m_policyID);
             GMIS_Client.Forms.Base.BaseReport BaseR = new GMIS_Client.Forms.Base.BaseReport();
             BaseR.Report = rpt;
             BaseR.Text = "车辆保险单";

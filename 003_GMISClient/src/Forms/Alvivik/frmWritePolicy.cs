@@ -23,11 +23,11 @@ namespace GMIS_Client.Forms.Alvivik
         /// <summary>
         /// 保单信息ID
         /// </summary>
-        private object obj = null;
+        private object m_policyID = null;
         /// <summary>
         /// 保险公司ID
         /// </summary>
-        private object obj1 = null;
+        private object m_insuranceCompanyID = null;
         TDBA tdba = null;
         /// <summary>
         /// 保险项目检索
@@ -330,7 +330,7 @@ namespace GMIS_Client.Forms.Alvivik
             int? intResult = null;
             ReturnValue ret = new ReturnValue();
             // The save mode comes from the window title: a title containing "新建" or "车辆" inserts a
-            // new policy, one containing "修改" updates the policy held in obj. Any other title runs
+            // new policy, one containing "修改" updates the policy held in m_policyID. Any other title runs
             // neither branch, so intResult stays null and the method returns false.
             if (this.Text.Contains("新建") || this.Text.Contains("车辆"))
             {
@@ -338,17 +338,17 @@ namespace GMIS_Client.Forms.Alvivik
                 {
 
                     intResult = tdba.ExecuteNonQuery("POLICY_ADD",
-                         ret, GLOBAL.s_CurrentUserSession.UserID, obj1, lueVehicleList.EditValue, luePolicyOwnerList.EditValue
+                         ret, GLOBAL.s_CurrentUserSession.UserID, m_insuranceCompanyID, lueVehicleList.EditValue, luePolicyOwnerList.EditValue
                          , GLOBAL.s_CurrentUserSession.RepairStationID, txtBillNo.Text, DateTime.Parse(dtBegin.Text), DateTime.Parse(dtEnd.Text)
                          , txtPolicyMaker.Text, txtPolicyChecker.Text, int.Parse(seTravelMileage.Value.ToString()), txtRemark.Text);
-                    // POLICY_ADD returns the new policy ID through ret. It is kept in obj so the
+                    // POLICY_ADD returns the new policy ID through ret. It is kept in m_policyID so the
                     // item rows saved afterwards are linked to this policy, and a later "修改" save
                     // updates this same row.
-                    obj = ret.LongValue;
-                    // obj1 is cleared once the insert succeeds. The next save then takes the
+                    m_policyID = ret.LongValue;
+                    // m_insuranceCompanyID is cleared once the insert succeeds. The next save then takes the
                     // insurer again from SaveBaoxiangongsi or the lookup, not from an ID set
                     // earlier.
-                    obj1 = null;
+                    m_insuranceCompanyID = null;
                     // gengxinzhuangtai records the last save kind for the screen state: 1 after an
                     // insert, 2 after an update.
                     gengxinzhuangtai = 1;
@@ -361,10 +361,10 @@ namespace GMIS_Client.Forms.Alvivik
             else if (this.Text.Contains("修改"))
             {
                 intResult = tdba.ExecuteNonQuery("POLICY_Update",
-                    obj, GLOBAL.s_CurrentUserSession.UserID, obj1, lueVehicleList.EditValue, luePolicyOwnerList.EditValue, GLOBAL.s_CurrentUserSession.RepairStationID
+                    m_policyID, GLOBAL.s_CurrentUserSession.UserID, m_insuranceCompanyID, lueVehicleList.EditValue, luePolicyOwnerList.EditValue, GLOBAL.s_CurrentUserSession.RepairStationID
                     , txtBillNo.Text, DateTime.Parse(dtBegin.Text), DateTime.Parse(dtEnd.Text)
                     , txtPolicyMaker.Text, txtPolicyChecker.Text,  int.Parse(seTravelMileage.Value.ToString()),txtRemark.Text);
-                obj1 = null;
+                m_insuranceCompanyID = null;
                 gengxinzhuangtai = 2;
             }
             // ExecuteNonQuery returns int?. A null result compares as not greater than zero, so
@@ -418,7 +418,7 @@ namespace GMIS_Client.Forms.Alvivik
                 if (dr.RowState == DataRowState.Added)
                 {
                     intReuslt = tdba.ExecuteNonQuery("POLICY_ITEMS_ADD",
-                            ret, this.obj, dr["POLICY_ITEM_NAME", DataRowVersion.Current],
+                            ret, this.m_policyID, dr["POLICY_ITEM_NAME", DataRowVersion.Current],
                             dr["POLICY_ITEM_FLOAT_MONEY_RATE", DataRowVersion.Current],
                             dr["POLICY_ITEM_INSURANCE_MONEY", DataRowVersion.Current],
                             dr["POLICY_ITEM_MONEY", DataRowVersion.Current], dr["POLICY_ITEM_REMARK", DataRowVersion.Current]);
@@ -427,7 +427,7 @@ namespace GMIS_Client.Forms.Alvivik
                 else if (dr.RowState == DataRowState.Modified)
                 {
                     intReuslt = tdba.ExecuteNonQuery("POLICY_ITEMS_Update",
-                            dr["POLICY_ITEM_ID"], this.obj, dr["POLICY_ITEM_NAME", DataRowVersion.Current],
+                            dr["POLICY_ITEM_ID"], this.m_policyID, dr["POLICY_ITEM_NAME", DataRowVersion.Current],
                             dr["POLICY_ITEM_FLOAT_MONEY_RATE", DataRowVersion.Current],
                             dr["POLICY_ITEM_INSURANCE_MONEY", DataRowVersion.Current],
                             dr["POLICY_ITEM_MONEY", DataRowVersion.Current], dr["POLICY_ITEM_REMARK", DataRowVersion.Current]);
@@ -507,19 +507,19 @@ namespace GMIS_Client.Forms.Alvivik
                     if (intReuslt > 0)
                     {
                         // The new company ID returned through ret is linked to company type 4 in
-                        // COMPANY_TYPE_LIST_ADD. The same ID goes into obj1 so the policy is saved
+                        // COMPANY_TYPE_LIST_ADD. The same ID goes into m_insuranceCompanyID so the policy is saved
                         // against this new insurer.
                         intReuslt = tdba.ExecuteNonQuery("COMPANY_TYPE_LIST_ADD",
                             ret.LongValue, Int32.Parse("4"));//保险公司类型
-                        obj1 = ret.LongValue;
+                        m_insuranceCompanyID = ret.LongValue;
                     }
                 }
             }
             // When no new company row was added, the insurer ID is the value selected in the
             // lookup.
-            if (obj1 == null)
+            if (m_insuranceCompanyID == null)
             {
-                obj1 = luePolicyCompanyList.EditValue;
+                m_insuranceCompanyID = luePolicyCompanyList.EditValue;
             }
             if (intReuslt != null)
             {
@@ -599,7 +599,7 @@ namespace GMIS_Client.Forms.Alvivik
         /// <returns></returns>
         private bool CheckBaoxiandanhao()
         {
-            // This local obj hides the policy-ID field of the same name, so the duplicate check
+            // The local obj, not the policy-ID field m_policyID, takes the result, so the duplicate check
             // never changes the current policy ID.
             object obj = GLOBAL.s_CurrentDBA.ExecuteScalar("spGetBaoxiandanhao", txtBillNo.Text);
             if (obj != null)
