@@ -400,10 +400,9 @@ namespace GMIS_Client.Forms.almevio.Query
                     {
                         if (dataTable.Rows.Count > 0)
                         {
-                            DevExpress.XtraCharts.ChartTitle textSerializable = this.chartTitle5;
                             // The title is reset on every query and shows the category and the
                             // month span taken from the two date editors.
-                            textSerializable.Text = this.comboBox_leibie.SelectedItem.ToString() + "对比(" + this.dateEdit1.DateTime.ToString("yyyy年MM月") + "<<" + this.dateEdit2.DateTime.ToString("yyyy年MM月") + ")";
+                            this.chartTitle5.Text = this.comboBox_leibie.SelectedItem.ToString() + "对比(" + this.dateEdit1.DateTime.ToString("yyyy年MM月") + "<<" + this.dateEdit2.DateTime.ToString("yyyy年MM月") + ")";
                             this.chartControl1.DataSource = dataTable;
                             this.chartControl1.Series[0].ArgumentDataMember = "YYmm";
                             // This adds the member again on each query, so Series[0] can collect
@@ -417,10 +416,9 @@ namespace GMIS_Client.Forms.almevio.Query
                             // one, and the largest of these is kept. For 1234.6 it is 1236, so the
                             // tallest bar stays below the top.
                             int num4 = Convert.ToInt32(Math.Round(Convert.ToDecimal(row["STORED_MONEY"].ToString()), 0) + 1M);
-                            int num5 = num4;
-                            if (num5 > num3)
+                            if (num4 > num3)
                             {
-                                num3 = num5;
+                                num3 = num4;
                             }
                         }
                         DevExpress.XtraCharts.XYDiagram diagram = this.chartControl1.Diagram as DevExpress.XtraCharts.XYDiagram;
