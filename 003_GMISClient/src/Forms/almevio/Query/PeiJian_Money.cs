@@ -363,31 +363,31 @@ namespace GMIS_Client.Forms.almevio.Query
                     }
                     // Both dates are cut back to the first of their month, so a partial month at
                     // either end still gets a full month's bar.
-                    DateTime time = Convert.ToDateTime(this.dateEdit1.DateTime.ToString("yyyy-MM-01"));
-                    DateTime time2 = Convert.ToDateTime(this.dateEdit2.DateTime.ToString("yyyy-MM-01"));
+                    DateTime firstMonth = Convert.ToDateTime(this.dateEdit1.DateTime.ToString("yyyy-MM-01"));
+                    DateTime lastMonth = Convert.ToDateTime(this.dateEdit2.DateTime.ToString("yyyy-MM-01"));
                     DataTable table = null;
                     DataTable dataTable = null;
-                    int num = 0;
+                    int tablesTaken = 0;
                     // Walks one month at a time from the first month through the last, both
                     // included. From 2024-01-15 to 2024-03-10 that is three calls, for January,
                     // February and March. An end date earlier than the start date gives no calls.
-                    for (DateTime time3 = time; time3 <= time2; time3 = time3.AddMonths(1))
+                    for (DateTime month = firstMonth; month <= lastMonth; month = month.AddMonths(1))
                     {
-                        string mm = time3.ToString("MM");
+                        string mm = month.ToString("MM");
                         // Each call covers one month, from the first day of that month up to the
                         // first day of the next. It passes the station, the two-digit month, the
                         // chosen model id ("0" means all models) and the text of the chosen
                         // category.
-                        table = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_Store_total", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, mm, time3, time3.AddMonths(1), ((ItemObject) this.comboBoxEx1.SelectedItem).ItemValue, this.comboBox_leibie.SelectedItem.ToString() });
+                        table = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_Store_total", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, mm, month, month.AddMonths(1), ((ItemObject) this.comboBoxEx1.SelectedItem).ItemValue, this.comboBox_leibie.SelectedItem.ToString() });
                         int count = table.Rows.Count;
                         if (table != null)
                         {
                             // The first month's table becomes the result. Later months are merged
                             // into it, so all rows share the first table's schema.
-                            if (num == 0)
+                            if (tablesTaken == 0)
                             {
                                 dataTable = table;
-                                num++;
+                                tablesTaken++;
                             }
                             else
                             {
@@ -395,7 +395,7 @@ namespace GMIS_Client.Forms.almevio.Query
                             }
                         }
                     }
-                    num = 0;
+                    tablesTaken = 0;
                     if (dataTable != null)
                     {
                         if (dataTable.Rows.Count > 0)
@@ -409,25 +409,25 @@ namespace GMIS_Client.Forms.almevio.Query
                             // repeated value members.
                             this.chartControl1.Series[0].ValueDataMembers.AddRange(new string[] { "STORED_MONEY" });
                         }
-                        int num3 = 0;
+                        int axisTop = 0;
                         foreach (DataRow row in dataTable.Rows)
                         {
                             // The axis top is each month's money rounded to a whole number plus
                             // one, and the largest of these is kept. For 1234.6 it is 1236, so the
                             // tallest bar stays below the top.
-                            int num4 = Convert.ToInt32(Math.Round(Convert.ToDecimal(row["STORED_MONEY"].ToString()), 0) + 1M);
-                            if (num4 > num3)
+                            int monthTop = Convert.ToInt32(Math.Round(Convert.ToDecimal(row["STORED_MONEY"].ToString()), 0) + 1M);
+                            if (monthTop > axisTop)
                             {
-                                num3 = num4;
+                                axisTop = monthTop;
                             }
                         }
                         DevExpress.XtraCharts.XYDiagram diagram = this.chartControl1.Diagram as DevExpress.XtraCharts.XYDiagram;
                         // The Y range is set only when at least one month is above zero. Otherwise
                         // the chart keeps its own automatic range.
-                        if (num3 > 0)
+                        if (axisTop > 0)
                         {
                             diagram.AxisY.Range.MinValue = 0;
-                            diagram.AxisY.Range.MaxValue = num3;
+                            diagram.AxisY.Range.MaxValue = axisTop;
                         }
                     }
                 }
