@@ -1677,33 +1677,33 @@ namespace GMIS_Client.Forms.almevio.Query
 
         private void Query()
         {
-            string str = "－全部－";
+            string paymentType = "－全部－";
             // A null EditValue, which buttonX3 produces when it clears the group, falls back to
             // "－全部－". The other values passed on are "0" to "4", the item values of
             // radioGroup_type.
             if (this.radioGroup_type.EditValue is string)
             {
-                str = this.radioGroup_type.EditValue.ToString();
+                paymentType = this.radioGroup_type.EditValue.ToString();
             }
-            string str2 = "";
-            string str3 = "";
+            string startDate = "";
+            string endDate = "";
             // An empty start date means "since 1900-1-1", and an empty end date means "up to now".
             // This lets either bound be left open.
             if (this.conDate_Start.EditValue == null)
             {
-                str2 = "1900-1-1";
+                startDate = "1900-1-1";
             }
             else
             {
-                str2 = this.conDate_Start.Text;
+                startDate = this.conDate_Start.Text;
             }
             if (this.dateTime_end.EditValue == null)
             {
-                str3 = DateTime.Now.ToString();
+                endDate = DateTime.Now.ToString();
             }
             else
             {
-                str3 = this.dateTime_end.Text;
+                endDate = this.dateTime_end.Text;
             }
             // The order check runs only when both dates are set. If the start is later than the
             // end, nothing is queried and the previous results stay on screen.
@@ -1723,8 +1723,8 @@ namespace GMIS_Client.Forms.almevio.Query
             str4 = (this.comboBoxEx1.SelectedItem == null) ? "" : this.comboBoxEx1.Text;
             str5 = (this.comboBoxEx2.SelectedItem == null) ? "" : this.comboBoxEx2.Text;
             str6 = (this.comboBoxEx3.SelectedItem == null) ? "" : this.comboBoxEx3.Text;
-            string str7 = "";
-            string str8 = "";
+            string caption = "";
+            string fieldName = "";
             GridColumn col = null;
             try
             {
@@ -1733,7 +1733,7 @@ namespace GMIS_Client.Forms.almevio.Query
                 // Stock_Count, the start date, the end date, comboBoxEx2, comboBoxEx1, then the
                 // payment type. The dates are sent as the editors' display text, not as DateTime
                 // values.
-                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_One_Car", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, this.textBoxX3.Text, this.textBoxX1.Text, this.textBoxX2.Text, this.textBoxX4.Text, str6, (this.Stock_Count.SelectedItem).ToString(), str2, str3, str5, str4, str });
+                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_One_Car", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, this.textBoxX3.Text, this.textBoxX1.Text, this.textBoxX2.Text, this.textBoxX4.Text, str6, (this.Stock_Count.SelectedItem).ToString(), startDate, endDate, str5, str4, paymentType });
                 if (this.BARGAIN_LISHI != null)
                 {
                     foreach (DataColumn column2 in this.BARGAIN_LISHI.Columns)
@@ -1743,24 +1743,24 @@ namespace GMIS_Client.Forms.almevio.Query
                         // caption "Paint" and keeps "$Paint" as its field name.
                         if (column2.ColumnName.Substring(0, 1) == "$")
                         {
-                            str7 = column2.ColumnName.Substring(1, column2.ColumnName.Length - 1);
-                            str8 = column2.ColumnName;
-                            int num = 0;
+                            caption = column2.ColumnName.Substring(1, column2.ColumnName.Length - 1);
+                            fieldName = column2.ColumnName;
+                            int captionCount = 0;
                             foreach (GridColumn column3 in this.gridView_BX.Columns)
                             {
-                                if (column3.Caption == str7)
+                                if (column3.Caption == caption)
                                 {
-                                    num++;
+                                    captionCount++;
                                 }
                             }
                             // A column is added only if no existing column already has that
                             // caption. Without this check, every re-query would add the column
                             // again, because the grid keeps the columns from earlier queries.
-                            if (num == 0)
+                            if (captionCount == 0)
                             {
                                 col = new GridColumn();
-                                col.Caption = str7;
-                                col.FieldName = str8;
+                                col.Caption = caption;
+                                col.FieldName = fieldName;
                                 col.Visible = true;
                                 // VisibleIndex 15 places each added column among the money
                                 // columns. Later additions take that slot and push earlier ones to
@@ -1771,7 +1771,7 @@ namespace GMIS_Client.Forms.almevio.Query
                                 col.DisplayFormat.FormatString = "c2";
                                 col.DisplayFormat.FormatType = FormatType.Numeric;
                                 col.SummaryItem.DisplayFormat = "{0:c2}";
-                                col.SummaryItem.FieldName = str8;
+                                col.SummaryItem.FieldName = fieldName;
                                 col.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                                 col.OptionsColumn.AllowEdit = false;
                                 this.gridView_BX.Columns.Add(col);
@@ -1781,12 +1781,12 @@ namespace GMIS_Client.Forms.almevio.Query
                     // The binding source is reassigned only after the dynamic columns exist, so
                     // their field names are already in place when the data arrives.
                     this.bsVehicleModel_BXD.DataSource = this.BARGAIN_LISHI;
-                    decimal num2 = 0M;
-                    decimal num3 = 0M;
-                    decimal num4 = 0M;
-                    decimal num5 = 0M;
-                    decimal num6 = 0M;
-                    decimal num7 = 0;
+                    decimal sumMoney = 0M;
+                    decimal yingShou = 0M;
+                    decimal youHui = 0M;
+                    decimal shouKuan = 0M;
+                    decimal youHuiMoney = 0M;
+                    decimal yuE = 0;
                     foreach (DataRow row in this.BARGAIN_LISHI.Rows)
                     {
                         if (row["Sum_Money"] != null)
@@ -1794,41 +1794,41 @@ namespace GMIS_Client.Forms.almevio.Query
                             // Each value is rounded to two places before it is added.
                             // decimal.Round uses banker's rounding by default, so 2.345 becomes
                             // 2.34 and 2.355 becomes 2.36.
-                            num2 += decimal.Round(decimal.Parse(row["Sum_Money"].ToString()), 2);
+                            sumMoney += decimal.Round(decimal.Parse(row["Sum_Money"].ToString()), 2);
                         }
                         if (row["YingShou"] != null)
                         {
-                            num3 += decimal.Round(decimal.Parse(row["YingShou"].ToString()), 2);
+                            yingShou += decimal.Round(decimal.Parse(row["YingShou"].ToString()), 2);
                         }
                         if (row["YouHui"] != null)
                         {
-                            num4 += decimal.Round(decimal.Parse(row["YouHui"].ToString()), 2);
+                            youHui += decimal.Round(decimal.Parse(row["YouHui"].ToString()), 2);
                         }
                         if (row["ShouKuan_MONEY"] != null)
                         {
-                            num5 += decimal.Round(decimal.Parse(row["ShouKuan_MONEY"].ToString()), 2);
+                            shouKuan += decimal.Round(decimal.Parse(row["ShouKuan_MONEY"].ToString()), 2);
                         }
                         if (row["YouHui_MONEY"] != null)
                         {
-                            num6 += decimal.Round(decimal.Parse(row["YouHui_MONEY"].ToString()), 2);
+                            youHuiMoney += decimal.Round(decimal.Parse(row["YouHui_MONEY"].ToString()), 2);
                         }
                         if (row["yu_e"] != null)
                         {
-                            num7 += decimal.Round(decimal.Parse(row["yu_e"].ToString()), 2);
+                            yuE += decimal.Round(decimal.Parse(row["yu_e"].ToString()), 2);
                         }
                     }
                     // The count is the number of result rows, shown as vehicles (辆).
                     this.lblSum.Text = this.BARGAIN_LISHI.Rows.Count.ToString() + "辆";
-                    this.labelX7.Text = num2.ToString("f2") + "元";
-                    this.labelX16.Text = num3.ToString("f2") + "元";
+                    this.labelX7.Text = sumMoney.ToString("f2") + "元";
+                    this.labelX16.Text = yingShou.ToString("f2") + "元";
                     // Total discount (总优惠) is total cost minus receivable. For example, Sum_Money
                     // 1000.00 and YingShou 950.00 show 50.00元.
-                    this.labelX18.Text = string.Format("{0:F2}元", num2 - num3);
-                    this.labelX9.Text = num5.ToString("f2") + "元";
-                    this.labelX8.Text = num6.ToString("f2") + "元";
+                    this.labelX18.Text = string.Format("{0:F2}元", sumMoney - yingShou);
+                    this.labelX9.Text = shouKuan.ToString("f2") + "元";
+                    this.labelX8.Text = youHuiMoney.ToString("f2") + "元";
                     // Balance (总余额) is receivable minus received minus short-paid. For example,
                     // 950.00 - 900.00 - 20.00 shows 30.00元.
-                    this.labelX15.Text = string.Format("{0:F2}", (num3 - num5) - num6) + "元";
+                    this.labelX15.Text = string.Format("{0:F2}", (yingShou - shouKuan) - youHuiMoney) + "元";
                 }
             }
             catch (Exception exception)
@@ -1839,28 +1839,28 @@ namespace GMIS_Client.Forms.almevio.Query
 
         private void Query1()
         {
-            string str = "";
-            string str2 = "";
+            string caption = "";
+            string fieldName = "";
             GridColumn col = null;
             try
             {
-                string text = "";
-                string str4 = "";
+                string startDate = "";
+                string endDate = "";
                 if (this.conDate_Start.EditValue == null)
                 {
-                    text = "1900-1-1";
+                    startDate = "1900-1-1";
                 }
                 else
                 {
-                    text = this.conDate_Start.Text;
+                    startDate = this.conDate_Start.Text;
                 }
                 if (this.dateTime_end.EditValue == null)
                 {
-                    str4 = DateTime.Now.ToString();
+                    endDate = DateTime.Now.ToString();
                 }
                 else
                 {
-                    str4 = this.dateTime_end.Text;
+                    endDate = this.dateTime_end.Text;
                 }
                 if ((this.conDate_Start.EditValue != null) && (this.dateTime_end.EditValue != null))
                 {
@@ -1872,28 +1872,28 @@ namespace GMIS_Client.Forms.almevio.Query
                 }
                 // The quick search sends only the station, the trimmed search text and the date
                 // range to sp_One_Car_MH. The other advanced filters have no effect here.
-                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_One_Car_MH", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, this.txtQueryBuyPlan.Text.Trim(), text, str4 });
+                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_One_Car_MH", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, this.txtQueryBuyPlan.Text.Trim(), startDate, endDate });
                 if (this.BARGAIN_LISHI != null)
                 {
                     foreach (DataColumn column2 in this.BARGAIN_LISHI.Columns)
                     {
                         if (column2.ColumnName.Substring(0, 1) == "$")
                         {
-                            str = column2.ColumnName.Substring(1, column2.ColumnName.Length - 1);
-                            str2 = column2.ColumnName;
-                            int num3 = 0;
+                            caption = column2.ColumnName.Substring(1, column2.ColumnName.Length - 1);
+                            fieldName = column2.ColumnName;
+                            int captionCount = 0;
                             foreach (GridColumn column3 in this.gridView_BX.Columns)
                             {
-                                if (column3.Caption == str)
+                                if (column3.Caption == caption)
                                 {
-                                    num3++;
+                                    captionCount++;
                                 }
                             }
-                            if (num3 == 0)
+                            if (captionCount == 0)
                             {
                                 col = new GridColumn();
-                                col.Caption = str;
-                                col.FieldName = str2;
+                                col.Caption = caption;
+                                col.FieldName = fieldName;
                                 col.Visible = true;
                                 col.VisibleIndex = 15;
                                 col.Width = 90;
@@ -1901,7 +1901,7 @@ namespace GMIS_Client.Forms.almevio.Query
                                 col.DisplayFormat.FormatString = "c2";
                                 col.DisplayFormat.FormatType = FormatType.Numeric;
                                 col.SummaryItem.DisplayFormat = "{0:c2}";
-                                col.SummaryItem.FieldName = str2;
+                                col.SummaryItem.FieldName = fieldName;
                                 col.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                                 col.OptionsColumn.AllowEdit = false;
                                 this.gridView_BX.Columns.Add(col);
@@ -1909,48 +1909,48 @@ namespace GMIS_Client.Forms.almevio.Query
                         }
                     }
                     this.bsVehicleModel_BXD.DataSource = this.BARGAIN_LISHI;
-                    decimal num6 = 0M;
-                    decimal num7 = 0M;
-                    decimal num8 = 0M;
-                    decimal num9 = 0M;
-                    decimal num10 = 0M;
-                    decimal num11 = 0;
+                    decimal sumMoney = 0M;
+                    decimal yingShou = 0M;
+                    decimal youHui = 0M;
+                    decimal shouKuan = 0M;
+                    decimal youHuiMoney = 0M;
+                    decimal yuE = 0;
                     foreach (DataRow row in this.BARGAIN_LISHI.Rows)
                     {
                         if (row["Sum_Money"] != null)
                         {
-                            num6 += decimal.Round(decimal.Parse(row["Sum_Money"].ToString()), 2);
+                            sumMoney += decimal.Round(decimal.Parse(row["Sum_Money"].ToString()), 2);
                         }
                         if (row["YingShou"] != null)
                         {
-                            num7 += decimal.Round(decimal.Parse(row["YingShou"].ToString()), 2);
+                            yingShou += decimal.Round(decimal.Parse(row["YingShou"].ToString()), 2);
                         }
                         if (row["YouHui"] != null)
                         {
-                            num8 += decimal.Round(decimal.Parse(row["YouHui"].ToString()), 2);
+                            youHui += decimal.Round(decimal.Parse(row["YouHui"].ToString()), 2);
                         }
                         if (row["ShouKuan_MONEY"] != null)
                         {
-                            num9 += decimal.Round(decimal.Parse(row["ShouKuan_MONEY"].ToString()), 2);
+                            shouKuan += decimal.Round(decimal.Parse(row["ShouKuan_MONEY"].ToString()), 2);
                         }
                         if (row["YouHui_MONEY"] != null)
                         {
-                            num10 += decimal.Round(decimal.Parse(row["YouHui_MONEY"].ToString()), 2);
+                            youHuiMoney += decimal.Round(decimal.Parse(row["YouHui_MONEY"].ToString()), 2);
                         }
                         if (row["yu_e"] != null)
                         {
-                            num11 += decimal.Round(decimal.Parse(row["yu_e"].ToString()), 2);
+                            yuE += decimal.Round(decimal.Parse(row["yu_e"].ToString()), 2);
                         }
                     }
                     this.lblSum.Text = this.BARGAIN_LISHI.Rows.Count.ToString() + "辆";
-                    this.labelX7.Text = num6.ToString("f2") + "元";
-                    this.labelX16.Text = num7.ToString("f2") + "元";
+                    this.labelX7.Text = sumMoney.ToString("f2") + "元";
+                    this.labelX16.Text = yingShou.ToString("f2") + "元";
                     // In the quick search, this label shows the summed YouHui column rather than
                     // cost minus receivable.
-                    this.labelX18.Text = num8.ToString("f2") + "元";
-                    this.labelX9.Text = num9.ToString("f2") + "元";
-                    this.labelX8.Text = num10.ToString("f2") + "元";
-                    this.labelX15.Text = string.Format("{0:F2}", (num7 - num9) - num10) + "元";
+                    this.labelX18.Text = youHui.ToString("f2") + "元";
+                    this.labelX9.Text = shouKuan.ToString("f2") + "元";
+                    this.labelX8.Text = youHuiMoney.ToString("f2") + "元";
+                    this.labelX15.Text = string.Format("{0:F2}", (yingShou - shouKuan) - youHuiMoney) + "元";
                 }
             }
             catch (Exception exception)
