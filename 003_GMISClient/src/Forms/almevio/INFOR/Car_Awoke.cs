@@ -100,27 +100,27 @@ namespace GMIS_Client.Forms.almevio.INFOR
             }
             try
             {
-                string text1 = "";
-                string text2 = "";
+                string startDate = "";
+                string endDate = "";
                 if (this.conDate_Start.EditValue == null)
                 {
                     // With no start date, a far-past lower bound is sent, so every older message
                     // is included.
-                    text1 = "1900-1-1";
+                    startDate = "1900-1-1";
                 }
                 else
                 {
-                    text1 = this.conDate_Start.DateTime.ToString("yyyy-MM-dd");
+                    startDate = this.conDate_Start.DateTime.ToString("yyyy-MM-dd");
                 }
                 if (this.dateTime_end.EditValue == null)
                 {
                     // With no end date, the current moment is the upper bound. Messages created
                     // later than now are then left out.
-                    text2 = DateTime.Now.ToString();
+                    endDate = DateTime.Now.ToString();
                 }
                 else
                 {
-                    text2 = this.dateTime_end.EditValue.ToString();
+                    endDate = this.dateTime_end.EditValue.ToString();
                 }
                 // Dates are compared only when both are set. A single open bound is never
                 // rejected.
@@ -135,7 +135,7 @@ namespace GMIS_Client.Forms.almevio.INFOR
                 // The arguments are positional. The order is station, an empty string, message
                 // type, state text, start, end, user. The state is passed as the visible combo
                 // text, so the item strings must match what the procedure expects.
-                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_BX_baoyang1", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, "", this.corpNO_type, this.comboBox_State.Text, text1, text2, GLOBAL.s_CurrentUserSession.UserID });
+                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_BX_baoyang1", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, "", this.corpNO_type, this.comboBox_State.Text, startDate, endDate, GLOBAL.s_CurrentUserSession.UserID });
                 if (this.BARGAIN_LISHI != null)
                 {
                     foreach (DataRow row in this.BARGAIN_LISHI.Rows)

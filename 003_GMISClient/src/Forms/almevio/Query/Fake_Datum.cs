@@ -243,9 +243,9 @@ namespace GMIS_Client.Forms.almevio.Query
         {
             if (this.ds != null)
             {
-                double num = 0.0;
-                double num2 = 0.0;
-                double num3 = 0.0;
+                double partAmount = 0.0;
+                double labourMoney = 0.0;
+                double partMoney = 0.0;
                 foreach (DataRow row in this.ds.Tables[0].Rows)
                 {
                     // Only positive part quantities and amounts are counted, while labour charges
@@ -253,22 +253,22 @@ namespace GMIS_Client.Forms.almevio.Query
                     // 5.00.
                     if (Convert.ToDouble(row["NSA_AMOUNT"]) > 0.0)
                     {
-                        num += Convert.ToDouble(row["NSA_AMOUNT"]);
+                        partAmount += Convert.ToDouble(row["NSA_AMOUNT"]);
                     }
                     if (Convert.ToDouble(row["PJ_Money"]) > 0.0)
                     {
-                        num3 += Convert.ToDouble(row["PJ_Money"]);
+                        partMoney += Convert.ToDouble(row["PJ_Money"]);
                     }
                 }
                 foreach (DataRow row2 in this.ds.Tables[1].Rows)
                 {
-                    num2 += Convert.ToDouble(row2["REPORT_REPAIR_ITEM_HOUR_CHARGE"]);
+                    labourMoney += Convert.ToDouble(row2["REPORT_REPAIR_ITEM_HOUR_CHARGE"]);
                 }
-                this.labelX4.Text = "虚增材料数量：" + num.ToString("f2");
-                this.labelX8.Text = "虚增工时金额：" + num2.ToString("f2") + "元";
-                this.labelX10.Text = "虚增材料金额：" + num3.ToString("f2") + "元";
+                this.labelX4.Text = "虚增材料数量：" + partAmount.ToString("f2");
+                this.labelX8.Text = "虚增工时金额：" + labourMoney.ToString("f2") + "元";
+                this.labelX10.Text = "虚增材料金额：" + partMoney.ToString("f2") + "元";
                 // The total is parts money plus labour. For example, 120.00 + 80.50 gives 200.50.
-                this.labelX7.Text = "总金额：" + (num3 + num2).ToString("f2") + "元";
+                this.labelX7.Text = "总金额：" + (partMoney + labourMoney).ToString("f2") + "元";
                 this.cmdprint.Enabled = true;
             }
             else
@@ -1332,28 +1332,28 @@ namespace GMIS_Client.Forms.almevio.Query
         {
             try
             {
-                string str = "";
-                string str2 = "";
+                string startDate = "";
+                string endDate = "";
                 // With no start date, the range opens at 1900-1-1 so that every older order is
                 // included.
                 if (this.conDate_Start.EditValue == null)
                 {
-                    str = "1900-1-1";
+                    startDate = "1900-1-1";
                 }
                 else
                 {
-                    str = this.conDate_Start.DateTime.ToString("yyyy-MM-dd");
+                    startDate = this.conDate_Start.DateTime.ToString("yyyy-MM-dd");
                 }
                 // With no end date, the current moment in the current culture's ToString form is
                 // sent. A chosen end date is also sent in that culture-dependent form, while the
                 // start date always uses yyyy-MM-dd.
                 if (this.dateTime_end.EditValue == null)
                 {
-                    str2 = DateTime.Now.ToString();
+                    endDate = DateTime.Now.ToString();
                 }
                 else
                 {
-                    str2 = this.dateTime_end.EditValue.ToString();
+                    endDate = this.dateTime_end.EditValue.ToString();
                 }
                 // The order of the dates is checked only when both are set. On a reversed range
                 // the method returns and the grids keep their previous rows.
@@ -1368,7 +1368,7 @@ namespace GMIS_Client.Forms.almevio.Query
                 // The argument order must match the parameters of sp_XZ_Money. comboBox1.Text
                 // passes "报修日期" or "结算日期", which chooses the date the range applies to. Every
                 // filter box's text is sent as typed, so an empty box is sent as an empty string.
-                this.ds = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("sp_XZ_Money", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, this.CaiGou_Uinit.Text, this.PeiJian_NO.Text, str, str2, this.comboBox1.Text, this.look_NUMBER_PLATE.Text, this.textBoxX_type.Text, this.textBoxX1.Text, this.textBoxX2.Text, this.tb_Company.Text, this.tb_WorkCateGory.Text, this.tb_RepairProperty.Text, this.tb_Adviser.Text, this.tb_WXLB.Text });
+                this.ds = GLOBAL.s_CurrentDBA.ExecuteQueryDataSet("sp_XZ_Money", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, this.CaiGou_Uinit.Text, this.PeiJian_NO.Text, startDate, endDate, this.comboBox1.Text, this.look_NUMBER_PLATE.Text, this.textBoxX_type.Text, this.textBoxX1.Text, this.textBoxX2.Text, this.tb_Company.Text, this.tb_WorkCateGory.Text, this.tb_RepairProperty.Text, this.tb_Adviser.Text, this.tb_WXLB.Text });
                 // Table 0 holds padded parts and table 1 holds padded labour. The footer totals in
                 // EnablePrint read the same two tables.
                 this.gridControl_BX.DataSource = this.ds.Tables[0];

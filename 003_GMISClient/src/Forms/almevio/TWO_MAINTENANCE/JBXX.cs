@@ -1060,8 +1060,8 @@ namespace GMIS_Client.Forms.almevio.TWO_MAINTENANCE
         {
             try
             {
-                string index = "";
-                string text1 = "";
+                string startDate = "";
+                string endDate = "";
                 // Start reloads the grid from the current filters. It is called after every dialog
                 // and after every filter change, and any exception is swallowed, so a failed query
                 // leaves the previous rows on screen.
@@ -1070,26 +1070,26 @@ namespace GMIS_Client.Forms.almevio.TWO_MAINTENANCE
                     // An empty start date means the lower bound is 1900-1-1. An empty end date,
                     // further down, means ten years from now in the short date format of the
                     // current culture.
-                    index = "1900-1-1";
+                    startDate = "1900-1-1";
                 }
                 else
                 {
                     DateTime dt = this.conDate_Start.DateTime;
-                   index  = dt.ToString("yyyy-MM-dd");
+                   startDate  = dt.ToString("yyyy-MM-dd");
                   
                 }
 
                 if (this.dateTime_end.EditValue == null)
                 {
                     DateTime dt1 = DateTime.Now.AddYears(10);
-                    text1 = dt1.ToShortDateString();
+                    endDate = dt1.ToShortDateString();
                 }
                 else
                 {
                     // The end date is passed through EditValue.ToString(), so its format depends
                     // on the current culture and may include a time part. The start date, by
                     // contrast, is always formatted as yyyy-MM-dd.
-                    text1 = this.dateTime_end.EditValue.ToString();
+                    endDate = this.dateTime_end.EditValue.ToString();
                 }
                 // The range is checked only when both dates are set. When one is empty, the
                 // defaults above stand in, and the query runs without the check.
@@ -1102,7 +1102,7 @@ namespace GMIS_Client.Forms.almevio.TWO_MAINTENANCE
                 // The stored query takes its four arguments in this order: plate text, the
                 // selected date-field caption, start date and end date. The caption is passed as
                 // display text, so renaming the combo items changes what the query receives.
-                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("TWO_BASIC_GISLIST", new object[] { this.txtQueryBuyPlan.Text, this.comboBoxEx2.SelectedItem.ToString(), index, text1 });
+                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("TWO_BASIC_GISLIST", new object[] { this.txtQueryBuyPlan.Text, this.comboBoxEx2.SelectedItem.ToString(), startDate, endDate });
                 if (this.BARGAIN_LISHI != null)
                 {
                     // The query returns no selection column, so a boolean IsTrue column is added
