@@ -618,20 +618,20 @@ namespace GMIS_Client.Forms.HC
             DataRowView dataRowView = (DataRowView)gvDetail.GetRow(e.FocusedRowHandle);
             DataRow dr1 = (dataRowView == null) ? null : dataRowView.Row;
 
-            bool flag;
-            flag = false;
-            gcAccessoryName.OptionsColumn.AllowEdit = flag;
-            gcAccessoryName.OptionsColumn.ReadOnly = !flag;
-            gcAccessoryUnit.OptionsColumn.AllowEdit = flag;
-            gcAccessoryUnit.OptionsColumn.ReadOnly = !flag;
-            gcIsOE.OptionsColumn.AllowEdit = flag;
-            gcIsOE.OptionsColumn.ReadOnly = !flag;
-            gcUsedVehicleModel.OptionsColumn.AllowEdit = flag;
-            gcUsedVehicleModel.OptionsColumn.ReadOnly = !flag;
-            gcOrgAccessoryCode.OptionsColumn.AllowEdit = flag;
-            gcOrgAccessoryCode.OptionsColumn.ReadOnly = !flag;
-            gcAccessoryProductor.OptionsColumn.AllowEdit = flag;
-            gcAccessoryProductor.OptionsColumn.ReadOnly = !flag;
+            bool editable;
+            editable = false;
+            gcAccessoryName.OptionsColumn.AllowEdit = editable;
+            gcAccessoryName.OptionsColumn.ReadOnly = !editable;
+            gcAccessoryUnit.OptionsColumn.AllowEdit = editable;
+            gcAccessoryUnit.OptionsColumn.ReadOnly = !editable;
+            gcIsOE.OptionsColumn.AllowEdit = editable;
+            gcIsOE.OptionsColumn.ReadOnly = !editable;
+            gcUsedVehicleModel.OptionsColumn.AllowEdit = editable;
+            gcUsedVehicleModel.OptionsColumn.ReadOnly = !editable;
+            gcOrgAccessoryCode.OptionsColumn.AllowEdit = editable;
+            gcOrgAccessoryCode.OptionsColumn.ReadOnly = !editable;
+            gcAccessoryProductor.OptionsColumn.AllowEdit = editable;
+            gcAccessoryProductor.OptionsColumn.ReadOnly = !editable;
         }
 
         private void gvDetail_CellValueChanged(object sender, CellValueChangedEventArgs e)
@@ -643,24 +643,24 @@ namespace GMIS_Client.Forms.HC
             if (e.Column.Equals(gcAccessoryCode))
             {
                 //当选择的配件编码不为0时,需要修改其他内容对应为原先领用的编码
-                bool flag;
-                flag = false;
-                gcAccessoryName.OptionsColumn.AllowEdit = flag;
-                gcAccessoryName.OptionsColumn.ReadOnly = !flag;
-                gcAccessoryUnit.OptionsColumn.AllowEdit = flag;
-                gcAccessoryUnit.OptionsColumn.ReadOnly = !flag;
-                gcIsOE.OptionsColumn.AllowEdit = flag;
-                gcIsOE.OptionsColumn.ReadOnly = !flag;
-                gcUsedVehicleModel.OptionsColumn.AllowEdit = flag;
-                gcUsedVehicleModel.OptionsColumn.ReadOnly = !flag;
-                gcOrgAccessoryCode.OptionsColumn.AllowEdit = flag;
-                gcOrgAccessoryCode.OptionsColumn.ReadOnly = !flag;
-                gcAccessoryProductor.OptionsColumn.AllowEdit = flag;
-                gcAccessoryProductor.OptionsColumn.ReadOnly = !flag;
-                gcStorage.OptionsColumn.AllowEdit = flag;
-                gcStorage.OptionsColumn.ReadOnly = !flag;
-                gcStoragePosition.OptionsColumn.AllowEdit = flag;
-                gcStoragePosition.OptionsColumn.ReadOnly = !flag;
+                bool editable;
+                editable = false;
+                gcAccessoryName.OptionsColumn.AllowEdit = editable;
+                gcAccessoryName.OptionsColumn.ReadOnly = !editable;
+                gcAccessoryUnit.OptionsColumn.AllowEdit = editable;
+                gcAccessoryUnit.OptionsColumn.ReadOnly = !editable;
+                gcIsOE.OptionsColumn.AllowEdit = editable;
+                gcIsOE.OptionsColumn.ReadOnly = !editable;
+                gcUsedVehicleModel.OptionsColumn.AllowEdit = editable;
+                gcUsedVehicleModel.OptionsColumn.ReadOnly = !editable;
+                gcOrgAccessoryCode.OptionsColumn.AllowEdit = editable;
+                gcOrgAccessoryCode.OptionsColumn.ReadOnly = !editable;
+                gcAccessoryProductor.OptionsColumn.AllowEdit = editable;
+                gcAccessoryProductor.OptionsColumn.ReadOnly = !editable;
+                gcStorage.OptionsColumn.AllowEdit = editable;
+                gcStorage.OptionsColumn.ReadOnly = !editable;
+                gcStoragePosition.OptionsColumn.AllowEdit = editable;
+                gcStoragePosition.OptionsColumn.ReadOnly = !editable;
 
                 #region 根据报修单中领用的最终情况,进行自动填充
                 // An empty or zero item clears the copied fields. Otherwise they are copied from
