@@ -536,7 +536,7 @@ namespace GMIS_Client.Forms.Navigation
             float p1 = 1.0f;
             float p2 = 1.0f;
 
-            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            // A resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken, so it is skipped.
             if (orgWidth == 0 || orgHeight == 0) return;
             p1 = (float)this.Width / (float)orgWidth;
             p2 = (float)this.Height / (float)orgHeight;

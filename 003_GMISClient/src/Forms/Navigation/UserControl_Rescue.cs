@@ -29,7 +29,7 @@ namespace GMIS_Client.Forms.Navigation
             // The ratio is taken against the previous accepted size; the buttons are placed from
             // their designed bounds. For example, widening from 565 to 678 gives 1.2, and a
             // button at Left 312 moves to 374.
-            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            // A resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken, so it is skipped.
             if (orgWidth == 0 || orgHeight == 0) return;
             newWidth = (float)this.Width / (float)orgWidth;
             newHeight = (float)this.Height / (float)orgHeight;

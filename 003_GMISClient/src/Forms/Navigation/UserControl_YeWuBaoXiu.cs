@@ -58,7 +58,7 @@ namespace GMIS_Client.Forms.Navigation
             if (this.Width < 100 || this.Height < 100)
                 return;
             float lScaleWidth = 1, lScaleHeight = 1;
-            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            // A resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken, so it is skipped.
             if (orgWidth == 0 || orgHeight == 0) return;
             lScaleWidth = (float)Width / (float)orgWidth;
             lScaleHeight = (float)Height / (float)orgHeight;

@@ -54,7 +54,7 @@ namespace GMIS_Client.Forms.Navigation
             if (Width < 100 || Height < 100) return;
             float newx = 1;
             float newy = 1;
-            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            // A resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken, so it is skipped.
             if (orgWidth == 0 || orgHeight == 0) return;
             newx = (float)this.Width / (float)orgWidth;
             newy = (float)this.Height / (float)orgHeight;

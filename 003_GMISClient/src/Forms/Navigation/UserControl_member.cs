@@ -46,7 +46,7 @@ namespace GMIS_Client.Forms.Navigation
                 return;
             float wSpace = 1;
             float hSpace = 1;
-            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            // A resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken, so it is skipped.
             if (orgWidth == 0 || orgHeight == 0) return;
             wSpace = (float)this.Width / (float)orgWidth;
             hSpace = (float)this.Height / (float)orgHeight;

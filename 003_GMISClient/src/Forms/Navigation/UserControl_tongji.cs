@@ -275,7 +275,7 @@ namespace GMIS_Client.Forms.Navigation
             // Scale factors are relative to the size at the previous resize; the buttons are
             // placed from their designed bounds. Example: growing from 559 to 838.5 wide gives a
             // factor of 1.5, so a button at Left 390 moves to 585.
-            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            // A resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken, so it is skipped.
             if (orgWidth == 0 || orgHeight == 0) return;
             newf1Width = (float)this.Width / (float)orgWidth;
             newf1Height = (float)this.Height / (float)orgHeight;

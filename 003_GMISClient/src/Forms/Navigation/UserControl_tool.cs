@@ -49,7 +49,7 @@ namespace GMIS_Client.Forms.Navigation
             // Scale factors are relative to the size at the previous resize; the buttons are
             // placed from their designed bounds, so repeated resizes do not drift. Example: 595 to
             // 714 wide gives X = 1.2, a button at Left 215 moves to 258.
-            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            // A resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken, so it is skipped.
             if (orgWidth == 0 || orgHeight == 0) return;
             X = (float)Width / (float)this.orgWidth;
             Y = (float)Height / (float)this.orgHeight;

@@ -52,7 +52,7 @@ namespace GMIS_Client.Forms.Navigation
             float ratio_height =1;
             // Ratios are relative to the last handled size, e.g. 584 to 876 wide gives 1.5, so a
             // button at Left 93 moves to 139.
-            // Mended: a resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken.
+            // A resize raised by autoscaling inside InitializeComponent (fonts of another size) comes before the base size is taken, so it is skipped.
             if (orgWidth == 0 || orgHeight == 0) return;
             ratio_width = (float)this.Width / (float)orgWidth;
             ratio_height = (float)this.Height / (float)orgHeight;
