@@ -36,8 +36,8 @@ namespace GMIS_Client.Forms.ixnedor {
                 // values before the save.
                 this.gvDetail.CloseEditor();
                 this.gvDetail.UpdateCurrentRow();
-                DataRow row2 = this.m_dtBill.Rows[0];
-                DataTable table = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELL_RETURN_BILL_GetModel", new object[] { row2["RSELL_ID"] });
+                DataRow drBill = this.m_dtBill.Rows[0];
+                DataTable table = GLOBAL.s_CurrentDBA.ExecuteQueryTable("SELL_RETURN_BILL_GetModel", new object[] { drBill["RSELL_ID"] });
                 if ((table != null) && (table.Rows.Count > 0)) {
                     if ((bool)table.Rows[0]["LOCKED"]) {
                         MsgBox.Show("该退库单已经审核，不允许修改！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -49,7 +49,7 @@ namespace GMIS_Client.Forms.ixnedor {
                 TDBA newTransactionDBA = GLOBAL.s_CurrentDBA.GetNewTransactionDBA();
                 newTransactionDBA.BeginTransaction();
                 long lRSELL_ID;
-                if (this.SaveReturnBill(newTransactionDBA, row2, out lRSELL_ID)) {
+                if (this.SaveReturnBill(newTransactionDBA, drBill, out lRSELL_ID)) {
                     newTransactionDBA.CommitTransaction();
                     // The bill is reloaded by id after commit, so row states reset and the next
                     // save sends only new changes.
@@ -65,21 +65,21 @@ namespace GMIS_Client.Forms.ixnedor {
             }
         }
 
-        private bool SaveReturnBill(TDBA newTransactionDBA, DataRow row2, out long lRSELL_ID) {
-            object obj2;
+        private bool SaveReturnBill(TDBA newTransactionDBA, DataRow drBill, out long lRSELL_ID) {
+            object objExists;
             // The out id is set to 0 first, so every early return leaves a defined value.
             lRSELL_ID = 0L;
             // A null company selection is stored as DBNull, so the check below catches it.
-            row2["COMPANY_ID"] = (this.lueAccessoryBuyCompany.EditValue == null) ? DBNull.Value : this.lueAccessoryBuyCompany.EditValue;
+            drBill["COMPANY_ID"] = (this.lueAccessoryBuyCompany.EditValue == null) ? DBNull.Value : this.lueAccessoryBuyCompany.EditValue;
 
-            if (row2["COMPANY_ID"] is DBNull) 
+            if (drBill["COMPANY_ID"] is DBNull) 
             {
                 MsgBox.Show("必须选择购买客户单位！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.lueAccessoryBuyCompany.Focus();
                 return false;
             }
 
-            if (row2["RSELL_DATE"] is DBNull)
+            if (drBill["RSELL_DATE"] is DBNull)
             {
                 MsgBox.Show("必须选择销售退库日期！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.deSellDatetime.Focus();
@@ -87,7 +87,7 @@ namespace GMIS_Client.Forms.ixnedor {
             }
 
             // An empty bill number is rejected as well as a null one.
-            if ((row2["RSELL_BILL_NO"] is DBNull) || row2["RSELL_BILL_NO"].Equals("")) 
+            if ((drBill["RSELL_BILL_NO"] is DBNull) || drBill["RSELL_BILL_NO"].Equals("")) 
             {
                 MsgBox.Show("必须输入配件销售退库单号！", "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.txtBillNo.Focus();
@@ -96,9 +96,9 @@ namespace GMIS_Client.Forms.ixnedor {
 
             // The existence check runs inside the transaction, with the current bill id, so the
             // bill does not collide with its own number.
-            obj2 = newTransactionDBA.ExecuteScalar("SELL_RETURN_BILL_Exists", new object[] { row2["RSELL_ID"], GLOBAL.s_CurrentUserSession.RepairStationID, this.txtBillNo.Text });
-            if (obj2 != null) {
-                if (((int)obj2) > 0) {
+            objExists = newTransactionDBA.ExecuteScalar("SELL_RETURN_BILL_Exists", new object[] { drBill["RSELL_ID"], GLOBAL.s_CurrentUserSession.RepairStationID, this.txtBillNo.Text });
+            if (objExists != null) {
+                if (((int)objExists) > 0) {
                     // On a duplicate, a fresh number is taken from the bill-number sequence. Only
                     // if none can be issued does the save stop and the number box become editable.
                     string newBillNumber = DBA.GetNewBillNumber(SystemConfigType.配件销售退货单号);
@@ -109,7 +109,7 @@ namespace GMIS_Client.Forms.ixnedor {
                         this.txtBillNo.Focus();
                         return false;
                     }
-                    row2["RSELL_BILL_NO"] = newBillNumber;
+                    drBill["RSELL_BILL_NO"] = newBillNumber;
                     this.txtBillNo.Text = newBillNumber;
                     MsgBox.Show("配件销售退库单号不能重复，在数据库中已经存在相同的配件销售退库单号！\r\n\r\n重新分配的新配件销售退库单号为：" + newBillNumber, "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
@@ -119,10 +119,10 @@ namespace GMIS_Client.Forms.ixnedor {
             int? nullable2;
             // This is read before the add branch, so for a new bill it is 0 until the ADD
             // procedure returns the new id.
-            lRSELL_ID = (long)row2["RSELL_ID"];
-            if (row2["RSELL_ID"].Equals(0L)) {
+            lRSELL_ID = (long)drBill["RSELL_ID"];
+            if (drBill["RSELL_ID"].Equals(0L)) {
                 nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_ADD", new object[] { 
-                    value2, value3, row2["REPAIR_STATION_ID"], row2["COMPANY_ID"], row2["OPERATOR"], row2["RSELL_BILL_NO"], row2["RSELL_DATE"], this.ceClYfje.EditValue, row2["RSELL_REMARK"]
+                    value2, value3, drBill["REPAIR_STATION_ID"], drBill["COMPANY_ID"], drBill["OPERATOR"], drBill["RSELL_BILL_NO"], drBill["RSELL_DATE"], this.ceClYfje.EditValue, drBill["RSELL_REMARK"]
                  });
                 // The add counts as failed if the call returns no value or either output parameter
                 // comes back null.
@@ -135,26 +135,26 @@ namespace GMIS_Client.Forms.ixnedor {
                 this.cmdPrint.Enabled = true;
             }
             else {
-                nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_Update", new object[] { row2["RSELL_ID"], row2["COMPANY_ID"], row2["RSELL_BILL_NO"], row2["RSELL_DATE"], this.ceClYfje.EditValue, row2["RSELL_REMARK"] });
+                nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_Update", new object[] { drBill["RSELL_ID"], drBill["COMPANY_ID"], drBill["RSELL_BILL_NO"], drBill["RSELL_DATE"], this.ceClYfje.EditValue, drBill["RSELL_REMARK"] });
                 if (!nullable2.HasValue) {
                     MsgBox.Show("更新配件销售退库单失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
-                tuikuId =  row2["RSELL_ID"];
+                tuikuId =  drBill["RSELL_ID"];
                 this.cmdPrint.Enabled = true;
             }
 
             // All deletions are sent before any adds or updates, so a line removed and added again
             // in one edit does not meet its old copy in the database.
-            foreach (DataRow row3 in this.m_dtDetail.Rows) {
-                if (row3.RowState == DataRowState.Unchanged)
+            foreach (DataRow drDetail in this.m_dtDetail.Rows) {
+                if (drDetail.RowState == DataRowState.Unchanged)
                     continue;
 
-                switch (row3.RowState) {
+                switch (drDetail.RowState) {
                     case DataRowState.Deleted:
                         // Deleted rows give only their Original version, so the detail id has to
                         // be read from there.
-                        nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_Delete", new object[] { row3["SELL_RETURN_DETAIL_ID", DataRowVersion.Original] });
+                        nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_Delete", new object[] { drDetail["SELL_RETURN_DETAIL_ID", DataRowVersion.Original] });
                         if (!nullable2.HasValue) {
                             MsgBox.Show("删除已退库的配件失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return false;
@@ -164,16 +164,16 @@ namespace GMIS_Client.Forms.ixnedor {
             }
             // Unchanged and Deleted rows are skipped. Added rows are inserted under lRSELL_ID,
             // which is the new id for a new bill, so detail lines never point at id 0.
-            foreach (DataRow row4 in this.m_dtDetail.Rows) {
-                if (!((row4.RowState == DataRowState.Unchanged) || (row4.RowState == DataRowState.Deleted))) {
-                    switch (row4.RowState) {
+            foreach (DataRow drDetail in this.m_dtDetail.Rows) {
+                if (!((drDetail.RowState == DataRowState.Unchanged) || (drDetail.RowState == DataRowState.Deleted))) {
+                    switch (drDetail.RowState) {
                         case DataRowState.Added:                                    
                             // value2 is reused here as the output parameter. After a successful
                             // insert it holds the detail id, not the bill id, which was already
                             // copied into lRSELL_ID and tuikuId.
                             nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_ADD", new object[] 
                                 {
-                                        value2, row4["SELL_DETAIL_ID"], lRSELL_ID, row4["SELL_RETURN_AMOUNT"], row4["SELL_RETURN_PRICE"]
+                                        value2, drDetail["SELL_DETAIL_ID"], lRSELL_ID, drDetail["SELL_RETURN_AMOUNT"], drDetail["SELL_RETURN_PRICE"]
                                 });
                             if (!nullable2.HasValue || value2.IsNull) {
                                 MsgBox.Show("添加新的销售退库配件失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -184,7 +184,7 @@ namespace GMIS_Client.Forms.ixnedor {
                         case DataRowState.Modified:
                             nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_Update", new object[] 
                                 {
-                                    row4["SELL_RETURN_DETAIL_ID"], row4["SELL_DETAIL_ID"], row4["SELL_RETURN_AMOUNT"], row4["SELL_RETURN_PRICE"]
+                                    drDetail["SELL_RETURN_DETAIL_ID"], drDetail["SELL_DETAIL_ID"], drDetail["SELL_RETURN_AMOUNT"], drDetail["SELL_RETURN_PRICE"]
                                 });
                             if (!nullable2.HasValue) {
                                 MsgBox.Show("更新销售退库配件项失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -200,12 +200,12 @@ namespace GMIS_Client.Forms.ixnedor {
                 decimal d = new decimal(0, 0, 0, false, 0);
                 // The bill total is the sum of amount × price over lines not deleted. For example,
                 // 2 × 15.50 plus 1 × 8.00 gives 39.00.
-                foreach (DataRow row5 in this.m_dtDetail.Rows) {
-                    if (row5.RowState != DataRowState.Deleted)
-                        d += (Convert.ToDecimal(row5["SELL_RETURN_AMOUNT"]) * Convert.ToDecimal(row5["SELL_RETURN_PRICE"]));
+                foreach (DataRow drDetail in this.m_dtDetail.Rows) {
+                    if (drDetail.RowState != DataRowState.Deleted)
+                        d += (Convert.ToDecimal(drDetail["SELL_RETURN_AMOUNT"]) * Convert.ToDecimal(drDetail["SELL_RETURN_PRICE"]));
                 }
-                row2["RSELL_MONEY"] = d;
-                nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_RP_DETAIL_UPDATE", new object[] { tuikuId, row2["COMPANY_ID"], row2["RSEL_DEC_MONEY"], row2["RSELL_MONEY"] });
+                drBill["RSELL_MONEY"] = d;
+                nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_RP_DETAIL_UPDATE", new object[] { tuikuId, drBill["COMPANY_ID"], drBill["RSEL_DEC_MONEY"], drBill["RSELL_MONEY"] });
 
                 if (!nullable2.HasValue) {
                     MsgBox.Show("更新销售退库单账单金额失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -222,31 +222,31 @@ namespace GMIS_Client.Forms.ixnedor {
             // single "returned" entry for the bill.
             StringBuilder builder = new StringBuilder();
             if (this.iState == 2) {
-                foreach (DataRow row6 in this.m_dtDetail.Rows) {
-                    if (row6.RowState == DataRowState.Unchanged)
+                foreach (DataRow drDetail in this.m_dtDetail.Rows) {
+                    if (drDetail.RowState == DataRowState.Unchanged)
                         continue;
                     builder.Length = 0;
 
-                    if (row6.RowState == DataRowState.Added)
+                    if (drDetail.RowState == DataRowState.Added)
                     {
-                        builder.Append("配件销售退库单号：" + this.txtBillNo.Text + " 修改成功！" + "\r\n新增配件：" + row6["ACCESSORY_NAME_ID"].ToString() + "\r\n数量：" + row6["SELL_RETURN_AMOUNT"].ToString() + "\r\n单价：" + Convert.ToDouble(row6["SELL_RETURN_PRICE"]).ToString("f2") + "元\r\n购买单位：" + this.lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n修改时间：" + DateTime.Now.ToString());
+                        builder.Append("配件销售退库单号：" + this.txtBillNo.Text + " 修改成功！" + "\r\n新增配件：" + drDetail["ACCESSORY_NAME_ID"].ToString() + "\r\n数量：" + drDetail["SELL_RETURN_AMOUNT"].ToString() + "\r\n单价：" + Convert.ToDouble(drDetail["SELL_RETURN_PRICE"]).ToString("f2") + "元\r\n购买单位：" + this.lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n修改时间：" + DateTime.Now.ToString());
                         LogCommon.LogCommonAdd(builder.ToString(), DateTime.Now, "配件销售退库修改", LogTypeBLL.配件管理);
                     }
-                    else if (row6.RowState != DataRowState.Deleted) {
+                    else if (drDetail.RowState != DataRowState.Deleted) {
                         builder.Append("配件销售退库单号：" + this.txtBillNo.Text + " 修改成功！");
                         // Original and Current are compared as strings, and only differing fields
                         // are listed as "old to new".
-                        if (row6["ACCESSORY_NAME_ID", DataRowVersion.Original].ToString() != row6["ACCESSORY_NAME_ID", DataRowVersion.Current].ToString()) {
-                            builder.Append("\r\n配件：" + row6["ACCESSORY_NAME_ID", DataRowVersion.Original].ToString() + " 改为：" + row6["ACCESSORY_NAME_ID", DataRowVersion.Current].ToString());
+                        if (drDetail["ACCESSORY_NAME_ID", DataRowVersion.Original].ToString() != drDetail["ACCESSORY_NAME_ID", DataRowVersion.Current].ToString()) {
+                            builder.Append("\r\n配件：" + drDetail["ACCESSORY_NAME_ID", DataRowVersion.Original].ToString() + " 改为：" + drDetail["ACCESSORY_NAME_ID", DataRowVersion.Current].ToString());
                         }
                         else {
-                            builder.Append("\r\n配件名称：" + row6["ACCESSORY_NAME_ID"].ToString());
+                            builder.Append("\r\n配件名称：" + drDetail["ACCESSORY_NAME_ID"].ToString());
                         }
-                        if (row6["SELL_RETURN_AMOUNT", DataRowVersion.Original].ToString() != row6["SELL_RETURN_AMOUNT", DataRowVersion.Current].ToString()) {
-                            builder.Append("\r\n数量：" + row6["SELL_RETURN_AMOUNT", DataRowVersion.Original].ToString() + " 改为：" + row6["SELL_RETURN_AMOUNT", DataRowVersion.Current].ToString());
+                        if (drDetail["SELL_RETURN_AMOUNT", DataRowVersion.Original].ToString() != drDetail["SELL_RETURN_AMOUNT", DataRowVersion.Current].ToString()) {
+                            builder.Append("\r\n数量：" + drDetail["SELL_RETURN_AMOUNT", DataRowVersion.Original].ToString() + " 改为：" + drDetail["SELL_RETURN_AMOUNT", DataRowVersion.Current].ToString());
                         }
-                        if (row6["SELL_RETURN_PRICE", DataRowVersion.Original].ToString() != row6["SELL_RETURN_PRICE", DataRowVersion.Current].ToString()) {
-                            builder.Append("\r\n单价：" + Convert.ToDouble(row6["SELL_RETURN_PRICE", DataRowVersion.Original]).ToString("f2") + "元 改为：" + Convert.ToDouble(row6["SELL_RETURN_PRICE", DataRowVersion.Current]).ToString() + "元");
+                        if (drDetail["SELL_RETURN_PRICE", DataRowVersion.Original].ToString() != drDetail["SELL_RETURN_PRICE", DataRowVersion.Current].ToString()) {
+                            builder.Append("\r\n单价：" + Convert.ToDouble(drDetail["SELL_RETURN_PRICE", DataRowVersion.Original]).ToString("f2") + "元 改为：" + Convert.ToDouble(drDetail["SELL_RETURN_PRICE", DataRowVersion.Current]).ToString() + "元");
                         }
                         builder.Append("\r\n购买单位：" + this.lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n修改时间：" + DateTime.Now.ToString());
                         LogCommon.LogCommonAdd(builder.ToString(), DateTime.Now, "配件销售退库修改", LogTypeBLL.配件管理);
@@ -254,7 +254,7 @@ namespace GMIS_Client.Forms.ixnedor {
                     else {
                         // A deleted row has only its Original version, so the part name comes from
                         // there.
-                        builder.Append("配件销售退库单号：" + this.txtBillNo.Text + " 修改成功！" + "\r\n删除配件名称：" + row6["ACCESSORY_NAME_ID", DataRowVersion.Original].ToString() + "\r\n购买单位：" + this.lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n修改时间：" + DateTime.Now.ToString());
+                        builder.Append("配件销售退库单号：" + this.txtBillNo.Text + " 修改成功！" + "\r\n删除配件名称：" + drDetail["ACCESSORY_NAME_ID", DataRowVersion.Original].ToString() + "\r\n购买单位：" + this.lueAccessoryBuyCompany.Text + "\r\n操作员：" + GLOBAL.s_CurrentUserSession.UserName + "\r\n修改时间：" + DateTime.Now.ToString());
                         LogCommon.LogCommonAdd(builder.ToString(), DateTime.Now, "配件销售退库修改", LogTypeBLL.配件管理);
                     }
                 }
@@ -272,84 +272,84 @@ namespace GMIS_Client.Forms.ixnedor {
         private void gvDetail_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e) {
             DataRowView row = (DataRowView)e.Row;
             GridView view = sender as GridView;
-            DataRow row2 = null;
-            string str = "";
+            DataRow drDetail = null;
+            string strMessage = "";
             try {
                 if (row.Row != null)
-                    row2 = row.Row;
+                    drDetail = row.Row;
 
             }
             catch {
                 return;
             }
             // A row without TEMP_ID is stamped with the form's temporary id before validation.
-            if (row2["TEMP_ID"] is DBNull)
-                row2["TEMP_ID"] = this.m_tmpID;
+            if (drDetail["TEMP_ID"] is DBNull)
+                drDetail["TEMP_ID"] = this.m_tmpID;
             
-            if (row2["SELL_DETAIL_ID"] is DBNull || row2["SELL_DETAIL_ID"].Equals(0L)) {
+            if (drDetail["SELL_DETAIL_ID"] is DBNull || drDetail["SELL_DETAIL_ID"].Equals(0L)) {
                 this.gvDetail.FocusedColumn = this.gcStorage;
-                str = "必须选择要退库的配件!";
+                strMessage = "必须选择要退库的配件!";
             }
-            else if (row2["ACCESSORY_ENTITY_NAME_ID"] is DBNull || row2["ACCESSORY_ENTITY_NAME_ID"].Equals(0L)) {
+            else if (drDetail["ACCESSORY_ENTITY_NAME_ID"] is DBNull || drDetail["ACCESSORY_ENTITY_NAME_ID"].Equals(0L)) {
                 this.gvDetail.FocusedColumn = this.gcAccessoryCode;
-                str = "你必需选择或者输入配件编码";
+                strMessage = "你必需选择或者输入配件编码";
             }
-            else if (row2["ACCESSORY_NAME_ID"] is DBNull || row2["ACCESSORY_NAME_ID"].Equals(0L)) {
+            else if (drDetail["ACCESSORY_NAME_ID"] is DBNull || drDetail["ACCESSORY_NAME_ID"].Equals(0L)) {
                 this.gvDetail.FocusedColumn = this.gcAccessoryName;
-                str = "你必需选择或者输入配件名称";
+                strMessage = "你必需选择或者输入配件名称";
             }
-            else if (row2["ACCESSORY_UNIT_NAME"] is DBNull || row2["ACCESSORY_UNIT_NAME"].Equals( "")) {
+            else if (drDetail["ACCESSORY_UNIT_NAME"] is DBNull || drDetail["ACCESSORY_UNIT_NAME"].Equals( "")) {
                 this.gvDetail.FocusedColumn = this.gcAccessoryUnit;
-                str = "你必需选择或者输入配件的单位名";
+                strMessage = "你必需选择或者输入配件的单位名";
             }
-            else if (row2["SELL_RETURN_AMOUNT"] is DBNull || Convert.ToDouble(row2["SELL_RETURN_AMOUNT"]) <= 0.0) {
+            else if (drDetail["SELL_RETURN_AMOUNT"] is DBNull || Convert.ToDouble(drDetail["SELL_RETURN_AMOUNT"]) <= 0.0) {
                 this.gvDetail.FocusedColumn = this.gcAmount;
-                str = "销售数量必需大于零";
+                strMessage = "销售数量必需大于零";
             }
-            else if (row2["SELL_RETURN_PRICE"] is DBNull || Convert.ToDouble(row2["SELL_RETURN_PRICE"]) < 0.0) {
+            else if (drDetail["SELL_RETURN_PRICE"] is DBNull || Convert.ToDouble(drDetail["SELL_RETURN_PRICE"]) < 0.0) {
                 this.gvDetail.FocusedColumn = this.gcSellPrice;
-                str = "销售退库单价不能小于零";
+                strMessage = "销售退库单价不能小于零";
             }
-            else if (row2["STORAGE_ID"] is DBNull || row2["STORAGE_ID"].Equals(0L)) {
+            else if (drDetail["STORAGE_ID"] is DBNull || drDetail["STORAGE_ID"].Equals(0L)) {
                 this.gvDetail.FocusedColumn = this.gcStorage;
-                str = "必须选择配件存放的仓库!";
+                strMessage = "必须选择配件存放的仓库!";
             }
             else {
-                float num = 0f;
-                foreach (DataRow row3 in this.m_dtStockAccessoryList.Rows) {
-                    if (row3["SELL_DETAIL_ID"].Equals(row2["SELL_DETAIL_ID"])) {
-                        num = (float)Convert.ToDouble(row3["AMOUNT"].ToString());
+                float soldAmount = 0f;
+                foreach (DataRow drStock in this.m_dtStockAccessoryList.Rows) {
+                    if (drStock["SELL_DETAIL_ID"].Equals(drDetail["SELL_DETAIL_ID"])) {
+                        soldAmount = (float)Convert.ToDouble(drStock["AMOUNT"].ToString());
                         break;
                     }
                 }
                 // The stock amount is held as a float, so a tolerance of 1e-06 keeps a return
                 // equal to the sold quantity from being rejected by rounding. If no stock row
                 // matches, the sold quantity stays 0 and any positive return fails here.
-                if (num + 1e-06 < Convert.ToDouble(row2["SELL_RETURN_AMOUNT"])) {
+                if (soldAmount + 1e-06 < Convert.ToDouble(drDetail["SELL_RETURN_AMOUNT"])) {
                     this.gvDetail.FocusedColumn = this.gcAmount;
-                    str = "退库数量不能大于销售数量,销售数量为:" + num.ToString();
+                    strMessage = "退库数量不能大于销售数量,销售数量为:" + soldAmount.ToString();
                 }
                 else {
                     // A sold line may appear only once per bill. Deleted rows and the row being
                     // validated are skipped, so re-editing a line never matches itself.
-                    foreach (DataRow row4 in this.m_dtDetail.Rows) {
-                        if (((row4.RowState == DataRowState.Deleted) || row4.Equals(row2)) 
-                            || !row4["SELL_DETAIL_ID"].Equals(row2["SELL_DETAIL_ID"]))
+                    foreach (DataRow drOther in this.m_dtDetail.Rows) {
+                        if (((drOther.RowState == DataRowState.Deleted) || drOther.Equals(drDetail)) 
+                            || !drOther["SELL_DETAIL_ID"].Equals(drDetail["SELL_DETAIL_ID"]))
                             continue;
                         this.gvDetail.FocusedColumn = this.gcAccessoryCode;
-                        str = "此配件已存在，不能够在一个配件销售退库单里重复退同一个配件！";
+                        strMessage = "此配件已存在，不能够在一个配件销售退库单里重复退同一个配件！";
                         break;
                     }
                     // An empty message means every check passed, and the row is accepted without a
                     // prompt.
-                    if (string.IsNullOrEmpty(str))
+                    if (string.IsNullOrEmpty(strMessage))
                         return;
                 }
             }
             DialogResult none = DialogResult.None;
             // OK keeps the row invalid and holds focus in the grid. Cancel discards every pending
             // edit to the current row instead.
-            none = MsgBox.Show(str + "\r\n【点\"确定\"继续修改,点\"取消\"将取消当前行的所有修改!】", "操作提示！", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+            none = MsgBox.Show(strMessage + "\r\n【点\"确定\"继续修改,点\"取消\"将取消当前行的所有修改!】", "操作提示！", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
             if (none == DialogResult.OK) {
                 view.Focus();
                 e.Valid = false;
@@ -374,12 +374,12 @@ namespace GMIS_Client.Forms.ixnedor {
                                 // null is fine because the handler uses its args only by
                                 // forwarding them.
                                 this.gvDetail_RowUpdated(sender, null);
-                                int num = 0;
-                                foreach (DataRow row2 in this.m_dtDetail.Rows) {
-                                    if (!(row2.RowState  == DataRowState.Deleted))
-                                        num++;
+                                int lineCount = 0;
+                                foreach (DataRow drDetail in this.m_dtDetail.Rows) {
+                                    if (!(drDetail.RowState  == DataRowState.Deleted))
+                                        lineCount++;
                                 }
-                                if (num == 0 && MsgBox.Show("退库配件已经全部删除！需要删除这张销售退库单吗？删除请点【确定】", "兴德汽修管理软件", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand) == DialogResult.OK) {
+                                if (lineCount == 0 && MsgBox.Show("退库配件已经全部删除！需要删除这张销售退库单吗？删除请点【确定】", "兴德汽修管理软件", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand) == DialogResult.OK) {
                                     this.cmdDelete_Click(sender, e);
                                 }
                             }
@@ -394,16 +394,16 @@ namespace GMIS_Client.Forms.ixnedor {
 
         private void gvDetail_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e) {
             this.lblSum.Text = "合计："; 
-            decimal num = new decimal( 0, 0, 0, false, 0);
+            decimal total = new decimal( 0, 0, 0, false, 0);
             foreach (DataRow row in this.m_dtDetail.Rows) {
                 if (!(row.RowState == DataRowState.Deleted)) {
                     // Deleted rows are skipped because their Current values can't be read. The
                     // total is kept in Tag as a decimal for later use.
-                    num += (decimal)row["SELL_RETURN_PRICE"] * Convert.ToDecimal((float)row["SELL_RETURN_AMOUNT"]);
+                    total += (decimal)row["SELL_RETURN_PRICE"] * Convert.ToDecimal((float)row["SELL_RETURN_AMOUNT"]);
                 }
             }
-            this.lblSum.Text = "合计：" + string.Format("{0:f2}", num) + "元";
-            this.lblSum.Tag = num;
+            this.lblSum.Text = "合计：" + string.Format("{0:f2}", total) + "元";
+            this.lblSum.Tag = total;
             this.ceclglfyfje_EditValueChanged(sender, e);
         }
 
@@ -448,10 +448,10 @@ namespace GMIS_Client.Forms.ixnedor {
 
         private void bpHistory_CustomDrawCardCaption(object sender, CardCaptionCustomDrawEventArgs e) {
             DataRowView row = (DataRowView)this.bpHistory.GetRow(e.RowHandle);
-            DataRow row2 = row.Row;
+            DataRow drBill = row.Row;
             // The card caption shows the bill number and, in brackets, the company name.
-            if (row2 != null) {
-                e.CardCaption = "单号：" + row2["RSELL_BILL_NO"].ToString() + "(" + row2["COMPANY_NAME"].ToString() + ")";
+            if (drBill != null) {
+                e.CardCaption = "单号：" + drBill["RSELL_BILL_NO"].ToString() + "(" + drBill["COMPANY_NAME"].ToString() + ")";
             }
         }
 
