@@ -197,17 +197,17 @@ namespace GMIS_Client.Forms.ixnedor
                 this.cbAlarmType.SelectedIndex = -1;
                 this.cbAlarmType.Enabled = false;
             }
-            string str = "";
+            string strFilter = "";
             if (this.txtQuery.Text.Trim() == "")
             {
-                str = "";
+                strFilter = "";
             }
             else
             {
                 // The same escaped search text is matched against code, original code, name, nick
                 // name, vehicle models and their pinyin columns. For "ab" the filter is
                 // ACCESSORY_NAME like '%ab%' OR … for all eight columns.
-                str = "ACCESSORY_ENTITY_NAME_NO like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_ORG_NO like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_NAME like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_PY_NAME like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_NICK_NAME like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_NICK_PY_NAME like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR VEHICLE_MODEL_NAMES like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR VEHICLE_MODEL_PY_NAMES like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%'";
+                strFilter = "ACCESSORY_ENTITY_NAME_NO like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_ORG_NO like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_NAME like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_PY_NAME like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_NICK_NAME like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR ACCESSORY_NICK_PY_NAME like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR VEHICLE_MODEL_NAMES like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%' OR VEHICLE_MODEL_PY_NAMES like '%" + EscapeLikeValue(this.txtQuery.Text.Trim()) + "%'";
             }
             if (!this.rbAll.Checked)
             {
@@ -218,66 +218,66 @@ namespace GMIS_Client.Forms.ixnedor
                         // Index -1 means the alarm type was cleared. It is treated like index 0
                         // ("全部"): both low and high alarms are shown.
                         case -1:
-                            if (string.IsNullOrEmpty(str))
+                            if (string.IsNullOrEmpty(strFilter))
                             {
-                                str = "STATUS_VALUE = 1 OR STATUS_VALUE = 2";
+                                strFilter = "STATUS_VALUE = 1 OR STATUS_VALUE = 2";
                             }
                             else
                             {
                                 // The search part is put in brackets so that its ORs do not
                                 // swallow the AND with the status test.
-                                str = "(" + str + ") AND (STATUS_VALUE = 1 OR STATUS_VALUE = 2)";
+                                strFilter = "(" + strFilter + ") AND (STATUS_VALUE = 1 OR STATUS_VALUE = 2)";
                             }
                             break;
 
                         case 0:
-                            if (string.IsNullOrEmpty(str))
+                            if (string.IsNullOrEmpty(strFilter))
                             {
-                                str = "STATUS_VALUE = 1 OR STATUS_VALUE = 2";
+                                strFilter = "STATUS_VALUE = 1 OR STATUS_VALUE = 2";
                             }
                             else
                             {
-                                str = "(" + str + ") AND (STATUS_VALUE = 1 OR STATUS_VALUE = 2)";
+                                strFilter = "(" + strFilter + ") AND (STATUS_VALUE = 1 OR STATUS_VALUE = 2)";
                             }
                             break;
 
                         case 1:
-                            if (string.IsNullOrEmpty(str))
+                            if (string.IsNullOrEmpty(strFilter))
                             {
-                                str = "STATUS_VALUE = 1";
+                                strFilter = "STATUS_VALUE = 1";
                             }
                             else
                             {
-                                str = "(" + str + ") AND STATUS_VALUE = 1";
+                                strFilter = "(" + strFilter + ") AND STATUS_VALUE = 1";
                             }
                             break;
 
                         case 2:
-                            if (string.IsNullOrEmpty(str))
+                            if (string.IsNullOrEmpty(strFilter))
                             {
-                                str = "STATUS_VALUE = 2";
+                                strFilter = "STATUS_VALUE = 2";
                             }
                             else
                             {
-                                str = "(" + str + ") AND STATUS_VALUE = 2";
+                                strFilter = "(" + strFilter + ") AND STATUS_VALUE = 2";
                             }
                             break;
                     }
                 }
                 else if (this.rbUnalarm.Checked)
                 {
-                    if (string.IsNullOrEmpty(str))
+                    if (string.IsNullOrEmpty(strFilter))
                     {
-                        str = "STATUS_VALUE = 0";
+                        strFilter = "STATUS_VALUE = 0";
                     }
                     else
                     {
-                        str = "(" + str + ") AND STATUS_VALUE = 0";
+                        strFilter = "(" + strFilter + ") AND STATUS_VALUE = 0";
                     }
                 }
             }
             // An empty string removes the filter and shows all rows.
-            this.bsStockAlarmData.Filter = str;
+            this.bsStockAlarmData.Filter = strFilter;
         }
 
         /// <summary>
@@ -354,22 +354,22 @@ namespace GMIS_Client.Forms.ixnedor
             DataRow dataRow = this.gvStockAlarm.GetDataRow(e.RowHandle);
             if (e.Column.Name == "gcAccessoryCode")
             {
-                object obj2 = e.Value;
-                foreach (DataRow row2 in this.m_dtAllAccessoryName.Rows)
+                object objEntityNameID = e.Value;
+                foreach (DataRow drName in this.m_dtAllAccessoryName.Rows)
                 {
-                    if (row2["ACCESSORY_ENTITY_NAME_ID"].Equals(obj2))
+                    if (drName["ACCESSORY_ENTITY_NAME_ID"].Equals(objEntityNameID))
                     {
-                        dataRow["ACCESSORY_NAME"] = row2["ACCESSORY_NAME"];
-                        dataRow["STORED_ACCESSORY_IS_OE"] = row2["STORED_ACCESSORY_IS_OE"];
-                        dataRow["ACCESSORY_NICK_NAME"] = row2["ACCESSORY_NICK_NAME"];
-                        dataRow["ACCESSORY_NICK_PY_NAME"] = row2["ACCESSORY_NICK_PY_NAME"];
-                        dataRow["ACCESSORY_PY_NAME"] = row2["ACCESSORY_PY_NAME"];
-                        dataRow["ACCESSORY_UNIT_NAME"] = row2["ACCESSORY_UNIT_NAME"];
-                        dataRow["ACCESSORY_PRODUCTOR"] = row2["ACCESSORY_PRODUCTOR"];
-                        dataRow["ACCESSORY_ORG_NO"] = row2["ACCESSORY_ORG_NO"];
-                        dataRow["VEHICLE_MODEL_NAMES"] = row2["VEHICLE_MODEL_NAMES"];
-                        dataRow["VEHICLE_MODEL_PY_NAMES"] = row2["VEHICLE_MODEL_PY_NAMES"];
-                        dataRow["STOCK_AMOUNT"] = row2["STOCK_AMOUNT"];
+                        dataRow["ACCESSORY_NAME"] = drName["ACCESSORY_NAME"];
+                        dataRow["STORED_ACCESSORY_IS_OE"] = drName["STORED_ACCESSORY_IS_OE"];
+                        dataRow["ACCESSORY_NICK_NAME"] = drName["ACCESSORY_NICK_NAME"];
+                        dataRow["ACCESSORY_NICK_PY_NAME"] = drName["ACCESSORY_NICK_PY_NAME"];
+                        dataRow["ACCESSORY_PY_NAME"] = drName["ACCESSORY_PY_NAME"];
+                        dataRow["ACCESSORY_UNIT_NAME"] = drName["ACCESSORY_UNIT_NAME"];
+                        dataRow["ACCESSORY_PRODUCTOR"] = drName["ACCESSORY_PRODUCTOR"];
+                        dataRow["ACCESSORY_ORG_NO"] = drName["ACCESSORY_ORG_NO"];
+                        dataRow["VEHICLE_MODEL_NAMES"] = drName["VEHICLE_MODEL_NAMES"];
+                        dataRow["VEHICLE_MODEL_PY_NAMES"] = drName["VEHICLE_MODEL_PY_NAMES"];
+                        dataRow["STOCK_AMOUNT"] = drName["STOCK_AMOUNT"];
                         break;
                     }
                 }
@@ -509,50 +509,50 @@ namespace GMIS_Client.Forms.ixnedor
         /// </summary>
         private void gvStockAlarm_ValidateRow(object sender, ValidateRowEventArgs e)
         {
-            object obj2 = null;
+            object objExists = null;
             DataRowView currentRow = (DataRowView) e.Row;
             GridView view = sender as GridView;
-            string text = "";
-            DataRow row2 = null;
+            string strMessage = "";
+            DataRow drAlarm = null;
             if ((currentRow != null) && (currentRow.Row != null))
             {
-                row2 = currentRow.Row;
+                drAlarm = currentRow.Row;
             }
             else
             {
                 return;
             }
-            if ((row2["ACCESSORY_ENTITY_NAME_ID"] is DBNull) || row2["ACCESSORY_ENTITY_NAME_ID"].Equals(0))
+            if ((drAlarm["ACCESSORY_ENTITY_NAME_ID"] is DBNull) || drAlarm["ACCESSORY_ENTITY_NAME_ID"].Equals(0))
             {
                 this.gvStockAlarm.FocusedColumn = this.gcAccessoryCode;
-                text = "你必须选择一个配件！";
+                strMessage = "你必须选择一个配件！";
             }
-            else if ((!(row2["ACCESSORY_UPPER_LIMIT"] is DBNull) && !(row2["ACCESSORY_UPPER_LIMIT"] is DBNull)) && (((float)row2["ACCESSORY_UPPER_LIMIT"]) <= 0f))
+            else if ((!(drAlarm["ACCESSORY_UPPER_LIMIT"] is DBNull) && !(drAlarm["ACCESSORY_UPPER_LIMIT"] is DBNull)) && (((float)drAlarm["ACCESSORY_UPPER_LIMIT"]) <= 0f))
             {
                 this.gvStockAlarm.FocusedColumn = this.gcUpperLimit;
-                text = "库存上限必需大于零！";
+                strMessage = "库存上限必需大于零！";
             }
-            else if ((!(row2["ACCESSORY_LOWER_LIMIT"] is DBNull) && !(row2["ACCESSORY_UPPER_LIMIT"] is DBNull)) && (((float)row2["ACCESSORY_LOWER_LIMIT"]) >= ((float)row2["ACCESSORY_UPPER_LIMIT"])))
+            else if ((!(drAlarm["ACCESSORY_LOWER_LIMIT"] is DBNull) && !(drAlarm["ACCESSORY_UPPER_LIMIT"] is DBNull)) && (((float)drAlarm["ACCESSORY_LOWER_LIMIT"]) >= ((float)drAlarm["ACCESSORY_UPPER_LIMIT"])))
             {
                 this.gvStockAlarm.FocusedColumn = this.gcLowerLimit;
-                text = "库存下限必需小于库存上限！";
+                strMessage = "库存下限必需小于库存上限！";
             }
             else
             {
-                long num2;
-                if ((row2 != null) && !(row2["STOCK_ALARM_ID"] is DBNull))
+                long lStockAlarmID;
+                if ((drAlarm != null) && !(drAlarm["STOCK_ALARM_ID"] is DBNull))
                 {
-                    num2 = (long) row2["STOCK_ALARM_ID"];
+                    lStockAlarmID = (long) drAlarm["STOCK_ALARM_ID"];
                 }
                 else
                 {
-                    num2 = 0L;
+                    lStockAlarmID = 0L;
                 }
-                obj2 = GLOBAL.s_CurrentDBA.ExecuteScalar("STOCK_ALARM_Exists", new object[] { num2, GLOBAL.s_CurrentUserSession.RepairStationID, row2["ACCESSORY_ENTITY_NAME_ID"] });
-                if ((obj2 != null) && (((int)obj2) > 0))
+                objExists = GLOBAL.s_CurrentDBA.ExecuteScalar("STOCK_ALARM_Exists", new object[] { lStockAlarmID, GLOBAL.s_CurrentUserSession.RepairStationID, drAlarm["ACCESSORY_ENTITY_NAME_ID"] });
+                if ((objExists != null) && (((int)objExists) > 0))
                 {
                     this.gvStockAlarm.FocusedColumn = this.gcAccessoryCode;
-                    text = "已经有此配件的报警记录了！";
+                    strMessage = "已经有此配件的报警记录了！";
                 }
                 else
                 {
@@ -560,7 +560,7 @@ namespace GMIS_Client.Forms.ixnedor
                 }
             }
             DialogResult ret = DialogResult.None;
-            ret = MsgBox.Show(text + "\r\n【点\"确定\"继续修改,点\"取消\"将取消当前行的所有修改!】", "操作提示！", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+            ret = MsgBox.Show(strMessage + "\r\n【点\"确定\"继续修改,点\"取消\"将取消当前行的所有修改!】", "操作提示！", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
             // OK keeps the row open for editing by marking it invalid. Cancel discards all edits
             // to the current row.
             if (ret == DialogResult.OK)
