@@ -179,19 +179,19 @@ namespace GMIS_Client.Forms.ixnedor
                 // renames the matching stock-list entry, so its dropdown shows the new name.
                 foreach (object obj in this.m_dtStandardAccessoryList.Rows)
                 {
-                    DataRow row = (DataRow)obj;
-                    if (row["ACCESSORY_NAME_ID"].Equals(e.Value))
+                    DataRow nameRow = (DataRow)obj;
+                    if (nameRow["ACCESSORY_NAME_ID"].Equals(e.Value))
                     {
-                        dr["ACCESSORY_UNIT_NAME"] = row["ACCESSORY_UNIT_NAME"];
-                        foreach (object obj2 in this.m_dtStockAccessoryList.Rows)
+                        dr["ACCESSORY_UNIT_NAME"] = nameRow["ACCESSORY_UNIT_NAME"];
+                        foreach (object objStock in this.m_dtStockAccessoryList.Rows)
                         {
-                            DataRow row2 = (DataRow)obj2;
-                            if (row2["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
+                            DataRow stockRow = (DataRow)objStock;
+                            if (stockRow["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
                             {
-                                row2["ACCESSORY_NAME_ID"] = row["ACCESSORY_NAME_ID"];
-                                row2["ACCESSORY_NAME"] = row["ACCESSORY_NAME"];
-                                row2["ACCESSORY_NICK_NAME"] = row["ACCESSORY_NICK_NAME"];
-                                row2["ACCESSORY_UNIT_NAME"] = row["ACCESSORY_UNIT_NAME"];
+                                stockRow["ACCESSORY_NAME_ID"] = nameRow["ACCESSORY_NAME_ID"];
+                                stockRow["ACCESSORY_NAME"] = nameRow["ACCESSORY_NAME"];
+                                stockRow["ACCESSORY_NICK_NAME"] = nameRow["ACCESSORY_NICK_NAME"];
+                                stockRow["ACCESSORY_UNIT_NAME"] = nameRow["ACCESSORY_UNIT_NAME"];
                                 break;
                             }
                         }
@@ -227,16 +227,16 @@ namespace GMIS_Client.Forms.ixnedor
             {
                 foreach (object obj in this.m_dtStockAccessoryList.Rows)
                 {
-                    DataRow row = (DataRow)obj;
-                    if (row["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
+                    DataRow stockRow = (DataRow)obj;
+                    if (stockRow["ACCESSORY_ENTITY_NAME_ID"].Equals(dr["ACCESSORY_ENTITY_NAME_ID"]))
                     {
-                        row["VEHICLE_MODEL_ID"] = dr["VEHICLE_MODEL_ID"];
-                        foreach (object obj2 in this.m_dtVehicleModelType.Rows)
+                        stockRow["VEHICLE_MODEL_ID"] = dr["VEHICLE_MODEL_ID"];
+                        foreach (object objModel in this.m_dtVehicleModelType.Rows)
                         {
-                            DataRow row2 = (DataRow)obj2;
-                            if (row2["VEHICLE_MODEL_ID"].Equals(dr["VEHICLE_MODEL_ID"]))
+                            DataRow modelRow = (DataRow)objModel;
+                            if (modelRow["VEHICLE_MODEL_ID"].Equals(dr["VEHICLE_MODEL_ID"]))
                             {
-                                row["VEHICLE_MODEL_NAMES"] = row2["VEHICLE_MODEL_NAME"];
+                                stockRow["VEHICLE_MODEL_NAMES"] = modelRow["VEHICLE_MODEL_NAME"];
                                 break;
                             }
                         }
