@@ -504,12 +504,12 @@ namespace GMIS_Client.Forms.ixnedor
                string VehicleNumberPlate = pm==null?"":pm["VEHICLE_NUMBER_PLATE"].ToString();
                //写系統消息
                ReturnValue returnvalue4 = new ReturnValue();
-               int num5 = 0;
+               int isAlret = 0;
                // If the system message cannot be saved, the user is told, but the payment already
                // saved stands and the flow goes on.
                try
                {
-                   rs = Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteScalar("SYSTEMMESSAGE_BILL_ADD", new object[] { returnvalue4, VehicleNumberPlate, "收付款完成", "收付款完成", GLOBAL.s_CurrentUserSession.UserName, DateTime.Now.ToString(), num5, GLOBAL.s_CurrentUserSession.RepairStationID }));
+                   rs = Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteScalar("SYSTEMMESSAGE_BILL_ADD", new object[] { returnvalue4, VehicleNumberPlate, "收付款完成", "收付款完成", GLOBAL.s_CurrentUserSession.UserName, DateTime.Now.ToString(), isAlret, GLOBAL.s_CurrentUserSession.RepairStationID }));
                }
                catch
                {
@@ -737,10 +737,10 @@ namespace GMIS_Client.Forms.ixnedor
                     currRow.AcceptChanges();
                     //写系統消息
                     ReturnValue returnvalue4 = new ReturnValue();
-                    int num5 = 0;
+                    int isAlret = 0;
                     try
                     {
-                        iResult = Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteScalar("SYSTEMMESSAGE_BILL_ADD", new object[] { returnvalue4, VehicleNumberPlate, "收付款删除", "收付款删除", GLOBAL.s_CurrentUserSession.UserName, DateTime.Now.ToString(), num5, GLOBAL.s_CurrentUserSession.RepairStationID }));
+                        iResult = Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteScalar("SYSTEMMESSAGE_BILL_ADD", new object[] { returnvalue4, VehicleNumberPlate, "收付款删除", "收付款删除", GLOBAL.s_CurrentUserSession.UserName, DateTime.Now.ToString(), isAlret, GLOBAL.s_CurrentUserSession.RepairStationID }));
                     }
                     catch
                     {
@@ -834,10 +834,10 @@ namespace GMIS_Client.Forms.ixnedor
                     currRow.AcceptChanges();
                     //写系統消息
                     ReturnValue returnvalue4 = new ReturnValue();
-                    int num5 = 0;
+                    int isAlret = 0;
                     try
                     {
-                        iResult = Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteScalar("SYSTEMMESSAGE_BILL_ADD", new object[] { returnvalue4, VehicleNumberPlate, "收付款删除", "收付款删除", GLOBAL.s_CurrentUserSession.UserName, DateTime.Now.ToString(), num5, GLOBAL.s_CurrentUserSession.RepairStationID}));
+                        iResult = Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteScalar("SYSTEMMESSAGE_BILL_ADD", new object[] { returnvalue4, VehicleNumberPlate, "收付款删除", "收付款删除", GLOBAL.s_CurrentUserSession.UserName, DateTime.Now.ToString(), isAlret, GLOBAL.s_CurrentUserSession.RepairStationID}));
                     }
                     catch
                     {
