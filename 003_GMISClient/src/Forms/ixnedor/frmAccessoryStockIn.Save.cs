@@ -404,30 +404,30 @@ namespace GMIS_Client.Forms.ixnedor
         }
 
         /// <summary>
-        /// Finds a part name at the current station and overwrites its unit with str2, or adds it
-        /// with str as both name and nickname. Returns null when the query fails or the add returns
+        /// Finds a part name at the current station and overwrites its unit with strUnit, or adds it
+        /// with strName as both name and nickname. Returns null when the query fails or the add returns
         /// no result. Quotes are doubled so that names containing an apostrophe still form valid
         /// SQL.
         /// </summary>
-        private Int64? GetMCID(TDBA tdba, string str, string str2)
+        private Int64? GetMCID(TDBA tdba, string strName, string strUnit)
         {
             int? iReturn = null;
             ReturnValue retValue = new ReturnValue();
             string selectStr =
                 "SELECT ACCESSORY_NAME_ID,ACCESSORY_NAME,ACCESSORY_NICK_NAME,ACCESSORY_UNIT_NAME,ACCESSORY_REMARK FROM ACCESSORY_NAME WHERE ACCESSORY_NAME='" +
-                (str ?? "").Replace("'", "''") + "' AND REPAIR_STATION_ID=" + GLOBAL.s_CurrentUserSession.RepairStationID.ToString();
+                (strName ?? "").Replace("'", "''") + "' AND REPAIR_STATION_ID=" + GLOBAL.s_CurrentUserSession.RepairStationID.ToString();
             DataTable dt = tdba.ExecuteQueryTable(selectStr, CommandType.Text);
             if (dt == null) return null;
             if (dt.Rows.Count > 0)
             {
                 // This update's result is not checked; the existing ID is returned either way.
                 tdba.ExecuteNonQuery("ACCESSORY_NAME_Update", dt.Rows[0]["ACCESSORY_NAME_ID"],
-                    dt.Rows[0]["ACCESSORY_NAME"], dt.Rows[0]["ACCESSORY_NICK_NAME"], str2,
+                    dt.Rows[0]["ACCESSORY_NAME"], dt.Rows[0]["ACCESSORY_NICK_NAME"], strUnit,
                     dt.Rows[0]["ACCESSORY_REMARK"]);
                 return Convert.ToInt64(dt.Rows[0]["ACCESSORY_NAME_ID"]);
             }
             iReturn = tdba.ExecuteNonQuery("ACCESSORY_NAME_ADD", retValue,
-                           GLOBAL.s_CurrentUserSession.RepairStationID, str, str, str2, "");
+                           GLOBAL.s_CurrentUserSession.RepairStationID, strName, strName, strUnit, "");
             if (iReturn.HasValue) return retValue.LongValue; return null;
         }
 
@@ -436,13 +436,13 @@ namespace GMIS_Client.Forms.ixnedor
         /// Finds a vehicle model ID by name at the current station, or adds one from the fields in
         /// dr.
         /// </summary>
-        private Int64? GetVMID(TDBA tdba, string str, DataRow dr)
+        private Int64? GetVMID(TDBA tdba, string strModelName, DataRow dr)
         {
             int? iReturn = null;
             ReturnValue retValue = new ReturnValue();
             string selectStr =
                 "SELECT VEHICLE_MODEL_ID FROM VEHICLE_MODEL WHERE VEHICLE_MODEL_NAME='" +
-                (str ?? "").Replace("'", "''") + "' AND REPAIR_STATION_ID=" + GLOBAL.s_CurrentUserSession.RepairStationID.ToString();
+                (strModelName ?? "").Replace("'", "''") + "' AND REPAIR_STATION_ID=" + GLOBAL.s_CurrentUserSession.RepairStationID.ToString();
             DataTable dt = tdba.ExecuteQueryTable(selectStr, CommandType.Text);
             if (dt == null) return null;
             if (dt.Rows.Count > 0)

@@ -22,17 +22,17 @@ namespace GMIS_Client.Forms.ixnedor
         /// <summary>
         /// 根据名称查询，返回名称ID
         /// </summary>
-        /// <param name="str">要查找的名称</param>
-        /// <param name="str2">所属的单位</param>
+        /// <param name="strName">要查找的名称</param>
+        /// <param name="strUnit">所属的单位</param>
         /// <returns></returns>
-        private long? GetMCID(TDBA tdba, string str, string str2)
+        private long? GetMCID(TDBA tdba, string strName, string strUnit)
         {
             int? ResInt = null;
             ReturnValue rv = new ReturnValue();
             // The name is looked up only within the current user's repair station; single quotes
             // are doubled so a name containing an apostrophe still forms a valid literal. A null
             // name is searched as an empty string.
-            string sql = "SELECT ACCESSORY_NAME_ID FROM ACCESSORY_NAME WHERE ACCESSORY_NAME='" + (str ?? string.Empty).Replace("'", "''") + "' AND REPAIR_STATION_ID=" + GLOBAL.s_CurrentUserSession.RepairStationID.ToString();
+            string sql = "SELECT ACCESSORY_NAME_ID FROM ACCESSORY_NAME WHERE ACCESSORY_NAME='" + (strName ?? string.Empty).Replace("'", "''") + "' AND REPAIR_STATION_ID=" + GLOBAL.s_CurrentUserSession.RepairStationID.ToString();
 
             DataTable dtMC = tdba.ExecuteQueryTable(sql, CommandType.Text);
 
@@ -53,7 +53,7 @@ namespace GMIS_Client.Forms.ixnedor
                 // Before adding a new part name, its unit must exist as common input data of the
                 // physical-unit type; a null result from the existence check aborts with an error
                 // message and no name is added.
-                Object objinf = tdba.ExecuteScalar("COMMON_INPUT_DATA_Exists", new Object[]{CommonInputType.实物单位.ToString(), str2});
+                Object objinf = tdba.ExecuteScalar("COMMON_INPUT_DATA_Exists", new Object[]{CommonInputType.实物单位.ToString(), strUnit});
 
                 if (objinf != null)
                 {
@@ -61,9 +61,9 @@ namespace GMIS_Client.Forms.ixnedor
                     {
                         // An empty unit is never registered, but the part name is still added
                         // below with that unit.
-                        if (!string.IsNullOrEmpty(str2))
+                        if (!string.IsNullOrEmpty(strUnit))
                         {
-                            tdba.ExecuteNonQuery("COMMON_INPUT_DATA_ADD", rv, CommonInputType.实物单位.ToString(), str2, DBNull.Value);
+                            tdba.ExecuteNonQuery("COMMON_INPUT_DATA_ADD", rv, CommonInputType.实物单位.ToString(), strUnit, DBNull.Value);
                         }
                     }
                 }
@@ -78,9 +78,9 @@ namespace GMIS_Client.Forms.ixnedor
                 ResInt = tdba.ExecuteNonQuery("ACCESSORY_NAME_ADD",
                                          rv,
                                          GLOBAL.s_CurrentUserSession.RepairStationID,
-                                         str,
-                                         str,
-                                         str2,
+                                         strName,
+                                         strName,
+                                         strUnit,
                                          "");
 
 
