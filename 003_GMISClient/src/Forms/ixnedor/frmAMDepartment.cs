@@ -110,13 +110,13 @@ namespace GMIS_Client.Forms.ixnedor
                     // Permissions are grouped in the tree by their REMARK path. Only leaves get a
                     // Tag, and SavePermission relies on that to tell real permissions apart from
                     // group nodes.
-                    TreeNode node = AddNode(row["REMARK"].ToString());
-                    if (node != null)
+                    TreeNode groupNode = AddNode(row["REMARK"].ToString());
+                    if (groupNode != null)
                     {
-                        TreeNode node1 = new TreeNode(row["PERMISSION_NAME"].ToString());
-                        node1.Name = row["PERMISSION_FLAG"].ToString();
-                        node1.Tag = row["PERMISSION_FLAG"];
-                        node.Nodes.Add(node1);
+                        TreeNode permissionNode = new TreeNode(row["PERMISSION_NAME"].ToString());
+                        permissionNode.Name = row["PERMISSION_FLAG"].ToString();
+                        permissionNode.Tag = row["PERMISSION_FLAG"];
+                        groupNode.Nodes.Add(permissionNode);
                     }
                 }
             }
