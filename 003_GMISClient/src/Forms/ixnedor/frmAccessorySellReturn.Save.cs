@@ -114,29 +114,29 @@ namespace GMIS_Client.Forms.ixnedor {
                     MsgBox.Show("配件销售退库单号不能重复，在数据库中已经存在相同的配件销售退库单号！\r\n\r\n重新分配的新配件销售退库单号为：" + newBillNumber, "操作提示！", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
-            ReturnValue value2 = new ReturnValue();
-            ReturnValue value3 = new ReturnValue();
-            int? nullable2;
+            ReturnValue rvNewID = new ReturnValue();
+            ReturnValue rvNoCheck = new ReturnValue();
+            int? result;
             // This is read before the add branch, so for a new bill it is 0 until the ADD
             // procedure returns the new id.
             lRSELL_ID = (long)drBill["RSELL_ID"];
             if (drBill["RSELL_ID"].Equals(0L)) {
-                nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_ADD", new object[] { 
-                    value2, value3, drBill["REPAIR_STATION_ID"], drBill["COMPANY_ID"], drBill["OPERATOR"], drBill["RSELL_BILL_NO"], drBill["RSELL_DATE"], this.ceClYfje.EditValue, drBill["RSELL_REMARK"]
+                result = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_ADD", new object[] { 
+                    rvNewID, rvNoCheck, drBill["REPAIR_STATION_ID"], drBill["COMPANY_ID"], drBill["OPERATOR"], drBill["RSELL_BILL_NO"], drBill["RSELL_DATE"], this.ceClYfje.EditValue, drBill["RSELL_REMARK"]
                  });
                 // The add counts as failed if the call returns no value or either output parameter
                 // comes back null.
-                if ((!nullable2.HasValue || value2.IsNull) || value3.IsNull) {
+                if ((!result.HasValue || rvNewID.IsNull) || rvNoCheck.IsNull) {
                     MsgBox.Show("添加新的配件销售退库单失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
-                lRSELL_ID = value2.LongValue;
-                tuikuId = value2.LongValue;
+                lRSELL_ID = rvNewID.LongValue;
+                tuikuId = rvNewID.LongValue;
                 this.cmdPrint.Enabled = true;
             }
             else {
-                nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_Update", new object[] { drBill["RSELL_ID"], drBill["COMPANY_ID"], drBill["RSELL_BILL_NO"], drBill["RSELL_DATE"], this.ceClYfje.EditValue, drBill["RSELL_REMARK"] });
-                if (!nullable2.HasValue) {
+                result = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_Update", new object[] { drBill["RSELL_ID"], drBill["COMPANY_ID"], drBill["RSELL_BILL_NO"], drBill["RSELL_DATE"], this.ceClYfje.EditValue, drBill["RSELL_REMARK"] });
+                if (!result.HasValue) {
                     MsgBox.Show("更新配件销售退库单失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
@@ -154,8 +154,8 @@ namespace GMIS_Client.Forms.ixnedor {
                     case DataRowState.Deleted:
                         // Deleted rows give only their Original version, so the detail id has to
                         // be read from there.
-                        nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_Delete", new object[] { drDetail["SELL_RETURN_DETAIL_ID", DataRowVersion.Original] });
-                        if (!nullable2.HasValue) {
+                        result = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_Delete", new object[] { drDetail["SELL_RETURN_DETAIL_ID", DataRowVersion.Original] });
+                        if (!result.HasValue) {
                             MsgBox.Show("删除已退库的配件失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return false;
                         }
@@ -168,25 +168,25 @@ namespace GMIS_Client.Forms.ixnedor {
                 if (!((drDetail.RowState == DataRowState.Unchanged) || (drDetail.RowState == DataRowState.Deleted))) {
                     switch (drDetail.RowState) {
                         case DataRowState.Added:                                    
-                            // value2 is reused here as the output parameter. After a successful
+                            // rvNewID is reused here as the output parameter. After a successful
                             // insert it holds the detail id, not the bill id, which was already
                             // copied into lRSELL_ID and tuikuId.
-                            nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_ADD", new object[] 
+                            result = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_ADD", new object[] 
                                 {
-                                        value2, drDetail["SELL_DETAIL_ID"], lRSELL_ID, drDetail["SELL_RETURN_AMOUNT"], drDetail["SELL_RETURN_PRICE"]
+                                        rvNewID, drDetail["SELL_DETAIL_ID"], lRSELL_ID, drDetail["SELL_RETURN_AMOUNT"], drDetail["SELL_RETURN_PRICE"]
                                 });
-                            if (!nullable2.HasValue || value2.IsNull) {
+                            if (!result.HasValue || rvNewID.IsNull) {
                                 MsgBox.Show("添加新的销售退库配件失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 return false;
                             }
                             break;
 
                         case DataRowState.Modified:
-                            nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_Update", new object[] 
+                            result = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_DETAIL_Update", new object[] 
                                 {
                                     drDetail["SELL_RETURN_DETAIL_ID"], drDetail["SELL_DETAIL_ID"], drDetail["SELL_RETURN_AMOUNT"], drDetail["SELL_RETURN_PRICE"]
                                 });
-                            if (!nullable2.HasValue) {
+                            if (!result.HasValue) {
                                 MsgBox.Show("更新销售退库配件项失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 return false;
                             }
@@ -205,15 +205,15 @@ namespace GMIS_Client.Forms.ixnedor {
                         d += (Convert.ToDecimal(drDetail["SELL_RETURN_AMOUNT"]) * Convert.ToDecimal(drDetail["SELL_RETURN_PRICE"]));
                 }
                 drBill["RSELL_MONEY"] = d;
-                nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_RP_DETAIL_UPDATE", new object[] { tuikuId, drBill["COMPANY_ID"], drBill["RSEL_DEC_MONEY"], drBill["RSELL_MONEY"] });
+                result = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_RP_DETAIL_UPDATE", new object[] { tuikuId, drBill["COMPANY_ID"], drBill["RSEL_DEC_MONEY"], drBill["RSELL_MONEY"] });
 
-                if (!nullable2.HasValue) {
+                if (!result.HasValue) {
                     MsgBox.Show("更新销售退库单账单金额失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
 
-                nullable2 = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_Update_WithCheckStatus", new object[] { tuikuId, true, GLOBAL.s_CurrentUserSession.UserID, DateTime.Now, "销售退库时自动审核" });
-                if (!nullable2.HasValue) {
+                result = newTransactionDBA.ExecuteNonQuery("SELL_RETURN_BILL_Update_WithCheckStatus", new object[] { tuikuId, true, GLOBAL.s_CurrentUserSession.UserID, DateTime.Now, "销售退库时自动审核" });
+                if (!result.HasValue) {
                     MsgBox.Show("销售退库审核失败！", "错误提示！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
