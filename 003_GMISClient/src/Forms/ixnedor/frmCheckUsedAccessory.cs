@@ -868,9 +868,9 @@ namespace GMIS_Client.Forms.ixnedor
                     }
                     else return;
                 }
-            var flag = DialogResult.None;
-            flag = MsgBox.Show(msg + "\r\n【点\"确定\"继续修改,点\"取消\"将取消当前行的所有修改!】", "操作提示！", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
-            if (flag == DialogResult.OK)
+            var result = DialogResult.None;
+            result = MsgBox.Show(msg + "\r\n【点\"确定\"继续修改,点\"取消\"将取消当前行的所有修改!】", "操作提示！", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
+            if (result == DialogResult.OK)
             {
                 gv.Focus();
                 e.Valid = false;
