@@ -389,14 +389,14 @@ namespace GMIS_Client.Forms.ixnedor
             im1.ShowDialog();
         }
 
-        public void SetPrameters(string ctrlText, string str)
+        public void SetPrameters(string ctrlText, string queryText)
         {
             // Only the "配件材料信息" caption is handled: it opens the part name page and puts the given
             // text into the query box; any other caption does nothing.
             if (ctrlText == "配件材料信息")
             {
                 this.SelectedItemChanged(cmdAccessoryName, null);
-                txtQuery.Text = str;
+                txtQuery.Text = queryText;
             }
             
         }
