@@ -1715,14 +1715,14 @@ namespace GMIS_Client.Forms.almevio.Query
                     return;
                 }
             }
-            string str4 = "";
-            string str5 = "";
-            string str6 = "";
+            string serviceAdviser = "";
+            string repairProperty = "";
+            string settlementClerk = "";
             // A combo's text is used only when an item is actually selected. Typed text that
             // matches no item is sent as an empty string.
-            str4 = (this.comboBoxEx1.SelectedItem == null) ? "" : this.comboBoxEx1.Text;
-            str5 = (this.comboBoxEx2.SelectedItem == null) ? "" : this.comboBoxEx2.Text;
-            str6 = (this.comboBoxEx3.SelectedItem == null) ? "" : this.comboBoxEx3.Text;
+            serviceAdviser = (this.comboBoxEx1.SelectedItem == null) ? "" : this.comboBoxEx1.Text;
+            repairProperty = (this.comboBoxEx2.SelectedItem == null) ? "" : this.comboBoxEx2.Text;
+            settlementClerk = (this.comboBoxEx3.SelectedItem == null) ? "" : this.comboBoxEx3.Text;
             string caption = "";
             string fieldName = "";
             GridColumn col = null;
@@ -1733,22 +1733,22 @@ namespace GMIS_Client.Forms.almevio.Query
                 // Stock_Count, the start date, the end date, comboBoxEx2, comboBoxEx1, then the
                 // payment type. The dates are sent as the editors' display text, not as DateTime
                 // values.
-                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_One_Car", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, this.textBoxX3.Text, this.textBoxX1.Text, this.textBoxX2.Text, this.textBoxX4.Text, str6, (this.Stock_Count.SelectedItem).ToString(), startDate, endDate, str5, str4, paymentType });
+                this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_One_Car", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, this.textBoxX3.Text, this.textBoxX1.Text, this.textBoxX2.Text, this.textBoxX4.Text, settlementClerk, (this.Stock_Count.SelectedItem).ToString(), startDate, endDate, repairProperty, serviceAdviser, paymentType });
                 if (this.BARGAIN_LISHI != null)
                 {
-                    foreach (DataColumn column2 in this.BARGAIN_LISHI.Columns)
+                    foreach (DataColumn resultColumn in this.BARGAIN_LISHI.Columns)
                     {
                         // Any result column whose name starts with "$" becomes an extra money
                         // column with a sum footer. For example, a column "$Paint" gets the
                         // caption "Paint" and keeps "$Paint" as its field name.
-                        if (column2.ColumnName.Substring(0, 1) == "$")
+                        if (resultColumn.ColumnName.Substring(0, 1) == "$")
                         {
-                            caption = column2.ColumnName.Substring(1, column2.ColumnName.Length - 1);
-                            fieldName = column2.ColumnName;
+                            caption = resultColumn.ColumnName.Substring(1, resultColumn.ColumnName.Length - 1);
+                            fieldName = resultColumn.ColumnName;
                             int captionCount = 0;
-                            foreach (GridColumn column3 in this.gridView_BX.Columns)
+                            foreach (GridColumn existingColumn in this.gridView_BX.Columns)
                             {
-                                if (column3.Caption == caption)
+                                if (existingColumn.Caption == caption)
                                 {
                                     captionCount++;
                                 }
@@ -1875,16 +1875,16 @@ namespace GMIS_Client.Forms.almevio.Query
                 this.BARGAIN_LISHI = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_One_Car_MH", new object[] { GLOBAL.s_CurrentUserSession.RepairStationID, this.txtQueryBuyPlan.Text.Trim(), startDate, endDate });
                 if (this.BARGAIN_LISHI != null)
                 {
-                    foreach (DataColumn column2 in this.BARGAIN_LISHI.Columns)
+                    foreach (DataColumn resultColumn in this.BARGAIN_LISHI.Columns)
                     {
-                        if (column2.ColumnName.Substring(0, 1) == "$")
+                        if (resultColumn.ColumnName.Substring(0, 1) == "$")
                         {
-                            caption = column2.ColumnName.Substring(1, column2.ColumnName.Length - 1);
-                            fieldName = column2.ColumnName;
+                            caption = resultColumn.ColumnName.Substring(1, resultColumn.ColumnName.Length - 1);
+                            fieldName = resultColumn.ColumnName;
                             int captionCount = 0;
-                            foreach (GridColumn column3 in this.gridView_BX.Columns)
+                            foreach (GridColumn existingColumn in this.gridView_BX.Columns)
                             {
-                                if (column3.Caption == caption)
+                                if (existingColumn.Caption == caption)
                                 {
                                     captionCount++;
                                 }
