@@ -173,11 +173,11 @@ namespace GMIS_Client.Classes
        /// <returns></returns>
        public static string GetNumToUpper(decimal Money)
        {
-           string str2 = "";
-           string str1 = "";
+           string capitals = "";
+           string units = "";
            int i = 0;
            int Number = 0;
-           string num = "";
+           string capital = "";
            string wei = "";
            decimal oldMoney = 0;
            int j = 0;
@@ -198,11 +198,11 @@ namespace GMIS_Client.Classes
                Money = Convert.ToDecimal(Money.ToString("#.00")) * -1;
            }
 
-           str2 = "零壹贰叁肆伍陆柒捌玖";
+           capitals = "零壹贰叁肆伍陆柒捌玖";
            // Unit names ordered from the lowest position up: index 0 is 分, 2 is 元, 15 entries in
            // all. This is why the limit below is 9999999999999.99: its 15 digits in cents exactly
            // fill this table.
-           str1 = "分角元拾佰仟万拾佰仟亿拾佰仟万";
+           units = "分角元拾佰仟万拾佰仟亿拾佰仟万";
            if (Money > decimal.Parse("9999999999999.99"))
            {
                // Amounts over the table's range return this placeholder instead of text.
@@ -211,26 +211,26 @@ namespace GMIS_Client.Classes
 
            else
            {
-               // The amount as a whole number of cents. Digit j is spoken with unit str1[i-j-1].
+               // The amount as a whole number of cents. Digit j is spoken with units[i-j-1].
                // For example 1005.30 gives "100530", and the first digit uses 仟. Zero gives "" and
                // the loop is skipped.
                shizi = Convert.ToString(Convert.ToDecimal(Money * 100).ToString("#"));
                i = shizi.Length;
                for (j = 0; j <= i - 1; j++)
                {
-                   // Each digit picks its capital numeral by index in str2.
+                   // Each digit picks its capital numeral by index in capitals.
                    Number = Convert.ToInt32(shizi.Substring(j, 1));
-                   num = str2.Substring(Number, 1);
-                   wei = str1.Substring(i - j - 1, 1);
-                   if (num != "零")
+                   capital = capitals.Substring(Number, 1);
+                   wei = units.Substring(i - j - 1, 1);
+                   if (capital != "零")
                    {
-                       rtv = rtv + num + wei;
+                       rtv = rtv + capital + wei;
                    }
                    else
                    {
                        // A zero digit first drops any trailing 零 already emitted, so runs of zeros
                        // collapse to one.
-                       if (wei == "亿" | wei == "万" | wei == "元" | num == "零")
+                       if (wei == "亿" | wei == "万" | wei == "元" | capital == "零")
                        {
                            while (rtv.Substring(rtv.Length - 1, 1) == "零")
                            {
@@ -250,7 +250,7 @@ namespace GMIS_Client.Classes
                            // zeros at 佰 and 拾 collapse to one 零, giving "壹仟零伍元".
                            if (rtv.Substring(rtv.Length - 2, 2).Substring(0, 1) == "零" | rtv.Substring(rtv.Length - 1, 1) != "亿")
                            {
-                               rtv = rtv + num;
+                               rtv = rtv + capital;
                            }
                        }
                    }
@@ -611,7 +611,7 @@ namespace GMIS_Client.Classes
             // positional and must stay in the procedure's parameter order.
             try
             {
-                int? flag = GLOBAL.s_CurrentDBA.ExecuteNonQuery("TB_ShortNote_ADD"
+                int? rowsAffected = GLOBAL.s_CurrentDBA.ExecuteNonQuery("TB_ShortNote_ADD"
                                       , PHONE                          //@PHONE               nvarchar(100) -- 电话号码   
                                       , Contenct                        //@Contenct      Ntext --内容 
                                       , "1"                           //@CODE          NCHAR(1) -- '0'正在发送中 '1'发送成功 '2'发送失败 
@@ -621,7 +621,7 @@ namespace GMIS_Client.Classes
                                       , GLOBAL.s_CurrentUserSession.UserID       //@EmployeeId    nvarchar(30)
                                       );
                 // A row count of zero or less, or any exception, returns false.
-                if (flag <= 0) 
+                if (rowsAffected <= 0) 
                 {
                     return false;
                 }
@@ -646,7 +646,7 @@ namespace GMIS_Client.Classes
             // argument changed.
             try
             {
-                int? flag = GLOBAL.s_CurrentDBA.ExecuteNonQuery("TB_ShortNote_ADD"
+                int? rowsAffected = GLOBAL.s_CurrentDBA.ExecuteNonQuery("TB_ShortNote_ADD"
                                       , PHONE                          //@PHONE               nvarchar(100) -- 电话号码   
                                       , Contenct                        //@Contenct      Ntext --内容 
                                       , "2"                           //@CODE          NCHAR(1) -- '0'正在发送中 '1'发送成功 '2'发送失败 
@@ -655,7 +655,7 @@ namespace GMIS_Client.Classes
                                       , "0"                          //@TIMER_ISOK    NCHAR(1) -- '0'已定时发送 '1'未定时发送
                                       , GLOBAL.s_CurrentUserSession.UserID       //@EmployeeId    nvarchar(30)
                                       );
-                if (flag <= 0)
+                if (rowsAffected <= 0)
                 {
                     return false;
                 }
