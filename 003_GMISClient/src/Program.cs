@@ -267,11 +267,11 @@ namespace GMIS_Client
 
             string dbver = "";
 
-            object obj2 = GLOBAL.s_CurrentDBA.ExecuteScalar("select parameter_value from GLOBAL_PARAMETERS where PARAMETER_NAME='version'", CommandType.Text);
-            if (obj2 == null)
+            object versionValue = GLOBAL.s_CurrentDBA.ExecuteScalar("select parameter_value from GLOBAL_PARAMETERS where PARAMETER_NAME='version'", CommandType.Text);
+            if (versionValue == null)
                 dbver = "10.3.0.1";
             else
-                dbver = obj2.ToString();
+                dbver = versionValue.ToString();
             string[] dbUpdaes = dbver.Split('.');
             string[] locUpdates = localver.Split('.');
 
