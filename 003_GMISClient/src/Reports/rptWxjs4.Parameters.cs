@@ -32,27 +32,27 @@ namespace GMIS_Client.Reports
 
                         try
                         {
-                            foreach (DataRow dr7 in ds.Tables[3].Rows)
+                            foreach (DataRow typeRow in ds.Tables[3].Rows)
                             {
-                                if (dr7["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                                if (typeRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                                 {
                                     // TOTAL_MONEY loses the type's receivable plus its three
                                     // discounts. It must read TOTAL_RECEIVABLE before the next
                                     // line zeroes it.
-                                    ds.Tables[0].Rows[0]["TOTAL_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["TOTAL_MONEY"]) - Convert.ToDecimal(dr7["TOTAL_RECEIVABLE"]) - Convert.ToDecimal(dr7["RSBDI_MANHOUR_PREFERENCE"]) - Convert.ToDecimal(dr7["RSBDI_A_PREFERENCE"]) - Convert.ToDecimal(dr7["RSBDI_A_MAN_PREFERENCE"]);
+                                    ds.Tables[0].Rows[0]["TOTAL_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["TOTAL_MONEY"]) - Convert.ToDecimal(typeRow["TOTAL_RECEIVABLE"]) - Convert.ToDecimal(typeRow["RSBDI_MANHOUR_PREFERENCE"]) - Convert.ToDecimal(typeRow["RSBDI_A_PREFERENCE"]) - Convert.ToDecimal(typeRow["RSBDI_A_MAN_PREFERENCE"]);
                                     // Zeroing here makes the per-type summary built at the end
                                     // show 0.00 for this type.
-                                    dr7["TOTAL_RECEIVABLE"] = 0;
+                                    typeRow["TOTAL_RECEIVABLE"] = 0;
                                     // The labour total loses the type's labour plus its labour
                                     // discount, e.g. 500 - (200 + 20) = 280.
-                                    ds.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"]) - (Convert.ToDecimal(dr7["MANHOUR_MONEY"]) + Convert.ToDecimal(dr7["RSBDI_MANHOUR_PREFERENCE"]));
+                                    ds.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"]) - (Convert.ToDecimal(typeRow["MANHOUR_MONEY"]) + Convert.ToDecimal(typeRow["RSBDI_MANHOUR_PREFERENCE"]));
                                     // The part in ACCESSORY2 is excluded here because it is taken
                                     // from its own total three lines down, e.g. 1000 - (300 - 50 +
                                     // 10) = 740.
-                                    ds.Tables[0].Rows[0]["RSBDI_ACCESSORY_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_ACCESSORY_MONEY"]) - (Convert.ToDecimal(dr7["ACCESSORY_MONEY"]) - Convert.ToDecimal(dr7["RSBDI_ACCESSORY2_MONEY"]) + Convert.ToDecimal(dr7["RSBDI_A_PREFERENCE"]));
-                                    ds.Tables[0].Rows[0]["RSBDI_A_MAN_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_A_MAN_MONEY"]) - (Convert.ToDecimal(dr7["ACCESSORY_MAN_MONEY"]) + Convert.ToDecimal(dr7["RSBDI_A_MAN_PREFERENCE"]));
-                                    ds.Tables[0].Rows[0]["RSBDI_ACCESSORY2_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_ACCESSORY2_MONEY"]) - Convert.ToDecimal(dr7["RSBDI_ACCESSORY2_MONEY"]);
-                                    ds.Tables[0].Rows[0]["RSBDI_HELP_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_HELP_MONEY"]) - Convert.ToDecimal(dr7["RSBDI_HELP_MONEY"]);
+                                    ds.Tables[0].Rows[0]["RSBDI_ACCESSORY_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_ACCESSORY_MONEY"]) - (Convert.ToDecimal(typeRow["ACCESSORY_MONEY"]) - Convert.ToDecimal(typeRow["RSBDI_ACCESSORY2_MONEY"]) + Convert.ToDecimal(typeRow["RSBDI_A_PREFERENCE"]));
+                                    ds.Tables[0].Rows[0]["RSBDI_A_MAN_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_A_MAN_MONEY"]) - (Convert.ToDecimal(typeRow["ACCESSORY_MAN_MONEY"]) + Convert.ToDecimal(typeRow["RSBDI_A_MAN_PREFERENCE"]));
+                                    ds.Tables[0].Rows[0]["RSBDI_ACCESSORY2_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_ACCESSORY2_MONEY"]) - Convert.ToDecimal(typeRow["RSBDI_ACCESSORY2_MONEY"]);
+                                    ds.Tables[0].Rows[0]["RSBDI_HELP_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_HELP_MONEY"]) - Convert.ToDecimal(typeRow["RSBDI_HELP_MONEY"]);
                                     // DBNull or empty means there is no discount, and the field is
                                     // left untouched.
                                     if (ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"] != System.DBNull.Value && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString()))
@@ -61,25 +61,25 @@ namespace GMIS_Client.Reports
                                         // and a number, so only the text after the colon is
                                         // parsed. For example, "工时优惠:30.00" gives 30.00, and
                                         // subtracting 10 writes back "工时优惠:20.00".
-                                        string str1 = (!ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Split(':')[1];
-                                        ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"] = string.Format("工时优惠:{0:f2}", Convert.ToDecimal(str1) - Convert.ToDecimal(dr7["RSBDI_MANHOUR_PREFERENCE"]));
+                                        string manhourPreference = (!ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Split(':')[1];
+                                        ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"] = string.Format("工时优惠:{0:f2}", Convert.ToDecimal(manhourPreference) - Convert.ToDecimal(typeRow["RSBDI_MANHOUR_PREFERENCE"]));
                                     }
                                     if (ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"] != System.DBNull.Value && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString()))
                                     {
-                                        string str2 = (!ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString().Split(':')[1];
-                                        ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"] = string.Format("材料优惠:{0:f2}", Convert.ToDecimal(str2) - Convert.ToDecimal(dr7["RSBDI_A_PREFERENCE"]));
+                                        string accessoryPreference = (!ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString().Split(':')[1];
+                                        ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"] = string.Format("材料优惠:{0:f2}", Convert.ToDecimal(accessoryPreference) - Convert.ToDecimal(typeRow["RSBDI_A_PREFERENCE"]));
                                     }
                                     if (ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"] != System.DBNull.Value && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString()))
                                     {
-                                        string str2 = (!ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString().Split(':')[1];
-                                        ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"] = string.Format("{0}:{1:f2}", "管理优惠", Convert.ToDecimal(str2) - Convert.ToDecimal(dr7["RSBDI_A_MAN_PREFERENCE"]));
+                                        string managePreference = (!ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString().Split(':')[1];
+                                        ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"] = string.Format("{0}:{1:f2}", "管理优惠", Convert.ToDecimal(managePreference) - Convert.ToDecimal(typeRow["RSBDI_A_MAN_PREFERENCE"]));
                                     }
                                     if (ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"] != System.DBNull.Value && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString()))
                                     {
-                                        string str3 = (!ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString().Split(':')[1];
+                                        string totalPreference = (!ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString().Split(':')[1];
                                         // The label contains '优', which the check after the totals
                                         // relies on to keep this text for the preference summary.
-                                        ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"] = string.Format("{0}  {1:f2}", "总优惠费:", Convert.ToDecimal(str3) - Convert.ToDecimal(dr7["RSBDI_MANHOUR_PREFERENCE"]) - Convert.ToDecimal(dr7["RSBDI_A_PREFERENCE"]) - Convert.ToDecimal(dr7["RSBDI_A_MAN_PREFERENCE"]));
+                                        ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"] = string.Format("{0}  {1:f2}", "总优惠费:", Convert.ToDecimal(totalPreference) - Convert.ToDecimal(typeRow["RSBDI_MANHOUR_PREFERENCE"]) - Convert.ToDecimal(typeRow["RSBDI_A_PREFERENCE"]) - Convert.ToDecimal(typeRow["RSBDI_A_MAN_PREFERENCE"]));
                                     }
                                 }
                             }
@@ -87,19 +87,19 @@ namespace GMIS_Client.Reports
                         catch { }
                         // This runs outside the try block, so the item charges are zeroed even if
                         // the header adjustment stopped part-way.
-                        foreach (DataRow dr8 in ds.Tables[1].Rows)
+                        foreach (DataRow itemRow in ds.Tables[1].Rows)
                         {
-                            if (dr8["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                            if (itemRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                             {
-                                dr8["REPORT_REPAIR_ITEM_HOUR_CHARGE"] = 0;
+                                itemRow["REPORT_REPAIR_ITEM_HOUR_CHARGE"] = 0;
                             }
                         }
-                        foreach (DataRow dr9 in ds.Tables[2].Rows)
+                        foreach (DataRow materialRow in ds.Tables[2].Rows)
                         {
-                            if (dr9["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                            if (materialRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                             {
-                                dr9["USED_ITEM_PRICE"] = 0;
-                                dr9["TOTAL_MONEY"] = 0;
+                                materialRow["USED_ITEM_PRICE"] = 0;
+                                materialRow["TOTAL_MONEY"] = 0;
                             }
                         }
                     }                                        
@@ -122,54 +122,54 @@ namespace GMIS_Client.Reports
 
                         try
                         {
-                            foreach (DataRow dr7 in ds.Tables[3].Rows)
+                            foreach (DataRow typeRow in ds.Tables[3].Rows)
                             {
-                                if (dr7["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                                if (typeRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                                 {
-                                    ds.Tables[0].Rows[0]["TOTAL_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["TOTAL_MONEY"]) - Convert.ToDecimal(dr7["TOTAL_RECEIVABLE"]) - Convert.ToDecimal(dr7["RSBDI_MANHOUR_PREFERENCE"]) - Convert.ToDecimal(dr7["RSBDI_A_PREFERENCE"]) - Convert.ToDecimal(dr7["RSBDI_A_MAN_PREFERENCE"]);
-                                    dr7["TOTAL_RECEIVABLE"] = 0;
-                                    ds.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"]) - (Convert.ToDecimal(dr7["MANHOUR_MONEY"]) + Convert.ToDecimal(dr7["RSBDI_MANHOUR_PREFERENCE"]));
-                                    ds.Tables[0].Rows[0]["RSBDI_ACCESSORY_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_ACCESSORY_MONEY"]) - (Convert.ToDecimal(dr7["ACCESSORY_MONEY"]) - Convert.ToDecimal(dr7["RSBDI_ACCESSORY2_MONEY"]) + Convert.ToDecimal(dr7["RSBDI_A_PREFERENCE"]));
-                                    ds.Tables[0].Rows[0]["RSBDI_A_MAN_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_A_MAN_MONEY"]) - (Convert.ToDecimal(dr7["ACCESSORY_MAN_MONEY"]) + Convert.ToDecimal(dr7["RSBDI_A_MAN_PREFERENCE"]));
-                                    ds.Tables[0].Rows[0]["RSBDI_ACCESSORY2_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_ACCESSORY2_MONEY"]) - Convert.ToDecimal(dr7["RSBDI_ACCESSORY2_MONEY"]);
-                                    ds.Tables[0].Rows[0]["RSBDI_HELP_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_HELP_MONEY"]) - Convert.ToDecimal(dr7["RSBDI_HELP_MONEY"]);
+                                    ds.Tables[0].Rows[0]["TOTAL_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["TOTAL_MONEY"]) - Convert.ToDecimal(typeRow["TOTAL_RECEIVABLE"]) - Convert.ToDecimal(typeRow["RSBDI_MANHOUR_PREFERENCE"]) - Convert.ToDecimal(typeRow["RSBDI_A_PREFERENCE"]) - Convert.ToDecimal(typeRow["RSBDI_A_MAN_PREFERENCE"]);
+                                    typeRow["TOTAL_RECEIVABLE"] = 0;
+                                    ds.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_MANHOUR_MONEY"]) - (Convert.ToDecimal(typeRow["MANHOUR_MONEY"]) + Convert.ToDecimal(typeRow["RSBDI_MANHOUR_PREFERENCE"]));
+                                    ds.Tables[0].Rows[0]["RSBDI_ACCESSORY_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_ACCESSORY_MONEY"]) - (Convert.ToDecimal(typeRow["ACCESSORY_MONEY"]) - Convert.ToDecimal(typeRow["RSBDI_ACCESSORY2_MONEY"]) + Convert.ToDecimal(typeRow["RSBDI_A_PREFERENCE"]));
+                                    ds.Tables[0].Rows[0]["RSBDI_A_MAN_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_A_MAN_MONEY"]) - (Convert.ToDecimal(typeRow["ACCESSORY_MAN_MONEY"]) + Convert.ToDecimal(typeRow["RSBDI_A_MAN_PREFERENCE"]));
+                                    ds.Tables[0].Rows[0]["RSBDI_ACCESSORY2_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_ACCESSORY2_MONEY"]) - Convert.ToDecimal(typeRow["RSBDI_ACCESSORY2_MONEY"]);
+                                    ds.Tables[0].Rows[0]["RSBDI_HELP_MONEY"] = Convert.ToDecimal(ds.Tables[0].Rows[0]["RSBDI_HELP_MONEY"]) - Convert.ToDecimal(typeRow["RSBDI_HELP_MONEY"]);
                                     if (ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"] != System.DBNull.Value && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString()))
                                     {
-                                        string str1 = (!ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Split(':')[1];
-                                        ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"] = string.Format("工时优惠:{0:f2}", Convert.ToDecimal(str1) - Convert.ToDecimal(dr7["RSBDI_MANHOUR_PREFERENCE"]));
+                                        string manhourPreference = (!ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"].ToString().Split(':')[1];
+                                        ds.Tables[0].Rows[0]["RSBDI_MANHOUR_PREFERENCE"] = string.Format("工时优惠:{0:f2}", Convert.ToDecimal(manhourPreference) - Convert.ToDecimal(typeRow["RSBDI_MANHOUR_PREFERENCE"]));
                                     }
                                     if (ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"] != System.DBNull.Value && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString()))
                                     {
-                                        string str2 = (!ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString().Split(':')[1];
-                                        ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"] = string.Format("材料优惠:{0:f2}", Convert.ToDecimal(str2) - Convert.ToDecimal(dr7["RSBDI_A_PREFERENCE"]));
+                                        string accessoryPreference = (!ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"].ToString().Split(':')[1];
+                                        ds.Tables[0].Rows[0]["RSBDI_A_PREFERENCE"] = string.Format("材料优惠:{0:f2}", Convert.ToDecimal(accessoryPreference) - Convert.ToDecimal(typeRow["RSBDI_A_PREFERENCE"]));
                                     }
                                     if (ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"] != System.DBNull.Value && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString()))
                                     {
-                                        string str2 = (!ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString().Split(':')[1];
-                                        ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"] = string.Format("管理优惠:{0:f2}", Convert.ToDecimal(str2) - Convert.ToDecimal(dr7["RSBDI_A_MAN_PREFERENCE"]));
+                                        string managePreference = (!ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"].ToString().Split(':')[1];
+                                        ds.Tables[0].Rows[0]["RSBDI_A_MAN_PREFERENCE"] = string.Format("管理优惠:{0:f2}", Convert.ToDecimal(managePreference) - Convert.ToDecimal(typeRow["RSBDI_A_MAN_PREFERENCE"]));
                                     }
                                     if (ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"] != System.DBNull.Value && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString()))
                                     {
-                                        string str3 = (!ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString().Split(':')[1];
-                                        ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"] = string.Format("总优惠费:  {0:f2}", Convert.ToDecimal(str3) - Convert.ToDecimal(dr7["RSBDI_MANHOUR_PREFERENCE"]) - Convert.ToDecimal(dr7["RSBDI_A_PREFERENCE"]) - Convert.ToDecimal(dr7["RSBDI_A_MAN_PREFERENCE"]));
+                                        string totalPreference = (!ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString().Contains(":")) ? ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString() : ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"].ToString().Split(':')[1];
+                                        ds.Tables[0].Rows[0]["TOTAL_PREFERENCE"] = string.Format("总优惠费:  {0:f2}", Convert.ToDecimal(totalPreference) - Convert.ToDecimal(typeRow["RSBDI_MANHOUR_PREFERENCE"]) - Convert.ToDecimal(typeRow["RSBDI_A_PREFERENCE"]) - Convert.ToDecimal(typeRow["RSBDI_A_MAN_PREFERENCE"]));
                                     }
                                 }
                             }
                         }
                         catch { }
-                        foreach (DataRow dr8 in ds.Tables[1].Rows)
+                        foreach (DataRow itemRow in ds.Tables[1].Rows)
                         {
-                            if (dr8["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                            if (itemRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                             {
-                                dr8["REPORT_REPAIR_ITEM_HOUR_CHARGE"] = 0;
+                                itemRow["REPORT_REPAIR_ITEM_HOUR_CHARGE"] = 0;
                             }
                         }
-                        foreach (DataRow dr9 in ds.Tables[2].Rows)
+                        foreach (DataRow materialRow in ds.Tables[2].Rows)
                         {
-                            if (dr9["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                            if (materialRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                             {
-                                dr9["USED_ITEM_PRICE"] = 0;
-                                dr9["TOTAL_MONEY"] = 0;
+                                materialRow["USED_ITEM_PRICE"] = 0;
+                                materialRow["TOTAL_MONEY"] = 0;
                             }
                         }
 
@@ -429,10 +429,10 @@ namespace GMIS_Client.Reports
 			string strJsye = "";
 			if (lRepair_Type_ID == 0)
 			{
-				foreach (DataRow dr10 in ds.Tables[3].Rows)
+				foreach (DataRow typeRow in ds.Tables[3].Rows)
 				{															
-						if (string.IsNullOrEmpty(strJsye)) strJsye = dr10["REPAIR_TYPE_NAME"].ToString().PadLeft(4, '　') + ":" + string.Format("   {0:f2}", dr10["TOTAL_RECEIVABLE"]);
-						else strJsye += "\r\n" + dr10["REPAIR_TYPE_NAME"].ToString().PadLeft(4, '　') + ":" + string.Format("   {0:f2}", dr10["TOTAL_RECEIVABLE"]);																							
+						if (string.IsNullOrEmpty(strJsye)) strJsye = typeRow["REPAIR_TYPE_NAME"].ToString().PadLeft(4, '　') + ":" + string.Format("   {0:f2}", typeRow["TOTAL_RECEIVABLE"]);
+						else strJsye += "\r\n" + typeRow["REPAIR_TYPE_NAME"].ToString().PadLeft(4, '　') + ":" + string.Format("   {0:f2}", typeRow["TOTAL_RECEIVABLE"]);																							
 				}
 			}
 			// With no type lines, the preference text stands alone. Otherwise it follows the type

@@ -98,21 +98,21 @@ namespace GMIS_Client.Reports
                             // Outside the try, so line items are still zeroed when a summary row
                             // fails to convert. A failure ends the summary loop, but changes
                             // already made to earlier rows stay.
-                            foreach (DataRow row1 in objDs.Tables[1].Rows)
+                            foreach (DataRow itemRow in objDs.Tables[1].Rows)
                             {
-                                if (row1["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                                if (itemRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                                 {
-                                    row1["REPORT_REPAIR_ITEM_HOUR_CHARGE"] = 0;
+                                    itemRow["REPORT_REPAIR_ITEM_HOUR_CHARGE"] = 0;
                                 }
                             }
                             // Both price and subtotal are zeroed, so parts paid by others print as
                             // 0.00 rather than disappear.
-                            foreach (DataRow row2 in objDs.Tables[2].Rows)
+                            foreach (DataRow materialRow in objDs.Tables[2].Rows)
                             {
-                                if (row2["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                                if (materialRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                                 {
-                                    row2["USED_ITEM_PRICE"] = 0;
-                                    row2["TOTAL_MONEY"] = 0;
+                                    materialRow["USED_ITEM_PRICE"] = 0;
+                                    materialRow["TOTAL_MONEY"] = 0;
                                 }
                             }
                         }
@@ -178,19 +178,19 @@ namespace GMIS_Client.Reports
                             catch
                             {
                             }
-                            foreach (DataRow row1 in objDs.Tables[1].Rows)
+                            foreach (DataRow itemRow in objDs.Tables[1].Rows)
                             {
-                                if (row1["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                                if (itemRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                                 {
-                                    row1["REPORT_REPAIR_ITEM_HOUR_CHARGE"] = 0;
+                                    itemRow["REPORT_REPAIR_ITEM_HOUR_CHARGE"] = 0;
                                 }
                             }
-                            foreach (DataRow row2 in objDs.Tables[2].Rows)
+                            foreach (DataRow materialRow in objDs.Tables[2].Rows)
                             {
-                                if (row2["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
+                                if (materialRow["SETTLEMENT_COMPANY_TYPE"].ToString() != "1")
                                 {
-                                    row2["USED_ITEM_PRICE"] = 0;
-                                    row2["TOTAL_MONEY"] = 0;
+                                    materialRow["USED_ITEM_PRICE"] = 0;
+                                    materialRow["TOTAL_MONEY"] = 0;
                                 }
                             }
                         }
@@ -395,17 +395,17 @@ namespace GMIS_Client.Reports
 				this.lblReportRemark.Top -= this.tblRemark.Visible ? 0 : 25;
 				this.lblReportRemark.Top -= this.tblRemarkManual.Visible ? 0 : this.tblRemarkManual.Height;
 
-				string pri1 = GMISConfig.GetSysConfigValue(SystemConfigType.结算单备注).ToString();
+				string strResultRemark = GMISConfig.GetSysConfigValue(SystemConfigType.结算单备注).ToString();
 
 				// A blank settlement-remark setting hides the label.
-				if(pri1.Trim() == "")
+				if(strResultRemark.Trim() == "")
 				{
 					this.lblReportRemark.Visible = false;
 					this.ReportFooter.Height = 0;
 				}
 				else
 				{
-                    this.lblReportRemark.Text = pri1;
+                    this.lblReportRemark.Text = strResultRemark;
 				}
 
                 // A band with no rows is hidden, so no empty headings print.
