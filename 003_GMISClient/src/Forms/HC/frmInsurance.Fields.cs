@@ -403,9 +403,9 @@ namespace GMIS_Client.Forms.Hc
                     if (lue_PlateNumber.Text == "")
                     {
                         bool isFind = false;
-                        foreach (DataRow row2 in dtVehiclePlateNumber.Rows)
+                        foreach (DataRow listRow in dtVehiclePlateNumber.Rows)
                         {
-                            if (row2["VEHICLE_NUMBER_PLATE"].ToString() == row["IS_PlateNumber"].ToString())
+                            if (listRow["VEHICLE_NUMBER_PLATE"].ToString() == row["IS_PlateNumber"].ToString())
                             {
                                 isFind = true;
                                 break;
@@ -425,9 +425,9 @@ namespace GMIS_Client.Forms.Hc
                     if (lue_CarOwner.Text == "")
                     {
                         bool isFind = false;
-                        foreach (DataRow row2 in dtLinkMan.Rows)
+                        foreach (DataRow listRow in dtLinkMan.Rows)
                         {
-                            if (row2["LINKMAN_NAME"].ToString() == row["IS_CarOwner"].ToString())
+                            if (listRow["LINKMAN_NAME"].ToString() == row["IS_CarOwner"].ToString())
                             {
                                 isFind = true;
                                 break;
@@ -443,12 +443,12 @@ namespace GMIS_Client.Forms.Hc
                     if (lue_CarType.Text == "")
                     {
                         bool isFind = false;
-                        foreach (DataRow row2 in dtVehicleMode.Rows)
+                        foreach (DataRow listRow in dtVehicleMode.Rows)
                         {   
-                            if (row2["VEHICLE_MODEL_NAME"].ToString() == row["IS_CarType"].ToString())
+                            if (listRow["VEHICLE_MODEL_NAME"].ToString() == row["IS_CarType"].ToString())
                             {
                                 isFind = true;
-                                lue_CarType.EditValue = row2["VEHICLE_MODEL_ID"];
+                                lue_CarType.EditValue = listRow["VEHICLE_MODEL_ID"];
                                 break;
                             }
                         }
@@ -464,12 +464,12 @@ namespace GMIS_Client.Forms.Hc
                     if (lue_InsuranceCompany.Text == "")
                     {
                         bool isFind = false;
-                        foreach (DataRow row2 in dt_InsuranceCompany.Rows)
+                        foreach (DataRow listRow in dt_InsuranceCompany.Rows)
                         {
-                            if (row2["COMPANY_NAME"].ToString() == row["IS_InsuranceCompany"].ToString())
+                            if (listRow["COMPANY_NAME"].ToString() == row["IS_InsuranceCompany"].ToString())
                             {
                                 isFind = true;
-                                lue_InsuranceCompany.EditValue = row2["COMPANY_ID"];
+                                lue_InsuranceCompany.EditValue = listRow["COMPANY_ID"];
                                 break;
                             }
                         }
@@ -485,9 +485,9 @@ namespace GMIS_Client.Forms.Hc
                     if (lue_InsurancedMan.Text == "")
                     {
                         bool isFind = false;
-                        foreach (DataRow row2 in dtInsurancedMan.Rows)
+                        foreach (DataRow listRow in dtInsurancedMan.Rows)
                         {
-                            if (row2["LINKMAN_NAME"].ToString() == row["IS_InsurancedMan"].ToString())
+                            if (listRow["LINKMAN_NAME"].ToString() == row["IS_InsurancedMan"].ToString())
                             {
                                 isFind = true;
                                 break;

@@ -143,11 +143,11 @@ namespace GMIS_Client.Forms.Hc
                             // model ID is kept.
                             if (dtVehicleMode != null)
                             {
-                                foreach (DataRow row1 in dtVehicleMode.Rows)
+                                foreach (DataRow modelRow in dtVehicleMode.Rows)
                                 {
-                                    if (row1.RowState == DataRowState.Added)//判断新增的内容新增车型
+                                    if (modelRow.RowState == DataRowState.Added)//判断新增的内容新增车型
                                     {
-                                        if (row1["VEHICLE_MODEL_ID"].ToString() == lue_CarType.EditValue.ToString())
+                                        if (modelRow["VEHICLE_MODEL_ID"].ToString() == lue_CarType.EditValue.ToString())
                                         {
                                             // The coefficient stays at 1 unless a "初级" grade row
                                             // exists. For example, a STR_VALUE of 80 gives 80 /
@@ -228,12 +228,12 @@ namespace GMIS_Client.Forms.Hc
                             vehicle_useridcompany_id = dba1.ExecuteScalar("COMPANY_GetList_By_CompanyName", GLOBAL.s_CurrentUserSession.RepairStationID, "未知单位", "5").ToString();
 
                             //--更新保险公司类别
-                            foreach (DataRow row4 in dt_InsuranceCompany.Rows)
+                            foreach (DataRow companyRow in dt_InsuranceCompany.Rows)
                             {
                                 // Only insurer rows added in this session are considered. An
                                 // existing company name with a non-"0" ID is skipped, so no
                                 // duplicate is inserted.
-                                if (row4.RowState == DataRowState.Added)
+                                if (companyRow.RowState == DataRowState.Added)
                                 {
                                     int connum = Convert.ToInt32(dba1.ExecuteScalar("COMPANY_Exists", GLOBAL.s_CurrentUserSession.RepairStationID, 0, lue_InsuranceCompany.Text));//判断单位是否存在
                                     if (connum >= 1 && vehicle_usercompany_id != "0")
