@@ -200,60 +200,60 @@ namespace GMIS_Client.Forms.almevio.QICHU_zhangwu
                     {
 
                         DiffCompanyCompare dlg = new DiffCompanyCompare("期初账务导入");
-                        DataTable table = new DataTable();
-                        table.Columns.AddRange(new DataColumn[] { new DataColumn("单位名称"),
+                        DataTable dtExcelCompany = new DataTable();
+                        dtExcelCompany.Columns.AddRange(new DataColumn[] { new DataColumn("单位名称"),
                             new DataColumn("所属地区"), new DataColumn("地址"),
                             new DataColumn("邮编"), new DataColumn("电话") , 
                             new DataColumn("传真") , new DataColumn("工时优惠率"), 
                             new DataColumn("材料优惠率"), new DataColumn("管理费优惠率"),
                             new DataColumn("单位类别"),new DataColumn("备注")});
-                        DataRow row = table.NewRow();
-                        row["单位名称"] = dr["单位名称"];
-                        row["所属地区"] = dr["所属地区"];
-                        row["地址"] = dr["地址"];
-                        row["邮编"] = dr["邮编"];
-                        row["电话"] = dr["电话"];
-                        row["传真"] = dr["传真"];
-                        row["工时优惠率"] = dr["工时优惠率"];
-                        row["材料优惠率"] = dr["材料优惠率"];
-                        row["管理费优惠率"] = dr["管理费优惠率"];
-                        row["单位类别"] = dr["单位类别"];
+                        DataRow drExcelCompany = dtExcelCompany.NewRow();
+                        drExcelCompany["单位名称"] = dr["单位名称"];
+                        drExcelCompany["所属地区"] = dr["所属地区"];
+                        drExcelCompany["地址"] = dr["地址"];
+                        drExcelCompany["邮编"] = dr["邮编"];
+                        drExcelCompany["电话"] = dr["电话"];
+                        drExcelCompany["传真"] = dr["传真"];
+                        drExcelCompany["工时优惠率"] = dr["工时优惠率"];
+                        drExcelCompany["材料优惠率"] = dr["材料优惠率"];
+                        drExcelCompany["管理费优惠率"] = dr["管理费优惠率"];
+                        drExcelCompany["单位类别"] = dr["单位类别"];
                         // The remark shown in the comparison dialog is fixed text, not the sheet's
                         // 备注 column.
-                        row["备注"] = "期初账务导入新建单位";
-                        table.Rows.Add(row);
-                        dlg.ExcelCompanyInfo(table);
+                        drExcelCompany["备注"] = "期初账务导入新建单位";
+                        dtExcelCompany.Rows.Add(drExcelCompany);
+                        dlg.ExcelCompanyInfo(dtExcelCompany);
                         // The first result table holds the existing companies with the same name.
                         // The second holds their type rows, linked by COMPANY_ID; the loop below
                         // relies on that order.
-                        DataSet set = tdba.ExecuteQueryDataSet("COMPANY_GetModel_Info", GLOBAL.s_CurrentUserSession.RepairStationID, dr["单位名称"]);
-                        DataTable table2 = set.Tables[0];
-                        DataTable table3 = set.Tables[1];
-                        table2.Columns.Add("COMPANY_TYPE");
-                        int n = 0;
-                        for (int j = 0; j < table2.Rows.Count; j++)
+                        DataSet dsCompanyInfo = tdba.ExecuteQueryDataSet("COMPANY_GetModel_Info", GLOBAL.s_CurrentUserSession.RepairStationID, dr["单位名称"]);
+                        DataTable dtDbCompany = dsCompanyInfo.Tables[0];
+                        DataTable dtDbCompanyType = dsCompanyInfo.Tables[1];
+                        dtDbCompany.Columns.Add("COMPANY_TYPE");
+                        int typeCode = 0;
+                        for (int j = 0; j < dtDbCompany.Rows.Count; j++)
                         {
                             string type = "";
-                            foreach (DataRow c in table3.Rows)
+                            foreach (DataRow c in dtDbCompanyType.Rows)
                             {
-                                if (table2.Rows[j]["COMPANY_ID"].ToString().Equals(c["COMPANY_ID"].ToString()))
+                                if (dtDbCompany.Rows[j]["COMPANY_ID"].ToString().Equals(c["COMPANY_ID"].ToString()))
                                 {
                                     // These codes are the bit positions written by
                                     // ImportCompanyInfoAdd (1 = 修车客户 through 5 = 车辆生产厂). This
                                     // labelling has to stay in step with that numbering. One
                                     // company can have several type rows, so the labels are
                                     // concatenated.
-                                    n = Convert.ToInt32(c["COMPANY_TYPE"]);
-                                    if (n == 5) { type += "车辆生产厂 "; }
-                                    if (n == 4) { type += "保险公司 "; }
-                                    if (n == 3) { type += "材料购买单位 "; }
-                                    if (n == 2) { type += "配件供应商 "; }
-                                    if (n == 1) { type += "修车客户 "; }
+                                    typeCode = Convert.ToInt32(c["COMPANY_TYPE"]);
+                                    if (typeCode == 5) { type += "车辆生产厂 "; }
+                                    if (typeCode == 4) { type += "保险公司 "; }
+                                    if (typeCode == 3) { type += "材料购买单位 "; }
+                                    if (typeCode == 2) { type += "配件供应商 "; }
+                                    if (typeCode == 1) { type += "修车客户 "; }
                                 }
                             }
-                            table2.Rows[j]["COMPANY_TYPE"] = type;
+                            dtDbCompany.Rows[j]["COMPANY_TYPE"] = type;
                         }
-                        dlg.DatabaseCompanyInfo(table2);
+                        dlg.DatabaseCompanyInfo(dtDbCompany);
                         // Cancel aborts the whole import, so rows already written in this
                         // transaction are discarded too.
                         if (dlg.ShowDialog() == DialogResult.Cancel)
