@@ -260,9 +260,9 @@ namespace GMIS_Client.Forms.almevio.Query
                         partMoney += Convert.ToDouble(row["PJ_Money"]);
                     }
                 }
-                foreach (DataRow row2 in this.ds.Tables[1].Rows)
+                foreach (DataRow labourRow in this.ds.Tables[1].Rows)
                 {
-                    labourMoney += Convert.ToDouble(row2["REPORT_REPAIR_ITEM_HOUR_CHARGE"]);
+                    labourMoney += Convert.ToDouble(labourRow["REPORT_REPAIR_ITEM_HOUR_CHARGE"]);
                 }
                 this.labelX4.Text = "虚增材料数量：" + partAmount.ToString("f2");
                 this.labelX8.Text = "虚增工时金额：" + labourMoney.ToString("f2") + "元";

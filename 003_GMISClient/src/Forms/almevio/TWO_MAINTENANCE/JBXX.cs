@@ -1157,8 +1157,8 @@ namespace GMIS_Client.Forms.almevio.TWO_MAINTENANCE
                 {
                     // A result below 1 is taken to mean the record still has linked data and was
                     // not deleted. The grid is refreshed only on success.
-                    int num = Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteNonQuery("TWO_BASIC_DELETE", new object[] { dataRow["BASIC_ID"].ToString() }));
-                    if (num < 1)
+                    int rowsDeleted = Convert.ToInt32(GLOBAL.s_CurrentDBA.ExecuteNonQuery("TWO_BASIC_DELETE", new object[] { dataRow["BASIC_ID"].ToString() }));
+                    if (rowsDeleted < 1)
                     {
                         MsgBox.Show("删除失败，该单位存在报修或其它信息！");
                     }
@@ -1237,9 +1237,9 @@ namespace GMIS_Client.Forms.almevio.TWO_MAINTENANCE
             }
             else
             {
-                foreach (DataRow row2 in this.BARGAIN_LISHI.Rows)
+                foreach (DataRow row in this.BARGAIN_LISHI.Rows)
                 {
-                    row2["IsTrue"] = false;
+                    row["IsTrue"] = false;
                 }
             }
         }
