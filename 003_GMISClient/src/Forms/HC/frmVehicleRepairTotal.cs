@@ -327,19 +327,19 @@ namespace GMIS_Client.Forms.HC
             #region 顾问
             // The adviser and cashier lists come from the same call with the same arguments, each
             // into its own table, so the two lookups do not share a data source.
-            DataTable dt1 = GLOBAL.s_CurrentDBA.ExecuteQueryTable("EMPLOYEE_DATA_GetList",
+            DataTable dtAdviser = GLOBAL.s_CurrentDBA.ExecuteQueryTable("EMPLOYEE_DATA_GetList",
                                                                     GLOBAL.s_CurrentUserSession.RepairStationID,
                                                                     DBNull.Value,
                                                                     0,
                                                                     true);
-            if (dt1 != null)
+            if (dtAdviser != null)
             {
-                dr_VehicleModelPX = dt1.NewRow();
+                dr_VehicleModelPX = dtAdviser.NewRow();
                 dr_VehicleModelPX["USER_NAME"] = "－全部－";
                 dr_VehicleModelPX["USER_ID"] = 0;
-                dt1.Rows.InsertAt(dr_VehicleModelPX, 0);
-                dt1.AcceptChanges();
-                lue_Advise_User.Properties.DataSource = dt1;
+                dtAdviser.Rows.InsertAt(dr_VehicleModelPX, 0);
+                dtAdviser.AcceptChanges();
+                lue_Advise_User.Properties.DataSource = dtAdviser;
                 lue_Advise_User.Properties.DisplayMember = "USER_NAME";
                 lue_Advise_User.Properties.ValueMember = "USER_ID";
                 lue_Advise_User.EditValue = 0; 
@@ -347,19 +347,19 @@ namespace GMIS_Client.Forms.HC
             #endregion
 
             #region 结算员
-            DataTable dt2 = GLOBAL.s_CurrentDBA.ExecuteQueryTable("EMPLOYEE_DATA_GetList",
+            DataTable dtCashier = GLOBAL.s_CurrentDBA.ExecuteQueryTable("EMPLOYEE_DATA_GetList",
                                                                       GLOBAL.s_CurrentUserSession.RepairStationID,
                                                                       DBNull.Value,
                                                                       0,
                                                                       true);
-            if (dt2 != null)
+            if (dtCashier != null)
             {
-                dr_VehicleModelPX = dt2.NewRow();
+                dr_VehicleModelPX = dtCashier.NewRow();
                 dr_VehicleModelPX["USER_NAME"] = "－全部－";
                 dr_VehicleModelPX["USER_ID"] = 0;
-                dt2.Rows.InsertAt(dr_VehicleModelPX, 0);
-                dt2.AcceptChanges();
-                lue_RSB_User.Properties.DataSource = dt2;
+                dtCashier.Rows.InsertAt(dr_VehicleModelPX, 0);
+                dtCashier.AcceptChanges();
+                lue_RSB_User.Properties.DataSource = dtCashier;
                 lue_RSB_User.Properties.DisplayMember = "USER_NAME";
                 lue_RSB_User.Properties.ValueMember = "USER_ID";
                 lue_RSB_User.EditValue = 0;
@@ -627,12 +627,12 @@ namespace GMIS_Client.Forms.HC
             {
                 // The history is checked first so the dialog opens only for a vehicle that has
                 // past repairs.
-                DataTable dt22 = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_REPAIR_BARGAIN_QueryLS_m_l_one",
+                DataTable dtHistory = GLOBAL.s_CurrentDBA.ExecuteQueryTable("sp_REPAIR_BARGAIN_QueryLS_m_l_one",
                                                                             GLOBAL.s_CurrentUserSession.RepairStationID.ToString(),
                                                                             dr["VEHICLE_ID"]);
                 // A null result ends silently; an empty one tells the user there is no history.
-                if (dt22 == null) return;
-                if (dt22.Rows.Count <= 0)
+                if (dtHistory == null) return;
+                if (dtHistory.Rows.Count <= 0)
                 {
                     MessageBox.Show("该车辆没有历史维修！");
                     return;
