@@ -112,10 +112,10 @@ namespace GMIS_Client.Forms.Hc
                             }
 
                             //--车辆类别
-                            object o1 = dba1.ExecuteScalar("sp_GetDefaultVehicleTypeID", "默认车辆类别", GLOBAL.s_CurrentUserSession.RepairStationID);
-                            if (null != o1)
+                            object defaultTypeId = dba1.ExecuteScalar("sp_GetDefaultVehicleTypeID", "默认车辆类别", GLOBAL.s_CurrentUserSession.RepairStationID);
+                            if (null != defaultTypeId)
                             {
-                                vehicle_type_id = o1.ToString();
+                                vehicle_type_id = defaultTypeId.ToString();
                             }
                             else
                             {
@@ -124,10 +124,10 @@ namespace GMIS_Client.Forms.Hc
                                 return;
                             }
                             //--车辆品牌
-                            object o2 = dba1.ExecuteScalar("sp_GetDefaultVehicleTrademarkID", "未知品牌");
-                            if (null != o2)
+                            object defaultBrandId = dba1.ExecuteScalar("sp_GetDefaultVehicleTrademarkID", "未知品牌");
+                            if (null != defaultBrandId)
                             {
-                                vehicle_brand_id = o2.ToString();
+                                vehicle_brand_id = defaultBrandId.ToString();
                             }
                             else
                             {
