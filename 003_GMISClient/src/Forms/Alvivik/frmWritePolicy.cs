@@ -579,11 +579,11 @@ namespace GMIS_Client.Forms.Alvivik
                 MsgBox.Show("截至日期不正确", "示例汽修管理软件"); dtEnd.Focus();
                 return false;
             }
-            DateTime t1 = Convert.ToDateTime(this.dtBegin.EditValue);
-            DateTime t2 = Convert.ToDateTime(this.dtEnd.EditValue);
+            DateTime beginDate = Convert.ToDateTime(this.dtBegin.EditValue);
+            DateTime endDate = Convert.ToDateTime(this.dtEnd.EditValue);
             // The start must be strictly earlier than the end, so equal dates are rejected too. On
             // rejection both date boxes are cleared and must be entered again.
-            if (t1 >= t2)
+            if (beginDate >= endDate)
             {
                 MsgBox.Show("起始时间年份大于到期时间年份", "示例汽修管理软件");
                 this.dtBegin.Text = "";

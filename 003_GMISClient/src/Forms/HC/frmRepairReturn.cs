@@ -616,7 +616,7 @@ namespace GMIS_Client.Forms.HC
                 return;
 
             DataRowView dataRowView = (DataRowView)gvDetail.GetRow(e.FocusedRowHandle);
-            DataRow dr1 = (dataRowView == null) ? null : dataRowView.Row;
+            DataRow focusedRow = (dataRowView == null) ? null : dataRowView.Row;
 
             bool editable;
             editable = false;

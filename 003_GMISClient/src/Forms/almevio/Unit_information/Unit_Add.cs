@@ -163,11 +163,11 @@ namespace GMIS_Client.Forms.almevio.Unit_information
                         {
                             for (int j = 0; j < count; j++)
                             {
-                                object id1 = ((DataRowView)checkedListBox_WXLB.Items[j]).Row["STR_VALUE"];
-                                object id2 = dtLei.Rows[i]["COMPANY_TYPE"];
+                                object itemType = ((DataRowView)checkedListBox_WXLB.Items[j]).Row["STR_VALUE"];
+                                object companyType = dtLei.Rows[i]["COMPANY_TYPE"];
                                 // The keys are compared as text so that a numeric value and a
                                 // string value with the same key still match.
-                                if (id1.ToString() == id2.ToString())
+                                if (itemType.ToString() == companyType.ToString())
                                 {
                                     checkedListBox_WXLB.SetItemChecked(j, true);
                                 }
